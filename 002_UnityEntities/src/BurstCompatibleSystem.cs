@@ -1,0 +1,9 @@
+using Unity.Burst;
+
+namespace Unity.Entities
+{
+    [BurstCompile]
+    public partial struct BurstCompatibleSystem : ISystem
+    {
+    }
+}

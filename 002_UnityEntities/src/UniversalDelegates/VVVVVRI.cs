@@ -1,0 +1,62 @@
+using System;
+using Unity.Collections.LowLevel.Unsafe;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Unity.Collections;
+using Unity.Mathematics;
+using System.Runtime.CompilerServices;
+using Object = UnityEngine.Object;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+
+namespace Unity.Entities.UniversalDelegates
+{
+	/// <summary>
+	/// Managed wrapper over the native seven-argument generic delegate; Invoke passes T0 through T4
+	/// by value and T5 and T6 by reference. It only wraps an existing native object, so it can't be
+	/// built from a managed callback here.
+	/// </summary>
+	public sealed class VVVVVRI<T0, T1, T2, T3, T4, T5, T6> : Il2CppSystem.MulticastDelegate
+	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_T0_T1_T2_T3_T4_byref_T5_byref_T6_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_T0_T1_T2_T3_T4_byref_T5_byref_T6_AsyncCallback_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_T5_byref_T6_IAsyncResult_0;
+
+		static VVVVVRI()
+		{
+			// Builds the closed native generic type from the open "VVVVVRI`7" definition and the
+			// native classes of T0 to T6. Each type argument must already have a native class
+			// pointer, or the closing fails when the type is first touched.
+			Il2CppClassPointerStore<VVVVVRI<T0, T1, T2, T3, T4, T5, T6>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities.UniversalDelegates", "VVVVVRI`7"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)),
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)),
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T3>.NativeClassPtr)),
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T4>.NativeClassPtr)),
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T5>.NativeClassPtr)),
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T6>.NativeClassPtr))
+			})).TypeHandle.value);
+			// Method handles are looked up by metadata token on the closed class, so they must be
+			// fetched after the class pointer is stored. Tokens 100670127 to 100670130 are in
+			// declaration order: constructor, Invoke, BeginInvoke, EndInvoke.
+			VVVVVRI<T0, T1, T2, T3, T4, T5, T6>.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VVVVVRI<T0, T1, T2, T3, T4, T5, T6>>.NativeClassPtr, 100670127);
+			VVVVVRI<T0, T1, T2, T3, T4, T5, T6>.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_T0_T1_T2_T3_T4_byref_T5_byref_T6_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VVVVVRI<T0, T1, T2, T3, T4, T5, T6>>.NativeClassPtr, 100670128);
+			VVVVVRI<T0, T1, T2, T3, T4, T5, T6>.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_T0_T1_T2_T3_T4_byref_T5_byref_T6_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VVVVVRI<T0, T1, T2, T3, T4, T5, T6>>.NativeClassPtr, 100670129);
+			VVVVVRI<T0, T1, T2, T3, T4, T5, T6>.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_T5_byref_T6_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VVVVVRI<T0, T1, T2, T3, T4, T5, T6>>.NativeClassPtr, 100670130);
+		}
+
+		/// <summary>
+		/// Wraps an existing native delegate; the pointer must refer to an instance of this closed
+		/// native type.
+		/// </summary>
+		public VVVVVRI(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

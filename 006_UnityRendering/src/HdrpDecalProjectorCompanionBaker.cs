@@ -1,0 +1,9 @@
+using Unity.Entities;
+using UnityEngine.Rendering.HighDefinition;
+
+namespace Unity.Rendering
+{
+    public partial class HdrpDecalProjectorCompanionBaker : Baker<DecalProjector>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Unity.VisualScripting;
+
+/// <summary>
+/// Values must keep native order, since they cross the boundary as integers.
+/// </summary>
+public enum StateExitReason
+{
+	Stop,
+	Branch,
+	AnyBranch,
+	Forced
+}

@@ -1,0 +1,24 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace UnityEngine.Rendering.HighDefinition;
+
+public static class HDAdditionalReflectionDataExtensions
+{
+    private static readonly IntPtr NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0;
+
+    public static unsafe void RequestRenderNextUpdate(this ReflectionProbe probe)
+    {
+        IntPtr exception;
+        // One-slot argument array: the native method takes only the probe, passed as its object
+        // pointer.
+        IntPtr* num = stackalloc IntPtr[1];
+        *num = IL2CPP.Il2CppObjectBaseToPtr(probe);
+        // Static native method, so the instance pointer is IntPtr.Zero; the return value is unused
+        // since the method returns void.
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0, IntPtr.Zero, (void**)num, out exception);
+        // Rethrows any native exception as a managed one instead of ignoring it.
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+}

@@ -1,0 +1,12 @@
+namespace UnityEngine.Rendering.HighDefinition
+{
+    /// <summary>
+    /// Has no members apart from a parameterless constructor.
+    /// </summary>
+    public class SceneObjectIDMap
+    {
+        public SceneObjectIDMap()
+        {
+        }
+    }
+}

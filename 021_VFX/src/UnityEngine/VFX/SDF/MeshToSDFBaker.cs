@@ -1,0 +1,97 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace UnityEngine.VFX.SDF;
+
+public partial class MeshToSDFBaker : Il2CppSystem.Object
+{
+	public partial class Kernels : Il2CppSystem.Object
+	{
+		/// <summary>
+		/// Each property reads or writes the native int field in place, so a set is seen at once by
+		/// native code and nothing is cached on the managed side.
+		/// </summary>
+		public unsafe int copyToBuffer
+		{
+			get
+			{
+				// The address is the object's native pointer plus the field offset that IL2CPP
+				// reports at run time; the offset is not fixed in managed code, so it must come
+				// from the field info.
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_copyToBuffer);
+				// The field is read as exactly four bytes; a wider or narrower type here would
+				// read across a neighbouring field.
+				return *(int*)(void*)fieldPtr;
+			}
+			set
+			{
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_copyToBuffer);
+				*(int*)(void*)fieldPtr = value;
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as copyToBuffer, keyed by this stage's own field info.
+		/// </summary>
+		public unsafe int generateTrianglesUV
+		{
+			get
+			{
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_generateTrianglesUV);
+				return *(int*)(void*)fieldPtr;
+			}
+			set
+			{
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_generateTrianglesUV);
+				*(int*)(void*)fieldPtr = value;
+			}
+		}
+
+		public unsafe int conservativeRasterization
+		{
+			get
+			{
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conservativeRasterization);
+				return *(int*)(void*)fieldPtr;
+			}
+			set
+			{
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conservativeRasterization);
+				*(int*)(void*)fieldPtr = value;
+			}
+		}
+
+		public unsafe int chooseDirectionTriangleOnly
+		{
+			get
+			{
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chooseDirectionTriangleOnly);
+				return *(int*)(void*)fieldPtr;
+			}
+			set
+			{
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chooseDirectionTriangleOnly);
+				*(int*)(void*)fieldPtr = value;
+			}
+		}
+
+		public unsafe int surfaceClosing
+		{
+			get
+			{
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_surfaceClosing);
+				return *(int*)(void*)fieldPtr;
+			}
+			set
+			{
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_surfaceClosing);
+				*(int*)(void*)fieldPtr = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using Steamworks;
+using UnityEngine;
+
+namespace AlrimexEngineering.SteamworksIntegration
+{
+	public class InputActionSet : ScriptableObject
+	{
+		public string setName;
+		public InputActionSetHandle_t handle;
+		/// <summary>
+		/// Unity does not serialize this getter-only property; its value is separate from the
+		/// handle field.
+		/// </summary>
+		public InputActionSetHandle_t Handle
+		{
+			get;
+		}
+	}
+}

@@ -1,0 +1,236 @@
+using System;
+using System.Collections.Generic;
+using Mirror;
+using Mirror.RemoteCalls;
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class ArtRoomPuzzle : NetworkBehaviour
+{
+    public int PuzzleSize
+    {
+        get
+        {
+            return m_PuzzleSize;
+        }
+    }
+
+    public ArtRoomPuzzle Instance { get; private set; }
+
+    private void Awake()
+    {
+        Instance = this;
+    }
+
+    /// <summary>
+    /// Frames without art are only logged here; nothing is added for them.
+    /// </summary>
+    private void Start()
+    {
+        foreach (ArtFrame artFrame in artRoomFrames)
+        {
+            if (!artInfos.ContainsKey(artFrame.name))
+            {
+                Debug.Log("Missing Art for : " + artFrame.name, artFrame.gameObject);
+            }
+        }
+    }
+
+    public override void OnStartClient()
+    {
+        base.OnStartClient();
+        // Groups the frames by roomIndex, so that each room key maps to every frame placed in that
+        // room.
+        foreach (ArtFrame artFrame in artRoomFrames)
+        {
+            if (!m_RoomInfos.ContainsKey(artFrame.roomIndex))
+            {
+                m_RoomInfos.Add(artFrame.roomIndex, new List<ArtFrame>());
+            }
+            m_RoomInfos[artFrame.roomIndex].Add(artFrame);
+        }
+        // Both hooks are registered only after the rooms are grouped.
+        m_PicturesIndexes.Callback += M_PicturesIndexes_Callback;
+        m_ArtRoomPictureOrder.Callback += M_ArtRoomPictureOrder_Callback;
+    }
+
+    private void UpdateArtFrames()
+    {
+        if (NetworkServer.active)
+        {
+            // On the server, frames are updated only when both synced collections hold exactly 20
+            // entries.
+            if (m_PicturesIndexes.Count != 20 || m_ArtRoomPictureOrder.Count != 20)
+            {
+                return;
+            }
+        }
+        else
+        {
+            if (m_PicturesIndexes.Count != 1)
+            {
+                return;
+            }
+            switch (m_PuzzleSize)
+            {
+            case 1:
+                if (m_PicturesIndexes.Count != 9)
+                {
+                    return;
+                }
+                break;
+            case 2:
+                if (m_PicturesIndexes.Count != 12)
+                {
+                    return;
+                }
+                break;
+            case 3:
+                if (m_PicturesIndexes.Count != 15)
+                {
+                    return;
+                }
+                break;
+            case 4:
+                if (m_PicturesIndexes.Count != 18)
+                {
+                    return;
+                }
+                break;
+            }
+        }
+        // For each room, every frame in it shows the picture assigned to that room, and frames in
+        // rooms with no assignment are cleared. The artInfos lookup throws if the assigned name
+        // has no entry, which is why Start logs such frames.
+        using (Dictionary<int, List<ArtFrame>>.Enumerator enumerator = m_RoomInfos.GetEnumerator())
+        {
+            while (enumerator.MoveNext())
+            {
+                KeyValuePair<int, List<ArtFrame>> kvp = enumerator.Current;
+                foreach (ArtFrame artFrame in kvp.Value)
+                {
+                    if (m_PicturesIndexes.ContainsKey(kvp.Key))
+                    {
+                        artFrame.SetTexture(artInfos[m_PicturesIndexes[kvp.Key]].picture);
+                    }
+                    else
+                    {
+                        artFrame.RemoveTexture();
+                    }
+                }
+            }
+        }
+    }
+
+    public override void OnStartServer()
+    {
+        base.OnStartServer();
+        // The box is disabled and refilled on the server, so it holds exactly the rewardItems in
+        // array order.
+        if (rewardBox != null)
+        {
+            rewardBox.enabled = false;
+            rewardBox.CmdClearItems();
+            for (int i = 0; i < rewardItems.Length; i++)
+            {
+                rewardBox.CmdAddItem(rewardItems[i]);
+            }
+        }
+        SetupPuzzle();
+    }
+
+    private void SetupPuzzle()
+    {
+        m_PicturesIndexes.Clear();
+        foreach (KeyValuePair<int, List<ArtFrame>> keyValuePair in m_RoomInfos)
+        {
+            // Shuffles the room's frame list in place. The first frame's name then becomes the one
+            // picture assigned to that room, giving one entry per room key.
+            keyValuePair.Value.Shuffle<ArtFrame>();
+            m_PicturesIndexes.Add(keyValuePair.Key, keyValuePair.Value[0].frameName);
+        }
+        m_ArtRoomPictureOrder.Clear();
+        // The loop starts at 1, so the order holds artInfos.Count - 1 values. For example, 10 art
+        // entries give the values 1 to 9 in shuffled order.
+        for (int i = 1; i < artInfos.Count; i++)
+        {
+            m_ArtRoomPictureOrder.Add(i);
+        }
+        m_ArtRoomPictureOrder.Shuffle<int>();
+    }
+
+    private void CheckForCodes()
+    {
+        int num = 0;
+        GameScore.m_PuzzleCompleteCallback += this.OnSolve;
+        int i = 0;
+        while (i < artRoomFrames.Length)
+        {
+            ArtFrame artFrame = artRoomFrames[i];
+            // A frame counts only when its own name matches the picture assigned to its room.
+            if (m_PicturesIndexes.ContainsKey(artFrame.roomIndex) && artFrame.frameName == m_PicturesIndexes[artFrame.roomIndex])
+            {
+                num++;
+            }
+            i++;
+        }
+        // Nine matching frames record the solved status locally.
+        if (num == 9)
+        {
+            GameManager.onGameSolvedStatus.AddLocalStatus("Phone12", true);
+        }
+    }
+
+    /// <summary>
+    /// The synced collections are created in the constructor, so they exist before networking
+    /// starts using them.
+    /// </summary>
+    public ArtRoomPuzzle()
+    {
+        m_ArtRoomPictureOrder = new SyncList<int>();
+        m_PicturesIndexes = new SyncDictionary<int, string>();
+        m_RoomInfos = new Dictionary<int, List<ArtFrame>>();
+    }
+
+    public ArtRoomPuzzle.ArtFrameInfo[] arts;
+
+    public ArtFrame[] artRoomFrames;
+
+    public NumericPad3[] attachedPads;
+
+    public PlayersCountIntValue puzzleSizeByPlayers;
+
+    public OpenableBox rewardBox;
+
+    public CollectableItem[] rewardItems;
+
+    [SyncVar(hook = "OnPuzzleSizeChanged")]
+    public int m_PuzzleSize;
+
+    public Dictionary<int, List<ArtFrame>> m_RoomInfos;
+
+    public Dictionary<string, ArtRoomPuzzle.ArtFrameInfo> artInfos;
+
+    public SyncDictionary<int, string> m_PicturesIndexes;
+
+    public SyncList<int> m_ArtRoomPictureOrder;
+
+    [SyncVar(hook = "OnSolve")]
+    public bool m_Solved;
+
+    [Serializable]
+    public class ArtFrameInfo
+    {
+        public string name;
+
+        public Texture2D picture;
+    }
+
+    [Serializable]
+    public class HotelRoomInfo
+    {
+        public int roomIndex;
+
+        public ArtFrame frames;
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Values follow declaration order. FPS is zero, the default.
+/// </summary>
+public enum CameraAttachmentPoint
+{
+	FPS,
+	BODY,
+	WORLD
+}

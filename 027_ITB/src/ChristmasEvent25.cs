@@ -1,0 +1,375 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Mirror;
+using UnityEngine;
+using Debug = UnityEngine.Debug;
+using Random = UnityEngine.Random;
+
+
+public partial class ChristmasEvent25 : NetworkBehaviour
+{
+	public int RequiredGifts
+	{
+		get
+		{
+			return this.giftsToWin;
+		}
+	}
+
+	public float LevelTimer
+	{
+		get
+		{
+			return this.m_LevelTimer;
+		}
+	}
+
+	public bool GameOver
+	{
+		get
+		{
+			return this.m_GameOver;
+		}
+	}
+
+	public bool Waiting
+	{
+		get
+		{
+			return this.m_Waiting;
+		}
+	}
+
+	private bool GnomesSpawned
+	{
+		get
+		{
+			return this.m_GnomesSpawned;
+		}
+	}
+
+	public bool StartingGame
+	{
+		get
+		{
+			return this.m_StartingGame;
+		}
+	}
+
+	public static ChristmasEvent25 Instance { get; private set; }
+
+	public static int WinCount { get; set; }
+
+	public override void OnStartServer()
+	{
+		base.OnStartServer();
+		// The server starts in the game-over state, so Update refreshes counts but neither
+		// advances the timer nor spawns gifts until that flag is cleared.
+		this.m_GameOver = true;
+		base.StartCoroutine(this.SetupDifficulty());
+	}
+
+	private void Awake()
+	{
+		// A second copy removes only this component and leaves the first one as Instance.
+		if (ChristmasEvent25.Instance != null)
+		{
+			UnityEngine.Object.Destroy(this);
+			return;
+		}
+		ChristmasEvent25.Instance = this;
+		this.m_Waiting = true;
+	}
+
+	private void OnGiftsDictionaryUpdated(SyncIDictionary<int, int>.Operation op, int key, int item)
+	{
+		// Announcements appear only when IsBaggyActive. Operations other than add and remove are
+		// ignored.
+		if (LocalPlayerStates.IsBaggyActive)
+		{
+			switch (op)
+			{
+			case SyncIDictionary<int, int>.Operation.OP_ADD:
+				AnnouncementController.Instance.SetTitle("Gift Delivered!", true);
+				AnnouncementController.Instance.SetDescription(key + " has been added to the tree!", true);
+				AnnouncementController.Instance.Appear();
+				return;
+			case SyncIDictionary<int, int>.Operation.OP_REMOVE:
+				AnnouncementController.Instance.SetTitle("Bawl Up!", true);
+				AnnouncementController.Instance.SetDescription(key + " was ejected from tree!", true);
+				AnnouncementController.Instance.Appear();
+				return;
+			default:
+				return;
+			}
+		}
+	}
+
+	/// <summary>
+	/// The order matters here. Nothing runs while starting or waiting. Counts still refresh after
+	/// game over, but the timer, timeout and gift spawning run only during play.
+	/// </summary>
+	private void Update()
+	{
+		if (this.m_StartingGame)
+		{
+			return;
+		}
+		if (this.m_Waiting)
+		{
+			return;
+		}
+		this.UpdateGiftTemplates();
+		this.UpdatePlayersList();
+		if (this.m_GameOver)
+		{
+			return;
+		}
+		this.m_LevelTimer += Time.deltaTime;
+		this.PerformTimeOut();
+		this.SpawnGift();
+	}
+
+	private void UpdateGiftTemplates()
+	{
+		// The counts are reset each frame, so they always reflect only the objects present now. As
+		// SyncVars they reach clients.
+		this.m_Template1Count = 0;
+		this.m_Template2Count = 0;
+		this.m_Template3Count = 0;
+		foreach (GameObject gameObject in GameObject.FindGameObjectsWithTag(Tags.NPC))
+		{
+			if (gameObject.name.Contains("(Clone)") && gameObject.name.Contains("Template"))
+			{
+				if (gameObject.name.Contains("Template1"))
+				{
+					this.m_Template1Count++;
+				}
+				if (gameObject.name.Contains("Template2"))
+				{
+					this.m_Template2Count++;
+				}
+				if (gameObject.name.Contains("Template3"))
+				{
+					this.m_Template3Count++;
+				}
+			}
+		}
+	}
+
+	private void UpdatePlayersList()
+	{
+		global::System.Collections.Generic.List<GameObject> list = new global::System.Collections.Generic.List<GameObject>();
+		foreach (GameObject gameObject in GameObject.FindGameObjectsWithTag(Tags.NPC))
+		{
+			if (gameObject.name.Contains("(Clone)") && gameObject.name.Contains("Template"))
+			{
+				list.Add(gameObject);
+			}
+		}
+	}
+
+	private void PerformTimeOut()
+	{
+		// The limit is in seconds; for example, 3 minutes gives 180. The game-over check makes
+		// this body run only once per round.
+		if (this.m_LevelTimer >= (float)(this.gameplayMinutes * 60) && !this.m_GameOver)
+		{
+			this.m_GameOver = true;
+			global::System.Collections.Generic.List<ConnectedPlayerData> list = new global::System.Collections.Generic.List<ConnectedPlayerData>();
+			CharactersManager charactersManager = CharactersManager.Instance;
+			foreach (CharacterInfo characterInfo in charactersManager.CharactersDex)
+			{
+				// A failure on one character is swallowed so the rest are still processed.
+				try
+				{
+					GameObject characterAssociatedPlayerGameObject = MyNetworkManager.Instance.GetCharacterAssociatedPlayerGameObject(characterInfo.NetId);
+					if (!(characterAssociatedPlayerGameObject == null))
+					{
+						ServerUnit serverUnit = characterAssociatedPlayerGameObject.GetComponent<ServerUnit>();
+						if (serverUnit == null)
+						{
+							serverUnit = characterAssociatedPlayerGameObject.GetComponentInChildren<ServerUnit>();
+						}
+						if (!(serverUnit == null) && serverUnit.m_connection != null)
+						{
+							list.Add(serverUnit.m_connection.connectedPlayer);
+						}
+					}
+				}
+				catch
+				{
+				}
+			}
+			this.RpcShowTimeout();
+		}
+	}
+
+	private void SpawnGift()
+	{
+		if (!this.GnomesSpawned)
+		{
+			return;
+		}
+		if (this.m_LevelTimer < this.m_NextSpawnTime)
+		{
+			return;
+		}
+		if (this.m_SpawnpointList.Count == 0)
+		{
+			return;
+		}
+		if (this.giftsPrefabs.Length == 0)
+		{
+			return;
+		}
+		// This counts every object tagged GiftPackage in the scene against the cap.
+		if (GameObject.FindGameObjectsWithTag("GiftPackage").Length >= this.maxGiftsCount)
+		{
+			return;
+		}
+		GameObject gameObject = Resources.Load("GiftPackage") as GameObject;
+		// The integer Random.Range excludes its upper bound, so the index stays within the
+		// non-empty list checked above.
+		int num = Random.Range(0, this.m_SpawnpointList.Count);
+		GameObject gameObject2 = NetworkBehaviourSingleton<LivingWorldDynamicsCore>.Instance.SpawnServerSidedItem(this.giftsPrefabs[Random.Range(0, this.giftsPrefabs.Length)], this.m_SpawnpointList[num].transform.position, Quaternion.identity);
+		// For example, a timer of 30 with a range of 5 to 10 schedules the next gift between 35
+		// and 40.
+		float num2 = Random.Range(this.minSpawnTime, this.maxSpawnTime);
+		this.m_NextSpawnTime = this.m_LevelTimer + num2;
+	}
+
+	private void StartGame()
+	{
+		// The previous gnomes are removed before the countdown is shown.
+		if (this.m_GnomesSpawned)
+		{
+			this.DespawnGnomes();
+			this.m_GnomesSpawned = false;
+		}
+		this.RpcShowStartCountdown(5);
+	}
+
+	private bool IsGiftItem(string name)
+	{
+		return base.transform.root.gameObject.name.Contains("Gift") && name == "m_Gift";
+	}
+
+	[Server]
+	private void SpawnGnomes()
+	{
+		if (this.m_GnomesSpawned)
+		{
+			return;
+		}
+		// The flag is set before the loop, so a repeated call never spawns a second batch.
+		this.m_GnomesSpawned = true;
+		for (int i = 0; i < this.gnomesCount; i++)
+		{
+			// This needs at least one route, and each route needs at least one point, or indexing
+			// throws.
+			NavPointsRoute.Route route = this.gnomesRoute.AllRoutes[0];
+			if (this.gnomesRoute.AllRoutes.Length > 1)
+			{
+				route = this.gnomesRoute.AllRoutes[Random.Range(0, this.gnomesRoute.AllRoutes.Length)];
+			}
+			NPCCharacter component = UnityEngine.Object.Instantiate<GameObject>(this.gnomePrefab, route.Position, Quaternion.identity).GetComponent<NPCCharacter>();
+			// The object must be spawned on the server to appear on clients.
+			NetworkServer.Spawn(component.gameObject);
+			NavPoint navPoint = route.RoutePoints[0];
+			if (route.RoutePoints.Count > 1)
+			{
+				navPoint = route.RoutePoints[Random.Range(0, route.RoutePoints.Count)];
+			}
+			component.GetComponent<NavmeshMovement>().SetDestinationTarget(navPoint.transform.position, route.RoutePoints, route.Distances, false, null);
+		}
+	}
+
+	[Server]
+	private void DespawnGnomes()
+	{
+		GameObject[] array = GameObject.FindGameObjectsWithTag(Tags.NPC);
+		for (int i = 0; i < array.Length; i++)
+		{
+			NPCCharacter component = array[i].GetComponent<NPCCharacter>();
+			if (!(component == null) && component.name == "ChristmasGnome1")
+			{
+				NetworkServer.Destroy(array[i]);
+			}
+		}
+	}
+
+	public GameObject eventUI;
+
+	public AudioSource collectGiftSfx;
+
+	public AudioSource winSfx;
+
+	public AudioSource tickSfx;
+
+	public AudioSource loseSfx;
+
+	public AudioSource startSfx;
+
+	public int giftsToWin;
+
+	public int gameplayMinutes;
+
+	public GameObject mainTree;
+
+	public GameObject gnomePrefab;
+
+	public NavPointsRoute gnomesRoute;
+
+	public int gnomesCount;
+
+	public GameObject[] giftsPrefabs;
+
+	public List<GameObject> giftSpawnpoints;
+
+	public int maxGiftsCount;
+
+	public float minSpawnTime;
+
+	public float maxSpawnTime;
+
+	[SyncVar]
+	private float m_LevelTimer;
+
+	[SyncVar]
+	private bool m_GameOver;
+
+	[SyncVar]
+	private bool m_Waiting;
+
+	private List<GameObject> m_Gifts1_Templates;
+
+	private List<GameObject> m_Gifts2_Templates;
+
+	private List<GameObject> m_Gifts3_Templates;
+
+	[SyncVar]
+	private int m_Template1Count;
+
+	[SyncVar]
+	private int m_Template2Count;
+
+	[SyncVar]
+	private int m_Template3Count;
+
+	/// <summary>
+	/// Starts at float.MaxValue so SpawnGift never fires, because the level timer stays below it
+	/// until something sets a real spawn time.
+	/// </summary>
+	private float m_NextSpawnTime = float.MaxValue;
+
+	[SyncVar]
+	private bool m_StartingGame;
+
+	private bool m_GnomesSpawned;
+
+	private global::System.Collections.Generic.List<ConnectedPlayerData> m_PlayersGifts = new global::System.Collections.Generic.List<ConnectedPlayerData>();
+
+	private global::System.Collections.Generic.List<GameObject> m_SpawnpointList = new global::System.Collections.Generic.List<GameObject>();
+}

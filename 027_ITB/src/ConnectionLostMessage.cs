@@ -1,0 +1,9 @@
+/// <summary>
+/// NONE, which is zero, means no lost-connection message applies.
+/// </summary>
+public enum ConnectionLostMessage
+{
+	NONE,
+	KICKED,
+	ROOM_CLOSED
+}

@@ -1,0 +1,22 @@
+using UnityEngine;
+
+/// <summary>
+/// An entity with type, lethality and variant all zero counts as a wildcard.
+/// </summary>
+public class EmergeBehaviour : MonoBehaviour
+{
+    // Fields
+    public EntityID entity;
+
+    public bool admitted;
+
+    public WaypointList route;
+
+    // Properties
+    public bool IsWildcard => entity is { type: 0, lethality: 0, variant: 0 };
+
+    // Methods
+    public virtual void OnEnter(BaseAIEntity ai, EntityEmergePoint point) { }
+
+    public virtual void OnExit(BaseAIEntity ai, EntityEmergePoint point) { }
+}

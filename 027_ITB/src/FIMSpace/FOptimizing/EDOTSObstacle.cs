@@ -1,0 +1,12 @@
+namespace FIMSpace.FOptimizing
+{
+	/// <summary>
+	/// StopRays is zero, while Auto comes last here.
+	/// </summary>
+	public enum EDOTSObstacle
+	{
+		StopRays,
+		SeeThrough,
+		Auto
+	}
+}

@@ -1,0 +1,13 @@
+namespace FIMSpace.Generating
+{
+	/// <summary>
+	/// Up is zero. The values follow declaration order.
+	/// </summary>
+	public enum EAlignDir
+	{
+		Up,
+		Down,
+		Left,
+		Right
+	}
+}

@@ -1,0 +1,11 @@
+namespace FIMSpace.Generating
+{
+	/// <summary>
+	/// TargetTextureResolution is zero and is the default.
+	/// </summary>
+	public enum EGenerateMode
+	{
+		TargetTextureResolution,
+		EachCellIsPixel
+	}
+}

@@ -1,0 +1,12 @@
+namespace FIMSpace.Generating
+{
+	/// <summary>
+	/// Doors is zero. Implicit values follow in order.
+	/// </summary>
+	public enum EHelperGuideType
+	{
+		Doors,
+		ClearWall,
+		Spawn
+	}
+}

@@ -1,0 +1,11 @@
+namespace FIMSpace.Generating
+{
+	/// <summary>
+	/// Separate is zero and is the default.
+	/// </summary>
+	public enum ESP_GetMode
+	{
+		Separate,
+		Sum
+	}
+}

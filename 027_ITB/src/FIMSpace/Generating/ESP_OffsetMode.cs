@@ -1,0 +1,11 @@
+namespace FIMSpace.Generating
+{
+	/// <summary>
+	/// OverrideOffset is zero and is the default.
+	/// </summary>
+	public enum ESP_OffsetMode
+	{
+		OverrideOffset,
+		AdditiveOffset
+	}
+}

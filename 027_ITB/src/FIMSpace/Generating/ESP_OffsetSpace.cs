@@ -1,0 +1,11 @@
+namespace FIMSpace.Generating
+{
+	/// <summary>
+	/// WorldSpace is zero and is the default.
+	/// </summary>
+	public enum ESP_OffsetSpace
+	{
+		WorldSpace,
+		LocalSpace
+	}
+}

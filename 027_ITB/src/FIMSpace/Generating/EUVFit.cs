@@ -1,0 +1,12 @@
+namespace FIMSpace.Generating
+{
+	/// <summary>
+	/// FitXY, the last value, fits both axes.
+	/// </summary>
+	public enum EUVFit
+	{
+		FitX,
+		FitY,
+		FitXY
+	}
+}

@@ -1,0 +1,11 @@
+namespace FIMSpace.Generating.Rules
+{
+	/// <summary>
+	/// Units is zero. Cells is one.
+	/// </summary>
+	public enum ESR_Measuring
+	{
+		Units,
+		Cells
+	}
+}

@@ -1,0 +1,11 @@
+namespace FIMSpace.Graph
+{
+	/// <summary>
+	/// Input is zero. Output is one.
+	/// </summary>
+	public enum EPortPinType
+	{
+		Input,
+		Output
+	}
+}

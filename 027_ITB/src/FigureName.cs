@@ -1,0 +1,10 @@
+/// <summary>
+/// Implicit values from zero, TRIANGLE through PENTAGON.
+/// </summary>
+public enum FigureName
+{
+	TRIANGLE,
+	SQUARE,
+	CIRCLE,
+	PENTAGON
+}

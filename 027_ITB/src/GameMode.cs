@@ -1,0 +1,8 @@
+/// <summary>
+/// ESCAPE is zero and is the default mode.
+/// </summary>
+public enum GameMode
+{
+	ESCAPE,
+	HUNTING
+}

@@ -1,0 +1,197 @@
+using UnityEngine;
+using Mirror;
+using TMPro;
+using Dissonance;
+using Sons.Input;
+
+
+public partial class HoundPlayerController : BaseMonsterController
+{
+    public Transform playerCamera;
+
+    public AudioClip attackSound;
+
+    public Transform neckBone;
+
+    public Transform neckBone2;
+
+    public Transform headBone;
+
+    [SyncVar]
+    private float m_SyncSpineAngle;
+
+    private float m_SyncSpineTimer;
+
+    private float m_BoneRot;
+
+    private Vector2 m_CameraRotation;
+
+    private void Start()
+    {
+        if (this.isLocalPlayer)
+        {
+            this.animator = base.GetComponent<Animator>();
+            // Input handlers are bound only for the local player, so remote copies never react to
+            // this machine's keys.
+            SonsInput.Instance.Attack.performed += ctx =>
+            {
+                if (base.CanAttack())
+                {
+                    this.PerformAttack();
+                }
+            };
+            SonsInput.Instance.SwitchMode.performed += ctx =>
+            {
+                this.isWalking = !this.isWalking;
+                this.animator.SetBool("Walk", this.isWalking);
+            };
+        }
+    }
+
+    public override void OnStartLocalPlayer()
+    {
+        this.playerCamera.GetComponent<Camera>().enabled = true;
+    }
+
+    private void Update()
+    {
+        if (this.isLocalPlayer)
+        {
+            // While walking, or during an attack, local input is ignored unless the state is Idle,
+            // so an attack or walk cycle is never interrupted here.
+            if ((this.isWalking && this.m_CurrentState != BaseMonsterController.State.Idle) || this.m_CurrentState == BaseMonsterController.State.Attack)
+            {
+                return;
+            }
+            if (this.isRolling)
+            {
+                if (this.dodgeTimer > 0f)
+                {
+                    this.updateControllerMove(this.dodgeMove * 2f);
+                    // The timer drains four times faster than real time, so a dodgeTimer of 1
+                    // lasts about 0.25 s.
+                    this.dodgeTimer -= Time.deltaTime * 4f;
+                    if (base.hasAuthority)
+                    {
+                        base.transform.forward = Vector3.Lerp(base.transform.forward, this.playerCamera.forward, 4f * Time.fixedDeltaTime);
+                        return;
+                    }
+                }
+                else
+                {
+                    this.isRolling = false;
+                }
+                return;
+            }
+            this.updateController();
+            this.UpdateAnimations();
+        }
+    }
+
+    private void UpdateAnimations()
+    {
+        this.animator.SetBool("Idle", this.m_CurrentState == BaseMonsterController.State.Idle);
+        this.animator.SetBool("Attack", this.m_CurrentState == BaseMonsterController.State.Attack);
+        this.animator.SetBool("Run", this.m_CurrentState == BaseMonsterController.State.Sprint);
+    }
+
+    public override void PerformAttack()
+    {
+        base.StartCoroutine(this.FastAttack());
+    }
+
+    [Command]
+    private void CmdAttack()
+    {
+        this.RpcAttack();
+    }
+
+    /// <summary>
+    /// The owner is excluded because it already started the attack coroutine locally.
+    /// </summary>
+    [ClientRpc(includeOwner = false)]
+    private void RpcAttack()
+    {
+        base.StartCoroutine(this.FastAttack());
+    }
+
+    public void MeleeAttackEvent()
+    {
+        AudioManager.sound.Play(this.attackSound, base.transform, 0.4f, false);
+        LayerMask hitMask = LayerMask.GetMask(new string[]
+        {
+            "Dismemberment",
+            "WorldNonTarget",
+            "WorldTarget",
+            "Vegetation"
+        });
+        RaycastHit raycastHit;
+        // The ray starts a fifth of a unit ahead of the body, keeping it clear of the hound's own
+        // colliders, and reaches 3 units.
+        if (Physics.Raycast(this.playerCamera.position + base.transform.forward / 5f, this.playerCamera.forward, out raycastHit, 3f, hitMask))
+        {
+            GraftedPart component = raycastHit.transform.GetComponent<GraftedPart>();
+            if (component)
+            {
+                // A hit on another player's part goes through the server; the local TakeHit still
+                // runs for every grafted part.
+                if (component.owner && !component.owner.isLocalPlayer)
+                {
+                    this.hitReg.CmdHit(component.owner.gameObject, base.transform.position, raycastHit.point, this.playerCamera.forward * 2f, 10f);
+                }
+                component.TakeHit(10f, DamageType.NONE);
+                return;
+            }
+            Health component2 = raycastHit.transform.GetComponent<Health>();
+            if (component2)
+            {
+                if (component2.owner && !component2.owner.isLocalPlayer)
+                {
+                    this.hitReg.CmdHit(component2.owner.gameObject, base.transform.position, raycastHit.point, this.playerCamera.forward * 2f, 10f);
+                    return;
+                }
+            }
+            else
+            {
+                SwingableFoliage component3 = raycastHit.transform.GetComponent<SwingableFoliage>();
+                if (component3)
+                {
+                    component3.RpcSwing(raycastHit.point, base.transform.forward * component3.hitForceRange.y);
+                }
+            }
+        }
+    }
+
+    private void LateUpdate()
+    {
+        if (this.isLocalPlayer)
+        {
+            this.m_SyncSpineTimer += Time.deltaTime;
+            // Publishes the pose at most once per 0.2 s (about five commands a second) rather than
+            // every frame; the timer resets only after a send.
+            if (this.m_SyncSpineTimer > 0.2f)
+            {
+                this.m_SyncSpineAngle = App.playerStatsManager.m_LocalPlayerHoverboardAngle;
+                this.CmdUpdateSpineAngle(this.m_SyncSpineAngle);
+                this.m_SyncSpineTimer = 0f;
+            }
+        }
+        if (this.neckBone)
+        {
+            // Runs on every instance, so remote copies ease toward the synced angle instead of
+            // snapping each time the SyncVar changes.
+            this.m_BoneRot = Mathf.Lerp(this.m_BoneRot, this.m_SyncSpineAngle, Time.deltaTime * 2f);
+            Vector3 localEulerAngles = this.neckBone.localEulerAngles;
+            localEulerAngles.x = this.m_BoneRot;
+            // Only the x euler component is replaced; y and z keep whatever the animator set this
+            // frame, which is why this runs in LateUpdate.
+            this.neckBone.localRotation = Quaternion.Euler(localEulerAngles);
+        }
+    }
+
+    [Command(channel = 0)]
+    private void CmdUpdateSpineAngle(float pitch)
+    {
+        this.m_SyncSpineAngle = pitch;
+    }
+}

@@ -1,0 +1,11 @@
+namespace ITB.Entities
+{
+	/// <summary>
+	/// BASIC is zero. ADVANCED is one.
+	/// </summary>
+	public enum SetupType
+	{
+		BASIC,
+		ADVANCED
+	}
+}

@@ -1,0 +1,11 @@
+namespace ITB.Modding
+{
+	/// <summary>
+	/// DeathAnimation is zero.
+	/// </summary>
+	public enum CustomAnimationType
+	{
+		DeathAnimation,
+		HideAnimation
+	}
+}

@@ -1,0 +1,450 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace ITB.Modding;
+
+public partial class ITBModLoader : MonoBehaviour
+{
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 444863, RefRangeEnd = 444864, XrefRangeStart = 444856, XrefRangeEnd = 444863, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe string GetEntitiesModPath()
+	{
+		// Instance calls need a live native object, and the NotNull conversion throws if this
+		// wrapper has no pointer. The returned native string is copied into a managed one.
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEntitiesModPath_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.Il2CppStringToManaged(result);
+	}
+
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 444871, RefRangeEnd = 444872, XrefRangeStart = 444864, XrefRangeEnd = 444871, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe string GetLevelsModsPath()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLevelsModsPath_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.Il2CppStringToManaged(result);
+	}
+
+	[CallerCount(2)]
+	[CachedScanResults(RefRangeStart = 444890, RefRangeEnd = 444892, XrefRangeStart = 444872, XrefRangeEnd = 444890, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public static unsafe bool CheckIfModIsLoaded(string modKey)
+	{
+		// The string is marshalled into a fresh IL2CPP string, and its pointer is passed as the
+		// single argument slot, so &intPtr stands in for a one-element argument array.
+		IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(modKey);
+		// Static calls pass IntPtr.Zero as the instance. Any exception raised on the IL2CPP side
+		// comes back through exc and is rethrown on the next line, before the result is touched.
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIfModIsLoaded_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)(&intPtr), out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		// The runtime returns value types boxed, so the bool is read by unboxing the returned
+		// object. A null result here would fault rather than yield false.
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 445037, RefRangeEnd = 445038, XrefRangeStart = 444988, XrefRangeEnd = 445037, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public static unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<StreamingModData> GetLoadedEntities()
+	{
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLoadedEntities_Public_Static_ReadOnlyCollection_1_StreamingModData_0, IntPtr.Zero, null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		// The returned collection is wrapped through the object pool, and a zero pointer yields
+		// null.
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<StreamingModData>>(intPtr);
+	}
+
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 445067, RefRangeEnd = 445068, XrefRangeStart = 445038, XrefRangeEnd = 445067, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public static unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ITBCustomLevelData> GetLoadedLevels()
+	{
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLoadedLevels_Public_Static_ReadOnlyCollection_1_ITBCustomLevelData_0, IntPtr.Zero, null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ITBCustomLevelData>>(intPtr);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 445068, XrefRangeEnd = 445093, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public static unsafe void LoadEntitiesModsBundles(Il2CppStringArray modKeys)
+	{
+		// This uses the nullable conversion, so a null modKeys goes through as a null array and
+		// nothing is rejected on this side.
+		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)modKeys);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadEntitiesModsBundles_Public_Static_Void_Il2CppStringArray_0, IntPtr.Zero, (void**)(&intPtr), out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 445093, XrefRangeEnd = 445158, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public static unsafe void LoadLevelMod(string levelUID)
+	{
+		IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(levelUID);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadLevelMod_Public_Static_Void_String_0, IntPtr.Zero, (void**)(&intPtr), out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 445179, XrefRangeEnd = 445204, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe ITBModLoader()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr))
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// This wraps an existing native object without running any constructor. The object pool uses
+	/// it to hand out wrappers for pointers it gets from the runtime.
+	/// </summary>
+	public ITBModLoader(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public unsafe GameObject networkEntityRootPrefab
+	{
+		get
+		{
+			// Instance fields are read by adding the runtime field offset to the object's native
+			// address, so the layout always comes from metadata and never from a fixed number. A
+			// zero pointer is mapped to null instead of being wrapped.
+			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_networkEntityRootPrefab));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			// Reference fields are written through the GC write barrier rather than a raw store,
+			// so the collector sees the new reference. Assigning null stores a zero pointer.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_networkEntityRootPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public unsafe bool loadOnStart
+	{
+		get
+		{
+			// Value-type fields need no barrier, so a bool is read and written in place at its
+			// offset.
+			return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loadOnStart));
+		}
+		set
+		{
+			*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loadOnStart)) = value;
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, EntityModInfo> ActiveEntitiesMods
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveEntitiesMods));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, EntityModInfo>>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveEntitiesMods)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.LinkedList<string> m_ActiveEntitiesOrder
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ActiveEntitiesOrder));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.LinkedList<string>>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ActiveEntitiesOrder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public unsafe SceneModInfo _ActiveModLevel_k__BackingField
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ActiveModLevel_k__BackingField));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SceneModInfo>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ActiveModLevel_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, StreamingModData> m_PackedModsLoaded
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PackedModsLoaded));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, StreamingModData>>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PackedModsLoaded)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, ITBCustomLevelData> m_PackedModdedLevels
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PackedModdedLevels));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, ITBCustomLevelData>>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PackedModdedLevels)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public static unsafe Il2CppSystem.Collections.Generic.List<string> InstalledWorkshopModsDirectories
+	{
+		get
+		{
+			IntPtr intPtr;
+			// Static fields have no instance to offset from and are copied out through
+			// il2cpp_field_static_get_value into a local of the field's size.
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_InstalledWorkshopModsDirectories, (void*)(&intPtr));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr);
+		}
+		set
+		{
+			// The pointer itself is passed as the value buffer, which matches how the static
+			// setters used here hand over reference values.
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_InstalledWorkshopModsDirectories, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public static unsafe bool _Initialized_k__BackingField
+	{
+		// Only a getter is exposed here, so these loader state flags and progress values can be
+		// read but not set through this type.
+		get
+		{
+			bool value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Initialized_k__BackingField, (void*)(&value));
+			return value;
+		}
+	}
+
+	public static unsafe bool _LoadingMods_k__BackingField
+	{
+		get
+		{
+			bool value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__LoadingMods_k__BackingField, (void*)(&value));
+			return value;
+		}
+	}
+
+	public static unsafe bool _LoadingBundleMods_k__BackingField
+	{
+		get
+		{
+			bool value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__LoadingBundleMods_k__BackingField, (void*)(&value));
+			return value;
+		}
+	}
+
+	public static unsafe bool _ModLoadFinished_k__BackingField
+	{
+		get
+		{
+			bool value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__ModLoadFinished_k__BackingField, (void*)(&value));
+			return value;
+		}
+	}
+
+	/// <summary>
+	/// Progress is read as a raw float with no clamping on this side. Its range is whatever the
+	/// loader stores.
+	/// </summary>
+	public static unsafe float _LoadingProgress_k__BackingField
+	{
+		get
+		{
+			float value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__LoadingProgress_k__BackingField, (void*)(&value));
+			return value;
+		}
+	}
+
+	public static unsafe float _LoadingBundlesProgress_k__BackingField
+	{
+		get
+		{
+			float value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__LoadingBundlesProgress_k__BackingField, (void*)(&value));
+			return value;
+		}
+	}
+
+	public static unsafe string _CurrentLoadFile_k__BackingField
+	{
+		get
+		{
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__CurrentLoadFile_k__BackingField, (void*)(&intPtr));
+			// A zero string pointer comes back as a managed null rather than an empty string.
+			return IL2CPP.Il2CppStringToManaged(intPtr);
+		}
+		set
+		{
+			// Every set allocates a new IL2CPP string from the managed value.
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__CurrentLoadFile_k__BackingField, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public static unsafe ITBModLoader _Singleton_k__BackingField
+	{
+		get
+		{
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Singleton_k__BackingField, (void*)(&intPtr));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ITBModLoader>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Singleton_k__BackingField, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public static unsafe string EntitiesModsPath
+	{
+		get
+		{
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EntitiesModsPath, (void*)(&intPtr));
+			return IL2CPP.Il2CppStringToManaged(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EntitiesModsPath, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public static unsafe string LevelsModsPath
+	{
+		get
+		{
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LevelsModsPath, (void*)(&intPtr));
+			return IL2CPP.Il2CppStringToManaged(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LevelsModsPath, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public static unsafe string OLD_WorkshopModsPath
+	{
+		get
+		{
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OLD_WorkshopModsPath, (void*)(&intPtr));
+			return IL2CPP.Il2CppStringToManaged(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OLD_WorkshopModsPath, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public static unsafe int MAX_ACTIVE_ENTITIES
+	{
+		get
+		{
+			int value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_ACTIVE_ENTITIES, (void*)(&value));
+			return value;
+		}
+	}
+
+	public static unsafe int MAX_FILES_PER_ITBM
+	{
+		get
+		{
+			int value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_FILES_PER_ITBM, (void*)(&value));
+			return value;
+		}
+	}
+
+	/// <summary>
+	/// The getter returns a wrapper over the live native array, so changing its elements changes
+	/// the static value the loader sees.
+	/// </summary>
+	public static unsafe Il2CppStructArray<byte> HEADER
+	{
+		get
+		{
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HEADER, (void*)(&intPtr));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HEADER, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	/// <summary>
+	/// A null delegate field reads back as null, so callers must check it before invoking.
+	/// </summary>
+	public unsafe UnityAction<StreamingModData> onModLoaded
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onModLoaded));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityAction<StreamingModData>>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onModLoaded)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	[ObfuscatedName("ITB.Modding.ITBModLoader+<>c__DisplayClass74_0")]
+	public sealed partial class __c__DisplayClass74_0 : Il2CppSystem.Object
+	{
+		private static readonly IntPtr NativeFieldInfoPtr_modKeys;
+
+		private static readonly IntPtr NativeFieldInfoPtr_loadStep;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerator_PDM_0;
+
+		/// <summary>
+		/// The nested type is looked up by its runtime name and its class initialiser is forced
+		/// before field and method handles are resolved. The static handles below all depend on
+		/// that class pointer.
+		/// </summary>
+		static __c__DisplayClass74_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "<>c__DisplayClass74_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr);
+			NativeFieldInfoPtr_modKeys = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr, "modKeys");
+			NativeFieldInfoPtr_loadStep = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr, "loadStep");
+			// Methods are resolved by metadata token instead of by name, so these numbers must
+			// match the loaded game assembly.
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr, 100683700);
+			NativeMethodInfoPtr_Method_Internal_IEnumerator_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr, 100683701);
+		}
+	}
+}

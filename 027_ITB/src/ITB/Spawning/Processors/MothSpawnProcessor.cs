@@ -1,0 +1,70 @@
+using UnityEngine;
+using AIRLab.Mothbats;
+using ITB.Spawning;
+using NodeSystem;
+
+using System;
+
+namespace ITB.Spawning.Processors;
+
+/// <summary>
+/// Adjusts a spawned MothbatFacehuggerController's flight, landing and sight when moth spawning is
+/// enabled.
+/// </summary>
+public class MothSpawnProcessor : EntitySpawnProcessor
+{
+    [NonSerialized] public bool alwaysFlies = false;
+    [NonSerialized] public bool useRandomLanding = false;
+    [NonSerialized] public float newIdleTimeMin = 5.0f;
+    [NonSerialized] public float newIdleTimeMax = 15.0f;
+    [NonSerialized] public float visionDistance = 3f;
+    [NonSerialized] public bool overrideVisionDistance = false;
+
+    // This method is an entry point when entity is about to spawn
+    public override void OnEntitySpawn(BaseAIEntity spawnedEntity)
+    {
+        // cache balance node
+        SingleNode<BalanceCvps, BalanceData> node = (BalanceCvps._instance ?? throw new("_instance")).balance._nodes._first;
+
+        // forward spawn processing
+        base.OnEntitySpawn(spawnedEntity);
+
+        if (node.Data.EnableSpawnMoths)
+        {
+            // we are handling only mapped entity type in this concrete processor type
+            if (spawnedEntity is not { } entity)
+                return;
+
+            if (entity.TryCast<MothbatFacehuggerController>().IsNotNull())
+            {
+                var moth = entity.TryCast<MothbatFacehuggerController>();
+
+                if (entity.IsNotNull())
+                {
+                    if (alwaysFlies)
+                    {
+                        // Setting both flight and pursuit to a very large time keeps the moth
+                        // airborne in practice.
+                        var flightTime = 99999f;
+                        moth.flightMaxTime = flightTime;
+                        moth.pursueTime = flightTime;
+                    }
+                    if (useRandomLanding)
+                    {
+                        // x is the lower and y the upper bound of the idle time range, so
+                        // newIdleTimeMin should not exceed newIdleTimeMax.
+                        moth.newIdleTime.x = newIdleTimeMin;
+                        moth.newIdleTime.y = newIdleTimeMax;
+                    }
+                    if (overrideVisionDistance) 
+                    {
+                        // Engage distance and the search collider radius share one value, so sight
+                        // and detection stay matched.
+                        moth.engager.engageMaxDist = visionDistance;
+                        moth.searcher.targetCollider.radius = visionDistance;
+                    };
+                }
+            }
+        }
+    }
+}

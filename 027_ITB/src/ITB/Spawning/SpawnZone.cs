@@ -1,0 +1,59 @@
+using System;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using ITB.Modding;
+using UnityEngine;
+using ITB.Modding.ScriptableObjects;
+
+namespace ITB.Spawning
+{
+    [Serializable]
+    public class SpawnZone
+    {
+        /// <summary>
+        /// Parameterless form leaves all three properties null until assigned.
+        /// </summary>
+        public SpawnZone() {}
+        
+        public Il2CppReferenceArray<ITBSpawnpoint> physicalSpawnpoints
+        {
+            get;
+            set;
+        }
+
+        public WaypointList waypoint
+        {
+            get;
+            set;
+        }
+
+        public WaypointList spawnPoints
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Leaves physicalSpawnpoints null; a zone built here has only waypoint lists.
+        /// </summary>
+        public SpawnZone(WaypointList waypoints, WaypointList spawnpoints)
+        {
+            waypoint = waypoints;
+            spawnPoints = spawnpoints;
+        }
+
+        /// <summary>
+        /// Leaves spawnPoints unset, so code using this zone reads waypoints plus physical markers,
+        /// not spawn waypoints.
+        /// </summary>
+        public SpawnZone(Il2CppReferenceArray<ITBSpawnpoint> physicalSpawnpoints, WaypointList waypoints)
+        {
+            this.physicalSpawnpoints = physicalSpawnpoints;
+            waypoint = waypoints;
+        }
+
+        public Vector3 GetRandomSpawnpoint()
+        {
+            return new Vector3(0, 0);
+        }
+    }
+}

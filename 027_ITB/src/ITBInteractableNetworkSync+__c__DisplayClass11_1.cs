@@ -1,0 +1,73 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using ITB.Scenario;
+
+public partial class ITBInteractableNetworkSync
+{
+	/// <summary>
+	/// Closure that captures one fuse-buttons box for a callback set up in Initialize.
+	/// </summary>
+	[ObfuscatedName("ITBInteractableNetworkSync+<>c__DisplayClass11_1")]
+	public sealed class FuseButtonsBoxClosure : Il2CppSystem.Object
+	{
+		private static readonly IntPtr NativeFieldInfoPtr_itbBox;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Initialize_b__1_Internal_Void_0;
+
+		static FuseButtonsBoxClosure()
+		{
+			// Nested type name must match the native closure name exactly.
+			Il2CppClassPointerStore<FuseButtonsBoxClosure>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ITBInteractableNetworkSync>.NativeClassPtr, "<>c__DisplayClass11_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FuseButtonsBoxClosure>.NativeClassPtr);
+			NativeFieldInfoPtr_itbBox = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FuseButtonsBoxClosure>.NativeClassPtr, "itbBox");
+			// Tokens must match the native metadata; a mismatch binds the wrong method.
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FuseButtonsBoxClosure>.NativeClassPtr, 100668179);
+			NativeMethodInfoPtr__Initialize_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FuseButtonsBoxClosure>.NativeClassPtr, 100668180);
+		}
+
+		public unsafe ITBFuseButtonsBox itbBox
+		{
+			get
+			{
+				// A zero pointer maps to null, which means no box has been captured yet.
+				IntPtr objectPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itbBox));
+				return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ITBFuseButtonsBox>(objectPtr);
+			}
+			set
+			{
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				// Stored through the write barrier so the native collector keeps the box alive.
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, new IntPtr((byte*)thisPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itbBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		[CallerCount(3940)]
+		[CachedScanResults(RefRangeStart = 278, RefRangeEnd = 4218, XrefRangeStart = 278, XrefRangeEnd = 4218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe FuseButtonsBoxClosure()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FuseButtonsBoxClosure>.NativeClassPtr))
+		{
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		public FuseButtonsBoxClosure(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 277994, XrefRangeEnd = 277995, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void Callback()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialize_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+	}
+}

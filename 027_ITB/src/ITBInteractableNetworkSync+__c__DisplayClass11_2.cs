@@ -1,0 +1,74 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using ITB.Scenario;
+
+public partial class ITBInteractableNetworkSync
+{
+	/// <summary>
+	/// Closure that captures one medallion wall for a callback set up in Initialize; the type name
+	/// is spelled as on the native side.
+	/// </summary>
+	[ObfuscatedName("ITBInteractableNetworkSync+<>c__DisplayClass11_2")]
+	public sealed class MedallionWallClosure : Il2CppSystem.Object
+	{
+		private static readonly IntPtr NativeFieldInfoPtr_itbWall;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Initialize_b__2_Internal_Void_0;
+
+		static MedallionWallClosure()
+		{
+			// Nested type name must match the native closure name exactly.
+			Il2CppClassPointerStore<MedallionWallClosure>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ITBInteractableNetworkSync>.NativeClassPtr, "<>c__DisplayClass11_2");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MedallionWallClosure>.NativeClassPtr);
+			NativeFieldInfoPtr_itbWall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MedallionWallClosure>.NativeClassPtr, "itbWall");
+			// Tokens must match the native metadata; a mismatch binds the wrong method.
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MedallionWallClosure>.NativeClassPtr, 100668189);
+			NativeMethodInfoPtr__Initialize_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MedallionWallClosure>.NativeClassPtr, 100668190);
+		}
+
+		public unsafe ITBInteracableMedallionWall itbWall
+		{
+			get
+			{
+				// A zero pointer maps to null, which means no wall has been captured.
+				IntPtr objectPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itbWall));
+				return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ITBInteracableMedallionWall>(objectPtr);
+			}
+			set
+			{
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				// Stored through the write barrier so the native collector sees the reference.
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, new IntPtr((byte*)thisPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itbWall)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		[CallerCount(3940)]
+		[CachedScanResults(RefRangeStart = 278, RefRangeEnd = 4218, XrefRangeStart = 278, XrefRangeEnd = 4218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe MedallionWallClosure()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MedallionWallClosure>.NativeClassPtr))
+		{
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		public MedallionWallClosure(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void Callback()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialize_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+	}
+}

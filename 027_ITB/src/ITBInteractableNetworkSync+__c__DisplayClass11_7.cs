@@ -1,0 +1,73 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using ITB.Scenario;
+
+public partial class ITBInteractableNetworkSync
+{
+	/// <summary>
+	/// Closure that captures one letters padlock for a callback set up in Initialize.
+	/// </summary>
+	[ObfuscatedName("ITBInteractableNetworkSync+<>c__DisplayClass11_7")]
+	public sealed class LettersPadlockClosure : Il2CppSystem.Object
+	{
+		private static readonly IntPtr NativeFieldInfoPtr_itbLettersPadlock;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__Initialize_b__9_Internal_Void_0;
+
+		static LettersPadlockClosure()
+		{
+			// Nested type name must match the native closure name exactly.
+			Il2CppClassPointerStore<LettersPadlockClosure>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ITBInteractableNetworkSync>.NativeClassPtr, "<>c__DisplayClass11_7");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LettersPadlockClosure>.NativeClassPtr);
+			NativeFieldInfoPtr_itbLettersPadlock = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LettersPadlockClosure>.NativeClassPtr, "itbLettersPadlock");
+			// Tokens must match the native metadata; a mismatch binds the wrong method.
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LettersPadlockClosure>.NativeClassPtr, 100668201);
+			NativeMethodInfoPtr__Initialize_b__9_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LettersPadlockClosure>.NativeClassPtr, 100668202);
+		}
+
+		public unsafe ITBInteractableLettersPadlock itbLettersPadlock
+		{
+			get
+			{
+				// A zero pointer maps to null, which means no padlock has been captured.
+				IntPtr objectPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itbLettersPadlock));
+				return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ITBInteractableLettersPadlock>(objectPtr);
+			}
+			set
+			{
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				// Stored through the write barrier so the native collector sees the reference.
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, new IntPtr((byte*)thisPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itbLettersPadlock)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		[CallerCount(3940)]
+		[CachedScanResults(RefRangeStart = 278, RefRangeEnd = 4218, XrefRangeStart = 278, XrefRangeEnd = 4218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe LettersPadlockClosure()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LettersPadlockClosure>.NativeClassPtr))
+		{
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		public LettersPadlockClosure(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 277995, XrefRangeEnd = 277996, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void Callback()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialize_b__9_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+	}
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Ordered through the lobby lifecycle, from zero.
+/// </summary>
+public enum LobbyStatus
+{
+	InLobby,
+	InProgress,
+	Closed
+}

@@ -1,0 +1,36 @@
+using Il2CppInterop.Runtime.Injection;
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public partial class PartygoerAI : BaseAIEntity
+{
+    public enum PartygoerType
+    {
+        AGGRESIVE,
+        FUNNY
+    }
+
+    public sealed partial class ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPaVoObMoInVoBoOb1 : Il2CppSystem.Object
+    {
+        public unsafe PartygoerAI __4__this
+        {
+            get
+            {
+                // Reads the native field in place: the object's IL2CPP base pointer plus the field
+                // offset looked up at runtime, so the layout is never hardcoded.
+                IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPaVoObMoInVoBoOb1.NativeFieldInfoPtr___4__this));
+                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                // A null native reference maps to null; otherwise the object pool hands back the
+                // managed wrapper for that pointer.
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PartygoerAI>(intPtr2);
+            }
+            set
+            {
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // Writes go through the GC write barrier so the collector sees the new reference.
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPaVoObMoInVoBoOb1.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Ordered by increasing speed, zero to two.
+/// </summary>
+public enum PlayerWalkSpeedState
+{
+	WALK,
+	JOGGING,
+	RUNNING
+}

@@ -1,0 +1,11 @@
+namespace RetroLookPro.Enums
+{
+	/// <summary>
+	/// SimpleWarp is zero and is the default.
+	/// </summary>
+	public enum WarpMode
+	{
+		SimpleWarp,
+		CubicDistortion
+	}
+}

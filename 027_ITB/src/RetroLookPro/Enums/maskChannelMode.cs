@@ -1,0 +1,11 @@
+namespace RetroLookPro.Enums
+{
+	/// <summary>
+	/// alphaChannel is zero and is the default.
+	/// </summary>
+	public enum maskChannelMode
+	{
+		alphaChannel,
+		redChannel
+	}
+}

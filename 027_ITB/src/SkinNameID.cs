@@ -1,0 +1,23 @@
+/// <summary>
+/// Skins are consecutive from zero to fifteen. SKELETON is fixed at 90, leaving a gap.
+/// </summary>
+public enum SkinNameID
+{
+	OFFICE_MAN,
+	OFFICE_MAN_BALD,
+	OFFICE_WOMAN,
+	PROTECTION_SUIT,
+	HOMELESS_MAN,
+	HOMELESS_WOMAN,
+	YOUNG_GIRL_01,
+	POLICE_MAN,
+	POLICE_WOMAN,
+	BUSINESS_MAN,
+	PARTYGOER_COSTUME,
+	PLAGUE_DOCTOR,
+	HALLOWEEN_SCARECROW,
+	VAMPIRE_GIRL,
+	URBAN_GUY,
+	GANG_BOSS,
+	SKELETON = 90
+}

@@ -1,0 +1,344 @@
+using System.Diagnostics.CodeAnalysis;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppSystem;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.Rendering;
+using UnityEngine.AI;
+using UnityEngine.SceneManagement;
+using Mirror.RemoteCalls;
+using Mirror;
+using FunkyCode;
+using Pathfinding;
+using Pathfinding.RVO;
+using Unity.Entities;
+using Dissonance;
+using Il2CppSystem.Threading;
+using FunkyCode.LightSource;
+using FunkyCode.Rendering.LightSprites.Decals;
+using Cinemachine;
+using Pathfinding.Graphs.Navmesh;
+using Pathfinding.Pooling;
+using Steamworks;
+using Logiqa.Utils;
+using Il2CppMirror;
+using GameSensors;
+using Animations;
+using Animancer;
+using Rewired.Utils.Interfaces;
+using Rewired;
+using Alrimex.SteamworksIntegration.API;
+using AlrimexEngineering;
+using Alrimex;
+using SickscoreGames.HUDNavigationSystem;
+using DissonanceVoip;
+using DissonanceVoip.Diagnostics;
+using Il2CppInterop.Runtime.Attributes;
+using Dissonance.Config;
+using UnityEngine.Audio;
+
+public partial class SkullEntityAI : BaseAIEntity
+{
+	/// <summary>
+	/// Runs once, before the first use of SkullEntityAI from managed code, as C# guarantees for a
+	/// static constructor. Every pointer cached here is only valid for the loaded game assembly. If
+	/// the class or a member is renamed or re-ordered there, this table has to be rebuilt to match,
+	/// or reads, writes and calls made through the pointers will go to the wrong place.
+	/// </summary>
+	static SkullEntityAI()
+    {
+        // The class pointer must be resolved before anything else, because every field and method
+        // lookup below takes it as its first argument. The empty namespace argument means the
+        // class sits in the global namespace of Assembly-CSharp.dll, matching the C# declaration
+        // above, which has no namespace either.
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SkullEntityAI");
+        // Field lookups are by exact name, so each string must match the native field name
+        // character for character, including case and any m_ or s_ prefix. Nothing in this
+        // constructor checks the returned pointers, so a mismatch shows up only when the matching
+        // property is first read or written.
+        SkullEntityAI.NativeFieldInfoPtr_animator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "animator");
+        SkullEntityAI.NativeFieldInfoPtr_legsAnimator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "legsAnimator");
+        SkullEntityAI.NativeFieldInfoPtr_bodyCollision = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "bodyCollision");
+        // Tuning values for movement and attack range follow. They are the serialized settings of
+        // the creature, as opposed to the m_ runtime state further down. Their order here has no
+        // effect, because each pointer is resolved independently by name.
+        SkullEntityAI.NativeFieldInfoPtr_walkMovementSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "walkMovementSpeed");
+        SkullEntityAI.NativeFieldInfoPtr_waypointPath = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "waypointPath");
+        SkullEntityAI.NativeFieldInfoPtr_rootBone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "rootBone");
+        SkullEntityAI.NativeFieldInfoPtr_attackDistance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "attackDistance");
+        SkullEntityAI.NativeFieldInfoPtr_minIdleTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "minIdleTime");
+        SkullEntityAI.NativeFieldInfoPtr_maxIdleTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "maxIdleTime");
+        SkullEntityAI.NativeFieldInfoPtr_fastWalk = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "fastWalk");
+        // The ceiling-crawling settings form one group. They cover the upward raycast (distance,
+        // origin height and minimum clearance), the root-bone offsets used while hanging, the flip
+        // speed and axis, and the jump and drop animations and sounds. Keep this group in step
+        // with the m_RootBone* fields and the ceiling coroutine bindings when any of them change.
+        SkullEntityAI.NativeFieldInfoPtr_canWalkOnCeiling = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "canWalkOnCeiling");
+        SkullEntityAI.NativeFieldInfoPtr_ceilingCheckDistance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "ceilingCheckDistance");
+        SkullEntityAI.NativeFieldInfoPtr_ceilingRaycastOriginHeight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "ceilingRaycastOriginHeight");
+        SkullEntityAI.NativeFieldInfoPtr_minCeilingDistance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "minCeilingDistance");
+        // spawnGroundedDelay and ceilingTransitionFlipDelay are timing values bound next to the
+        // ceiling settings. Their names tie them to spawning and to the flip inside a ceiling
+        // transition. Their units are not fixed by anything in this file.
+        SkullEntityAI.NativeFieldInfoPtr_spawnGroundedDelay = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "spawnGroundedDelay");
+        SkullEntityAI.NativeFieldInfoPtr_RoofPositionOffset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "RoofPositionOffset");
+        SkullEntityAI.NativeFieldInfoPtr_idleRoofPositionOffset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "idleRoofPositionOffset");
+        SkullEntityAI.NativeFieldInfoPtr_ceilingFlipSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "ceilingFlipSpeed");
+        SkullEntityAI.NativeFieldInfoPtr_ceilingFlipAxis = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "ceilingFlipAxis");
+        SkullEntityAI.NativeFieldInfoPtr_jumpToCeilingAnim = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "jumpToCeilingAnim");
+        SkullEntityAI.NativeFieldInfoPtr_dropFromCeilingAnim = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "dropFromCeilingAnim");
+        SkullEntityAI.NativeFieldInfoPtr_ceilingTransitionDuration = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "ceilingTransitionDuration");
+        SkullEntityAI.NativeFieldInfoPtr_ceilingTransitionFlipDelay = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "ceilingTransitionFlipDelay");
+        SkullEntityAI.NativeFieldInfoPtr_jumpToCeilingSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "jumpToCeilingSfx");
+        SkullEntityAI.NativeFieldInfoPtr_dropFromCeilingSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "dropFromCeilingSfx");
+        // Alert and noise investigation settings. The min/max pairs here, and for idle, active,
+        // hide, idle-turn and idle-sfx below, come as separate fields. Both halves of each pair
+        // must be bound, or the range cannot be read.
+        SkullEntityAI.NativeFieldInfoPtr_minAlertTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "minAlertTime");
+        SkullEntityAI.NativeFieldInfoPtr_maxAlertTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "maxAlertTime");
+        SkullEntityAI.NativeFieldInfoPtr_noiseAlertHoldTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "noiseAlertHoldTime");
+        SkullEntityAI.NativeFieldInfoPtr_noiseInvestigateRadius = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "noiseInvestigateRadius");
+        SkullEntityAI.NativeFieldInfoPtr_noiseTurnSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "noiseTurnSpeed");
+        // The idle scan group (ray count, distance, height, open threshold and minimum open
+        // distance) feeds PickOpenIdleDirection and UpdateIdleLook, whose methods are bound
+        // further down by token.
+        SkullEntityAI.NativeFieldInfoPtr_idleScanRays = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "idleScanRays");
+        SkullEntityAI.NativeFieldInfoPtr_idleScanDistance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "idleScanDistance");
+        SkullEntityAI.NativeFieldInfoPtr_idleScanHeight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "idleScanHeight");
+        SkullEntityAI.NativeFieldInfoPtr_idleOpenThreshold = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "idleOpenThreshold");
+        SkullEntityAI.NativeFieldInfoPtr_idleMinOpenDistance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "idleMinOpenDistance");
+        SkullEntityAI.NativeFieldInfoPtr_idleTurnSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "idleTurnSpeed");
+        SkullEntityAI.NativeFieldInfoPtr_minIdleTurnTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "minIdleTurnTime");
+        SkullEntityAI.NativeFieldInfoPtr_maxIdleTurnTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "maxIdleTurnTime");
+        // Timers for pursuit warnings, remembering a warned player, and searching after losing a
+        // player. They pair with the m_LastWarnedPlayer and m_LastWarnedTime runtime fields and
+        // with StartLostPlayerRoutine and TryReengageLostTarget.
+        SkullEntityAI.NativeFieldInfoPtr_pursuitWarningTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "pursuitWarningTime");
+        SkullEntityAI.NativeFieldInfoPtr_warningMemoryTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "warningMemoryTime");
+        SkullEntityAI.NativeFieldInfoPtr_lostPlayerSearchTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "lostPlayerSearchTime");
+        // Settings for emerging from and hiding in the ground. They are used by RpcEmerge, the
+        // _RootEmergeDescent coroutine, ForceEmergeAt and HideInGround, all bound below.
+        SkullEntityAI.NativeFieldInfoPtr_emergeDescentDuration = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "emergeDescentDuration");
+        SkullEntityAI.NativeFieldInfoPtr_emergeDefaultHeight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "emergeDefaultHeight");
+        SkullEntityAI.NativeFieldInfoPtr_forcedReappearDelay = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "forcedReappearDelay");
+        SkullEntityAI.NativeFieldInfoPtr_canUseHidePoints = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "canUseHidePoints");
+        SkullEntityAI.NativeFieldInfoPtr_minActiveTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "minActiveTime");
+        SkullEntityAI.NativeFieldInfoPtr_maxActiveTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "maxActiveTime");
+        SkullEntityAI.NativeFieldInfoPtr_minHideTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "minHideTime");
+        SkullEntityAI.NativeFieldInfoPtr_maxHideTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "maxHideTime");
+        SkullEntityAI.NativeFieldInfoPtr_hideReachThreshold = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "hideReachThreshold");
+        SkullEntityAI.NativeFieldInfoPtr_postKillHideDelay = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "postKillHideDelay");
+        SkullEntityAI.NativeFieldInfoPtr_runAwayMaxTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "runAwayMaxTime");
+        // Idle sound settings. idleSounds is indexed by the Int32 that RpcPlayIdleSfx carries to
+        // clients, so every peer must hold the same list in the same order for the index to pick
+        // the same clip.
+        SkullEntityAI.NativeFieldInfoPtr_minIdleSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "minIdleSfx");
+        SkullEntityAI.NativeFieldInfoPtr_maxIdleSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "maxIdleSfx");
+        SkullEntityAI.NativeFieldInfoPtr_idleSounds = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "idleSounds");
+        SkullEntityAI.NativeFieldInfoPtr_attackSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "attackSfx");
+        SkullEntityAI.NativeFieldInfoPtr_emergeSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "emergeSfx");
+        SkullEntityAI.NativeFieldInfoPtr_screamSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "screamSfx");
+        SkullEntityAI.NativeFieldInfoPtr_hideSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "hideSfx");
+        SkullEntityAI.NativeFieldInfoPtr_debugGUI = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "debugGUI");
+        // The first four of these fields are Mirror SyncVars. Each has a Network* property pair
+        // and, for the first four, a hook delegate bound below. Writing the raw field through its
+        // pointer skips Mirror's dirty tracking and hook calls. Changes meant to reach clients go
+        // through the matching set_Network* method instead.
+        SkullEntityAI.NativeFieldInfoPtr_m_IsVisible = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_IsVisible");
+        SkullEntityAI.NativeFieldInfoPtr_LegsIkDisabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "LegsIkDisabled");
+        SkullEntityAI.NativeFieldInfoPtr_SpineIKDisabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "SpineIKDisabled");
+        SkullEntityAI.NativeFieldInfoPtr_m_OnCeiling = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_OnCeiling");
+        // m_IsIdleState is also synchronised through get/set_Networkm_IsIdleState, but no hook
+        // delegate is bound for it below. Only the other four SyncVars fire a change callback.
+        SkullEntityAI.NativeFieldInfoPtr_m_IsIdleState = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_IsIdleState");
+        SkullEntityAI.NativeFieldInfoPtr_m_WaitingInHide = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_WaitingInHide");
+        SkullEntityAI.NativeFieldInfoPtr_m_IdleTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_IdleTimer");
+        SkullEntityAI.NativeFieldInfoPtr_m_ActiveTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_ActiveTime");
+        SkullEntityAI.NativeFieldInfoPtr_m_NextIdleSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_NextIdleSfx");
+        SkullEntityAI.NativeFieldInfoPtr_m_AnimationSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_AnimationSpeed");
+        SkullEntityAI.NativeFieldInfoPtr_m_HideTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_HideTime");
+        // Default and ceiling root-bone rotations are cached as separate fields so that
+        // UpdateRootBoneTransform and the flip coroutine can blend between two fixed poses, rather
+        // than compounding a rotation frame by frame.
+        SkullEntityAI.NativeFieldInfoPtr_m_RootBoneDefaultLocalRotation = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_RootBoneDefaultLocalRotation");
+        SkullEntityAI.NativeFieldInfoPtr_m_RootBoneCeilingLocalRotation = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_RootBoneCeilingLocalRotation");
+        SkullEntityAI.NativeFieldInfoPtr_m_RootBoneDefaultLocalPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_RootBoneDefaultLocalPosition");
+        SkullEntityAI.NativeFieldInfoPtr_m_InvestigatePoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_InvestigatePoint");
+        SkullEntityAI.NativeFieldInfoPtr_m_InvestigateDestination = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_InvestigateDestination");
+        SkullEntityAI.NativeFieldInfoPtr_m_HasInvestigateTarget = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_HasInvestigateTarget");
+        SkullEntityAI.NativeFieldInfoPtr_m_AlertEndTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_AlertEndTime");
+        SkullEntityAI.NativeFieldInfoPtr_m_AlertReached = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_AlertReached");
+        SkullEntityAI.NativeFieldInfoPtr_m_NoiseAlerted = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_NoiseAlerted");
+        SkullEntityAI.NativeFieldInfoPtr_m_LastNoisePos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_LastNoisePos");
+        SkullEntityAI.NativeFieldInfoPtr_m_LastWarnedPlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_LastWarnedPlayer");
+        SkullEntityAI.NativeFieldInfoPtr_m_LastWarnedTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_LastWarnedTime");
+        SkullEntityAI.NativeFieldInfoPtr_m_RootEmergeActive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_RootEmergeActive");
+        // Runtime bookkeeping for ceiling cooldown, forced emerge target, hide-run start and idle
+        // turning. Apart from the SyncVars above, these are per-instance state that is not sent
+        // across the network by anything bound here.
+        SkullEntityAI.NativeFieldInfoPtr_m_CeilingAllowedTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_CeilingAllowedTime");
+        SkullEntityAI.NativeFieldInfoPtr_m_ForcedEmergePoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_ForcedEmergePoint");
+        SkullEntityAI.NativeFieldInfoPtr_m_HideRunStartTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_HideRunStartTime");
+        SkullEntityAI.NativeFieldInfoPtr_m_IdleTargetRotation = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_IdleTargetRotation");
+        SkullEntityAI.NativeFieldInfoPtr_m_NextIdleTurnTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_NextIdleTurnTime");
+        SkullEntityAI.NativeFieldInfoPtr_m_CurrentIdleDirIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_CurrentIdleDirIndex");
+        SkullEntityAI.NativeFieldInfoPtr_lastEmergePoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "lastEmergePoint");
+        SkullEntityAI.NativeFieldInfoPtr_mesh = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "mesh");
+        SkullEntityAI.NativeFieldInfoPtr_audioPlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "audioPlayer");
+        SkullEntityAI.NativeFieldInfoPtr_spineAnimator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "spineAnimator");
+        SkullEntityAI.NativeFieldInfoPtr_pathfinder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "pathfinder");
+        // s_DebugInstances is static in the native class, but it is still resolved through
+        // GetIl2CppField on the class pointer like the instance fields. Only the accessor that
+        // uses the pointer differs for static storage.
+        SkullEntityAI.NativeFieldInfoPtr_s_DebugInstances = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "s_DebugInstances");
+        SkullEntityAI.NativeFieldInfoPtr_m_DebugStyle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_DebugStyle");
+        SkullEntityAI.NativeFieldInfoPtr_m_DebugHeaderStyle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "m_DebugHeaderStyle");
+        // Mirror hook delegates for the synchronised fields. Their names follow Mirror's
+        // _Mirror_SyncVarHookDelegate_<field> pattern and must match that spelling exactly. They
+        // are the callbacks behind OnVisibilityChange, OnLegsIkStatusChanged,
+        // OnSpineIkStatusChanged and OnCeilingStateChanged.
+        SkullEntityAI.NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_IsVisible = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_m_IsVisible");
+        SkullEntityAI.NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_LegsIkDisabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_LegsIkDisabled");
+        SkullEntityAI.NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_SpineIKDisabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_SpineIKDisabled");
+        SkullEntityAI.NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_OnCeiling = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_m_OnCeiling");
+        // Methods are resolved by metadata token rather than by name, because names alone are
+        // ambiguous here. ForceEmergeAt and EmergeInSpawnpoint each have two overloads, and
+        // several methods have names that carry no signature. The tokens must come from the same
+        // assembly build as the class pointer. A token from another build can resolve to a
+        // different method with no error.
+        SkullEntityAI.NativeMethodInfoPtr_get_EntityId_Public_Virtual_get_EntityID_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665462);
+        SkullEntityAI.NativeMethodInfoPtr_Awake_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665463);
+        SkullEntityAI.NativeMethodInfoPtr_Start_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665464);
+        SkullEntityAI.NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665465);
+        SkullEntityAI.NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665466);
+        // Handler for noises heard anywhere in the scene. Its arguments are a position and two
+        // Single values. It sits alongside OnNoiseHeared, which takes a NoiseHeardInfo, so the two
+        // noise paths must be kept consistent.
+        SkullEntityAI.NativeMethodInfoPtr_OnGlobalNoiseEmitted_Private_Void_Vector3_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665467);
+        SkullEntityAI.NativeMethodInfoPtr_CanReachPosition_Private_Boolean_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665468);
+        // Coroutines bound as methods return IEnumerator. Calling one only creates the iterator,
+        // and nothing runs until it is started as a Unity coroutine.
+        SkullEntityAI.NativeMethodInfoPtr_CalibrateLegsWhenReady_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665469);
+        SkullEntityAI.NativeMethodInfoPtr_OnStartServer_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665470);
+        SkullEntityAI.NativeMethodInfoPtr_Update_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665471);
+        SkullEntityAI.NativeMethodInfoPtr_ControlState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665472);
+        SkullEntityAI.NativeMethodInfoPtr_SetSpeed_Private_Void_SpeedMode_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665473);
+        SkullEntityAI.NativeMethodInfoPtr_UpdateCeilingState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665474);
+        // The leading-underscore coroutines (_CeilingTransition, _CeilingFlipCore,
+        // _RootEmergeDescent) are private helpers behind the matching Rpc methods. The Boolean
+        // argument on the ceiling ones selects the direction of the transition.
+        SkullEntityAI.NativeMethodInfoPtr__CeilingTransition_Private_IEnumerator_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665475);
+        SkullEntityAI.NativeMethodInfoPtr__CeilingFlipCore_Private_IEnumerator_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665476);
+        // Each Rpc* method here has a UserCode_ body and a static InvokeUserCode_ dispatcher bound
+        // further down. All three pointers for an RPC have to stay resolved together for remote
+        // calls to reach their bodies.
+        SkullEntityAI.NativeMethodInfoPtr_RpcPlayCeilingTransition_Private_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665477);
+        SkullEntityAI.NativeMethodInfoPtr_UpdateRootBoneTransform_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665478);
+        SkullEntityAI.NativeMethodInfoPtr_OnCeilingStateChanged_Private_Void_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665479);
+        SkullEntityAI.NativeMethodInfoPtr_SearchForTarget_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665480);
+        SkullEntityAI.NativeMethodInfoPtr_StartLostPlayerRoutine_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665481);
+        SkullEntityAI.NativeMethodInfoPtr_TryReengageLostTarget_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665482);
+        SkullEntityAI.NativeMethodInfoPtr_UpdateIdleLook_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665483);
+        SkullEntityAI.NativeMethodInfoPtr_PickOpenIdleDirection_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665484);
+        SkullEntityAI.NativeMethodInfoPtr_EngageTarget_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665485);
+        SkullEntityAI.NativeMethodInfoPtr_StartPursuitWarning_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665486);
+        SkullEntityAI.NativeMethodInfoPtr_RpcScream_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665487);
+        // Two ForceEmergeAt overloads take different arguments: one an EntityEmergePoint, the
+        // other a raw Vector3. Their tokens are what keep the overloads apart.
+        SkullEntityAI.NativeMethodInfoPtr_ForceEmergeAt_Public_Void_EntityEmergePoint_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665488);
+        SkullEntityAI.NativeMethodInfoPtr_ForceEmergeAt_Public_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665489);
+        SkullEntityAI.NativeMethodInfoPtr_ForceHide_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665490);
+        SkullEntityAI.NativeMethodInfoPtr_ForceEmerge_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665491);
+        // EmergeInSpawnpoint likewise has a no-argument form and an EntityEmergePoint form,
+        // distinguished only by token.
+        SkullEntityAI.NativeMethodInfoPtr_EmergeInSpawnpoint_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665492);
+        SkullEntityAI.NativeMethodInfoPtr_EmergeInSpawnpoint_Public_Void_EntityEmergePoint_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665493);
+        // RpcEmerge carries a Single to clients. The descent coroutine below also takes a Single,
+        // which links it to emergeDescentDuration and emergeDefaultHeight.
+        SkullEntityAI.NativeMethodInfoPtr_RpcEmerge_Private_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665494);
+        SkullEntityAI.NativeMethodInfoPtr__RootEmergeDescent_Private_IEnumerator_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665495);
+        SkullEntityAI.NativeMethodInfoPtr_HideInGround_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665496);
+        SkullEntityAI.NativeMethodInfoPtr_RpcHideInGround_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665497);
+        SkullEntityAI.NativeMethodInfoPtr_CheckForNextIdleSound_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665498);
+        SkullEntityAI.NativeMethodInfoPtr_RpcPlayIdleSfx_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665499);
+        SkullEntityAI.NativeMethodInfoPtr_AttackKill_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665500);
+        SkullEntityAI.NativeMethodInfoPtr_GoHideOrWander_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665501);
+        SkullEntityAI.NativeMethodInfoPtr_AbandonHide_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665502);
+        SkullEntityAI.NativeMethodInfoPtr_RpcKillAttack_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665503);
+        // Overrides of BaseAIEntity hooks (destination updates, state changes, path assignment,
+        // gizmos). Their tokens belong to this class's own overrides, not to the base methods.
+        SkullEntityAI.NativeMethodInfoPtr_OnDestinationUpdate_Protected_Virtual_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665504);
+        SkullEntityAI.NativeMethodInfoPtr_OnVisibilityChange_Private_Void_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665505);
+        SkullEntityAI.NativeMethodInfoPtr_OnLegsIkStatusChanged_Private_Void_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665506);
+        SkullEntityAI.NativeMethodInfoPtr_OnSpineIkStatusChanged_Private_Void_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665507);
+        SkullEntityAI.NativeMethodInfoPtr_OnStateChange_Protected_Virtual_Void_AIState_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665508);
+        SkullEntityAI.NativeMethodInfoPtr_SetNewWaypoint_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665509);
+        SkullEntityAI.NativeMethodInfoPtr_SetPath_Public_Virtual_Void_WaypointList_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665510);
+        SkullEntityAI.NativeMethodInfoPtr_OnDrawGizmosSelected_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665511);
+        SkullEntityAI.NativeMethodInfoPtr_OnNoiseHeared_Public_Void_NoiseHeardInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665512);
+        SkullEntityAI.NativeMethodInfoPtr_StartNoiseAlert_Private_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665513);
+        SkullEntityAI.NativeMethodInfoPtr_InvestigateNoise_Private_Void_EntityEmergePoint_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665514);
+        SkullEntityAI.NativeMethodInfoPtr_InvestigatePosition_Private_Void_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665515);
+        SkullEntityAI.NativeMethodInfoPtr_OnGUI_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665516);
+        // Debug overlay helpers used from OnGUI. DbgCountdown and CeilingRayInfo return strings
+        // for display. m_DebugStyle and m_DebugHeaderStyle, bound above, hold the GUI styles they
+        // draw with.
+        SkullEntityAI.NativeMethodInfoPtr_DbgSection_Private_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665517);
+        SkullEntityAI.NativeMethodInfoPtr_DbgField_Private_Void_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665518);
+        SkullEntityAI.NativeMethodInfoPtr_DbgCountdown_Private_String_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665519);
+        SkullEntityAI.NativeMethodInfoPtr_CeilingRayInfo_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665520);
+        // Native constructor. The token sequence skips one value between the constructor and
+        // PDM_0, so tokens here cannot be assumed to be contiguous.
+        SkullEntityAI.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665521);
+        // Four IEnumerator methods with PDM names and no arguments. Their names give no link to a
+        // particular coroutine, so which routine each one starts can only be learned from where it
+        // is called.
+        SkullEntityAI.NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665523);
+        SkullEntityAI.NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665524);
+        SkullEntityAI.NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665525);
+        SkullEntityAI.NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665526);
+        // Two Boolean lambdas that belong to AttackKill, identified only by their index suffixes.
+        // Changing AttackKill can shift these names and tokens.
+        SkullEntityAI.NativeMethodInfoPtr__AttackKill_b__134_1_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665527);
+        SkullEntityAI.NativeMethodInfoPtr__AttackKill_b__134_2_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665528);
+        // Weaved reports Mirror's processing of the class and is virtual on NetworkBehaviour.
+        SkullEntityAI.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665529);
+        // Mirror SyncVar property accessors. The setters mark the value dirty for sync and run the
+        // hooks, which is why state shared with clients goes through them instead of the raw field
+        // pointers above.
+        SkullEntityAI.NativeMethodInfoPtr_get_Networkm_IsVisible_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665530);
+        SkullEntityAI.NativeMethodInfoPtr_set_Networkm_IsVisible_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665531);
+        SkullEntityAI.NativeMethodInfoPtr_get_NetworkLegsIkDisabled_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665532);
+        SkullEntityAI.NativeMethodInfoPtr_set_NetworkLegsIkDisabled_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665533);
+        SkullEntityAI.NativeMethodInfoPtr_get_NetworkSpineIKDisabled_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665534);
+        SkullEntityAI.NativeMethodInfoPtr_set_NetworkSpineIKDisabled_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665535);
+        SkullEntityAI.NativeMethodInfoPtr_get_Networkm_OnCeiling_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665536);
+        SkullEntityAI.NativeMethodInfoPtr_set_Networkm_OnCeiling_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665537);
+        SkullEntityAI.NativeMethodInfoPtr_get_Networkm_IsIdleState_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665538);
+        SkullEntityAI.NativeMethodInfoPtr_set_Networkm_IsIdleState_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665539);
+        // RPC pairs. UserCode_ is the body that runs on the receiving side. The static
+        // InvokeUserCode_ takes a NetworkBehaviour, a NetworkReader and a
+        // NetworkConnectionToClient, reads the arguments in the order they were written, and calls
+        // the body.
+        SkullEntityAI.NativeMethodInfoPtr_UserCode_RpcPlayCeilingTransition__Boolean_Protected_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665540);
+        SkullEntityAI.NativeMethodInfoPtr_InvokeUserCode_RpcPlayCeilingTransition__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665541);
+        SkullEntityAI.NativeMethodInfoPtr_UserCode_RpcScream_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665542);
+        SkullEntityAI.NativeMethodInfoPtr_InvokeUserCode_RpcScream_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665543);
+        SkullEntityAI.NativeMethodInfoPtr_UserCode_RpcEmerge__Single_Protected_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665544);
+        SkullEntityAI.NativeMethodInfoPtr_InvokeUserCode_RpcEmerge__Single_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665545);
+        SkullEntityAI.NativeMethodInfoPtr_UserCode_RpcHideInGround_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665546);
+        SkullEntityAI.NativeMethodInfoPtr_InvokeUserCode_RpcHideInGround_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665547);
+        SkullEntityAI.NativeMethodInfoPtr_UserCode_RpcPlayIdleSfx__Int32_Protected_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665548);
+        SkullEntityAI.NativeMethodInfoPtr_InvokeUserCode_RpcPlayIdleSfx__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665549);
+        SkullEntityAI.NativeMethodInfoPtr_UserCode_RpcKillAttack_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665550);
+        SkullEntityAI.NativeMethodInfoPtr_InvokeUserCode_RpcKillAttack_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665551);
+        // Full and delta SyncVar serialization. The Boolean selects an initial full write or a
+        // delta write. The reader and writer must handle the synchronised fields in the same order
+        // on both sides.
+        SkullEntityAI.NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665552);
+        SkullEntityAI.NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, 100665553);
+    }
+}

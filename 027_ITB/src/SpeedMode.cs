@@ -1,0 +1,9 @@
+/// <summary>
+/// Ordered by speed. STAND is zero.
+/// </summary>
+public enum SpeedMode
+{
+	STAND,
+	WALK,
+	RUN
+}

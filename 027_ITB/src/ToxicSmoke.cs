@@ -1,0 +1,31 @@
+using UnityEngine;
+using UnityEngine.VFX;
+
+public partial class ToxicSmoke : MonoBehaviour
+{
+	private void OnTriggerStay(Collider other)
+	{
+		// Any collider staying inside the trigger switches the smoke off.
+		this.TurnSmokeOff();
+	}
+
+	public void TurnSmokeOff()
+	{
+		// Guards repeated calls; OnTriggerStay fires every physics step, so without it coroutines
+		// would stack.
+		if (this.m_SmokeOff)
+		{
+			return;
+		}
+
+		this.StartCoroutine(this.SmokeOff());
+	}
+
+	public VisualEffect[] smokeParticles;
+
+	public AudioSource smokeAudio;
+
+	public float smokeDownSpeed = 1f;
+
+	private bool m_SmokeOff;
+}

@@ -1,0 +1,124 @@
+using System;
+using System.Collections;
+using Mirror;
+using UnityEngine;
+using UnityEngine.Video;
+
+public partial class TvPlayer : NetworkBehaviour {
+	public bool CanTurnOn {
+		get {
+			return this.m_CanTurnOn;
+		}
+	}
+
+	public bool PlayingVideo {
+		get {
+			return this.m_PlayingVideo;
+		}
+	}
+
+	private void Awake() {
+		this.m_IntroPlayed = false;
+	}
+
+	public void PlayLostPersonsVideo() {
+		VideoPlayer vp = this.screenMesh.GetComponent<VideoPlayer>();
+		bool @bool = PlayerPrefs.GetBool("deception-ending-saw-lostpersons", false);
+		// The intro plays only once per instance, and never if the saved flag shows the footage
+		// was already seen; that path returns without starting the loop.
+		if (!this.m_IntroPlayed && !@bool) {
+			this.m_IntroPlayed = true;
+			vp.audioOutputMode = VideoAudioOutputMode.None;
+			vp.clip = this.mainVideo;
+			Player.localPlayer.StartCoroutine(DlgManager.PlayDialog("lostpersons.intro1", false, true, 0f, "lostpersons.intro1.tv", null));
+			this.m_CanTurnOn = true;
+			return;
+		}
+		this.m_CanTurnOn = true;
+		vp.audioOutputMode = VideoAudioOutputMode.Direct;
+		Player.localPlayer.StartCoroutine(PlayVideos());
+
+		// Steps through every missing person in key order; names without footage are skipped, and
+		// the playing flag is cleared only once the whole loop ends.
+		IEnumerator PlayVideos() {
+			foreach (string clipName in this.personsPuzzle.missingPersons.Keys) {
+				if (this.personsPuzzle.personFootage.ContainsKey(clipName)) {
+					LostPersonsPuzzle.LostPersonFootage personFootage = this.personsPuzzle.personFootage[clipName];
+					// Holds the next clip until no other screen is active, polling every five
+					// seconds.
+					while (this.personsPuzzle.ActiveTv != null) {
+						yield return new WaitForSeconds(5f);
+					}
+					string text = personFootage.personName.ToLower();
+					// Two-word names get each space replaced by "-_"; other names get spaces
+					// turned into underscores and a trailing "-_" added. Either way a leading
+					// underscore is added and "poi" is appended below.
+					if (text.Split(' ', StringSplitOptions.None).Length == 2) {
+						text = "_" + text.Replace(" ", "-_");
+					} else {
+						text = string.Concat(new string[]
+						{
+							"_",
+							text.Replace(" ", "-").Replace("-", "_"),
+							"-_"
+						});
+					}
+					ScreenVisual tv = this.screenMesh.GetComponentInChildren<ScreenVisual>();
+					tv.SetText(text + "poi", false);
+					this.videoPlayer.audioOutputMode = VideoAudioOutputMode.Direct;
+					this.videoPlayer.clip = personFootage.footageVideo;
+					tv.TurnOn();
+					this.videoPlayer.controlledAudioTrackCount = 1;
+					this.videoPlayer.SetDirectAudioVolume(0, 1f);
+					this.videoPlayer.Play();
+					yield return new WaitForSeconds(8f);
+					// After eight seconds the dialog plays only if no other screen has taken over
+					// meanwhile.
+					if (this.personsPuzzle.ActiveTv == null) {
+						DlgManager.PlayDialog(personFootage.footageDialog, false, true, 0f, null, null);
+					}
+					while (this.videoPlayer.isPlaying) {
+						yield return new WaitForSeconds(0.5f);
+					}
+					this.screenMesh.GetComponentInChildren<ScreenVisual>().TurnOff();
+				}
+			}
+			this.m_PlayingVideo = false;
+			yield break;
+		}
+	}
+
+	public void UnlockTV() {
+		this.m_CanTurnOn = true;
+		// Only a host (server that is also a client) sets the synced play flag here.
+		if (NetworkClient.active && this.isServer) {
+			this.SetPlayStatus(true);
+		}
+	}
+
+	public void SetPlayStatus(bool status) {
+		this.m_PlayingVideo = status;
+	}
+
+	[Command(requiresAuthority = false)]
+	public void CmdTurnOnTV() {
+		ScreenVisual componentInChildren = this.screenMesh.GetComponentInChildren<ScreenVisual>();
+		componentInChildren.TurnOn();
+	}
+
+	[SyncVar(hook = "OnPlayStateChange")]
+	private bool m_PlayingVideo;
+
+	[SyncVar]
+	private bool m_CanTurnOn;
+
+	private bool m_IntroPlayed;
+
+	public LostPersonsPuzzle personsPuzzle;
+
+	public Transform screenMesh;
+
+	public VideoPlayer videoPlayer;
+
+	public VideoClip mainVideo;
+}
