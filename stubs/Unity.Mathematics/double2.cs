@@ -1,0 +1,14 @@
+// Stand-in for Unity.Mathematics (outside library): called members only.
+using System;
+using System.Runtime.InteropServices;
+
+namespace Unity.Mathematics
+{
+    /// <summary>Two doubles x, y in a row (blittable); the parts use it as a type argument only.</summary>
+    [Serializable, StructLayout(LayoutKind.Sequential)]
+    public struct double2
+    {
+        public double x;
+        public double y;
+    }
+}
