@@ -14,8 +14,6 @@ namespace Unity.Mathematics
 
         public float3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
 
-#if UNITY_ENGINE
         public static implicit operator float3(UnityEngine.Vector3 v) => new float3(v.x, v.y, v.z);
-#endif
     }
 }

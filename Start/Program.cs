@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+
+namespace Start
+{
+    /// <summary>
+    /// Does what Unity would do at start, and no more: sets the IL2CPP stand-in going, loads every
+    /// part in the build and binds its classes (their static constructors run against the host).
+    /// </summary>
+    public static class Program
+    {
+        /// <summary>The parts, by folder number and assembly name.</summary>
+        public static readonly (string Part, string Assembly)[] Parts =
+        {
+            ("001", "mivarex.BurstTriangulator"), ("002", "Unity.Entities"), ("003", "Unity.VisualScripting.Antlr3.Runtime"),
+            ("004", "Unity.Splines"), ("005", "Unity.Scenes"), ("006", "Unity.Entities.Graphics"), ("007", "Unity.Entities.Hybrid"),
+            ("008", "Clipper2Lib"), ("009", "UnityEngine.PropertiesModule"), ("010", "UnityEngine.ProBuilder"),
+            ("011", "Unity.ProBuilder.Poly2Tri"), ("012", "Unity.VisualScripting.Core"), ("013", "Unity.VisualScripting.Flow"),
+            ("014", "Unity.Burst"), ("015", "Unity.Serialization"), ("016", "Unity.VisualScripting.State"), ("017", "Unity.Transforms"),
+            ("018", "Unity.RenderPipelines.HighDefinition.Runtime"), ("019", "Mirror"), ("020", "Unity.Mathematics.Extensions"),
+            ("021", "Unity.VisualEffectGraph.Runtime"), ("022", "Alrimex.Steamworks"), ("023", "MeshExtension"), ("024", "MeshDecimator"),
+            ("025", "WallGenerator.Runtime"), ("026", "Assembly-CSharp-firstpass"), ("027", "Assembly-CSharp"),
+        };
+
+        public static int Main(string[] args)
+        {
+            foreach (var (part, name) in Parts)
+            {
+                Assembly assembly = LoadPart(name);
+                if (assembly == null)
+                    continue;
+                var (bound, failed) = BindClasses(assembly);
+                Console.WriteLine($"part {part} {name}: {bound} classes bound" + (failed > 0 ? $", {failed} failed" : ""));
+            }
+            return 0;
+        }
+
+        /// <summary>The part's assembly, where it is in the build.</summary>
+        public static Assembly LoadPart(string name)
+        {
+            try
+            {
+                return Assembly.Load(new AssemblyName(name));
+            }
+            catch (System.IO.FileNotFoundException)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>Runs each class's static constructor; counts those tied to a native class.</summary>
+        public static (int Bound, int Failed) BindClasses(Assembly assembly)
+        {
+            int bound = 0, failed = 0;
+            foreach (Type type in LoadableTypes(assembly))
+            {
+                if (type.ContainsGenericParameters || type.TypeInitializer == null)
+                    continue;
+                try
+                {
+                    RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+                    if (IL2CPP.IsBound(type))
+                        bound++;
+                }
+                catch (Exception e)
+                {
+                    failed++;
+                    Console.WriteLine($"  {type.FullName}: {(e.InnerException ?? e).Message}");
+                }
+            }
+            return (bound, failed);
+        }
+
+        private static IEnumerable<Type> LoadableTypes(Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null);
+            }
+        }
+    }
+}
