@@ -51,7 +51,7 @@ public class __JobReflectionRegistrationOutput__17839253571194290070 : Il2CppSys
     {
         IntPtr exception = IntPtr.Zero;
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

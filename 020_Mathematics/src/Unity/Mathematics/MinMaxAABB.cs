@@ -67,7 +67,7 @@ namespace Unity.Mathematics
                 IntPtr exception = IntPtr.Zero;
                 void** args = null;
                 // A null instance pointer is passed because the getter is static.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Empty_Public_Static_get_MinMaxAABB_0, IntPtr.Zero, args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Empty_Public_Static_get_MinMaxAABB_0, IntPtr.Zero, args, out exception);
                 // Any native error is thrown here as a managed exception, before the result is
                 // unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(exception);

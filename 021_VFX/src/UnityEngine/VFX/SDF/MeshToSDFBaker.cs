@@ -10,8 +10,42 @@ namespace UnityEngine.VFX.SDF;
 
 public partial class MeshToSDFBaker : Il2CppSystem.Object
 {
+	static MeshToSDFBaker()
+	{
+		Il2CppClassPointerStore<MeshToSDFBaker>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.VisualEffectGraph.Runtime.dll", "UnityEngine.VFX.SDF", "MeshToSDFBaker");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MeshToSDFBaker>.NativeClassPtr);
+	}
+
+	public MeshToSDFBaker(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public partial class Kernels : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_copyToBuffer;
+		private static readonly IntPtr NativeFieldInfoPtr_generateTrianglesUV;
+		private static readonly IntPtr NativeFieldInfoPtr_conservativeRasterization;
+		private static readonly IntPtr NativeFieldInfoPtr_chooseDirectionTriangleOnly;
+		private static readonly IntPtr NativeFieldInfoPtr_surfaceClosing;
+
+		/// <summary>
+		/// The nested class is found through the outer class pointer, so MeshToSDFBaker binds first.
+		/// </summary>
+		static Kernels()
+		{
+			Il2CppClassPointerStore<Kernels>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MeshToSDFBaker>.NativeClassPtr, "Kernels");
+			IntPtr classPtr = Il2CppClassPointerStore<Kernels>.NativeClassPtr;
+			NativeFieldInfoPtr_copyToBuffer = IL2CPP.GetIl2CppField(classPtr, "copyToBuffer");
+			NativeFieldInfoPtr_generateTrianglesUV = IL2CPP.GetIl2CppField(classPtr, "generateTrianglesUV");
+			NativeFieldInfoPtr_conservativeRasterization = IL2CPP.GetIl2CppField(classPtr, "conservativeRasterization");
+			NativeFieldInfoPtr_chooseDirectionTriangleOnly = IL2CPP.GetIl2CppField(classPtr, "chooseDirectionTriangleOnly");
+			NativeFieldInfoPtr_surfaceClosing = IL2CPP.GetIl2CppField(classPtr, "surfaceClosing");
+		}
+
+		public Kernels(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Each property reads or writes the native int field in place, so a set is seen at once by
 		/// native code and nothing is cached on the managed side.
