@@ -1,0 +1,8 @@
+// Stand-in for the Unity engine (a host not rebuilt here): UnityEngine.WaitForFixedUpdate, resumes a
+// coroutine after the next FixedUpdate.
+namespace UnityEngine
+{
+    public sealed class WaitForFixedUpdate : YieldInstruction
+    {
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Unity engine (a host not rebuilt here): UnityEngine.WaitUntil, waits until the predicate holds.
+using System;
+
+namespace UnityEngine
+{
+    public sealed class WaitUntil : CustomYieldInstruction
+    {
+        private readonly Func<bool> m_Predicate;
+
+        public WaitUntil(Func<bool> predicate) => m_Predicate = predicate;
+
+        public override bool keepWaiting => !m_Predicate();
+    }
+}
