@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 		public unsafe ANTLRInputStream() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ANTLRInputStream>.NativeClassPtr))
 		{
 			IntPtr intPtr = default;
-			IL2CPP.il2cpp_runtime_invoke(ANTLRInputStream.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ANTLRInputStream.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -37,7 +37,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 			// through as a null pointer, so any check is left to native code.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(istream);
-			IL2CPP.il2cpp_runtime_invoke(ANTLRInputStream.NativeMethodInfoPtr__ctor_Public_Void_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ANTLRInputStream.NativeMethodInfoPtr__ctor_Public_Void_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -53,7 +53,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 			// A null encoding is passed on as a null pointer, and the native constructor decides
 			// what that means.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(encoding);
-			IL2CPP.il2cpp_runtime_invoke(ANTLRInputStream.NativeMethodInfoPtr__ctor_Public_Void_Stream_Encoding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ANTLRInputStream.NativeMethodInfoPtr__ctor_Public_Void_Stream_Encoding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -22,7 +22,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 		public unsafe CharStreamState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharStreamState>.NativeClassPtr))
 		{
 			IntPtr intPtr = default;
-			IL2CPP.il2cpp_runtime_invoke(CharStreamState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CharStreamState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -30,7 +30,7 @@ public class CommonToken : Il2CppSystem.Object {
 			// The method is looked up on the object's own class, not called directly by its stored
 			// pointer. That way the slot resolves to the most derived native implementation. No
 			// argument array is needed, so null is passed for the arguments.
-			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Type_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception_ptr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Type_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception_ptr);
 			// This must run before the result is touched. When the native call throws, the
 			// returned value is not a valid boxed integer, and unboxing it would read garbage.
 			Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
@@ -46,7 +46,7 @@ public class CommonToken : Il2CppSystem.Object {
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception_ptr = default;
-			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Line_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception_ptr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Line_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -58,7 +58,7 @@ public class CommonToken : Il2CppSystem.Object {
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception_ptr = default;
-			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CharPositionInLine_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception_ptr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CharPositionInLine_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -71,7 +71,7 @@ public class CommonToken : Il2CppSystem.Object {
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception_ptr = default;
-			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Channel_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception_ptr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Channel_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -84,7 +84,7 @@ public class CommonToken : Il2CppSystem.Object {
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception_ptr = default;
-			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StartIndex_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception_ptr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StartIndex_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -96,7 +96,7 @@ public class CommonToken : Il2CppSystem.Object {
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception_ptr = default;
-			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StopIndex_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception_ptr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StopIndex_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -109,7 +109,7 @@ public class CommonToken : Il2CppSystem.Object {
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception_ptr = default;
-			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TokenIndex_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception_ptr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TokenIndex_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -126,7 +126,7 @@ public class CommonToken : Il2CppSystem.Object {
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception_ptr = default;
-			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_InputStream_Public_Virtual_New_get_ICharStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception_ptr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_InputStream_Public_Virtual_New_get_ICharStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 			// A zero pointer becomes null. Otherwise the object pool hands back a wrapper for that
 			// native pointer. Reference equality between two reads therefore depends on the pool.
@@ -145,7 +145,7 @@ public class CommonToken : Il2CppSystem.Object {
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The result is ignored because the setter returns nothing. Only the exception slot
 			// matters.
-			nint o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_InputStream_Public_Virtual_New_set_Void_ICharStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception_ptr);
+			nint o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_InputStream_Public_Virtual_New_set_Void_ICharStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 		}
 	}
@@ -161,7 +161,7 @@ public class CommonToken : Il2CppSystem.Object {
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception_ptr = default;
-			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Text_Public_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception_ptr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Text_Public_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 			// The native string is converted to a new managed string. The null case is left to the
 			// conversion helper.
@@ -179,7 +179,7 @@ public class CommonToken : Il2CppSystem.Object {
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 			// The converted string goes in the single argument slot. The native setter then
 			// decides whether the token keeps it.
-			nint o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Text_Public_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception_ptr);
+			nint o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Text_Public_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 		}
 	}
@@ -188,7 +188,7 @@ public class CommonToken : Il2CppSystem.Object {
 	public override unsafe string ToString() {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception_ptr = default;
-		nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception_ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception_ptr);
 		Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 		return IL2CPP.Il2CppStringToManaged(value);
 	}
@@ -205,7 +205,7 @@ public class CommonToken : Il2CppSystem.Object {
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(oldToken);
 		// This is a direct call by stored method pointer, not a virtual lookup, because
 		// constructors are not virtual.
-		nint o = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception_ptr);
+		nint o = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception_ptr);
 		Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 	}
 

@@ -52,7 +52,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 // Line is abstract, so the implementation is resolved from the object's runtime
                 // class. The abstract method info itself has no body to run. The argument array is
                 // null because the getter takes no arguments.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICharStream.NativeMethodInfoPtr_get_Line_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICharStream.NativeMethodInfoPtr_get_Line_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 // Turns a native exception captured in exc into a managed throw before the result
                 // is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -72,7 +72,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
                 // Uses the same virtual dispatch as Line, because this getter is abstract too.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICharStream.NativeMethodInfoPtr_get_CharPositionInLine_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICharStream.NativeMethodInfoPtr_get_CharPositionInLine_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)IL2CPP.il2cpp_object_unbox(value);
             }

@@ -33,7 +33,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 			IntPtr* arg = null;
 			// The interface method is abstract, so it is looked up on the concrete object's
 			// virtual table before invoking.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITokenSource.NativeMethodInfoPtr_NextToken_Public_Abstract_Virtual_New_IToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITokenSource.NativeMethodInfoPtr_NextToken_Public_Abstract_Virtual_New_IToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			IToken result;
@@ -59,7 +59,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 				IntPtr* arg = null;
 				// Resolved virtually like NextToken. The returned native string is converted to a
 				// managed string.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITokenSource.NativeMethodInfoPtr_get_SourceName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITokenSource.NativeMethodInfoPtr_get_SourceName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}

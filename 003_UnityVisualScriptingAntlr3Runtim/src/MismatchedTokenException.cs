@@ -58,7 +58,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
                 void** ptr = null;
                 // Expecting is not virtual, so its method info is invoked directly, without a
                 // dispatch lookup.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(MismatchedTokenException.NativeMethodInfoPtr_get_Expecting_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(MismatchedTokenException.NativeMethodInfoPtr_get_Expecting_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)IL2CPP.il2cpp_object_unbox(value);
             }
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
             void** ptr = null;
             // If the native constructor throws, the exception is raised below after the object was
             // already allocated and wrapped.
-            IL2CPP.il2cpp_runtime_invoke(MismatchedTokenException.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(MismatchedTokenException.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
             void** ptr = null;
             // ToString is virtual, so an override in the object's runtime class is the one that
             // runs.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MismatchedTokenException.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MismatchedTokenException.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(value);
         }

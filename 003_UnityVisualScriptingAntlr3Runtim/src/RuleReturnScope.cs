@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 		public virtual unsafe Il2CppSystem.Object Start
 		{
 			[CallerCount(148)]
-			[CachedScanResults(RefRangeStart = 36868UL, RefRangeEnd = 37016UL, XrefRangeStart = 36868UL, XrefRangeEnd = 37016UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 36868, RefRangeEnd = 37016, XrefRangeStart = 36868, XrefRangeEnd = 37016, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -52,7 +52,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 				void** param = null;
 				// The virtual lookup uses the runtime type of this instance, so a native subclass
 				// returning its own start token is honoured even through this base wrapper.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_get_Start_Public_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_get_Start_Public_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
@@ -69,15 +69,15 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 				return result;
 			}
 			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 1564146UL, XrefRangeEnd = 1564152UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1564146, XrefRangeEnd = 1564152, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default;
 				// One argument slot holds the new value; a null value is passed as a zero pointer.
 				void** param = stackalloc void*[1];
-				*param = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_set_Start_Public_Virtual_New_set_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+				*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_set_Start_Public_Virtual_New_set_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 				// A native exception from the setter is rethrown here, so the assignment does not
 				// silently fail.
 				Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -90,13 +90,13 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 		public virtual unsafe Il2CppSystem.Object Stop
 		{
 			[CallerCount(148)]
-			[CachedScanResults(RefRangeStart = 36868UL, RefRangeEnd = 37016UL, XrefRangeStart = 36868UL, XrefRangeEnd = 37016UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 36868, RefRangeEnd = 37016, XrefRangeStart = 36868, XrefRangeEnd = 37016, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default;
 				void** param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_get_Stop_Public_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_get_Stop_Public_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
@@ -111,14 +111,14 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 				return result;
 			}
 			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 1564152UL, XrefRangeEnd = 1564158UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1564152, XrefRangeEnd = 1564158, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default;
 				void** param = stackalloc void*[1];
-				*param = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_set_Stop_Public_Virtual_New_set_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+				*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_set_Stop_Public_Virtual_New_set_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 			}
 		}
@@ -130,13 +130,13 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 		public virtual unsafe Il2CppSystem.Object Tree
 		{
 			[CallerCount(148)]
-			[CachedScanResults(RefRangeStart = 36868UL, RefRangeEnd = 37016UL, XrefRangeStart = 36868UL, XrefRangeEnd = 37016UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 36868, RefRangeEnd = 37016, XrefRangeStart = 36868, XrefRangeEnd = 37016, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default;
 				void** param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_get_Tree_Public_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_get_Tree_Public_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
@@ -151,14 +151,14 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 				return result;
 			}
 			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 1564158UL, XrefRangeEnd = 1564164UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1564158, XrefRangeEnd = 1564164, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default;
 				void** param = stackalloc void*[1];
-				*param = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_set_Tree_Public_Virtual_New_set_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+				*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_set_Tree_Public_Virtual_New_set_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 			}
 		}
@@ -169,13 +169,13 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 		public virtual unsafe Il2CppSystem.Object Template
 		{
 			[CallerCount(148)]
-			[CachedScanResults(RefRangeStart = 36868UL, RefRangeEnd = 37016UL, XrefRangeStart = 36868UL, XrefRangeEnd = 37016UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 36868, RefRangeEnd = 37016, XrefRangeStart = 36868, XrefRangeEnd = 37016, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default;
 				void** param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_get_Template_Public_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleReturnScope.NativeMethodInfoPtr_get_Template_Public_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
@@ -196,14 +196,14 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 		/// exception aborts construction.
 		/// </summary>
 		[CallerCount(3940)]
-		[CachedScanResults(RefRangeStart = 278UL, RefRangeEnd = 4218UL, XrefRangeStart = 278UL, XrefRangeEnd = 4218UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 278, RefRangeEnd = 4218, XrefRangeStart = 278, XrefRangeEnd = 4218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe RuleReturnScope() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuleReturnScope>.NativeClassPtr))
 		{
 			IntPtr arg = default;
 			void** param = null;
 			// Non-virtual call through the fixed constructor handle, so only this class's native
 			// constructor runs here.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuleReturnScope.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuleReturnScope.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 

@@ -42,7 +42,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* arg = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnwantedTokenException.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnwantedTokenException.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 			// A native exception comes back through intPtr instead of being thrown. It must be
 			// rethrown here, or the failure would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -59,7 +59,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* arg = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnwantedTokenException.NativeMethodInfoPtr_get_UnexpectedToken_Public_get_IToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnwantedTokenException.NativeMethodInfoPtr_get_UnexpectedToken_Public_get_IToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				IToken result;
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* arg = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UnwantedTokenException.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UnwantedTokenException.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}

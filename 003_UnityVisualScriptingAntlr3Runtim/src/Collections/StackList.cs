@@ -20,7 +20,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Collections
             IL2CPP.il2cpp_runtime_invoke(StackList.NativeMethodInfoPtr__ctor_Public_Void_0
                 , ptr
                 , null
-                , ref exception
+                , out exception
                 );
             // Native exceptions are captured in this out slot instead of unwinding through managed
             // frames; this call turns them into managed exceptions.
@@ -39,7 +39,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Collections
             IL2CPP.il2cpp_runtime_invoke(StackList.NativeMethodInfoPtr_Push_Public_Void_Object_0
                 , ptr
                 , (void**) intPtr1
-                , ref exception
+                , out exception
                 );
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -54,7 +54,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Collections
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StackList.NativeMethodInfoPtr_Pop_Public_Object_0
                 , ptr
                 , null
-                , ref exception
+                , out exception
                 );
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer from the native call maps to null; a non-zero one is wrapped through
@@ -72,7 +72,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Collections
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StackList.NativeMethodInfoPtr_Peek_Public_Object_0
                 , ptr
                 , null
-                , ref exception
+                , out exception
                 );
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // As with Pop, a zero native result comes back as null, so null is returned both for a

@@ -14,6 +14,10 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
             }
         }
 
+        public RewriteCardinalityException(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public RewriteCardinalityException(string elementDescription)
         {
             // A null description becomes a placeholder here, but the public field can still be

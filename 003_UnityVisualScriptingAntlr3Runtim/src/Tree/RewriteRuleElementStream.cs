@@ -21,7 +21,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
             *(IntPtr*) ((nuint) __vm_methodInfoPointer + (ulong) 1 * (nuint) global::System.IntPtr.Size) = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(elementDescription);
             // The result is discarded because a constructor returns void; only the exception slot
             // matters.
-            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITreeAdaptor_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, ref __vm_exception);
+            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITreeAdaptor_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, out __vm_exception);
             // A native exception is written into the slot rather than unwinding, so this check is
             // what turns it into a managed exception; without it a failed construction would pass
             // silently.
@@ -42,7 +42,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
             *(IntPtr*) ((nuint) __vm_methodInfoPointer + (ulong) 0) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(adaptor);
             *(IntPtr*) ((nuint) __vm_methodInfoPointer + (ulong) 1 * (nuint) global::System.IntPtr.Size) = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(elementDescription);
             *(IntPtr*) ((nuint) __vm_methodInfoPointer + (ulong) 2 * (nuint) global::System.IntPtr.Size) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(elements);
-            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITreeAdaptor_String_IList_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, ref __vm_exception);
+            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITreeAdaptor_String_IList_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, out __vm_exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__vm_exception);
         }
 
@@ -58,7 +58,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
             *(IntPtr*) ((nuint) __vm_methodInfoPointer + (ulong) 0) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(adaptor);
             *(IntPtr*) ((nuint) __vm_methodInfoPointer + (ulong) 1 * (nuint) global::System.IntPtr.Size) = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(elementDescription);
             *(IntPtr*) ((nuint) __vm_methodInfoPointer + (ulong) 2 * (nuint) global::System.IntPtr.Size) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(elements);
-            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITreeAdaptor_String_IList_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, ref __vm_exception);
+            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITreeAdaptor_String_IList_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, out __vm_exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__vm_exception);
         }
 
@@ -74,7 +74,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
             var __vm_exception = default(global::System.IntPtr);
             // No arguments, so a null argument array is passed.
             var __vm_methodInfoPointer = default(IntPtr*);
-            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, ref __vm_exception);
+            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, out __vm_exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__vm_exception);
         }
 
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __vm_exception = default(global::System.IntPtr);
             var __vm_methodInfoPointer = default(IntPtr*);
-            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasNext_Public_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, ref __vm_exception);
+            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasNext_Public_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, out __vm_exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__vm_exception);
             // The native call returns a boxed bool, so it is unboxed here; a null result would
             // fail at this point.
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __vm_exception = default(global::System.IntPtr);
             var __vm_methodInfoPointer = default(IntPtr*);
-            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NextTree_Public_Virtual_New_Object_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, ref __vm_exception);
+            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NextTree_Public_Virtual_New_Object_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, out __vm_exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__vm_exception);
             // A null native result becomes null rather than a wrapper; any other pointer is
             // wrapped through the object pool.
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __vm_exception = default(global::System.IntPtr);
             var __vm_methodInfoPointer = default(IntPtr*);
-            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Next_Protected_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, ref __vm_exception);
+            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Next_Protected_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, out __vm_exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__vm_exception);
             var __vm_output = __vm_result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__vm_result);
             return __vm_output;
@@ -136,7 +136,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __vm_exception = default(global::System.IntPtr);
                 var __vm_methodInfoPointer = default(IntPtr*);
-                var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, ref __vm_exception);
+                var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, out __vm_exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__vm_exception);
                 return *(int*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__vm_result);
             }
@@ -151,7 +151,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __vm_exception = default(global::System.IntPtr);
             var __vm_methodInfoPointer = default(IntPtr*);
-            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Size_Public_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, ref __vm_exception);
+            var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Size_Public_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, out __vm_exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__vm_exception);
             return *(int*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__vm_result);
         }
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __vm_exception = default(global::System.IntPtr);
                 var __vm_methodInfoPointer = default(IntPtr*);
-                var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, ref __vm_exception);
+                var __vm_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __vm_methodInfoPointer, out __vm_exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__vm_exception);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__vm_result);
             }

@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
 		public unsafe Tree() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Tree>.NativeClassPtr))
 		{
 			IntPtr exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Rethrows any exception the native constructor raised as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}

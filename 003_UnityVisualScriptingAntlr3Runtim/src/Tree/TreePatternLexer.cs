@@ -163,7 +163,7 @@ public unsafe class TreePatternLexer : Il2CppSystem.Object {
 		System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
 		*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(pattern);
 		var exc = default(System.IntPtr);
-		var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exc);
+		var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, out exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception,
 		// so no result is used after a failure.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -177,7 +177,7 @@ public unsafe class TreePatternLexer : Il2CppSystem.Object {
 		// This throws before invoking if the wrapper has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var exc = default(System.IntPtr);
-		var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextToken_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextToken_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the int boxed, so it must be unboxed to read the token value.
 		return *(int*) IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -190,7 +190,7 @@ public unsafe class TreePatternLexer : Il2CppSystem.Object {
 	public unsafe void Consume() {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var exc = default(System.IntPtr);
-		var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Consume_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Consume_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -50,17 +50,17 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
 		/// constructor on it with the three arguments.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 1564083UL, XrefRangeEnd = 1564085UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1564083, XrefRangeEnd = 1564085, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe TreePatternParser(TreePatternLexer tokenizer, TreeWizard wizard, ITreeAdaptor adaptor) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TreePatternParser>.NativeClassPtr))
 		{
 			IntPtr arg = default;
 			// Argument slots are filled in declared order: tokenizer, wizard, adaptor; the native
 			// call reads them by position.
 			void** param = stackalloc void*[3];
-			*param = IL2CPP.Il2CppObjectBaseToPtr(tokenizer);
-			param[(ulong)sizeof(void*) / (ulong)sizeof(void*)] = IL2CPP.Il2CppObjectBaseToPtr(wizard);
-			param[2 * sizeof(void*) / sizeof(void*)] = IL2CPP.Il2CppObjectBaseToPtr(adaptor);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TreePatternParser.NativeMethodInfoPtr__ctor_Public_Void_TreePatternLexer_TreeWizard_ITreeAdaptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+			*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(tokenizer);
+			param[(ulong)sizeof(void*) / (ulong)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(wizard);
+			param[2 * sizeof(void*) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(adaptor);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TreePatternParser.NativeMethodInfoPtr__ctor_Public_Void_TreePatternLexer_TreeWizard_ITreeAdaptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 			// Any exception thrown natively is rethrown here as a managed exception, so a failed
 			// constructor never returns normally.
 			Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -74,7 +74,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TreePatternParser.NativeMethodInfoPtr_Pattern_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TreePatternParser.NativeMethodInfoPtr_Pattern_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Object result;
@@ -96,13 +96,13 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
 		/// in subclasses are not reached.
 		/// </summary>
 		[CallerCount(5)]
-		[CachedScanResults(RefRangeStart = 1564098UL, RefRangeEnd = 1564103UL, XrefRangeStart = 1564085UL, XrefRangeEnd = 1564098UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 1564098, RefRangeEnd = 1564103, XrefRangeStart = 1564085, XrefRangeEnd = 1564098, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Il2CppSystem.Object ParseTree()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TreePatternParser.NativeMethodInfoPtr_ParseTree_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TreePatternParser.NativeMethodInfoPtr_ParseTree_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Object result;
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
 		}
 
 		[CallerCount(6)]
-		[CachedScanResults(RefRangeStart = 1564140UL, RefRangeEnd = 1564146UL, XrefRangeStart = 1564103UL, XrefRangeEnd = 1564140UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 1564140, RefRangeEnd = 1564146, XrefRangeStart = 1564103, XrefRangeEnd = 1564140, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Il2CppSystem.Object ParseNode()
 		{
 			// Same call pattern as the other parse methods: no arguments, a native exception is
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TreePatternParser.NativeMethodInfoPtr_ParseNode_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TreePatternParser.NativeMethodInfoPtr_ParseNode_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Object result;

@@ -52,7 +52,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
 			nint exc = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(adaptor);
-            IL2CPP.il2cpp_runtime_invoke(TreeVisitor.NativeMethodInfoPtr__ctor_Public_Void_ITreeAdaptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(TreeVisitor.NativeMethodInfoPtr__ctor_Public_Void_ITreeAdaptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // A native exception comes back in exc and is rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -62,7 +62,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
         public unsafe TreeVisitor() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TreeVisitor>.NativeClassPtr))
         {
 			nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(TreeVisitor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(TreeVisitor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -76,7 +76,7 @@ namespace Unity.VisualScripting.Antlr3.Runtime.Tree
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(t);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
-            nint obj = IL2CPP.il2cpp_runtime_invoke(TreeVisitor.NativeMethodInfoPtr_Visit_Public_Object_Object_ITreeVisitorAction_0, num, (void**)ptr, ref exc);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(TreeVisitor.NativeMethodInfoPtr_Visit_Public_Object_Object_ITreeVisitorAction_0, num, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return obj == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
         }

@@ -17,6 +17,9 @@ namespace Il2CppSystem
         {
         }
 
+        /// <summary>Native Object.Equals: the same object.</summary>
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
         static Object()
         {
             Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object");
