@@ -27,6 +27,24 @@ namespace UnityEngine
 
         internal static GameObject[] Live() => Objects.ToArray();
 
+        /// <summary>Application.Quit: the scripts get OnApplicationQuit, then the loop is asked to stop.</summary>
+        internal static void Quit()
+        {
+            foreach (MonoBehaviour mb in Scripts.ToArray())
+                if (!mb.IsDestroyed)
+                    Send(mb, "OnApplicationQuit");
+            QuitRequested = true;
+        }
+
+        /// <summary>Runs frames until Application.Quit or until maxFrames have run (no limit when negative).</summary>
+        public static int Run(int maxFrames = -1)
+        {
+            int n = 0;
+            for (; !QuitRequested && (maxFrames < 0 || n < maxFrames); n++)
+                RunFrame();
+            return n;
+        }
+
         /// <summary>Runs one frame of the player loop.</summary>
         public static void RunFrame()
         {
