@@ -24,7 +24,7 @@ public struct AppData
 	/// </summary>
 	public static unsafe AppData Me
 	{
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1366882L, XrefRangeEnd = 1366886L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1366882, XrefRangeEnd = 1366886, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		get
 		{
@@ -45,7 +45,7 @@ public struct AppData
 	/// </summary>
 	public static unsafe bool NamesLoaded
 	{
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1366897L, XrefRangeEnd = 1366899L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1366897, XrefRangeEnd = 1366899, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		get
 		{
@@ -176,7 +176,7 @@ public struct AppData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1366899L, XrefRangeEnd = 1366900L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1366899, XrefRangeEnd = 1366900, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void LoadNames(Il2CppSystem.Action callback)
 	{
 		IntPtr* intPtr = stackalloc IntPtr[1];

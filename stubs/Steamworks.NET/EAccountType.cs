@@ -1,0 +1,8 @@
+// Stands in for Steamworks.EAccountType (the members the callers use, with Steam's values).
+namespace Steamworks
+{
+	public enum EAccountType
+	{
+		k_EAccountTypeChat = 8,
+	}
+}

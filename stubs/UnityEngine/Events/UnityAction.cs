@@ -1,0 +1,5 @@
+// Stands in for UnityEngine.Events.UnityAction: a listener of a UnityEvent.
+namespace UnityEngine.Events
+{
+	public delegate void UnityAction();
+}
