@@ -64,7 +64,7 @@ namespace Pathfinding.Clipper2Lib {
 				IntPtr* intPtr2 = null;
 				// A static method is invoked with a zero instance pointer, and a null argument
 				// pointer is passed because the getter takes no parameters.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_get_InvalidRect64_Public_Static_get_Rect64_0, (IntPtr)0, (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_get_InvalidRect64_Public_Static_get_Rect64_0, (IntPtr)0, (void**)intPtr2, out intPtr);
 				// If the native call threw, its exception is rethrown here before the result is
 				// touched. On that path the returned pointer cannot be unboxed, so this check must
 				// stay ahead of the dereference.
@@ -84,7 +84,7 @@ namespace Pathfinding.Clipper2Lib {
 			get {
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_get_InvalidRectD_Public_Static_get_RectD_0, (IntPtr)0, (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_get_InvalidRectD_Public_Static_get_RectD_0, (IntPtr)0, (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(RectD*)(IL2CPP.il2cpp_object_unbox(intPtr3));
 			}
@@ -100,7 +100,7 @@ namespace Pathfinding.Clipper2Lib {
 			// call.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(path);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Area_Public_Static_Double_List_1_Point64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Area_Public_Static_Double_List_1_Point64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The double comes back boxed and is unboxed and copied here. This happens only after
 			// the exception check, because a failed call returns no box.
@@ -115,7 +115,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(paths);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Area_Public_Static_Double_List_1_List_1_Point64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Area_Public_Static_Double_List_1_List_1_Point64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(double*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -128,7 +128,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(path);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Area_Public_Static_Double_PathD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Area_Public_Static_Double_PathD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(double*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -141,7 +141,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(paths);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Area_Public_Static_Double_PathsD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Area_Public_Static_Double_PathsD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(double*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -154,7 +154,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(poly);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_IsPositive_Public_Static_Boolean_List_1_Point64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_IsPositive_Public_Static_Boolean_List_1_Point64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -167,7 +167,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(poly);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_IsPositive_Public_Static_Boolean_PathD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_IsPositive_Public_Static_Boolean_PathD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -180,7 +180,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(path);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Path64ToString_Public_Static_String_List_1_Point64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Path64ToString_Public_Static_String_List_1_Point64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native string is converted into a new managed string, so the result does not
 			// depend on the native string's lifetime.
@@ -195,7 +195,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(paths);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Paths64ToString_Public_Static_String_List_1_List_1_Point64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Paths64ToString_Public_Static_String_List_1_List_1_Point64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -208,7 +208,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(path);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_PathDToString_Public_Static_String_PathD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_PathDToString_Public_Static_String_PathD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -221,7 +221,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(paths);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_PathsDToString_Public_Static_String_PathsD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_PathsDToString_Public_Static_String_PathsD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -234,7 +234,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(path);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Path64_Public_Static_List_1_Point64_PathD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Path64_Public_Static_List_1_Point64_PathD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			List<Point64> result2;
@@ -260,7 +260,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(paths);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Paths64_Public_Static_List_1_List_1_Point64_PathsD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_Paths64_Public_Static_List_1_List_1_Point64_PathsD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			List<List<Point64>> result2;
@@ -282,7 +282,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(paths);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_PathsD_Public_Static_PathsD_List_1_List_1_Point64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_PathsD_Public_Static_PathsD_List_1_List_1_Point64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			PathsD result2;
@@ -304,7 +304,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(path);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_PathD_Public_Static_PathD_List_1_Point64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_PathD_Public_Static_PathD_List_1_Point64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			PathD result2;
@@ -326,7 +326,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(path);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_ReversePath_Public_Static_List_1_Point64_List_1_Point64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_ReversePath_Public_Static_List_1_Point64_List_1_Point64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			List<Point64> result2;
@@ -348,7 +348,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(path);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_ReversePath_Public_Static_PathD_PathD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_ReversePath_Public_Static_PathD_PathD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			PathD result2;
@@ -370,7 +370,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(paths);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_ReversePaths_Public_Static_List_1_List_1_Point64_List_1_List_1_Point64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_ReversePaths_Public_Static_List_1_List_1_Point64_List_1_List_1_Point64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			List<List<Point64>> result2;
@@ -392,7 +392,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(paths);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_ReversePaths_Public_Static_PathsD_PathsD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_ReversePaths_Public_Static_PathsD_PathsD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			PathsD result2;
@@ -414,7 +414,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(path);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_GetBounds_Public_Static_Rect64_List_1_Point64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_GetBounds_Public_Static_Rect64_List_1_Point64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(Rect64*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -427,7 +427,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(paths);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_GetBounds_Public_Static_Rect64_List_1_List_1_Point64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_GetBounds_Public_Static_Rect64_List_1_List_1_Point64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(Rect64*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -440,7 +440,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(path);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_GetBounds_Public_Static_RectD_PathD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_GetBounds_Public_Static_RectD_PathD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(RectD*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -453,7 +453,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(paths);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_GetBounds_Public_Static_RectD_PathsD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_GetBounds_Public_Static_RectD_PathsD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(RectD*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -466,7 +466,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(arr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_MakePath_Public_Static_List_1_Point64_Il2CppStructArray_1_Int32_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_MakePath_Public_Static_List_1_Point64_Il2CppStructArray_1_Int32_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			List<Point64> result2;
@@ -488,7 +488,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(arr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_MakePath_Public_Static_List_1_Point64_Il2CppStructArray_1_Int64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_MakePath_Public_Static_List_1_Point64_Il2CppStructArray_1_Int64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			List<Point64> result2;
@@ -510,7 +510,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(arr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_MakePath_Public_Static_PathD_Il2CppStructArray_1_Double_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_MakePath_Public_Static_PathD_Il2CppStructArray_1_Double_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			PathD result2;
@@ -535,7 +535,7 @@ namespace Pathfinding.Clipper2Lib {
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(paths);
 			// The void result pointer is not used, but the exception out-parameter still has to be
 			// checked.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_AddPolyNodeToPaths_Private_Static_Void_PolyPath64_List_1_List_1_Point64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_AddPolyNodeToPaths_Private_Static_Void_PolyPath64_List_1_List_1_Point64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -547,7 +547,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(polyTree);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_PolyTreeToPaths64_Public_Static_List_1_List_1_Point64_PolyTree64_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_PolyTreeToPaths64_Public_Static_List_1_List_1_Point64_PolyTree64_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			List<List<Point64>> result2;
@@ -570,7 +570,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(polyPath);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(paths);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_AddPolyNodeToPathsD_Public_Static_Void_PolyPathD_PathsD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_AddPolyNodeToPathsD_Public_Static_Void_PolyPathD_PathsD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -582,7 +582,7 @@ namespace Pathfinding.Clipper2Lib {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(polyTree);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_PolyTreeToPathsD_Public_Static_PathsD_PolyTreeD_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Clipper.NativeMethodInfoPtr_PolyTreeToPathsD_Public_Static_PathsD_PolyTreeD_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = result;
 			PathsD result2;

@@ -51,7 +51,7 @@ public class GCArena<T> : Il2CppSystem.Object where T : class, new()
 	public unsafe GCArena() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GCArena<T>>.NativeClassPtr))
 	{
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -93,7 +93,7 @@ public class GCArena<T> : Il2CppSystem.Object where T : class, new()
 	{
 		nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reclaim_Public_Void_0, self, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reclaim_Public_Void_0, self, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -103,7 +103,7 @@ public class GCArena<T> : Il2CppSystem.Object where T : class, new()
 	{
 		nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_T_0, self, null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_T_0, self, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.PointerToValueGeneric<T>(result, false, true);
 	}

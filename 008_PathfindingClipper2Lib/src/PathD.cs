@@ -39,7 +39,7 @@ public class PathD : Il2CppSystem.Collections.Generic.List<PointD>
         void* ptr = null;
         // A null argument array suits a constructor with no parameters. The return value is
         // ignored because constructors return nothing.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // A native exception comes back through the out value and is rethrown here as a managed
         // one.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -55,7 +55,7 @@ public class PathD : Il2CppSystem.Collections.Generic.List<PointD>
         // the native constructor as a zero pointer.
         System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
         *(intPtr2) = IL2CPP.Il2CppObjectBaseToPtr(path);
-        System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_PointD_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_PointD_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -38,7 +38,7 @@ public class PathsD : Il2CppSystem.Collections.Generic.List<PathD>
         System.IntPtr intPtr = default(System.IntPtr);
         void* ptr = null;
         // There are no parameters, so the argument pointer stays null.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Turns a native exception reported through the out value into a managed throw before the
         // constructor returns.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -54,7 +54,7 @@ public class PathsD : Il2CppSystem.Collections.Generic.List<PathD>
         // pointer, with no check here.
         System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
         *(intPtr2) = IL2CPP.Il2CppObjectBaseToPtr(paths);
-        System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_PathD_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_PathD_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -46,7 +46,7 @@ namespace Pathfinding.Clipper2Lib
 			nint* args = stackalloc nint[1];
 			// A null paths list is passed as a zero pointer rather than throwing here.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(paths);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_List_1_List_1_Point64_List_1_List_1_Point64_0, self, (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_List_1_List_1_Point64_List_1_List_1_Point64_0, self, (void**)args, out exception);
 			// A native exception comes back through the out pointer and is rethrown here, before
 			// the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -66,7 +66,7 @@ namespace Pathfinding.Clipper2Lib
 			nint exception = default;
 			nint* args = stackalloc nint[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(op);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPath_Private_List_1_Point64_OutPt2_0, self, (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPath_Private_List_1_Point64_OutPt2_0, self, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Point64>>(result);
 		}
@@ -80,7 +80,7 @@ namespace Pathfinding.Clipper2Lib
 			nint* args = stackalloc nint[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(path);
 			// There is no return value to unwrap, so only the exception is checked.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Private_Void_List_1_Point64_0, self, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Private_Void_List_1_Point64_0, self, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

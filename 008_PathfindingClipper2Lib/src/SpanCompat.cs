@@ -43,7 +43,7 @@ public sealed class SpanCompat<T> : Il2CppSystem.ValueType where T : new()
 			// the box, so this is unboxed before invoking.
 			nint self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, self, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, self, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The int comes back boxed. Unboxing gives the address of its four bytes.
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);

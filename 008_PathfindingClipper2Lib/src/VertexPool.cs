@@ -58,7 +58,7 @@ public sealed class VertexPool : Il2CppSystem.ValueType
 		nint* args = stackalloc nint[1];
 		// A null vertex is passed as a zero pointer.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pool_Public_Void_Vertex_0, self, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pool_Public_Void_Vertex_0, self, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }
