@@ -56,6 +56,13 @@ namespace Unity.Collections
 
         public void Add(in T value) => m_ListData->Add(value);
 
+        public void AddNoResize(T value)
+        {
+            if (m_ListData->Length == m_ListData->Capacity)
+                throw new InvalidOperationException("AddNoResize: the list is at its capacity of " + m_ListData->Capacity + ".");
+            m_ListData->Add(value);
+        }
+
         public void Clear() => m_ListData->Clear();
 
         public void Dispose()
@@ -68,6 +75,20 @@ namespace Unity.Collections
             if (CollectionHelper.ShouldDeallocate(allocator))
                 AllocatorManager.Free(allocator, list, sizeof(UnsafeList<T>), 8);
             m_ListData = null;
+        }
+    
+        /// <summary>Proxy of the boxed writer that jobs add through.</summary>
+        public class ParallelWriter : Il2CppSystem.ValueType
+        {
+            static ParallelWriter()
+            {
+                Il2CppClassPointerStore<ParallelWriter>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeList<T>>.NativeClassPtr, "ParallelWriter");
+            }
+
+            public ParallelWriter(IntPtr pointer)
+                : base(pointer)
+            {
+            }
         }
     }
 }

@@ -108,5 +108,19 @@ namespace Unity.Collections.LowLevel.Unsafe
             Ptr = null;
             m_length = m_capacity = 0;
         }
+    
+        /// <summary>Proxy of the boxed enumerator over a list.</summary>
+        public class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnsafeList<T>>.NativeClassPtr, "Enumerator");
+            }
+
+            public Enumerator(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+        }
     }
 }
