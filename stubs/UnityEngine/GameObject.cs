@@ -37,6 +37,8 @@ namespace UnityEngine
 
         public int layer { get; set; }
 
+        public bool isStatic { get; set; }
+
         public string tag { get => m_Tag; set => m_Tag = value; }
 
         public bool CompareTag(string tag) => m_Tag == tag;

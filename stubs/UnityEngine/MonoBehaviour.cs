@@ -11,6 +11,9 @@ namespace UnityEngine
 
         public MonoBehaviour() { }
 
+        /// <summary>Logs a message, as Debug.Log does.</summary>
+        public static void print(object message) => Debug.Log(message);
+
         public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine);
 
         public void StopCoroutine(Coroutine routine) => Engine.StopCoroutines(this, c => c == routine);

@@ -27,6 +27,8 @@ namespace UnityEngine
             }
         }
 
+        public HideFlags hideFlags { get; set; }
+
         internal bool IsDestroyed => Destroyed.Contains(Pointer);
 
         internal void MarkDestroyed() => Destroyed.Add(Pointer);
