@@ -2,7 +2,12 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Unity.Mathematics;
+using Unity.Properties;
+using UnityEngine;
+using UnityEngine.ProBuilder;
+using UnityEngine.Splines;
 using UnityEngine.VFX.SDF;
+using WallGenerator;
 using Xunit;
 
 namespace Tests
@@ -16,6 +21,33 @@ namespace Tests
             RuntimeHelpers.RunClassConstructor(type.TypeHandle);
             Assert.True(IL2CPP.IsBound(type), type + " is not bound");
             return IL2CPP.ClassPointerFor(type);
+        }
+
+        [Fact]
+        public void P004_SplinesConstructAndCall()
+        {
+            Bound(typeof(SplineDataHandleAttribute));
+            Assert.NotEqual(IntPtr.Zero, new SplineDataHandleAttribute().Pointer);
+            var shape = new IExtrudeShape(IL2CPP.il2cpp_object_new(Bound(typeof(IExtrudeShape))));
+            Assert.Equal(0, shape.SideCount);
+        }
+
+        [Fact]
+        public void P009_TypeConverterBindsItsClosedClass()
+        {
+            Bound(typeof(TypeConverter<int, float>));
+            Assert.NotEqual(Il2CppClassPointerStore<TypeConverter<int, float>>.NativeClassPtr, Il2CppClassPointerStore<TypeConverter<float, int>>.NativeClassPtr);
+        }
+
+        [Fact]
+        public void P010_VertexPositioningStaticListRoundTripsAndCallReturns()
+        {
+            Bound(typeof(VertexPositioning));
+            var mesh = new ProBuilderMesh(IL2CPP.il2cpp_object_new(Bound(typeof(ProBuilderMesh))));
+            var list = new Il2CppSystem.Collections.Generic.List<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<int>>.NativeClassPtr));
+            VertexPositioning.s_CoincidentVertices = list;
+            Assert.Same(list, VertexPositioning.s_CoincidentVertices);
+            Assert.Null(mesh.VerticesInWorldSpace());
         }
 
         [Fact]
@@ -58,6 +90,21 @@ namespace Tests
         public void P023_MeshExtensionBinds()
         {
             Assert.Equal("MeshExtension", IL2CPP.il2cpp_class_get_name(Bound(typeof(MeshExtension))));
+        }
+
+        [Fact]
+        public void P025_WallFieldsRoundTripAndGenerateReturns()
+        {
+            var data = new WallData();
+            data.wallHeight = 3.5f;
+            Assert.Equal(3.5f, *(float*)(data.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Bound(typeof(WallData)), "wallHeight"))));
+            var wall = new WallGenerator.WallGenerator();
+            wall.wallData = data;
+            wall.closedSpline = true;
+            Assert.Same(data, wall.wallData);
+            Assert.True(wall.closedSpline);
+            wall.GenerateWall();
+            Assert.Null(wall.LastSampledPoints);
         }
     }
 }

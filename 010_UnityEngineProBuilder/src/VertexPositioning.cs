@@ -40,6 +40,28 @@ public static class VertexPositioning
     private static readonly IntPtr
         NativeMethodInfoPtr_SetSharedVertexValues_Internal_Static_Void_ProBuilderMesh_Int32_Vertex_0;
 
+    /// <summary>
+    /// C# takes no static class as a type argument, so the class pointer is stored through
+    /// reflection; no tokens are known, so methods bind by name.
+    /// </summary>
+    static VertexPositioning()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("UnityEngine.ProBuilder.dll", "UnityEngine.ProBuilder", "VertexPositioning");
+        typeof(Il2CppClassPointerStore<>).MakeGenericType(typeof(VertexPositioning)).GetProperty("NativeClassPtr").SetValue(null, classPtr);
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        const string mesh = "UnityEngine.ProBuilder.ProBuilderMesh", v3 = "UnityEngine.Vector3", none = "System.Void";
+        NativeFieldInfoPtr_s_CoincidentVertices = IL2CPP.GetIl2CppField(classPtr, "s_CoincidentVertices");
+        NativeMethodInfoPtr_VerticesInWorldSpace_Public_Static_Il2CppStructArray_1_Vector3_ProBuilderMesh_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "VerticesInWorldSpace", "UnityEngine.Vector3[]", mesh);
+        NativeMethodInfoPtr_TranslateVerticesInWorldSpace_Public_Static_Void_ProBuilderMesh_Il2CppStructArray_1_Int32_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TranslateVerticesInWorldSpace", none, mesh, "System.Int32[]", v3);
+        NativeMethodInfoPtr_TranslateVerticesInWorldSpace_Internal_Static_Void_ProBuilderMesh_Il2CppStructArray_1_Int32_Vector3_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TranslateVerticesInWorldSpace", none, mesh, "System.Int32[]", v3, "System.Single", "System.Boolean");
+        NativeMethodInfoPtr_TranslateVertices_Public_Static_Void_ProBuilderMesh_IEnumerable_1_Int32_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TranslateVertices", none, mesh, "System.Collections.Generic.IEnumerable<System.Int32>", v3);
+        NativeMethodInfoPtr_TranslateVertices_Public_Static_Void_ProBuilderMesh_IEnumerable_1_Edge_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TranslateVertices", none, mesh, "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Edge>", v3);
+        NativeMethodInfoPtr_TranslateVertices_Public_Static_Void_ProBuilderMesh_IEnumerable_1_Face_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TranslateVertices", none, mesh, "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Face>", v3);
+        NativeMethodInfoPtr_TranslateVerticesInternal_Private_Static_Void_ProBuilderMesh_IEnumerable_1_Int32_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TranslateVerticesInternal", none, mesh, "System.Collections.Generic.IEnumerable<System.Int32>", v3);
+        NativeMethodInfoPtr_SetSharedVertexPosition_Public_Static_Void_ProBuilderMesh_Int32_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetSharedVertexPosition", none, mesh, "System.Int32", v3);
+        NativeMethodInfoPtr_SetSharedVertexValues_Internal_Static_Void_ProBuilderMesh_Int32_Vertex_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetSharedVertexValues", none, mesh, "System.Int32", "UnityEngine.ProBuilder.Vertex");
+    }
+
     public static unsafe Il2CppSystem.Collections.Generic.List<int> s_CoincidentVertices
     {
         get

@@ -247,7 +247,7 @@ namespace Il2CppInterop.Runtime
                     if (c.Fields.TryGetValue(fieldName, out NativeField known))
                         return known.Handle;
             }
-            int size = FieldSize(klass, fieldName);
+            int size = FieldSize(klass, fieldName, out bool reference);
             lock (Sync)
             {
                 if (klass.Fields.TryGetValue(fieldName, out NativeField known))
@@ -263,6 +263,7 @@ namespace Il2CppInterop.Runtime
                     Owner = klass,
                     Name = fieldName,
                     Size = size,
+                    IsReference = reference,
                     Offset = ObjectHeaderSize + klass.InstanceSize,
                 };
                 if (klass.ManagedType != null && klass.ManagedType.IsValueType)
@@ -305,10 +306,14 @@ namespace Il2CppInterop.Runtime
             Buffer.MemoryCopy((void*)StaticData(f), value, f.Size, f.Size);
         }
 
+        /// <summary>As in IL2CPP, a reference-typed field takes the object pointer itself, a value-typed one a pointer to the value.</summary>
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
             NativeField f = FieldOf(field);
-            Buffer.MemoryCopy(value, (void*)StaticData(f), f.Size, f.Size);
+            if (f.IsReference)
+                *(IntPtr*)StaticData(f) = (IntPtr)value;
+            else
+                Buffer.MemoryCopy(value, (void*)StaticData(f), f.Size, f.Size);
         }
 
         private static IntPtr StaticData(NativeField f)
@@ -322,8 +327,9 @@ namespace Il2CppInterop.Runtime
         }
 
         /// <summary>The width of a field, from the proxy member that stands for it (8 when none does).</summary>
-        private static int FieldSize(NativeClass klass, string fieldName)
+        private static int FieldSize(NativeClass klass, string fieldName, out bool reference)
         {
+            reference = false;
             Type owner = klass.ManagedType;
             if (owner == null || owner.ContainsGenericParameters)
                 return IntPtr.Size;
@@ -336,6 +342,7 @@ namespace Il2CppInterop.Runtime
                 else if (m is FieldInfo fi && !fi.IsLiteral && !fi.Name.StartsWith("NativeFieldInfoPtr_")) memberType = fi.FieldType;
                 if (memberType != null) break;
             }
+            reference = memberType != null && !memberType.IsValueType && !memberType.IsPointer;
             return memberType == null ? IntPtr.Size : ManagedSize(memberType);
         }
 

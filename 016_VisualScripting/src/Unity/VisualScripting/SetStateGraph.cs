@@ -54,7 +54,7 @@ namespace Unity.VisualScripting
                 IntPtr exception = default;
                 // The returned enum arrives boxed, so it is unboxed and read as a
                 // StateGraphContainerType.
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(SetStateGraph.NativeMethodInfoPtr_get_containerType_Public_get_StateGraphContainerType_0, ___obj, null, ref exception);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(SetStateGraph.NativeMethodInfoPtr_get_containerType_Public_get_StateGraphContainerType_0, ___obj, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(StateGraphContainerType*) (IL2CPP.il2cpp_object_unbox(returnValue));
             }
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting
                 IntPtr exception = default;
                 // Dispatches through the object's virtual table so an override in a native
                 // subclass runs instead of this base slot.
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetStateGraph.NativeMethodInfoPtr_get_isGameObject_Protected_Virtual_get_Boolean_0), ___obj, null, ref exception);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetStateGraph.NativeMethodInfoPtr_get_isGameObject_Protected_Virtual_get_Boolean_0), ___obj, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*) (IL2CPP.il2cpp_object_unbox(returnValue));
             }
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1600016, XrefRangeEnd = 1600019, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe SetStateGraph() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetStateGraph>.NativeClassPtr)) {
             IntPtr exception = default;
-            IL2CPP.il2cpp_runtime_invoke(SetStateGraph.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SetStateGraph.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
