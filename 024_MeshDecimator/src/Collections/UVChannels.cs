@@ -69,7 +69,7 @@ namespace MeshDecimator.Collections
                 nint* intPointer = null;
                 // The getter runs natively with no arguments. Any native exception lands in r0 and
                 // is rethrown on the next line before the result is used.
-                nint r2 = IL2CPP.il2cpp_runtime_invoke(UVChannels<TVec>.NativeMethodInfoPtr_get_Data_Public_get_Il2CppReferenceArray_1_Il2CppArrayBase_1_TVec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPointer, ref r0);
+                nint r2 = IL2CPP.il2cpp_runtime_invoke(UVChannels<TVec>.NativeMethodInfoPtr_get_Data_Public_get_Il2CppReferenceArray_1_Il2CppArrayBase_1_TVec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPointer, out r0);
                 Il2CppException.RaiseExceptionIfNecessary(r0);
                 if (r2 != 0L)
                 {
@@ -106,7 +106,7 @@ namespace MeshDecimator.Collections
         public unsafe UVChannels() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UVChannels<TVec>>.NativeClassPtr))
         {
             nint intPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(UVChannels<TVec>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(UVChannels<TVec>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

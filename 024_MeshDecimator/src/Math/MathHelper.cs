@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 
 namespace MeshDecimator.Math
 {
