@@ -342,7 +342,7 @@ namespace Il2CppInterop.Runtime
                 else if (m is FieldInfo fi && !fi.IsLiteral && !fi.Name.StartsWith("NativeFieldInfoPtr_")) memberType = fi.FieldType;
                 if (memberType != null) break;
             }
-            reference = memberType != null && !memberType.IsValueType && !memberType.IsPointer;
+            reference = memberType != null && !memberType.IsValueType && !memberType.IsPointer && !IsValueTypeProxy(memberType);
             return memberType == null ? IntPtr.Size : ManagedSize(memberType);
         }
 
