@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
 #if STEAMWORKS_NET && !DISABLESTEAMWORKS
 using Steamworks;
 #endif

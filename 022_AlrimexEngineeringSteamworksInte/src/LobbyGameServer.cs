@@ -32,5 +32,13 @@ namespace AlrimexEngineering.SteamworksIntegration
         [FieldOffset(0)] public Steamworks.CSteamID id;
         [FieldOffset(8)] public uint ipAddress;
         [FieldOffset(12)] public ushort port;
+        [FieldOffset(16)] public ulong ullLobby;
+
+        public LobbyGameServer(uint ipAddress, ushort port, Steamworks.CSteamID id) : this()
+        {
+            this.id = id;
+            this.ipAddress = ipAddress;
+            this.port = port;
+        }
     }
 }

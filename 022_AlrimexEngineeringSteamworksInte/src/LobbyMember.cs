@@ -48,6 +48,27 @@ namespace AlrimexEngineering.SteamworksIntegration
         /// </summary>
         [FieldOffset(8)]
         public UserData user;
+
+        public LobbyMember(Lobby lobby, ulong user)
+        {
+            this.lobby = lobby;
+            this.user = user;
+        }
+
+        public ulong SteamId => user.SteamId;
+
+        public UserData GetUserData() => user;
+
+        public unsafe bool IsReady
+        {
+            get
+            {
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReady_Public_get_Boolean_0, (IntPtr)Unsafe.AsPointer(ref this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
         
         static LobbyMember()
         {

@@ -3,7 +3,6 @@ using System.Linq;
 using AlrimexEngineering.Events;
 using Steamworks;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 namespace AlrimexEngineering.SteamworksIntegration
 {

@@ -1,5 +1,6 @@
 // Stands in for Steamworks.CSteamID: a 64-bit Steam id (universe 8 bits, account type 4 bits,
-// instance 20 bits, account 32 bits, from the top).
+// instance 20 bits, account 32 bits, from the top). A ulong converts to it implicitly, as the
+// integration passes 64-bit ids where Steam takes a CSteamID.
 namespace Steamworks
 {
 	public struct CSteamID : System.IEquatable<CSteamID>, System.IComparable<CSteamID>
@@ -27,7 +28,7 @@ namespace Steamworks
 		public int CompareTo(CSteamID other) => m_SteamID.CompareTo(other.m_SteamID);
 		public static bool operator ==(CSteamID x, CSteamID y) => x.m_SteamID == y.m_SteamID;
 		public static bool operator !=(CSteamID x, CSteamID y) => !(x == y);
-		public static explicit operator CSteamID(ulong value) => new CSteamID(value);
+		public static implicit operator CSteamID(ulong value) => new CSteamID(value);
 		public static explicit operator ulong(CSteamID that) => that.m_SteamID;
 	}
 }

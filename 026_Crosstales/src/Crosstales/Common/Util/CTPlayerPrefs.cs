@@ -68,7 +68,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074920u, XrefRangeEnd = 1074921u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074920, XrefRangeEnd = 1074921, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe static bool HasKey(string key)
 	{
@@ -92,7 +92,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074921u, XrefRangeEnd = 1074922u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074921, XrefRangeEnd = 1074922, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void DeleteAll()
 	{
 		// Same exception protocol as the keyed calls: zero means the native call completed
@@ -103,7 +103,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074922u, XrefRangeEnd = 1074930u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074922, XrefRangeEnd = 1074930, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe static void DeleteKey(string key)
 	{
@@ -116,7 +116,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074930u, XrefRangeEnd = 1074931u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074930, XrefRangeEnd = 1074931, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe static void Save()
 	{
@@ -128,7 +128,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074931u, XrefRangeEnd = 1074939u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074931, XrefRangeEnd = 1074939, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static string GetString(string key)
 	{
 		// Zero unless the native read throws.
@@ -145,7 +145,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
 
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074939u, XrefRangeEnd = 1074947u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074939, XrefRangeEnd = 1074947, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe static float GetFloat(string key)
 	{
@@ -160,7 +160,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074947u, XrefRangeEnd = 1074955u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074947, XrefRangeEnd = 1074955, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static int GetInt(string key)
 	{
 		IntPtr exc = default(IntPtr);
@@ -173,7 +173,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074955u, XrefRangeEnd = 1074963u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074955, XrefRangeEnd = 1074963, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static bool GetBool(string key)
 	{
 		IntPtr exc = default(IntPtr);
@@ -186,7 +186,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074963u, XrefRangeEnd = 1074971u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074963, XrefRangeEnd = 1074971, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppSystem.DateTime GetDate(string key)
 	{
 		IntPtr exc = default(IntPtr);
@@ -199,7 +199,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 		return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074971u, XrefRangeEnd = 1074976u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074971, XrefRangeEnd = 1074976, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe static UnityEngine.Vector2 GetVector2(string key)
 	{
@@ -213,7 +213,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 		return *(UnityEngine.Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074976u, XrefRangeEnd = 1074982u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074976, XrefRangeEnd = 1074982, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe static UnityEngine.Vector3 GetVector3(string key)
 	{
@@ -226,7 +226,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 		return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
-	[CachedScanResults(RefRangeStart = 1074989u, RefRangeEnd = 1074991u, XrefRangeStart = 1074982u, XrefRangeEnd = 1074989u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 1074989, RefRangeEnd = 1074991, XrefRangeStart = 1074982, XrefRangeEnd = 1074989, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(2)]
 	public unsafe static UnityEngine.Vector4 GetVector4(string key)
 	{
@@ -240,7 +240,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074991u, XrefRangeEnd = 1074995u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074991, XrefRangeEnd = 1074995, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static UnityEngine.Quaternion GetQuaternion(string key)
 	{
 		IntPtr exc = default(IntPtr);
@@ -252,7 +252,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 		return *(UnityEngine.Quaternion*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1074995u, XrefRangeEnd = 1075003u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074995, XrefRangeEnd = 1075003, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe static UnityEngine.Color GetColor(string key)
 	{
@@ -266,7 +266,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 1075003u, XrefRangeEnd = 1075018u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1075003, XrefRangeEnd = 1075018, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static UnityEngine.SystemLanguage GetLanguage(string key)
 	{
 		IntPtr exc = default(IntPtr);
@@ -280,7 +280,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 	}
 
 	[CallerCount(6)]
-	[CachedScanResults(RefRangeStart = 1075026u, RefRangeEnd = 1075032u, XrefRangeStart = 1075018u, XrefRangeEnd = 1075026u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 1075026, RefRangeEnd = 1075032, XrefRangeStart = 1075018, XrefRangeEnd = 1075026, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void SetString(string key, string value)
 	{
 		IntPtr exc = default(IntPtr);
@@ -297,7 +297,7 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 278u, RefRangeEnd = 4218u, XrefRangeStart = 278u, XrefRangeEnd = 4218u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 278, RefRangeEnd = 4218, XrefRangeStart = 278, XrefRangeEnd = 4218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(3940)]
 	public unsafe CTPlayerPrefs()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr))
@@ -323,33 +323,33 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 		// Each handle is resolved once, here, by metadata token within this class; every wrapper
 		// then reuses it. A token that does not match the named method would make that wrapper
 		// call the wrong native code with the wrong argument layout.
-		NativeMethodInfoPtr_HasKey_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665665u);
-		NativeMethodInfoPtr_DeleteAll_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665666u);
-		NativeMethodInfoPtr_DeleteKey_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665667u);
-		NativeMethodInfoPtr_Save_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665668u);
-		NativeMethodInfoPtr_GetString_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665669u);
-		NativeMethodInfoPtr_GetFloat_Public_Static_Single_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665670u);
-		NativeMethodInfoPtr_GetInt_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665671u);
-		NativeMethodInfoPtr_GetBool_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665672u);
-		NativeMethodInfoPtr_GetDate_Public_Static_DateTime_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665673u);
-		NativeMethodInfoPtr_GetVector2_Public_Static_Vector2_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665674u);
-		NativeMethodInfoPtr_GetVector3_Public_Static_Vector3_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665675u);
-		NativeMethodInfoPtr_GetVector4_Public_Static_Vector4_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665676u);
-		NativeMethodInfoPtr_GetQuaternion_Public_Static_Quaternion_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665677u);
-		NativeMethodInfoPtr_GetColor_Public_Static_Color_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665678u);
-		NativeMethodInfoPtr_GetLanguage_Public_Static_SystemLanguage_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665679u);
-		NativeMethodInfoPtr_SetString_Public_Static_Void_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665680u);
-		NativeMethodInfoPtr_SetFloat_Public_Static_Void_String_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665681u);
-		NativeMethodInfoPtr_SetInt_Public_Static_Void_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665682u);
-		NativeMethodInfoPtr_SetBool_Public_Static_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665683u);
-		NativeMethodInfoPtr_SetDate_Public_Static_Void_String_DateTime_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665684u);
-		NativeMethodInfoPtr_SetVector2_Public_Static_Void_String_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665685u);
-		NativeMethodInfoPtr_SetVector3_Public_Static_Void_String_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665686u);
-		NativeMethodInfoPtr_SetVector4_Public_Static_Void_String_Vector4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665687u);
-		NativeMethodInfoPtr_SetQuaternion_Public_Static_Void_String_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665688u);
-		NativeMethodInfoPtr_SetColor_Public_Static_Void_String_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665689u);
-		NativeMethodInfoPtr_SetLanguage_Public_Static_Void_String_SystemLanguage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665690u);
-		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665691u);
+		NativeMethodInfoPtr_HasKey_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665665);
+		NativeMethodInfoPtr_DeleteAll_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665666);
+		NativeMethodInfoPtr_DeleteKey_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665667);
+		NativeMethodInfoPtr_Save_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665668);
+		NativeMethodInfoPtr_GetString_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665669);
+		NativeMethodInfoPtr_GetFloat_Public_Static_Single_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665670);
+		NativeMethodInfoPtr_GetInt_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665671);
+		NativeMethodInfoPtr_GetBool_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665672);
+		NativeMethodInfoPtr_GetDate_Public_Static_DateTime_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665673);
+		NativeMethodInfoPtr_GetVector2_Public_Static_Vector2_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665674);
+		NativeMethodInfoPtr_GetVector3_Public_Static_Vector3_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665675);
+		NativeMethodInfoPtr_GetVector4_Public_Static_Vector4_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665676);
+		NativeMethodInfoPtr_GetQuaternion_Public_Static_Quaternion_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665677);
+		NativeMethodInfoPtr_GetColor_Public_Static_Color_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665678);
+		NativeMethodInfoPtr_GetLanguage_Public_Static_SystemLanguage_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665679);
+		NativeMethodInfoPtr_SetString_Public_Static_Void_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665680);
+		NativeMethodInfoPtr_SetFloat_Public_Static_Void_String_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665681);
+		NativeMethodInfoPtr_SetInt_Public_Static_Void_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665682);
+		NativeMethodInfoPtr_SetBool_Public_Static_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665683);
+		NativeMethodInfoPtr_SetDate_Public_Static_Void_String_DateTime_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665684);
+		NativeMethodInfoPtr_SetVector2_Public_Static_Void_String_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665685);
+		NativeMethodInfoPtr_SetVector3_Public_Static_Void_String_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665686);
+		NativeMethodInfoPtr_SetVector4_Public_Static_Void_String_Vector4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665687);
+		NativeMethodInfoPtr_SetQuaternion_Public_Static_Void_String_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665688);
+		NativeMethodInfoPtr_SetColor_Public_Static_Void_String_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665689);
+		NativeMethodInfoPtr_SetLanguage_Public_Static_Void_String_SystemLanguage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665690);
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CTPlayerPrefs>.NativeClassPtr, 100665691);
 	}
 
 	/// <summary>

@@ -1,0 +1,8 @@
+// Stands in for UnityEngine.Sprite: an asset; Resources and bundles find none, so none is loaded.
+namespace UnityEngine
+{
+	public class Sprite : Object
+	{
+		public Sprite(System.IntPtr pointer) : base(pointer) { }
+	}
+}
