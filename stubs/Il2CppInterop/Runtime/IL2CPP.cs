@@ -32,6 +32,7 @@ namespace Il2CppInterop.Runtime
         private static readonly HashSet<Type> SizingTypes = new HashSet<Type>();
         private static readonly IntPtr ResultBlocks = (IntPtr)NativeMemory.AllocZeroed((nuint)(ResultBlockSize * ResultBlockCount));
         private static int nextResultBlock;
+        private static readonly HashSet<IntPtr> Objects = new HashSet<IntPtr>();
         private static NativeClass resultClass;
 
         /// <summary>Every class the runtime knows, in the order they were first named.</summary>
@@ -247,7 +248,7 @@ namespace Il2CppInterop.Runtime
                     if (c.Fields.TryGetValue(fieldName, out NativeField known))
                         return known.Handle;
             }
-            int size = FieldSize(klass, fieldName, out bool reference);
+            int size = FieldSize(klass, fieldName, out bool? reference);
             lock (Sync)
             {
                 if (klass.Fields.TryGetValue(fieldName, out NativeField known))
@@ -310,7 +311,7 @@ namespace Il2CppInterop.Runtime
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
             NativeField f = FieldOf(field);
-            if (f.IsReference)
+            if (f.IsReference ?? (value == null || IsObject((IntPtr)value)))
                 *(IntPtr*)StaticData(f) = (IntPtr)value;
             else
                 Buffer.MemoryCopy(value, (void*)StaticData(f), f.Size, f.Size);
@@ -327,9 +328,9 @@ namespace Il2CppInterop.Runtime
         }
 
         /// <summary>The width of a field, from the proxy member that stands for it (8 when none does).</summary>
-        private static int FieldSize(NativeClass klass, string fieldName, out bool reference)
+        private static int FieldSize(NativeClass klass, string fieldName, out bool? reference)
         {
-            reference = false;
+            reference = null;
             Type owner = klass.ManagedType;
             if (owner == null || owner.ContainsGenericParameters)
                 return IntPtr.Size;
@@ -342,7 +343,8 @@ namespace Il2CppInterop.Runtime
                 else if (m is FieldInfo fi && !fi.IsLiteral && !fi.Name.StartsWith("NativeFieldInfoPtr_")) memberType = fi.FieldType;
                 if (memberType != null) break;
             }
-            reference = memberType != null && !memberType.IsValueType && !memberType.IsPointer && !IsValueTypeProxy(memberType);
+            if (memberType != null)
+                reference = !memberType.IsValueType && !memberType.IsPointer && !IsValueTypeProxy(memberType);
             return memberType == null ? IntPtr.Size : ManagedSize(memberType);
         }
 
@@ -421,7 +423,7 @@ namespace Il2CppInterop.Runtime
             int size = ObjectHeaderSize + c.InstanceSize + 16;
             IntPtr obj = (IntPtr)NativeMemory.AllocZeroed((nuint)size);
             *(IntPtr*)obj = klass;
-            return obj;
+            return Track(obj);
         }
 
         public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj + ObjectHeaderSize;
@@ -451,6 +453,20 @@ namespace Il2CppInterop.Runtime
         public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
             => obj?.Pointer ?? throw new NullReferenceException();
 
+        private static IntPtr Track(IntPtr obj)
+        {
+            lock (Sync)
+                Objects.Add(obj);
+            return obj;
+        }
+
+        /// <summary>True where a pointer is the start of an object, string or array of this runtime.</summary>
+        private static bool IsObject(IntPtr ptr)
+        {
+            lock (Sync)
+                return Objects.Contains(ptr);
+        }
+
         /// <summary>True for the block that a runtime invoke hands back in place of an object.</summary>
         internal static bool IsNoObject(IntPtr obj)
         {
@@ -471,7 +487,7 @@ namespace Il2CppInterop.Runtime
             *(int*)((byte*)obj + ObjectHeaderSize) = str.Length;
             fixed (char* chars = str)
                 Buffer.MemoryCopy(chars, (byte*)obj + ObjectHeaderSize + 4, 2 * str.Length, 2 * str.Length);
-            return obj;
+            return Track(obj);
         }
 
         public static string Il2CppStringToManaged(IntPtr il2CppString)
@@ -493,7 +509,7 @@ namespace Il2CppInterop.Runtime
             IntPtr obj = (IntPtr)NativeMemory.AllocZeroed((nuint)(ArrayDataOffset + elementSize * (long)length + 8));
             *(IntPtr*)obj = arrayClass;
             *(long*)((byte*)obj + 24) = (long)length;
-            return obj;
+            return Track(obj);
         }
 
         public static uint il2cpp_array_length(IntPtr array) => array == IntPtr.Zero ? 0 : (uint)*(long*)((byte*)array + 24);

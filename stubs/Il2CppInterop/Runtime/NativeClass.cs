@@ -48,7 +48,7 @@ namespace Il2CppInterop.Runtime
         public string Name;
         public int Offset;
         public int Size;
-        public bool IsReference;
+        public bool? IsReference;
         public IntPtr StaticData;
     }
 }
