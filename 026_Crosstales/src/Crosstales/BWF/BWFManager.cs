@@ -53,7 +53,6 @@ namespace Crosstales.BWF
             if (worker != null && worker.IsAlive)
             {
                 worker.Interrupt();
-                worker.Abort();
             }
         }
 
