@@ -1,0 +1,7 @@
+// Stands in for UnityEngine.AnimationCurve: a curve of keys, evaluated by linear interpolation
+namespace UnityEngine
+{
+	public class AnimationCurve
+	{
+	}
+}

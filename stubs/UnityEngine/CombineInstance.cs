@@ -1,0 +1,7 @@
+// Stands in for UnityEngine.CombineInstance: a mesh to combine
+namespace UnityEngine
+{
+	public struct CombineInstance
+	{
+	}
+}

@@ -1,0 +1,10 @@
+// Stands in for UnityEngine.HideInInspectorAttribute: an editor attribute; no effect at run time
+using System;
+
+namespace UnityEngine
+{
+	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+	public class HideInInspectorAttribute : Attribute
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stands in for UnityEngine.Input: legacy input; no device is attached, so nothing is pressed
+namespace UnityEngine
+{
+	public class Input
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stands in for UnityEngine.Internal.InternalNamespace: 
+namespace UnityEngine.Internal
+{
+	internal static class InternalNamespace
+	{
+	}
+}

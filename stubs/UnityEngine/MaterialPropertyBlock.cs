@@ -1,0 +1,7 @@
+// Stands in for UnityEngine.MaterialPropertyBlock: per-renderer material values, kept as set
+namespace UnityEngine
+{
+	public class MaterialPropertyBlock
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stands in for UnityEngine.Physics: physics queries over the colliders that exist
+namespace UnityEngine
+{
+	public class Physics
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stands in for UnityEngine.Ray: an origin and a direction
+namespace UnityEngine
+{
+	public struct Ray
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stands in for UnityEngine.UIElements.UIElementsNamespace: 
+namespace UnityEngine.UIElements
+{
+	internal static class UIElementsNamespace
+	{
+	}
+}
