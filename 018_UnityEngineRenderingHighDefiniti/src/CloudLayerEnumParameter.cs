@@ -1,6 +1,5 @@
 using System;
 using UnityEngine.Rendering;
-using UnityEngine.Scripting.APIUpdating;
 
 namespace UnityEngine.Rendering.HighDefinition
 {

@@ -10,6 +10,74 @@ namespace UnityEngine.Rendering.HighDefinition
     /// <summary>Debug display settings.</summary>
     public partial class DebugDisplaySettings : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr__nvidiaDebugView_k__BackingField;
+
+        private static readonly nint NativeFieldInfoPtr_debugFrameTiming;
+
+        private static readonly nint NativeFieldInfoPtr_k_AccumulationTimeInSeconds;
+
+        private static readonly nint NativeFieldInfoPtr_m_AccumulatedCPUTiming;
+
+        private static readonly nint NativeFieldInfoPtr_m_AccumulatedFrames;
+
+        private static readonly nint NativeFieldInfoPtr_m_AccumulatedGPUTiming;
+
+        private static readonly nint NativeFieldInfoPtr_m_AccumulatedInlineCPUTiming;
+
+        private static readonly nint NativeFieldInfoPtr_m_Data;
+
+        private static readonly nint NativeFieldInfoPtr_m_RecordedSamplers;
+
+        private static readonly nint NativeFieldInfoPtr_m_RecordedSamplersRT;
+
+        private static readonly nint NativeFieldInfoPtr_m_TimeSinceLastAvgValue;
+
+        private static readonly nint NativeFieldInfoPtr_needsRefreshingCameraFreezeList;
+
+        private static readonly nint NativeFieldInfoPtr_s_CameraNames;
+
+        private static readonly nint NativeFieldInfoPtr_s_CameraNamesStrings;
+
+        private static readonly nint NativeFieldInfoPtr_s_CameraNamesValues;
+
+        private static readonly nint NativeFieldInfoPtr_s_MaterialFullScreenDebugStrings;
+
+        private static readonly nint NativeFieldInfoPtr_s_MaterialFullScreenDebugValues;
+
+        private static readonly nint NativeFieldInfoPtr_s_RenderingFullScreenDebugValues;
+
+        static DebugDisplaySettings()
+        {
+            // The nested classes are resolved through this class pointer, so it is bound first.
+            Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.HighDefinition.Runtime.dll", "UnityEngine.Rendering.HighDefinition", "DebugDisplaySettings");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr);
+            NativeFieldInfoPtr__nvidiaDebugView_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "<nvidiaDebugView>k__BackingField");
+            NativeFieldInfoPtr_debugFrameTiming = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "debugFrameTiming");
+            NativeFieldInfoPtr_k_AccumulationTimeInSeconds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "k_AccumulationTimeInSeconds");
+            NativeFieldInfoPtr_m_AccumulatedCPUTiming = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "m_AccumulatedCPUTiming");
+            NativeFieldInfoPtr_m_AccumulatedFrames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "m_AccumulatedFrames");
+            NativeFieldInfoPtr_m_AccumulatedGPUTiming = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "m_AccumulatedGPUTiming");
+            NativeFieldInfoPtr_m_AccumulatedInlineCPUTiming = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "m_AccumulatedInlineCPUTiming");
+            NativeFieldInfoPtr_m_Data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "m_Data");
+            NativeFieldInfoPtr_m_RecordedSamplers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "m_RecordedSamplers");
+            NativeFieldInfoPtr_m_RecordedSamplersRT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "m_RecordedSamplersRT");
+            NativeFieldInfoPtr_m_TimeSinceLastAvgValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "m_TimeSinceLastAvgValue");
+            NativeFieldInfoPtr_needsRefreshingCameraFreezeList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "needsRefreshingCameraFreezeList");
+            NativeFieldInfoPtr_s_CameraNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "s_CameraNames");
+            NativeFieldInfoPtr_s_CameraNamesStrings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "s_CameraNamesStrings");
+            NativeFieldInfoPtr_s_CameraNamesValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "s_CameraNamesValues");
+            NativeFieldInfoPtr_s_MaterialFullScreenDebugStrings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "s_MaterialFullScreenDebugStrings");
+            NativeFieldInfoPtr_s_MaterialFullScreenDebugValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "s_MaterialFullScreenDebugValues");
+            NativeFieldInfoPtr_s_RenderingFullScreenDebugValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "s_RenderingFullScreenDebugValues");
+        }
+
+        /// <summary>
+        /// Wraps an existing native object; no native constructor runs.
+        /// </summary>
+        public DebugDisplaySettings(nint pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Value-type fields are read and written directly at this address, so the field type in
         /// the cast must match the native field's layout.

@@ -1,9 +1,4 @@
 using System;
-using UnityEngine.Assertions;
-using UnityEngine.Serialization;
-using UnityEngine.Scripting.APIUpdating;
-using UnityEngine.Rendering.RenderGraphModule;
-using UnityEngine.Rendering.UI;
 
 namespace UnityEngine.Rendering.HighDefinition
 {

@@ -7,6 +7,58 @@ public partial class DebugDisplaySettings : Il2CppSystem.Object
 {
     public abstract partial class LightingStrings : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_ClearCookieAtlas;
+
+        private static readonly nint NativeFieldInfoPtr_ClearReflectionProbeAtlas;
+
+        private static readonly nint NativeFieldInfoPtr_CookieAtlasMipLevel;
+
+        private static readonly nint NativeFieldInfoPtr_DebugOverlayScreenRatio;
+
+        private static readonly nint NativeFieldInfoPtr_DisplayCookieAtlas;
+
+        private static readonly nint NativeFieldInfoPtr_DisplayLightVolumes;
+
+        private static readonly nint NativeFieldInfoPtr_DisplayReflectionProbeAtlas;
+
+        private static readonly nint NativeFieldInfoPtr_LightVolumeDebugType;
+
+        private static readonly nint NativeFieldInfoPtr_MaxDebugLightCount;
+
+        private static readonly nint NativeFieldInfoPtr_ReflectionProbeApplyExposure;
+
+        private static readonly nint NativeFieldInfoPtr_ReflectionProbeAtlasMipLevel;
+
+        private static readonly nint NativeFieldInfoPtr_ReflectionProbeAtlasSlice;
+
+        private static readonly nint NativeFieldInfoPtr_SkyReflectionMipmap;
+
+        static LightingStrings()
+        {
+            Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "LightingStrings");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr);
+            NativeFieldInfoPtr_ClearCookieAtlas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "ClearCookieAtlas");
+            NativeFieldInfoPtr_ClearReflectionProbeAtlas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "ClearReflectionProbeAtlas");
+            NativeFieldInfoPtr_CookieAtlasMipLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "CookieAtlasMipLevel");
+            NativeFieldInfoPtr_DebugOverlayScreenRatio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "DebugOverlayScreenRatio");
+            NativeFieldInfoPtr_DisplayCookieAtlas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "DisplayCookieAtlas");
+            NativeFieldInfoPtr_DisplayLightVolumes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "DisplayLightVolumes");
+            NativeFieldInfoPtr_DisplayReflectionProbeAtlas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "DisplayReflectionProbeAtlas");
+            NativeFieldInfoPtr_LightVolumeDebugType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "LightVolumeDebugType");
+            NativeFieldInfoPtr_MaxDebugLightCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "MaxDebugLightCount");
+            NativeFieldInfoPtr_ReflectionProbeApplyExposure = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "ReflectionProbeApplyExposure");
+            NativeFieldInfoPtr_ReflectionProbeAtlasMipLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "ReflectionProbeAtlasMipLevel");
+            NativeFieldInfoPtr_ReflectionProbeAtlasSlice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "ReflectionProbeAtlasSlice");
+            NativeFieldInfoPtr_SkyReflectionMipmap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplaySettings.LightingStrings>.NativeClassPtr, "SkyReflectionMipmap");
+        }
+
+        /// <summary>
+        /// Wraps an existing native object; no native constructor runs.
+        /// </summary>
+        public LightingStrings(nint pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Write-only: there is no getter, so managed code can replace this label but cannot read
         /// back the one in use. The write goes straight into the native static field, not into a

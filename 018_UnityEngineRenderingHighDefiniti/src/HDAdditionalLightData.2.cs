@@ -10,6 +10,58 @@ namespace UnityEngine.Rendering.HighDefinition
 {
     public partial class HDAdditionalLightData : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_k_HDLightMigrationSteps;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_Animated;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_AreaLightShape;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_LightLayers;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ObsoleteContactShadows;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ObsoleteCustomShadowResolution;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ObsoleteShadowResolutionTier;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_ObsoleteUseShadowQualitySettings;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_PointlightHDType;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_SpotLightShape;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_Version;
+
+        private static readonly IntPtr NativeFieldInfoPtr_supportedLightTypeCache;
+
+        private static readonly IntPtr NativeFieldInfoPtr_timelineWorkaround;
+
+        static HDAdditionalLightData()
+        {
+            Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.HighDefinition.Runtime.dll", "UnityEngine.Rendering.HighDefinition", "HDAdditionalLightData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr);
+            NativeFieldInfoPtr_k_HDLightMigrationSteps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "k_HDLightMigrationSteps");
+            NativeFieldInfoPtr_m_Animated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "m_Animated");
+            NativeFieldInfoPtr_m_AreaLightShape = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "m_AreaLightShape");
+            NativeFieldInfoPtr_m_LightLayers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "m_LightLayers");
+            NativeFieldInfoPtr_m_ObsoleteContactShadows = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "m_ObsoleteContactShadows");
+            NativeFieldInfoPtr_m_ObsoleteCustomShadowResolution = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "m_ObsoleteCustomShadowResolution");
+            NativeFieldInfoPtr_m_ObsoleteShadowResolutionTier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "m_ObsoleteShadowResolutionTier");
+            NativeFieldInfoPtr_m_ObsoleteUseShadowQualitySettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "m_ObsoleteUseShadowQualitySettings");
+            NativeFieldInfoPtr_m_PointlightHDType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "m_PointlightHDType");
+            NativeFieldInfoPtr_m_SpotLightShape = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "m_SpotLightShape");
+            NativeFieldInfoPtr_m_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "m_Version");
+            NativeFieldInfoPtr_supportedLightTypeCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "supportedLightTypeCache");
+            NativeFieldInfoPtr_timelineWorkaround = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDAdditionalLightData>.NativeClassPtr, "timelineWorkaround");
+        }
+
+        /// <summary>
+        /// Wraps an existing native object; no native constructor runs.
+        /// </summary>
+        public HDAdditionalLightData(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe TimelineWorkaround timelineWorkaround
         {
             get
@@ -81,7 +133,7 @@ namespace UnityEngine.Rendering.HighDefinition
             set
             {
                 IL2CPP.il2cpp_field_static_set_value(HDAdditionalLightData.NativeFieldInfoPtr_k_HDLightMigrationSteps, (void*)IL2CPP.il2cpp_object_unbox(
-                                     IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
             }
         }
 

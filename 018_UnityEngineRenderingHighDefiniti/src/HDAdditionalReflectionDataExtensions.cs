@@ -8,6 +8,15 @@ public static class HDAdditionalReflectionDataExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0;
 
+    static HDAdditionalReflectionDataExtensions()
+    {
+        // A static class cannot key Il2CppClassPointerStore, so its class pointer is only held here
+        // while the method is looked up by name.
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.HighDefinition.Runtime.dll", "UnityEngine.Rendering.HighDefinition", "HDAdditionalReflectionDataExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RequestRenderNextUpdate", "System.Void", "UnityEngine.ReflectionProbe");
+    }
+
     public static unsafe void RequestRenderNextUpdate(this ReflectionProbe probe)
     {
         IntPtr exception;

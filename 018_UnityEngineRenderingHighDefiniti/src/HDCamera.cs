@@ -5,12 +5,118 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.Experimental.Rendering;
-using UnityEngine.Serialization;
 
 namespace UnityEngine.Rendering.HighDefinition
 {
     public partial class HDCamera : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr__actualHeight_k__BackingField;
+
+        private static readonly nint NativeFieldInfoPtr__actualWidth_k__BackingField;
+
+        private static readonly nint NativeFieldInfoPtr__frameSettings_k__BackingField;
+
+        private static readonly nint NativeFieldInfoPtr__msaaSamples_k__BackingField;
+
+        private static readonly nint NativeFieldInfoPtr__volumeStack_k__BackingField;
+
+        private static readonly nint NativeFieldInfoPtr_colorPyramidHistoryMipCount;
+
+        private static readonly nint NativeFieldInfoPtr_dofHistoryIsValid;
+
+        private static readonly nint NativeFieldInfoPtr_finalViewport;
+
+        private static readonly nint NativeFieldInfoPtr_frustumPlaneEquations;
+
+        private static readonly nint NativeFieldInfoPtr_materialsDirty;
+
+        private static readonly nint NativeFieldInfoPtr_prevFinalViewport;
+
+        private static readonly nint NativeFieldInfoPtr_previousFrameWasTAAUpsampled;
+
+        private static readonly nint NativeFieldInfoPtr_projectionParams;
+
+        private static readonly nint NativeFieldInfoPtr_rayTracingAccelerationStructure;
+
+        private static readonly nint NativeFieldInfoPtr_screenParams;
+
+        private static readonly nint NativeFieldInfoPtr_taaAntiFlicker;
+
+        private static readonly nint NativeFieldInfoPtr_taaAntiRinging;
+
+        private static readonly nint NativeFieldInfoPtr_taaBaseBlendFactor;
+
+        private static readonly nint NativeFieldInfoPtr_taaFrameIndex;
+
+        private static readonly nint NativeFieldInfoPtr_taaHistorySharpening;
+
+        private static readonly nint NativeFieldInfoPtr_taaJitterScale;
+
+        private static readonly nint NativeFieldInfoPtr_taaMotionVectorRejection;
+
+        private static readonly nint NativeFieldInfoPtr_taaSharpenStrength;
+
+        private static readonly nint NativeFieldInfoPtr_time;
+
+        private static readonly nint NativeFieldInfoPtr_transformsDirty;
+
+        private static readonly nint NativeFieldInfoPtr_unity_OrthoParams;
+
+        private static readonly nint NativeFieldInfoPtr_vBufferParams;
+
+        private static readonly nint NativeFieldInfoPtr_volumeAnchor;
+
+        private static readonly nint NativeFieldInfoPtr_volumeLayerMask;
+
+        private static readonly nint NativeFieldInfoPtr_volumetricCloudsFullscaleHistory;
+
+        private static readonly nint NativeFieldInfoPtr_zBufferParams;
+
+        static HDCamera()
+        {
+            // The class is resolved and initialised before any field handle is read from it.
+            Il2CppClassPointerStore<HDCamera>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.HighDefinition.Runtime.dll", "UnityEngine.Rendering.HighDefinition", "HDCamera");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HDCamera>.NativeClassPtr);
+            NativeFieldInfoPtr__actualHeight_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "<actualHeight>k__BackingField");
+            NativeFieldInfoPtr__actualWidth_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "<actualWidth>k__BackingField");
+            NativeFieldInfoPtr__frameSettings_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "<frameSettings>k__BackingField");
+            NativeFieldInfoPtr__msaaSamples_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "<msaaSamples>k__BackingField");
+            NativeFieldInfoPtr__volumeStack_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "<volumeStack>k__BackingField");
+            NativeFieldInfoPtr_colorPyramidHistoryMipCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "colorPyramidHistoryMipCount");
+            NativeFieldInfoPtr_dofHistoryIsValid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "dofHistoryIsValid");
+            NativeFieldInfoPtr_finalViewport = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "finalViewport");
+            NativeFieldInfoPtr_frustumPlaneEquations = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "frustumPlaneEquations");
+            NativeFieldInfoPtr_materialsDirty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "materialsDirty");
+            NativeFieldInfoPtr_prevFinalViewport = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "prevFinalViewport");
+            NativeFieldInfoPtr_previousFrameWasTAAUpsampled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "previousFrameWasTAAUpsampled");
+            NativeFieldInfoPtr_projectionParams = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "projectionParams");
+            NativeFieldInfoPtr_rayTracingAccelerationStructure = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "rayTracingAccelerationStructure");
+            NativeFieldInfoPtr_screenParams = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "screenParams");
+            NativeFieldInfoPtr_taaAntiFlicker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "taaAntiFlicker");
+            NativeFieldInfoPtr_taaAntiRinging = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "taaAntiRinging");
+            NativeFieldInfoPtr_taaBaseBlendFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "taaBaseBlendFactor");
+            NativeFieldInfoPtr_taaFrameIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "taaFrameIndex");
+            NativeFieldInfoPtr_taaHistorySharpening = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "taaHistorySharpening");
+            NativeFieldInfoPtr_taaJitterScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "taaJitterScale");
+            NativeFieldInfoPtr_taaMotionVectorRejection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "taaMotionVectorRejection");
+            NativeFieldInfoPtr_taaSharpenStrength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "taaSharpenStrength");
+            NativeFieldInfoPtr_time = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "time");
+            NativeFieldInfoPtr_transformsDirty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "transformsDirty");
+            NativeFieldInfoPtr_unity_OrthoParams = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "unity_OrthoParams");
+            NativeFieldInfoPtr_vBufferParams = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "vBufferParams");
+            NativeFieldInfoPtr_volumeAnchor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "volumeAnchor");
+            NativeFieldInfoPtr_volumeLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "volumeLayerMask");
+            NativeFieldInfoPtr_volumetricCloudsFullscaleHistory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "volumetricCloudsFullscaleHistory");
+            NativeFieldInfoPtr_zBufferParams = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HDCamera>.NativeClassPtr, "zBufferParams");
+        }
+
+        /// <summary>
+        /// Wraps an existing native object; no native constructor runs.
+        /// </summary>
+        public HDCamera(nint pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Every accessor in this class locates its field by adding the runtime-reported offset of
         /// the native field to the object's native address, so the C# declaration order has no

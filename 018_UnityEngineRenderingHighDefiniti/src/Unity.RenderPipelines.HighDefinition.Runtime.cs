@@ -162,6 +162,79 @@ public partial class DebugDisplaySettings : Il2CppSystem.Object
 
 	public partial class DebugData : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_attributesEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_clusterDebugModeEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_colorPickerDebugModeEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_debugCameraToFreezeEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_engineEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_exposureDebugModeEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_gBufferEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_hdrDebugModeEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_lightVolumeDebugTypeEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_m_DebugGlobalMipBiasOverride;
+
+		private static readonly nint NativeFieldInfoPtr_m_UseDebugGlobalMipBiasOverride;
+
+		private static readonly nint NativeFieldInfoPtr_msaaSampleDebugModeEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_propertiesEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_renderingFulscreenDebugModeEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_rtasDebugModeEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_rtasDebugViewEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_shadowDebugModeEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_terrainTextureEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_tileClusterDebugByCategoryEnumIndex;
+
+		private static readonly nint NativeFieldInfoPtr_volumeDebugSettings;
+
+		static DebugData()
+		{
+			Il2CppClassPointerStore<DebugData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugDisplaySettings>.NativeClassPtr, "DebugData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DebugData>.NativeClassPtr);
+			NativeFieldInfoPtr_attributesEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "attributesEnumIndex");
+			NativeFieldInfoPtr_clusterDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "clusterDebugModeEnumIndex");
+			NativeFieldInfoPtr_colorPickerDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "colorPickerDebugModeEnumIndex");
+			NativeFieldInfoPtr_debugCameraToFreezeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "debugCameraToFreezeEnumIndex");
+			NativeFieldInfoPtr_engineEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "engineEnumIndex");
+			NativeFieldInfoPtr_exposureDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "exposureDebugModeEnumIndex");
+			NativeFieldInfoPtr_gBufferEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "gBufferEnumIndex");
+			NativeFieldInfoPtr_hdrDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "hdrDebugModeEnumIndex");
+			NativeFieldInfoPtr_lightVolumeDebugTypeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "lightVolumeDebugTypeEnumIndex");
+			NativeFieldInfoPtr_m_DebugGlobalMipBiasOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "m_DebugGlobalMipBiasOverride");
+			NativeFieldInfoPtr_m_UseDebugGlobalMipBiasOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "m_UseDebugGlobalMipBiasOverride");
+			NativeFieldInfoPtr_msaaSampleDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "msaaSampleDebugModeEnumIndex");
+			NativeFieldInfoPtr_propertiesEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "propertiesEnumIndex");
+			NativeFieldInfoPtr_renderingFulscreenDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "renderingFulscreenDebugModeEnumIndex");
+			NativeFieldInfoPtr_rtasDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "rtasDebugModeEnumIndex");
+			NativeFieldInfoPtr_rtasDebugViewEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "rtasDebugViewEnumIndex");
+			NativeFieldInfoPtr_shadowDebugModeEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "shadowDebugModeEnumIndex");
+			NativeFieldInfoPtr_terrainTextureEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "terrainTextureEnumIndex");
+			NativeFieldInfoPtr_tileClusterDebugByCategoryEnumIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "tileClusterDebugByCategoryEnumIndex");
+			NativeFieldInfoPtr_volumeDebugSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugData>.NativeClassPtr, "volumeDebugSettings");
+		}
+
+		/// <summary>
+		/// Wraps an existing native object; no native constructor runs.
+		/// </summary>
+		public DebugData(nint pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Reads and writes go straight to native memory at the field's offset from this object's
 		/// pointer, with no range check; any int is accepted even if it is outside the menu's

@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.Rendering.HighDefinition.HDAdditionalCameraData (HDRP, part 018): a proxy of the native class, bound by name; no member of it is
+// called here but its binding.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.Rendering.HighDefinition
+{
+    public partial class HDAdditionalCameraData : MonoBehaviour
+    {
+        static HDAdditionalCameraData()
+        {
+            Il2CppClassPointerStore<HDAdditionalCameraData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.HighDefinition.Runtime.dll", "UnityEngine.Rendering.HighDefinition", "HDAdditionalCameraData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HDAdditionalCameraData>.NativeClassPtr);
+        }
+
+        public HDAdditionalCameraData(IntPtr pointer) : base(pointer) { }
+    }
+}

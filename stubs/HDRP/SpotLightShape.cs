@@ -1,0 +1,8 @@
+// Stand-in for UnityEngine.Rendering.HighDefinition.SpotLightShape (HDRP, part 018): no value of it is named by its callers.
+namespace UnityEngine.Rendering.HighDefinition
+{
+    public enum SpotLightShape
+    {
+
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for UnityEngine.Rendering.MSAASamples (render-pipeline core library): no value of it is named by its callers.
+namespace UnityEngine.Rendering
+{
+    public enum MSAASamples
+    {
+
+    }
+}

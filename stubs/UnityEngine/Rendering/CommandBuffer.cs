@@ -1,0 +1,8 @@
+// Stand-in for the Unity engine (a host not rebuilt here): UnityEngine.Rendering.CommandBuffer, a list of rendering
+// commands; nothing is rendered, so it only stands where the code refers to one.
+namespace UnityEngine.Rendering
+{
+    public class CommandBuffer
+    {
+    }
+}
