@@ -15,6 +15,15 @@ namespace Unity.Transforms
         {
             private static readonly nint NativeMethodInfoPtr_EndInvoke;
 
+            static ComputeWorldTransformMatrixPostfixBurstDelegate()
+            {
+                // TransformHelpers is static (no class-pointer store), so the enclosing class is
+                // looked up by name; methods bind by name, as no token is known.
+                Il2CppClassPointerStore<ComputeWorldTransformMatrixPostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Transforms.dll", "Unity.Transforms", "TransformHelpers"), "ComputeWorldTransformMatrix_0000005E$PostfixBurstDelegate");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ComputeWorldTransformMatrixPostfixBurstDelegate>.NativeClassPtr);
+                NativeMethodInfoPtr_EndInvoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComputeWorldTransformMatrixPostfixBurstDelegate>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
+            }
+
             public ComputeWorldTransformMatrixPostfixBurstDelegate(nint pointer) : base(pointer)
             {
             }
@@ -28,7 +37,7 @@ namespace Unity.Transforms
                 // pointer from here.
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 // Turns a native exception raised by the call into a managed throw; without this,
                 // failures would pass silently.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -43,6 +52,18 @@ namespace Unity.Transforms
             private static readonly nint NativeMethodInfoPtr_GetFunctionPointer;
             private static readonly nint NativeMethodInfoPtr_Constructor;
             private static readonly nint NativeMethodInfoPtr_Initialize;
+
+            static ComputeWorldTransformMatrixBurstDirectCall()
+            {
+                Il2CppClassPointerStore<ComputeWorldTransformMatrixBurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Transforms.dll", "Unity.Transforms", "TransformHelpers"), "ComputeWorldTransformMatrix_0000005E$BurstDirectCall");
+                nint klass = Il2CppClassPointerStore<ComputeWorldTransformMatrixBurstDirectCall>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(klass);
+                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(klass, "Pointer");
+                NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(klass, "DeferredCompilation");
+                NativeMethodInfoPtr_GetFunctionPointer = IL2CPP.GetIl2CppMethod(klass, false, "GetFunctionPointer", "System.IntPtr");
+                NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethod(klass, false, "Constructor", "System.Void");
+                NativeMethodInfoPtr_Initialize = IL2CPP.GetIl2CppMethod(klass, false, "Initialize", "System.Void");
+            }
 
             /// <summary>
             /// Wraps an existing native object pointer; no native object is created here.
@@ -78,7 +99,7 @@ namespace Unity.Transforms
                 nint exception = default;
                 // A static native method, so the instance pointer is 0 and there are no arguments;
                 // the boxed result is unboxed below.
-                nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer, 0, null, ref exception);
+                nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns a boxed value, so it is unboxed and read as a
                 // pointer-sized integer.
@@ -90,7 +111,7 @@ namespace Unity.Transforms
                 nint exception = default;
                 // Static native call with no arguments; any native exception is thrown again on
                 // the next line.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, 0, null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -99,7 +120,7 @@ namespace Unity.Transforms
                 nint exception = default;
                 // Static native call with no arguments; a failure surfaces as a managed exception
                 // on the next line.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize, 0, null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
