@@ -30,7 +30,7 @@ namespace Unity.Serialization
 			// One argument slot, since the native method is static and takes only the directory.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(directoryInfo);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DirectoryInfoExtensions.NativeMethodInfoPtr_GetRelativePath_Internal_Static_String_DirectoryInfo_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DirectoryInfoExtensions.NativeMethodInfoPtr_GetRelativePath_Internal_Static_String_DirectoryInfo_0, IntPtr.Zero, (void**)ptr, out exc);
 			// Any native exception is rethrown here as a managed exception before the result is
 			// converted.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -23,7 +23,7 @@ namespace Unity.Serialization
         public unsafe DontSerializeAttribute() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Serialization.DontSerializeAttribute>.NativeClassPtr))
         {
             global::System.IntPtr value = default(global::System.IntPtr);
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.DontSerializeAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.DontSerializeAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
             // Rethrows a native failure as a managed exception, so a half-built attribute is never
             // returned silently.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);

@@ -27,7 +27,7 @@ namespace Unity.Serialization
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(fileInfo);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FileInfoExtensions.NativeMethodInfoPtr_GetRelativePath_Internal_Static_String_FileInfo_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FileInfoExtensions.NativeMethodInfoPtr_GetRelativePath_Internal_Static_String_FileInfo_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is copied into a managed string after the exception check, so no
 			// conversion happens when the call fails.

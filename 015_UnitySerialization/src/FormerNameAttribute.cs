@@ -123,7 +123,7 @@ namespace Unity.Serialization
             public unsafe __c() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Serialization.FormerNameAttribute.__c>.NativeClassPtr))
             {
                 global::System.IntPtr value = default(global::System.IntPtr);
-                global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.FormerNameAttribute.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+                global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.FormerNameAttribute.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -139,7 +139,7 @@ namespace Unity.Serialization
                 {
                     IL2CPP.Il2CppObjectBaseToPtr(assembly)
                 };
-                global::System.IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.FormerNameAttribute.__c.NativeMethodInfoPtr__RegisterFormerlySerializedAsTypes_b__6_0_Internal_IEnumerable_1_Type_Assembly_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                global::System.IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.FormerNameAttribute.__c.NativeMethodInfoPtr__RegisterFormerlySerializedAsTypes_b__6_0_Internal_IEnumerable_1_Type_Assembly_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
                 global::System.IntPtr num2 = num;
                 global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type> result;
@@ -165,7 +165,7 @@ namespace Unity.Serialization
                 {
                     IL2CPP.Il2CppObjectBaseToPtr(t)
                 };
-                global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.FormerNameAttribute.__c.NativeMethodInfoPtr__RegisterFormerlySerializedAsTypes_b__6_1_Internal_Boolean_Type_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.FormerNameAttribute.__c.NativeMethodInfoPtr__RegisterFormerlySerializedAsTypes_b__6_1_Internal_Boolean_Type_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
                 // The native invoke returns the boolean boxed, so the raw value is read out of the
                 // unboxed pointer.
@@ -217,7 +217,7 @@ namespace Unity.Serialization
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr value = default(global::System.IntPtr);
-                global::System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.FormerNameAttribute.NativeMethodInfoPtr_get_OldName_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+                global::System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.FormerNameAttribute.NativeMethodInfoPtr_get_OldName_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
                 // A zero native pointer converts to null.
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
@@ -236,7 +236,7 @@ namespace Unity.Serialization
             {
                 global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(oldName)
             };
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.FormerNameAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.FormerNameAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -249,7 +249,7 @@ namespace Unity.Serialization
         public static unsafe void RegisterFormerlySerializedAsTypes()
         {
             global::System.IntPtr value = default(global::System.IntPtr);
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.FormerNameAttribute.NativeMethodInfoPtr_RegisterFormerlySerializedAsTypes_Private_Static_Void_0, global::System.IntPtr.Zero, null, ref value);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.FormerNameAttribute.NativeMethodInfoPtr_RegisterFormerlySerializedAsTypes_Private_Static_Void_0, global::System.IntPtr.Zero, null, out value);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 

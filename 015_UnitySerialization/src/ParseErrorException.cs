@@ -39,7 +39,7 @@ namespace Unity.Serialization
             {
                 global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message)
             };
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.ParseErrorException.NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.ParseErrorException.NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
             // Rethrows a native failure on the managed side, so a failed native constructor
             // surfaces here and is not silently ignored.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
@@ -57,7 +57,7 @@ namespace Unity.Serialization
                 global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message),
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(inner)
             };
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.ParseErrorException.NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.ParseErrorException.NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -73,7 +73,7 @@ namespace Unity.Serialization
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(info),
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(context))
             };
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.ParseErrorException.NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.ParseErrorException.NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 

@@ -29,7 +29,7 @@ namespace Unity.Serialization
             {
                 global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message)
             };
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.SerializationException.NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Serialization.SerializationException.NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
             // Rethrows any exception raised by the native constructor as a managed exception.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }

@@ -26,7 +26,7 @@ public class __JobReflectionRegistrationOutput__14542720655017034712 : Il2CppSys
 		// Neither method takes arguments, so no argument array is passed, and the instance is
 		// IntPtr.Zero because both are static.
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, (void**)param, out intPtr);
 		// Turns a captured native exception into a managed throw after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -37,7 +37,7 @@ public class __JobReflectionRegistrationOutput__14542720655017034712 : Il2CppSys
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, (void**)param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

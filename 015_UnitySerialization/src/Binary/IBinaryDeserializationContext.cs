@@ -21,7 +21,7 @@ public class IBinaryDeserializationContext : Il2CppObjectBase
       
       // The native member is abstract, so the implementation is looked up on this object's runtime
       // class before it is invoked.
-      var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+      var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 
       // A native exception is rethrown as a managed one before the result is used.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -41,7 +41,7 @@ public class IBinaryDeserializationContext : Il2CppObjectBase
     
     var exception = default(nint);
     
-    var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+    var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     
     Il2CppException.RaiseExceptionIfNecessary(exception);
     
@@ -58,7 +58,7 @@ public class IBinaryDeserializationContext : Il2CppObjectBase
     
     var exception = default(nint);
     
-    var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+    var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     
     Il2CppException.RaiseExceptionIfNecessary(exception);
     
@@ -74,7 +74,7 @@ public class IBinaryDeserializationContext : Il2CppObjectBase
     
     var exception = default(nint);
     
-    var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), info), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+    var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), info), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
 
     return IL2CPP.PointerToValueGeneric<T>(result, false, true);

@@ -71,7 +71,7 @@ namespace Unity.Serialization.Json
                 // not to the box. So the box is unboxed first, and passing the boxed pointer would
                 // shift every field read. The getter takes no arguments, so the argument array is
                 // null.
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Events_Public_get_IEnumerable_1_DeserializationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Events_Public_get_IEnumerable_1_DeserializationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exc);
                 // A native exception arrives as a pointer in __exc, not as a thrown exception.
                 // This rethrows it as a managed exception, so the result below is read only on
                 // success.
@@ -90,7 +90,7 @@ namespace Unity.Serialization.Json
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exc = default;
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Logs_Public_get_IEnumerable_1_DeserializationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Logs_Public_get_IEnumerable_1_DeserializationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Unity.Serialization.Json.DeserializationEvent>>(__result);
             }
@@ -104,7 +104,7 @@ namespace Unity.Serialization.Json
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exc = default;
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Errors_Public_get_IEnumerable_1_DeserializationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Errors_Public_get_IEnumerable_1_DeserializationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Unity.Serialization.Json.DeserializationEvent>>(__result);
             }
@@ -118,7 +118,7 @@ namespace Unity.Serialization.Json
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exc = default;
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Warnings_Public_get_IEnumerable_1_DeserializationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Warnings_Public_get_IEnumerable_1_DeserializationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Unity.Serialization.Json.DeserializationEvent>>(__result);
             }
@@ -132,7 +132,7 @@ namespace Unity.Serialization.Json
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exc = default;
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Exceptions_Public_get_IEnumerable_1_DeserializationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Exceptions_Public_get_IEnumerable_1_DeserializationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Unity.Serialization.Json.DeserializationEvent>>(__result);
             }
@@ -152,7 +152,7 @@ namespace Unity.Serialization.Json
             };
             // The value-type constructor also runs on the unboxed data, so the list is stored
             // inside the box that this wrapper owns.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_List_1_DeserializationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, ref __exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_List_1_DeserializationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, out __exc);
             // If the native constructor throws, the wrapper already holds the allocated box, but
             // the exception still propagates to the caller.
             Il2CppException.RaiseExceptionIfNecessary(__exc);
@@ -166,7 +166,7 @@ namespace Unity.Serialization.Json
             System.IntPtr __exc = default;
             // Any failures reported by the native Throw come back through __exc. The next line
             // rethrows them in managed code, so a caller sees them as an ordinary exception.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Throw_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Throw_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -178,7 +178,7 @@ namespace Unity.Serialization.Json
             System.IntPtr __exc = default;
             // DidSucceed takes no arguments and runs on the unboxed value, like the property
             // getters.
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DidSucceed_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exc);
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DidSucceed_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             // The native call returns a boxed bool, so the box is unbound and its first byte read.
             // A null result would break this line, so it relies on the native method always
@@ -248,7 +248,7 @@ namespace Unity.Serialization.Json
                 var __params = (void**)null;
                 // __c is a reference type, so the object pointer is passed as is, without the
                 // unboxing the outer value type needs.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
 
@@ -263,7 +263,7 @@ namespace Unity.Serialization.Json
                 };
                 // The instance passed is the __c object itself, so calling this through an unbound
                 // wrapper fails at NotNull.
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Logs_b__4_0_Internal_Boolean_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Logs_b__4_0_Internal_Boolean_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 // The boolean comes back boxed, like DidSucceed, and is read from the unboxed
                 // data.
@@ -279,7 +279,7 @@ namespace Unity.Serialization.Json
                 {
                     (System.IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(e)),
                 };
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Errors_b__6_0_Internal_Boolean_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Errors_b__6_0_Internal_Boolean_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -293,7 +293,7 @@ namespace Unity.Serialization.Json
                 {
                     (System.IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(e)),
                 };
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Warnings_b__8_0_Internal_Boolean_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Warnings_b__8_0_Internal_Boolean_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -307,7 +307,7 @@ namespace Unity.Serialization.Json
                 {
                     (System.IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(e)),
                 };
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Exceptions_b__10_0_Internal_Boolean_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Exceptions_b__10_0_Internal_Boolean_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -324,7 +324,7 @@ namespace Unity.Serialization.Json
                 };
                 // Same calling pattern as the other predicates, a single unboxed event in and a
                 // boxed bool out.
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Throw_b__12_0_Internal_Boolean_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Throw_b__12_0_Internal_Boolean_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -339,7 +339,7 @@ namespace Unity.Serialization.Json
                 {
                     (System.IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(e)),
                 };
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Throw_b__12_1_Internal_Exception_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Throw_b__12_1_Internal_Exception_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 // Unlike the boolean wrappers, this returns a reference. A zero result becomes
                 // null instead of a wrapper.
@@ -355,7 +355,7 @@ namespace Unity.Serialization.Json
                 {
                     (System.IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(e)),
                 };
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DidSucceed_b__13_0_Internal_Boolean_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DidSucceed_b__13_0_Internal_Boolean_DeserializationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
             }

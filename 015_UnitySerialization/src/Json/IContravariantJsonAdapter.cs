@@ -36,7 +36,7 @@ namespace Unity.Serialization.Json
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(context);
 			// Virtual dispatch on the native object reaches the concrete adapter's Deserialize.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IContravariantJsonAdapter<TValue>.NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_Object_IJsonDeserializationContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IContravariantJsonAdapter<TValue>.NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_Object_IJsonDeserializationContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result maps to null, and any other pointer is wrapped through the object
 			// pool.

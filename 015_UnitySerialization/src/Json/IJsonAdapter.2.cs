@@ -39,7 +39,7 @@ namespace Unity.Serialization.Json
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
 			// The virtual slot is resolved on the actual native object, so the override of the
 			// concrete adapter runs and not the abstract interface method.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IJsonAdapter<TValue>.NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_TValue_byref_JsonDeserializationContext_1_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IJsonAdapter<TValue>.NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_TValue_byref_JsonDeserializationContext_1_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned pointer is turned into a TValue, which covers both value and reference
 			// types.

@@ -30,7 +30,7 @@ public class IJsonDeserializationContext : Il2CppObjectBase
 			// The handle names the interface slot, so the implementation is looked up on the
 			// runtime object before invoking; calling the stored handle directly would not
 			// dispatch to the concrete context.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.Serialization.Json.IJsonDeserializationContext.NativeMethodInfoPtr_get_SerializedValue_Public_Abstract_Virtual_New_get_SerializedValueView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.Serialization.Json.IJsonDeserializationContext.NativeMethodInfoPtr_get_SerializedValue_Public_Abstract_Virtual_New_get_SerializedValueView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// A native exception recorded by the invoke is rethrown as a managed exception before
 			// the result is touched.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -48,7 +48,7 @@ public class IJsonDeserializationContext : Il2CppObjectBase
 		IntPtr* param = null;
 		// Same virtual lookup as the property; no arguments are passed, so the parameter array
 		// stays null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.Serialization.Json.IJsonDeserializationContext.NativeMethodInfoPtr_GetInstance_Public_Abstract_Virtual_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.Serialization.Json.IJsonDeserializationContext.NativeMethodInfoPtr_GetInstance_Public_Abstract_Virtual_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// A zero pointer from the native side becomes null rather than a wrapper; otherwise the
@@ -62,7 +62,7 @@ public class IJsonDeserializationContext : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.Serialization.Json.IJsonDeserializationContext.NativeMethodInfoPtr_ContinueVisitation_Public_Abstract_Virtual_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.Serialization.Json.IJsonDeserializationContext.NativeMethodInfoPtr_ContinueVisitation_Public_Abstract_Virtual_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
@@ -74,7 +74,7 @@ public class IJsonDeserializationContext : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.Serialization.Json.IJsonDeserializationContext.NativeMethodInfoPtr_ContinueVisitationWithoutAdapters_Public_Abstract_Virtual_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Unity.Serialization.Json.IJsonDeserializationContext.NativeMethodInfoPtr_ContinueVisitationWithoutAdapters_Public_Abstract_Virtual_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;

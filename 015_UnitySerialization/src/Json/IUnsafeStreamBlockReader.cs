@@ -21,8 +21,8 @@ namespace Unity.Serialization.Json
 		static IUnsafeStreamBlockReader()
 		{
 			Il2CppClassPointerStore<IUnsafeStreamBlockReader>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Serialization.dll", "Unity.Serialization.Json", "IUnsafeStreamBlockReader");
-			IUnsafeStreamBlockReader.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IUnsafeStreamBlockReader>.NativeClassPtr, 100663767U);
-			IUnsafeStreamBlockReader.NativeMethodInfoPtr_GetNextBlock_Public_Abstract_Virtual_New_BlockInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IUnsafeStreamBlockReader>.NativeClassPtr, 100663768U);
+			IUnsafeStreamBlockReader.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IUnsafeStreamBlockReader>.NativeClassPtr, 100663767);
+			IUnsafeStreamBlockReader.NativeMethodInfoPtr_GetNextBlock_Public_Abstract_Virtual_New_BlockInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IUnsafeStreamBlockReader>.NativeClassPtr, 100663768);
 		}
 
 		[CallerCount(0)]
@@ -34,7 +34,7 @@ namespace Unity.Serialization.Json
 			// The virtual method is looked up on the actual object each call, so an override in
 			// the native class is the one that runs. A null argument list fits a method that takes
 			// no parameters.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IUnsafeStreamBlockReader.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)zero, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IUnsafeStreamBlockReader.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)zero, out intPtr);
 			// A native exception comes back through this out pointer and is rethrown here as a
 			// managed exception. Without this check a failure would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -48,7 +48,7 @@ namespace Unity.Serialization.Json
 			IntPtr zero = IntPtr.Zero;
 			// Returns a boxed native object. The exception check below must run before wrapping,
 			// or a failed call would be wrapped as if it were a valid block.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IUnsafeStreamBlockReader.NativeMethodInfoPtr_GetNextBlock_Public_Abstract_Virtual_New_BlockInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)zero, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IUnsafeStreamBlockReader.NativeMethodInfoPtr_GetNextBlock_Public_Abstract_Virtual_New_BlockInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)zero, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new BlockInfo(intPtr2);
 		}

@@ -48,7 +48,7 @@ namespace Unity.Serialization.Json
                 IntPtr* __args = null;
                 IntPtr __exception_ptr = IntPtr.Zero;
                 // Nonvirtual call, since the getter is not overridable.
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(InvalidJsonException.NativeMethodInfoPtr_get_Line_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception_ptr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(InvalidJsonException.NativeMethodInfoPtr_get_Line_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
                 // The runtime returns value types boxed, so the int is read from the unboxed data.
                 return *(int*) IL2CPP.il2cpp_object_unbox(__result);
@@ -64,7 +64,7 @@ namespace Unity.Serialization.Json
                 IntPtr* __args = null;
                 IntPtr __exception_ptr = IntPtr.Zero;
                 // Same path as Line, but reads the character position.
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(InvalidJsonException.NativeMethodInfoPtr_get_Character_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception_ptr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(InvalidJsonException.NativeMethodInfoPtr_get_Character_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
                 // Reads the boxed int result as with Line.
                 return *(int*) IL2CPP.il2cpp_object_unbox(__result);
@@ -123,7 +123,7 @@ namespace Unity.Serialization.Json
             IntPtr __exception_ptr = IntPtr.Zero;
             // The native object is allocated empty in the chained constructor; this call runs the
             // native constructor body on it.
-            IL2CPP.il2cpp_runtime_invoke(InvalidJsonException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(InvalidJsonException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception_ptr);
             // A native exception from the constructor is rethrown here, after the object has
             // already been allocated.
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
@@ -142,7 +142,7 @@ namespace Unity.Serialization.Json
             // native reference.
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(inner);
             IntPtr __exception_ptr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(InvalidJsonException.NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(InvalidJsonException.NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
         }
         
@@ -165,7 +165,7 @@ namespace Unity.Serialization.Json
             IntPtr __exception_ptr = IntPtr.Zero;
             // Runs the native deserializing constructor, which restores the exception state from
             // the info.
-            IL2CPP.il2cpp_runtime_invoke(InvalidJsonException.NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(InvalidJsonException.NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
         }
         
@@ -181,7 +181,7 @@ namespace Unity.Serialization.Json
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
             IntPtr __exception_ptr = IntPtr.Zero;
             // Virtual dispatch lets a native subclass's override add its own serialized data.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvalidJsonException.NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvalidJsonException.NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception_ptr);
             // Errors while writing the serialized data surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
         }

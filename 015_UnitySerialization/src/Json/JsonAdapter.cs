@@ -40,7 +40,7 @@ namespace Unity.Serialization.Json
             // The managed string is converted to a native string. That native string is what the
             // native method receives, not the managed instance.
             ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_String__Serialize_Private_Virtual_Final_New_Void_byref_JsonSerializationContext_1_String_String_0, intPtr2, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_String__Serialize_Private_Virtual_Final_New_Void_byref_JsonSerializationContext_1_String_String_0, intPtr2, ptr, out intPtr);
             // The native call's result is discarded, so the exception slot is the only signal of
             // failure. A nonzero slot is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -59,7 +59,7 @@ namespace Unity.Serialization.Json
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
             // The native runtime returns value-type results boxed. The returned pointer refers to
             // a boxed sbyte rather than to the number itself.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_SByte__Deserialize_Private_Virtual_Final_New_SByte_byref_JsonDeserializationContext_1_SByte_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_SByte__Deserialize_Private_Virtual_Final_New_SByte_byref_JsonDeserializationContext_1_SByte_0, intPtr2, ptr, out intPtr);
             // The exception check must come before unboxing. When the native method throws, the
             // returned pointer is not a valid boxed value, and unboxing it would read invalid
             // memory.
@@ -79,7 +79,7 @@ namespace Unity.Serialization.Json
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
             // The boxed result holds a 16-bit value. The read below must use the same width:
             // reading it as int would pull in two bytes past the payload.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Int16__Deserialize_Private_Virtual_Final_New_Int16_byref_JsonDeserializationContext_1_Int16_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Int16__Deserialize_Private_Virtual_Final_New_Int16_byref_JsonDeserializationContext_1_Int16_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // This reads exactly two bytes from the box, matching short.
             return *(short*)((void*)IL2CPP.il2cpp_object_unbox(intPtr3));
@@ -93,7 +93,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Int32__Deserialize_Private_Virtual_Final_New_Int32_byref_JsonDeserializationContext_1_Int32_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Int32__Deserialize_Private_Virtual_Final_New_Int32_byref_JsonDeserializationContext_1_Int32_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // This reads four bytes from the box, matching int.
             return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr3));
@@ -107,7 +107,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Int64__Deserialize_Private_Virtual_Final_New_Int64_byref_JsonDeserializationContext_1_Int64_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Int64__Deserialize_Private_Virtual_Final_New_Int64_byref_JsonDeserializationContext_1_Int64_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // This reads eight bytes from the box, matching long.
             return *(long*)((void*)IL2CPP.il2cpp_object_unbox(intPtr3));
@@ -121,7 +121,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Byte__Deserialize_Private_Virtual_Final_New_Byte_byref_JsonDeserializationContext_1_Byte_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Byte__Deserialize_Private_Virtual_Final_New_Byte_byref_JsonDeserializationContext_1_Byte_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // This reads one byte from the box, matching byte.
             return *(byte*)((void*)IL2CPP.il2cpp_object_unbox(intPtr3));
@@ -135,7 +135,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_UInt16__Deserialize_Private_Virtual_Final_New_UInt16_byref_JsonDeserializationContext_1_UInt16_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_UInt16__Deserialize_Private_Virtual_Final_New_UInt16_byref_JsonDeserializationContext_1_UInt16_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // This reads two bytes as unsigned. A payload bit pattern of 0xFFFF comes out as
             // 65535, not as -1.
@@ -150,7 +150,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_UInt32__Deserialize_Private_Virtual_Final_New_UInt32_byref_JsonDeserializationContext_1_UInt32_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_UInt32__Deserialize_Private_Virtual_Final_New_UInt32_byref_JsonDeserializationContext_1_UInt32_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // This reads four bytes as unsigned. A payload bit pattern of 0xFFFFFFFF comes out as
             // 4294967295.
@@ -165,7 +165,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_UInt64__Deserialize_Private_Virtual_Final_New_UInt64_byref_JsonDeserializationContext_1_UInt64_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_UInt64__Deserialize_Private_Virtual_Final_New_UInt64_byref_JsonDeserializationContext_1_UInt64_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // This reads eight bytes as unsigned, matching ulong.
             return *(ulong*)((void*)IL2CPP.il2cpp_object_unbox(intPtr3));
@@ -179,7 +179,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Single__Deserialize_Private_Virtual_Final_New_Single_byref_JsonDeserializationContext_1_Single_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Single__Deserialize_Private_Virtual_Final_New_Single_byref_JsonDeserializationContext_1_Single_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The four payload bytes are reinterpreted as an IEEE single, not converted from an
             // integer. NaN and infinity pass through unchanged.
@@ -194,7 +194,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Double__Deserialize_Private_Virtual_Final_New_Double_byref_JsonDeserializationContext_1_Double_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Double__Deserialize_Private_Virtual_Final_New_Double_byref_JsonDeserializationContext_1_Double_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The eight payload bytes are reinterpreted as an IEEE double.
             return *(double*)((void*)IL2CPP.il2cpp_object_unbox(intPtr3));
@@ -208,7 +208,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Boolean__Deserialize_Private_Virtual_Final_New_Boolean_byref_JsonDeserializationContext_1_Boolean_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Boolean__Deserialize_Private_Virtual_Final_New_Boolean_byref_JsonDeserializationContext_1_Boolean_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // This reads the box payload as bool.
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr3));
@@ -222,7 +222,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Char__Deserialize_Private_Virtual_Final_New_Char_byref_JsonDeserializationContext_1_Char_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Char__Deserialize_Private_Virtual_Final_New_Char_byref_JsonDeserializationContext_1_Char_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // This reads a two-byte UTF-16 code unit from the box, matching char.
             return *(char*)((void*)IL2CPP.il2cpp_object_unbox(intPtr3));
@@ -238,7 +238,7 @@ namespace Unity.Serialization.Json
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
             // A string result is a native string reference, not a boxed value, so no unboxing
             // takes place here.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_String__Deserialize_Private_Virtual_Final_New_String_byref_JsonDeserializationContext_1_String_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_String__Deserialize_Private_Virtual_Final_New_String_byref_JsonDeserializationContext_1_String_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native string is converted into a new managed string. The conversion runs only
             // after the exception check, so a failed call never reaches it.
@@ -255,7 +255,7 @@ namespace Unity.Serialization.Json
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
             // SerializedValueView is a struct, so the native side returns it boxed like the
             // primitive results.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_Unity_Serialization_Json_SerializedValueView__Deserialize_Private_Virtual_Final_New_SerializedValueView_byref_JsonDeserializationContext_1_SerializedValueView_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_Unity_Serialization_Json_SerializedValueView__Deserialize_Private_Virtual_Final_New_SerializedValueView_byref_JsonDeserializationContext_1_SerializedValueView_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The whole struct is copied out of the box by value. The managed SerializedValueView
             // layout has to match the native one field for field, or this copy reads the wrong
@@ -272,7 +272,7 @@ namespace Unity.Serialization.Json
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
             // Guid comes back boxed as a struct.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Guid__Deserialize_Private_Virtual_Final_New_Guid_byref_JsonDeserializationContext_1_Guid_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Guid__Deserialize_Private_Virtual_Final_New_Guid_byref_JsonDeserializationContext_1_Guid_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // All the Guid bytes are copied out of the box in a single struct read, so the managed
             // and native Guid layouts must agree.
@@ -288,7 +288,7 @@ namespace Unity.Serialization.Json
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
             // DateTime comes back boxed as a struct.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_DateTime__Deserialize_Private_Virtual_Final_New_DateTime_byref_JsonDeserializationContext_1_DateTime_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_DateTime__Deserialize_Private_Virtual_Final_New_DateTime_byref_JsonDeserializationContext_1_DateTime_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The DateTime struct is copied out whole. No conversion to a managed System.DateTime
             // takes place, so the caller receives the Il2Cpp type.
@@ -303,7 +303,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_TimeSpan__Deserialize_Private_Virtual_Final_New_TimeSpan_byref_JsonDeserializationContext_1_TimeSpan_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_TimeSpan__Deserialize_Private_Virtual_Final_New_TimeSpan_byref_JsonDeserializationContext_1_TimeSpan_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The TimeSpan struct is copied out whole and stays the Il2Cpp type.
             return *(Il2CppSystem.TimeSpan*)((void*)IL2CPP.il2cpp_object_unbox(intPtr3));
@@ -321,7 +321,7 @@ namespace Unity.Serialization.Json
             // the native method as a zero pointer. The context, by contrast, must not be null.
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             // Serialize returns void, so the result of the invoke is ignored.
-            IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Version__Serialize_Private_Virtual_Final_New_Void_byref_JsonSerializationContext_1_Version_Version_0, intPtr2, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Version__Serialize_Private_Virtual_Final_New_Void_byref_JsonSerializationContext_1_Version_Version_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -335,7 +335,7 @@ namespace Unity.Serialization.Json
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
             // Version is a reference type, so the returned pointer is the object itself, not a
             // box.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Version__Deserialize_Private_Virtual_Final_New_Version_byref_JsonDeserializationContext_1_Version_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_Version__Deserialize_Private_Virtual_Final_New_Version_byref_JsonDeserializationContext_1_Version_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The pointer is copied before the null test; both names hold the same address.
             IntPtr intPtr4 = intPtr3;
@@ -366,7 +366,7 @@ namespace Unity.Serialization.Json
             // A null DirectoryInfo is passed through as a zero pointer; only the context is
             // required.
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_IO_DirectoryInfo__Serialize_Private_Virtual_Final_New_Void_byref_JsonSerializationContext_1_DirectoryInfo_DirectoryInfo_0, intPtr2, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_IO_DirectoryInfo__Serialize_Private_Virtual_Final_New_Void_byref_JsonSerializationContext_1_DirectoryInfo_DirectoryInfo_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -378,7 +378,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_IO_DirectoryInfo__Deserialize_Private_Virtual_Final_New_DirectoryInfo_byref_JsonDeserializationContext_1_DirectoryInfo_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_IO_DirectoryInfo__Deserialize_Private_Virtual_Final_New_DirectoryInfo_byref_JsonDeserializationContext_1_DirectoryInfo_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr4 = intPtr3;
             Il2CppSystem.IO.DirectoryInfo result;
@@ -405,7 +405,7 @@ namespace Unity.Serialization.Json
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
             // A null FileInfo is passed through as a zero pointer; only the context is required.
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_IO_FileInfo__Serialize_Private_Virtual_Final_New_Void_byref_JsonSerializationContext_1_FileInfo_FileInfo_0, intPtr2, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_IO_FileInfo__Serialize_Private_Virtual_Final_New_Void_byref_JsonSerializationContext_1_FileInfo_FileInfo_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -417,7 +417,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_IO_FileInfo__Deserialize_Private_Virtual_Final_New_FileInfo_byref_JsonDeserializationContext_1_FileInfo_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IJsonAdapter_System_IO_FileInfo__Deserialize_Private_Virtual_Final_New_FileInfo_byref_JsonDeserializationContext_1_FileInfo_0, intPtr2, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr4 = intPtr3;
             Il2CppSystem.IO.FileInfo result;
@@ -446,7 +446,7 @@ namespace Unity.Serialization.Json
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
             // A null engine object is likewise passed as a zero pointer.
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IContravariantJsonAdapter_UnityEngine_Object__Serialize_Private_Virtual_Final_New_Void_IJsonSerializationContext_Object_0, intPtr2, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IContravariantJsonAdapter_UnityEngine_Object__Serialize_Private_Virtual_Final_New_Void_IJsonSerializationContext_Object_0, intPtr2, ptr, out intPtr);
             // Any failure the native code reports for a null context or value is raised here.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -464,7 +464,7 @@ namespace Unity.Serialization.Json
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
             // The returned pointer refers to a reference-type object, not to a boxed value.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IContravariantJsonAdapter_UnityEngine_Object__Deserialize_Private_Virtual_Final_New_Object_IJsonDeserializationContext_0, intPtr2, ptr, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr_Unity_Serialization_Json_IContravariantJsonAdapter_UnityEngine_Object__Deserialize_Private_Virtual_Final_New_Object_IJsonDeserializationContext_0, intPtr2, ptr, out intPtr);
             // The exception check comes before the returned pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr4 = intPtr3;
@@ -491,7 +491,7 @@ namespace Unity.Serialization.Json
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // An empty argument list is passed as null because the native constructor takes no
             // parameters.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr2, null, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonAdapter.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr2, null, out intPtr);
             // If the native constructor fails, the exception surfaces here, after the proxy has
             // already been constructed around the allocated object.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

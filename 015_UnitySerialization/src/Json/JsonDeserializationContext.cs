@@ -195,7 +195,7 @@ namespace Unity.Serialization.Json
             IntPtr exception = IntPtr.Zero;
             // The type derives from ValueType, so native instance methods take the unboxed data
             // pointer as this, not the box.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(self), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(self), (void**)null, out exception);
             // A native exception is rethrown as a managed one before any result is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Unity.Collections;
+using Unity.Serialization.Json.Unsafe;
 
 namespace Unity.Serialization.Json
 {

@@ -137,7 +137,7 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
         var __array_arg = stackalloc nint[2];
         *__array_arg = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(json);
         *(__array_arg + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters));
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultConfigurationForString_Private_Static_SerializedObjectReaderConfiguration_String_JsonSerializationParameters_0, default, (void**)__array_arg, ref _ret);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultConfigurationForString_Private_Static_SerializedObjectReaderConfiguration_String_JsonSerializationParameters_0, default, (void**)__array_arg, out _ret);
         // A managed exception thrown on the native side comes back through _ret rather than
         // unwinding, so this check must come before the result is read; otherwise a failed call
         // would be unboxed as if it had succeeded.
@@ -159,7 +159,7 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
         var __array_arg = stackalloc nint[2];
         *__array_arg = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(file);
         *(__array_arg + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters));
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultConfigurationForFile_Private_Static_SerializedObjectReaderConfiguration_FileInfo_JsonSerializationParameters_0, default, (void**)__array_arg, ref _ret);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultConfigurationForFile_Private_Static_SerializedObjectReaderConfiguration_FileInfo_JsonSerializationParameters_0, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
         return *(Unity.Serialization.Json.SerializedObjectReaderConfiguration*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(___ret);
     }
@@ -176,7 +176,7 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
         var __array_arg = stackalloc nint[2];
         *__array_arg = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
         *(__array_arg + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters));
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultConfigurationForStream_Private_Static_SerializedObjectReaderConfiguration_Stream_JsonSerializationParameters_0, default, (void**)__array_arg, ref _ret);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultConfigurationForStream_Private_Static_SerializedObjectReaderConfiguration_Stream_JsonSerializationParameters_0, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
         return *(Unity.Serialization.Json.SerializedObjectReaderConfiguration*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(___ret);
     }
@@ -194,7 +194,7 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
         *(__array_arg + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters));
         // The generic store supplies the method closed over T, because the open method pointer
         // resolved in the static constructor cannot be invoked for a concrete T.
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromJson_Public_Static_T_String_JsonSerializationParameters_0<T>.Pointer, default, (void**)__array_arg, ref _ret);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromJson_Public_Static_T_String_JsonSerializationParameters_0<T>.Pointer, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
         // The result is converted to T through the generic path, which handles both value types
         // and reference types for whatever T the caller supplied.
@@ -212,7 +212,7 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
         var __array_arg = stackalloc nint[2];
         *__array_arg = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(file);
         *(__array_arg + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters));
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromJson_Public_Static_T_FileInfo_JsonSerializationParameters_0<T>.Pointer, default, (void**)__array_arg, ref _ret);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromJson_Public_Static_T_FileInfo_JsonSerializationParameters_0<T>.Pointer, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
         return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(___ret, false, true);
     }
@@ -228,7 +228,7 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
         var __array_arg = stackalloc nint[2];
         *__array_arg = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
         *(__array_arg + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters));
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromJson_Public_Static_T_Stream_JsonSerializationParameters_0<T>.Pointer, default, (void**)__array_arg, ref _ret);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromJson_Public_Static_T_Stream_JsonSerializationParameters_0<T>.Pointer, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
         return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(___ret, false, true);
     }
@@ -244,7 +244,7 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
         var _ret = default(System.IntPtr);
         var __array_arg = stackalloc nint[1];
         *__array_arg = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(events);
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateResult_Private_Static_DeserializationResult_List_1_DeserializationEvent_0, default, (void**)__array_arg, ref _ret);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateResult_Private_Static_DeserializationResult_List_1_DeserializationEvent_0, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
         // The returned pointer is wrapped in a new proxy instead of being looked up in the object
         // pool.
@@ -262,7 +262,7 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
         var _ret = default(System.IntPtr);
         // This method takes no arguments, so a null argument array is passed.
         var __array_arg = default(nint*);
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedState_Private_Static_JsonSerializationState_0, default, (void**)__array_arg, ref _ret);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedState_Private_Static_JsonSerializationState_0, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
         // The object pool maps the native pointer to a managed proxy, so repeated calls for the
         // same native object can share one wrapper.
@@ -280,7 +280,7 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
         var _ret = default(System.IntPtr);
         var __array_arg = stackalloc nint[1];
         *__array_arg = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(adapter);
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddGlobalAdapter_Public_Static_Void_IJsonAdapter_0, default, (void**)__array_arg, ref _ret);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddGlobalAdapter_Public_Static_Void_IJsonAdapter_0, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
     }
 
@@ -295,7 +295,7 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
         var _ret = default(System.IntPtr);
         var __array_arg = stackalloc nint[1];
         *__array_arg = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(adapter);
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveGlobalAdapter_Public_Static_Void_IJsonAdapter_0, default, (void**)__array_arg, ref _ret);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveGlobalAdapter_Public_Static_Void_IJsonAdapter_0, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
     }
 
@@ -308,8 +308,8 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
     {
         var _ret = default(System.IntPtr);
         var __array_arg = stackalloc nint[1];
-        *__array_arg = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(migration);
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddGlobalMigration_Public_Static_Void_IJsonMigration_0, default, (void**)__array_arg, ref _ret);
+        *__array_arg = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(migration as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddGlobalMigration_Public_Static_Void_IJsonMigration_0, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
     }
 
@@ -322,8 +322,8 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
     {
         var _ret = default(System.IntPtr);
         var __array_arg = stackalloc nint[1];
-        *__array_arg = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(migration);
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveGlobalMigration_Public_Static_Void_IJsonMigration_0, default, (void**)__array_arg, ref _ret);
+        *__array_arg = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(migration as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveGlobalMigration_Public_Static_Void_IJsonMigration_0, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
     }
 
@@ -337,7 +337,7 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
     {
         var _ret = default(System.IntPtr);
         var __array_arg = default(nint*);
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalAdapters_Private_Static_List_1_IJsonAdapter_0, default, (void**)__array_arg, ref _ret);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalAdapters_Private_Static_List_1_IJsonAdapter_0, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
         return ___ret == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Unity.Serialization.Json.IJsonAdapter>>(___ret);
     }
@@ -351,7 +351,7 @@ public abstract unsafe class JsonSerialization : Il2CppSystem.Object
     {
         var _ret = default(System.IntPtr);
         var __array_arg = default(nint*);
-        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalMigrations_Private_Static_List_1_IJsonMigration_0, default, (void**)__array_arg, ref _ret);
+        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalMigrations_Private_Static_List_1_IJsonMigration_0, default, (void**)__array_arg, out _ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_ret);
         return ___ret == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Unity.Serialization.Json.IJsonMigration>>(___ret);
     }

@@ -117,27 +117,27 @@ namespace Unity.Serialization.Json
 			// Methods are looked up by metadata token rather than by name. The tokens run
 			// consecutively from GetUnsafePtr to GetHashCode and must match the loaded assembly
 			// exactly, or each pointer binds to the wrong method.
-			PackedBinaryStream.NativeMethodInfoPtr_GetUnsafePtr_Internal_ptr_UnsafePackedBinaryStream_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663746U);
-			PackedBinaryStream.NativeMethodInfoPtr_get_TokenNextIndex_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663747U);
-			PackedBinaryStream.NativeMethodInfoPtr__ctor_Public_Void_Allocator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663748U);
-			PackedBinaryStream.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Allocator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663749U);
-			PackedBinaryStream.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663750U);
-			PackedBinaryStream.NativeMethodInfoPtr_IsValid_Internal_Boolean_Handle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663751U);
-			PackedBinaryStream.NativeMethodInfoPtr_GetToken_Internal_BinaryToken_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663752U);
-			PackedBinaryStream.NativeMethodInfoPtr_GetToken_Internal_BinaryToken_Handle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663753U);
-			PackedBinaryStream.NativeMethodInfoPtr_GetTokenIndex_Internal_Int32_Handle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663754U);
-			PackedBinaryStream.NativeMethodInfoPtr_GetHandle_Internal_Handle_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663755U);
-			PackedBinaryStream.NativeMethodInfoPtr_GetHandle_Internal_Handle_BinaryToken_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663756U);
-			PackedBinaryStream.NativeMethodInfoPtr_GetFirstChild_Internal_Handle_Handle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663757U);
-			PackedBinaryStream.NativeMethodInfoPtr_GetBufferPtr_Internal_ptr_T_Handle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663758U);
-			PackedBinaryStream.NativeMethodInfoPtr_EnsureTokenCapacity_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663759U);
-			PackedBinaryStream.NativeMethodInfoPtr_EnsureBufferCapacity_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663760U);
-			PackedBinaryStream.NativeMethodInfoPtr_GetView_Internal_SerializedValueView_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663761U);
-			PackedBinaryStream.NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663762U);
-			PackedBinaryStream.NativeMethodInfoPtr_DiscardCompleted_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663763U);
-			PackedBinaryStream.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_PackedBinaryStream_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663764U);
-			PackedBinaryStream.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663765U);
-			PackedBinaryStream.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663766U);
+			PackedBinaryStream.NativeMethodInfoPtr_GetUnsafePtr_Internal_ptr_UnsafePackedBinaryStream_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663746);
+			PackedBinaryStream.NativeMethodInfoPtr_get_TokenNextIndex_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663747);
+			PackedBinaryStream.NativeMethodInfoPtr__ctor_Public_Void_Allocator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663748);
+			PackedBinaryStream.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Allocator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663749);
+			PackedBinaryStream.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663750);
+			PackedBinaryStream.NativeMethodInfoPtr_IsValid_Internal_Boolean_Handle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663751);
+			PackedBinaryStream.NativeMethodInfoPtr_GetToken_Internal_BinaryToken_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663752);
+			PackedBinaryStream.NativeMethodInfoPtr_GetToken_Internal_BinaryToken_Handle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663753);
+			PackedBinaryStream.NativeMethodInfoPtr_GetTokenIndex_Internal_Int32_Handle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663754);
+			PackedBinaryStream.NativeMethodInfoPtr_GetHandle_Internal_Handle_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663755);
+			PackedBinaryStream.NativeMethodInfoPtr_GetHandle_Internal_Handle_BinaryToken_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663756);
+			PackedBinaryStream.NativeMethodInfoPtr_GetFirstChild_Internal_Handle_Handle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663757);
+			PackedBinaryStream.NativeMethodInfoPtr_GetBufferPtr_Internal_ptr_T_Handle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663758);
+			PackedBinaryStream.NativeMethodInfoPtr_EnsureTokenCapacity_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663759);
+			PackedBinaryStream.NativeMethodInfoPtr_EnsureBufferCapacity_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663760);
+			PackedBinaryStream.NativeMethodInfoPtr_GetView_Internal_SerializedValueView_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663761);
+			PackedBinaryStream.NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663762);
+			PackedBinaryStream.NativeMethodInfoPtr_DiscardCompleted_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663763);
+			PackedBinaryStream.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_PackedBinaryStream_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663764);
+			PackedBinaryStream.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663765);
+			PackedBinaryStream.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr, 100663766);
 		}
 
 

@@ -49,7 +49,7 @@ namespace Unity.Serialization.Json
             // unboxed data address inside the box, not the box header.
             IntPtr self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(target));
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
             // A native exception reported through the out pointer is rethrown here as a managed
             // exception, so callers see failures the same way as managed ones.
             Il2CppException.RaiseExceptionIfNecessary(exception);

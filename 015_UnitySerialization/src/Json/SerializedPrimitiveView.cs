@@ -52,6 +52,12 @@ namespace Unity.Serialization.Json
         [FieldOffset(8)]
         public readonly Handle m_Handle;
 
+        internal unsafe SerializedPrimitiveView(UnsafePackedBinaryStream* stream, Handle handle)
+        {
+            m_Stream = (IntPtr)stream;
+            m_Handle = handle;
+        }
+
         /// <summary>
         /// Runs once, before any static field of this type is first read, so every pointer below is
         /// set before the generic stores use it.

@@ -41,6 +41,17 @@ namespace Unity.Serialization.Json
         [FieldOffset(8)]
         public readonly Handle m_Handle;
 
+        internal unsafe SerializedStringView(UnsafePackedBinaryStream* stream, Handle handle)
+        {
+            m_Stream = (IntPtr)stream;
+            m_Handle = handle;
+        }
+
+        /// <summary>
+        /// The string's text, read through the document the stream pointer leads to.
+        /// </summary>
+        public override unsafe string ToString() => new UnsafeJsonSerializedDocument((UnsafePackedBinaryStream*)m_Stream).GetString(m_Handle.Index);
+
         /// <summary>
         /// Class pointer first, then class init, then lookups; each later step reads the stored
         /// class pointer.

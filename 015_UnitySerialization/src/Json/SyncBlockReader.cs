@@ -60,7 +60,7 @@ namespace Unity.Serialization.Json
             IntPtr __exception_ptr = IntPtr.Zero;
             // The method is looked up on the object's own class so an override in a native
             // subclass is the one that runs.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SyncBlockReader.NativeMethodInfoPtr_GetNextBlock_Public_Virtual_BlockInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception_ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SyncBlockReader.NativeMethodInfoPtr_GetNextBlock_Public_Virtual_BlockInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception_ptr);
             // A native exception is rethrown on the managed side here; without this check a failed
             // read would return a wrapper around a null result.
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
@@ -77,7 +77,7 @@ namespace Unity.Serialization.Json
             IntPtr* __args = null;
             IntPtr __exception_ptr = IntPtr.Zero;
             // Dispatched virtually, like the block read, so a subclass's cleanup runs.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SyncBlockReader.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SyncBlockReader.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception_ptr);
             // Errors raised while releasing native resources surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
         }

@@ -18,5 +18,7 @@ public enum TokenType
 	Array,
 	String,
 	Primitive,
-	Comment
+	Comment,
+	Null,
+	Member
 }

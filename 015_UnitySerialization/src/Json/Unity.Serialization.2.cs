@@ -72,7 +72,7 @@ namespace Unity.Serialization.Json
             System.IntPtr* arguments = null;
             // A struct's instance methods expect a pointer to its fields rather than to the boxed
             // object, hence the unbox.
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(JsonMigrationContext.MethodInfoStoreGeneric_Read_Public_TValue_0<TValue>.Pointer, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)))), (void**)arguments, ref exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(JsonMigrationContext.MethodInfoStoreGeneric_Read_Public_TValue_0<TValue>.Pointer, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)))), (void**)arguments, out exception);
             // A native exception is rethrown as a managed one here. Without this line a failed
             // read would return whatever the result pointer holds.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -94,7 +94,7 @@ namespace Unity.Serialization.Json
             // the length of this call.
             System.IntPtr* arguments = stackalloc System.IntPtr[1];
             *((System.IntPtr*)arguments) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(JsonMigrationContext.MethodInfoStoreGeneric_Read_Public_TValue_String_0<TValue>.Pointer, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)))), (void**)arguments, ref exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(JsonMigrationContext.MethodInfoStoreGeneric_Read_Public_TValue_String_0<TValue>.Pointer, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)))), (void**)arguments, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TValue>(result, false, true);
         }
@@ -113,6 +113,18 @@ namespace Unity.Serialization.Json
         /// </summary>
         public JsonMigrationContext() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<JsonMigrationContext>.NativeClassPtr))
         {
+        }
+
+        /// <summary>
+        /// The context a migration reads: the object's view, its version, the user data and the
+        /// reader, stored in the native fields (the events have no field natively).
+        /// </summary>
+        internal unsafe JsonMigrationContext(in Unity.Serialization.Json.Unsafe.UnsafeObjectView json, in JsonPropertyReader visitor, System.Collections.Generic.List<DeserializationEvent> events, int version, object userData) : this()
+        {
+            SerializedVersion = version;
+            SerializedObject = new SerializedObjectView((UnsafePackedBinaryStream*)json.m_Stream, new Handle { Index = json.m_TokenIndex });
+            UserData = userData as Il2CppSystem.Object;
+            m_Visitor = visitor;
         }
         
         /// <summary>

@@ -67,6 +67,12 @@ public struct SerializedArrayView
 	[FieldOffset(8)]
 	public readonly Handle m_Handle;
 
+	internal unsafe SerializedArrayView(UnsafePackedBinaryStream* stream, Handle handle)
+	{
+		m_Stream = (nint)stream;
+		m_Handle = handle;
+	}
+
 	/// <summary>
 	/// Runs on first use of the type. If the class lookup fails, every handle below is looked up
 	/// against that failed result.

@@ -35,7 +35,7 @@ namespace Unity.Serialization.Json
             IntPtr* __params = null;
             // The native method runs on the value's data, so the boxed object is unboxed first and
             // the inner pointer is passed as its instance.
-            var ___TResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, ref __exception);
+            var ___TResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, out __exception);
             // A native exception from the call is rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return IL2CPP.Il2CppStringToManaged(___TResult);

@@ -66,7 +66,7 @@ namespace Unity.Serialization.Json
                 IntPtr* __args = null;
                 // Name is virtual, so the override is resolved on the object's runtime class
                 // before invoking; calling the base pointer directly would skip native subclasses.
-                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return IL2CPP.Il2CppStringToManaged(__result);
             }
@@ -81,7 +81,7 @@ namespace Unity.Serialization.Json
                 var __thiz = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception = default;
                 IntPtr* __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The native bool comes back boxed and must be unboxed before reading.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -99,7 +99,7 @@ namespace Unity.Serialization.Json
                 IntPtr* __args = null;
                 // Key is not virtual, so the method pointer is invoked directly without a virtual
                 // lookup.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The result comes back as a runtime object, which is converted to TKey whether
                 // TKey is a value type or a reference type.
@@ -117,7 +117,7 @@ namespace Unity.Serialization.Json
             // chained constructor, so the native side starts in its constructed state.
             IntPtr __exception = default;
             IntPtr* __args = null;
-            IL2CPP.il2cpp_runtime_invoke(DictionaryElementProperty<TDictionary, TKey, TValue>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(DictionaryElementProperty<TDictionary, TKey, TValue>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             // A native exception thrown during construction is rethrown here, after the managed
             // wrapper already owns the allocated object.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);

@@ -51,7 +51,7 @@ namespace Unity.Serialization.Json.Unsafe
         public SerializedArrayView AsSafe()
         {
             // Only the token index comes from this view, and the handle is given Id 0.
-            var view = new SerializedArrayView(m_Stream, new Handle {Index = m_TokenIndex, Id = 0});
+            var view = new SerializedArrayView(m_Stream, new Handle {Index = m_TokenIndex, Version = 0});
             return view;
         }
 

@@ -23,5 +23,11 @@ namespace Unity.Serialization.Json.Unsafe
         /// </summary>
         [FieldOffset(8)]
         public readonly int m_TokenIndex;
+
+        internal UnsafeValueView(UnsafePackedBinaryStream* stream, int tokenIndex)
+        {
+            m_Stream = (IntPtr)stream;
+            m_TokenIndex = tokenIndex;
+        }
     }
 }

@@ -1,0 +1,39 @@
+// Stand-in for Unity.Serialization (this part's own assembly): Unity.Serialization.Json.SerializedMemberView,
+// a view of one member (name and value) of a JSON object; a blittable struct proxy laid out like the other views.
+using System;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+
+namespace Unity.Serialization.Json
+{
+    [StructLayout(LayoutKind.Explicit)]
+    public unsafe struct SerializedMemberView
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_m_Stream;
+        private static readonly IntPtr NativeFieldInfoPtr_m_Handle;
+
+        /// <summary>The stream the view reads (a pointer to the document's data).</summary>
+        [FieldOffset(0)]
+        public readonly IntPtr m_Stream;
+
+        /// <summary>The handle of the view's token.</summary>
+        [FieldOffset(8)]
+        public readonly Handle m_Handle;
+
+        static SerializedMemberView()
+        {
+            Il2CppClassPointerStore<SerializedMemberView>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Serialization.dll", "Unity.Serialization.Json", "SerializedMemberView");
+            IntPtr classPtr = Il2CppClassPointerStore<SerializedMemberView>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_m_Stream = IL2CPP.GetIl2CppField(classPtr, "m_Stream");
+            NativeFieldInfoPtr_m_Handle = IL2CPP.GetIl2CppField(classPtr, "m_Handle");
+        }
+
+        /// <summary>The native constructor only stores both fields, so this one does the same.</summary>
+        internal SerializedMemberView(UnsafePackedBinaryStream* stream, Handle handle)
+        {
+            m_Stream = (IntPtr)stream;
+            m_Handle = handle;
+        }
+    }
+}
