@@ -1,0 +1,13 @@
+// Stands in for UnityEngine.UI.Dropdown: a UI drop-down list; it holds its options and the chosen index.
+using System;
+
+namespace UnityEngine.UI
+{
+	public class Dropdown : Selectable
+	{
+		public Dropdown(IntPtr pointer) : base(pointer) { }
+
+		public Dropdown() { }
+
+	}
+}

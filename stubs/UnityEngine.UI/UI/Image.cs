@@ -1,0 +1,16 @@
+// Stands in for UnityEngine.UI.Image: a UI image; it holds its sprite and fill (nothing is drawn).
+using System;
+
+namespace UnityEngine.UI
+{
+	public class Image : MaskableGraphic
+	{
+		public Image(IntPtr pointer) : base(pointer) { }
+
+		public Image() { }
+
+		float m_FillAmount = 1f;
+
+		public float fillAmount { get => m_FillAmount; set => m_FillAmount = Mathf.Clamp01(value); }
+	}
+}

@@ -1,0 +1,13 @@
+// Stands in for UnityEngine.UI.ScrollRect: a scroll view; it holds its content and scroll position.
+using System;
+
+namespace UnityEngine.UI
+{
+	public class ScrollRect : UnityEngine.EventSystems.UIBehaviour
+	{
+		public ScrollRect(IntPtr pointer) : base(pointer) { }
+
+		public ScrollRect() { }
+
+	}
+}

@@ -1,0 +1,10 @@
+// Stands in for UnityEngine.RenderMode: how a canvas is shown.
+namespace UnityEngine
+{
+	public enum RenderMode
+	{
+		ScreenSpaceOverlay,
+		ScreenSpaceCamera,
+		WorldSpace
+	}
+}
