@@ -607,9 +607,11 @@ namespace Il2CppInterop.Runtime
             return (T)(object)Il2CppObjectPool.Get(typeof(T), objectPointer);
         }
 
-        /// <summary>True where a managed type has been tied to a native class by its own binding.</summary>
+        /// <summary>True where a managed type's static constructor ties it to a native class.</summary>
         public static bool IsBound(Type type)
         {
+            if (!type.ContainsGenericParameters)
+                RuntimeHelpers.RunClassConstructor(type.TypeHandle);
             lock (Sync)
                 return ClassesByManagedType.TryGetValue(type, out NativeClass c) && !c.Auto;
         }
