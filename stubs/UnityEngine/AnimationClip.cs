@@ -1,4 +1,5 @@
-// Stands in for UnityEngine.AnimationClip: an animation asset; its length is as set
+// Stands in for UnityEngine.AnimationClip: an animation asset; it holds the events it was given (none are
+// loaded here); nothing is animated.
 using System;
 
 namespace UnityEngine
@@ -6,5 +7,7 @@ namespace UnityEngine
 	public class AnimationClip : Object
 	{
 		public AnimationClip(IntPtr pointer) : base(pointer) { }
+
+		public AnimationEvent[] events { get; set; } = Array.Empty<AnimationEvent>();
 	}
 }

@@ -1,7 +1,9 @@
-// Stands in for UnityEngine.Cursor: the mouse cursor; its state is kept
+// Stands in for UnityEngine.Cursor: the mouse cursor; its state is kept (nothing is shown).
 namespace UnityEngine
 {
-	public class Cursor
+	public static class Cursor
 	{
+		public static bool visible { get; set; } = true;
+		public static CursorLockMode lockState { get; set; }
 	}
 }

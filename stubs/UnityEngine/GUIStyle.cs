@@ -1,7 +1,10 @@
-// Stands in for UnityEngine.GUIStyle: an IMGUI style; values are kept
+// Stands in for UnityEngine.GUIStyle: an immediate-mode GUI style; nothing is drawn.
+using System;
+
 namespace UnityEngine
 {
-	public class GUIStyle
+	public class GUIStyle : Il2CppSystem.Object
 	{
+		public GUIStyle(IntPtr pointer) : base(pointer) { }
 	}
 }

@@ -67,11 +67,28 @@ namespace UnityEngine
 
         public Component AddComponent(Type componentType)
         {
+            if (typeof(RectTransform).IsAssignableFrom(componentType))
+                return transform as RectTransform ?? UseRectTransform();
             var c = (Component)Engine.Create(componentType);
             Attach(c);
             if (c is Behaviour b)
                 Engine.Added(b);
             return c;
+        }
+
+        /// <summary>AddComponent of a RectTransform: it takes the Transform's place (values, parent, children), as in Unity.</summary>
+        private RectTransform UseRectTransform()
+        {
+            Transform old = transform;
+            var rt = new RectTransform { localPosition = old.localPosition, localRotation = old.localRotation, localScale = old.localScale, m_Parent = old.m_Parent };
+            rt.m_Children.AddRange(old.m_Children);
+            rt.m_Children.ForEach(c => c.m_Parent = rt);
+            if ((object)old.m_Parent != null)
+                old.m_Parent.m_Children[old.m_Parent.m_Children.IndexOf(old)] = rt;
+            m_Components.Remove(old);
+            Attach(rt);
+            m_Transform = rt;
+            return rt;
         }
 
         public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));

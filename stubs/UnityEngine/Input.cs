@@ -1,7 +1,8 @@
-// Stands in for UnityEngine.Input: legacy input; no device is attached, so nothing is pressed
+// Stands in for UnityEngine.Input (the legacy input manager): no device is attached, so no key goes down.
 namespace UnityEngine
 {
-	public class Input
+	public static class Input
 	{
+		public static bool GetKeyDown(KeyCode key) => false;
 	}
 }

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.LineRenderer: draws a line; its points are kept
+// Stands in for UnityEngine.LineRenderer: draws a line; nothing is drawn.
 using System;
 
 namespace UnityEngine

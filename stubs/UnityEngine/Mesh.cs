@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Mesh: geometry data kept as set; nothing is drawn
+// Stands in for UnityEngine.Mesh: geometry; no vertex data is loaded here, only its bounds are kept.
 using System;
 
 namespace UnityEngine
@@ -6,5 +6,9 @@ namespace UnityEngine
 	public class Mesh : Object
 	{
 		public Mesh(IntPtr pointer) : base(pointer) { }
+
+		public Mesh() { }
+
+		public Bounds bounds { get; set; }
 	}
 }

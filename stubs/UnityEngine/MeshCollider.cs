@@ -1,4 +1,5 @@
-// Stands in for UnityEngine.MeshCollider: a mesh collision volume (tested by its bounds)
+// Stands in for UnityEngine.MeshCollider: a collision volume of a mesh; no mesh data is loaded here, so it
+// has no extent.
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.MeshRenderer: draws a mesh; nothing is drawn
+// Stands in for UnityEngine.MeshRenderer: draws its object's mesh; nothing is drawn, its values are kept.
 using System;
 
 namespace UnityEngine
@@ -6,5 +6,7 @@ namespace UnityEngine
 	public class MeshRenderer : Renderer
 	{
 		public MeshRenderer(IntPtr pointer) : base(pointer) { }
+
+		public ReceiveGI receiveGI { get; set; } = ReceiveGI.Lightmaps;
 	}
 }

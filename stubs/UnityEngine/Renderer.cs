@@ -1,10 +1,33 @@
-// Stands in for UnityEngine.Renderer: a drawable component; nothing is drawn, its values are kept
+// Stands in for UnityEngine.Renderer: a drawable component; nothing is drawn, its values are kept. No
+// per-renderer copy of a material is made: material is the first of the renderer's materials.
 using System;
 
 namespace UnityEngine
 {
 	public class Renderer : Component
 	{
+		Material[] m_Materials = Array.Empty<Material>();
+
 		public Renderer(IntPtr pointer) : base(pointer) { }
+
+		public bool enabled { get; set; } = true;
+		public Transform probeAnchor { get; set; }
+
+		public Material[] materials { get => (Material[])m_Materials.Clone(); set => m_Materials = (Material[])value.Clone(); }
+
+		public Material sharedMaterial
+		{
+			get => m_Materials.Length > 0 ? m_Materials[0] : null;
+			set
+			{
+				if (m_Materials.Length == 0)
+					m_Materials = new Material[1];
+				m_Materials[0] = value;
+			}
+		}
+
+		public Material material { get => sharedMaterial; set => sharedMaterial = value; }
+
+		public void SetPropertyBlock(MaterialPropertyBlock properties, int materialIndex) { }
 	}
 }

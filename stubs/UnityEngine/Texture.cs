@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Texture: an image asset (nothing is drawn)
+// Stands in for UnityEngine.Texture: an image of width by height pixels; nothing is drawn.
 using System;
 
 namespace UnityEngine
@@ -6,5 +6,10 @@ namespace UnityEngine
 	public class Texture : Object
 	{
 		public Texture(IntPtr pointer) : base(pointer) { }
+
+		public Texture() { }
+
+		public int width { get; set; }
+		public int height { get; set; }
 	}
 }

@@ -1,10 +1,9 @@
 // Stands in for UnityEngine.Texture2D: an image of width by height pixels (nothing is drawn).
 namespace UnityEngine
 {
-	public class Texture2D : Object
+	public class Texture2D : Texture
 	{
-		public int width { get; }
-		public int height { get; }
+		public Texture2D(System.IntPtr pointer) : base(pointer) { }
 
 		public Texture2D(int width, int height)
 		{
