@@ -12,7 +12,7 @@ namespace TMPro
 
 		public TMP_Text() { }
 
-		public virtual string text { get; set; } = "";
+		public string text { get; set; } = "";
 
 		/// <summary>The width the text would take on one line, estimated as nothing is laid out.</summary>
 		public float preferredWidth => (text?.Length ?? 0) * FontSize * 0.5f;

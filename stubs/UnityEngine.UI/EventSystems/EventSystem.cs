@@ -10,7 +10,7 @@ namespace UnityEngine.EventSystems
 		public EventSystem() { }
 
 		/// <summary>The event system enabled first (and still enabled).</summary>
-		public static EventSystem current { get; set; }
+		public static EventSystem current { get; private set; }
 
 		public GameObject currentSelectedGameObject { get; private set; }
 

@@ -9,9 +9,9 @@ namespace UnityEngine.UI
 
 		public Graphic() { }
 
-		public virtual Color color { get; set; } = Color.white;
+		public Color color { get; set; } = Color.white;
 
-		public virtual Material material { get; set; }
+		public Material material { get; set; }
 
 		/// <summary>The texture the graphic shows; none for a plain graphic.</summary>
 		public virtual Texture mainTexture => null;

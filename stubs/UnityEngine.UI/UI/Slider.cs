@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI.Slider: a UI slider; it holds a value clamped to its range and raises onValueChanged.
+// Stands in for UnityEngine.UI.Slider: a UI slider; it holds its value and raises onValueChanged.
 using System;
 using UnityEngine.Events;
 
@@ -10,28 +10,12 @@ namespace UnityEngine.UI
 
 		public Slider() { }
 
-		float m_Value;
-
-		public float minValue { get; set; }
-
-		public float maxValue { get; set; } = 1f;
-
-		/// <summary>The value, clamped to [minValue, maxValue]; a change raises onValueChanged.</summary>
-		public float value { get => m_Value; set => Set(value, true); }
+		/// <summary>The value, in the default range [0, 1].</summary>
+		public float value { get; private set; }
 
 		public SliderEvent onValueChanged { get; set; } = new SliderEvent();
 
-		public void SetValueWithoutNotify(float input) => Set(input, false);
-
-		void Set(float input, bool notify)
-		{
-			float v = Mathf.Clamp(input, minValue, maxValue);
-			if (m_Value == v)
-				return;
-			m_Value = v;
-			if (notify)
-				onValueChanged.Invoke(v);
-		}
+		public void SetValueWithoutNotify(float input) => value = Mathf.Clamp01(input);
 
 		/// <summary>The event a change of the value raises.</summary>
 		public class SliderEvent : UnityEvent<float> { }

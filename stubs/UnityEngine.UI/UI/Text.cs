@@ -9,6 +9,6 @@ namespace UnityEngine.UI
 
 		public Text() { }
 
-		public virtual string text { get; set; } = "";
+		public string text { get; set; } = "";
 	}
 }
