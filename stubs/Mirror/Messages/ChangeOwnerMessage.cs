@@ -1,0 +1,15 @@
+// Stand-in for Mirror (outside library; part 019 is its assembly): Mirror.ChangeOwnerMessage, the ownership change message, a blittable struct
+// the game's generated readers copy by value out of the native runtime (proxy bound to Mirror.dll).
+using Il2CppInterop.Runtime;
+
+namespace Mirror
+{
+    public struct ChangeOwnerMessage
+    {
+        static ChangeOwnerMessage()
+        {
+            Il2CppClassPointerStore<ChangeOwnerMessage>.NativeClassPtr = IL2CPP.GetIl2CppClass("Mirror.dll", "Mirror", "ChangeOwnerMessage");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChangeOwnerMessage>.NativeClassPtr);
+        }
+    }
+}
