@@ -34,7 +34,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
         var il2cpp_object = default(IntPtr);
         // The returned pointer is wrapped as a MonoScriptData proxy; it is used without a null
         // check, so a zero result gives a proxy over a zero pointer.
-        var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**) null, ref il2cpp_object);
+        var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**) null, out il2cpp_object);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_object);
         return new UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData(il2cpp_method);
     }
@@ -44,7 +44,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
     public unsafe UnitySourceGeneratedAssemblyMonoScriptTypes_v1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
     {
         var il2cpp_object = default(IntPtr);
-        var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cpp_object);
+        var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cpp_object);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_object);
     }
     

@@ -48,7 +48,7 @@ public sealed class BlobAssetComputationContext<TS, TB> : Il2CppSystem.ValueType
             IntPtr* intPtr = null;
             // The receiver is unboxed because the native method is an instance method on a value
             // type and expects a pointer to the raw data, not to the box.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // The result comes back boxed and is read as a bool from the unboxed data.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -140,7 +140,7 @@ public sealed class BlobAssetComputationContext<TS, TB> : Il2CppSystem.ValueType
         IntPtr* intPtr = null;
         // Unboxed for the same reason as IsCreated; disposal acts on this boxed copy's data, and a
         // native exception is rethrown below.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 }

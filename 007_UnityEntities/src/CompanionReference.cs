@@ -60,7 +60,7 @@ public class CompanionReference : Il2CppSystem.Object
         IntPtr zero = IntPtr.Zero;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_CompanionReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_CompanionReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         // Any native exception is written into zero and rethrown here, so the unbox below only
         // runs on success.
         Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -76,7 +76,7 @@ public class CompanionReference : Il2CppSystem.Object
         IntPtr* intPtr = null;
         // Resolved through the virtual table at call time so a native override of the hash is
         // honoured.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -90,7 +90,7 @@ public class CompanionReference : Il2CppSystem.Object
         IntPtr* intPtr = null;
         // Dispose is invoked directly without a virtual lookup; nothing is cleared on the managed
         // side.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -101,7 +101,7 @@ public class CompanionReference : Il2CppSystem.Object
     {
         IntPtr zero = IntPtr.Zero;
         IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 }

@@ -26,7 +26,7 @@ namespace Il2CppMicrosoft.CodeAnalysis {
         {
             // Receives any native exception thrown by the constructor; it stays zero on success.
             var il2cpp_object = default(IntPtr);
-            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cpp_object);
+            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cpp_object);
             // Rethrows a native exception as a managed one, so a failed native constructor never
             // leaves a half-built proxy in use silently.
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_object);

@@ -48,7 +48,7 @@ namespace Unity.Entities {
             var __args = stackalloc IntPtr[2];
             __args[0] = new IntPtr(self);
             __args[1] = new IntPtr(other);
-            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___codegen__Equals_Public_Static_Boolean_ptr_Void_ptr_Void_0, IntPtr.Zero, (void**) __args, ref il2cpp_object);
+            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___codegen__Equals_Public_Static_Boolean_ptr_Void_ptr_Void_0, IntPtr.Zero, (void**) __args, out il2cpp_object);
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_object);
             // The native result comes back boxed, so it is unboxed before it is read as a Boolean.
             return *(Boolean*) IL2CPP.il2cpp_object_unbox(il2cpp_method);
@@ -61,7 +61,7 @@ namespace Unity.Entities {
             var il2cpp_object = default(IntPtr);
             var __args = stackalloc IntPtr[1];
             __args[0] = new IntPtr(self);
-            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___codegen__GetHashCode_Public_Static_Int32_ptr_Void_0, IntPtr.Zero, (void**) __args, ref il2cpp_object);
+            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___codegen__GetHashCode_Public_Static_Int32_ptr_Void_0, IntPtr.Zero, (void**) __args, out il2cpp_object);
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_object);
             // The boxed native Int32 result is unboxed and dereferenced here.
             return *(Int32*) IL2CPP.il2cpp_object_unbox(il2cpp_method);

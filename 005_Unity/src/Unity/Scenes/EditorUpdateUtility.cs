@@ -14,7 +14,7 @@ namespace Unity.Scenes
         {
             IntPtr exception = default;
             // Static and parameterless, so no instance and no argument array are passed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditModeQueuePlayerLoopUpdate_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditModeQueuePlayerLoopUpdate_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             // Rethrows any native exception as managed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

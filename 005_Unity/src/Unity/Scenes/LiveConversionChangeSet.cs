@@ -99,7 +99,7 @@ namespace Unity.Scenes
             // Dispose is an instance method on a value type, so the runtime expects a pointer to
             // the unboxed struct data, not to the box; passing the box pointer would shift every
             // field the native method touches.
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             // Turns a native exception raised inside Dispose into a managed exception; without it
             // a failure would pass silently.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -118,7 +118,7 @@ namespace Unity.Scenes
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(resolver)
             };
             // A static method, so the instance argument is zero.
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_LiveConversionChangeSet_ResourcePacket_GlobalAssetObjectResolver_0, global::System.IntPtr.Zero, (void**)args, ref exc);
+            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_LiveConversionChangeSet_ResourcePacket_GlobalAssetObjectResolver_0, global::System.IntPtr.Zero, (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns a boxed struct for value-type results, which the pointer
             // constructor wraps as is.

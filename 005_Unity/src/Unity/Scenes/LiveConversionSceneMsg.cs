@@ -59,7 +59,7 @@ public sealed class LiveConversionSceneMsg : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		// Instance methods of a value type take the unboxed payload as 'this', so Dispose acts on
 		// the struct inside this wrapper's box.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		// Rethrows any native exception as a managed one, so a failed Dispose never returns
 		// silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,7 +71,7 @@ public sealed class LiveConversionSceneMsg : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToMsg_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToMsg_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint value = intPtr;
 		Il2CppStructArray<byte> result;

@@ -61,7 +61,7 @@ namespace Unity.Scenes
             var exc = new IntPtr();
             // Resolves the override on the object's actual runtime class before invoking, so a
             // subclass's OnCreate runs rather than this class's body.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // A native exception comes back through exc instead of unwinding managed frames; it is
             // rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -72,7 +72,7 @@ namespace Unity.Scenes
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = new IntPtr();
-            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(1)]
@@ -83,7 +83,7 @@ namespace Unity.Scenes
             var exc = new IntPtr();
             // Private native methods are not virtual, so the cached method pointer is invoked
             // directly without a virtual lookup.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScheduleHeaderLoad_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScheduleHeaderLoad_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(1)]
@@ -92,7 +92,7 @@ namespace Unity.Scenes
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = new IntPtr();
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishHeaderLoad_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishHeaderLoad_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -101,7 +101,7 @@ namespace Unity.Scenes
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = new IntPtr();
-            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -114,7 +114,7 @@ namespace Unity.Scenes
             // declaration order.
             void** ptrPtr = stackalloc void*[1];
             *ptrPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrPtr, ref exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -123,7 +123,7 @@ namespace Unity.Scenes
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = new IntPtr();
-            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCreateForCompiler_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCreateForCompiler_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(10)]
@@ -131,7 +131,7 @@ namespace Unity.Scenes
         public unsafe ResolveSceneReferenceSystem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResolveSceneReferenceSystem>.NativeClassPtr))
         {
             var exc = new IntPtr();
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>

@@ -47,7 +47,7 @@ namespace Unity.Scenes
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(path);
             // The receiver is unboxed because the native method runs on the value type itself;
             // passing the boxed object would hand it the wrong address.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGUIDFromPath_Public_Hash128_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGUIDFromPath_Public_Hash128_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the Hash128 boxed, so it is unboxed and copied out by value
             // here.
@@ -63,7 +63,7 @@ namespace Unity.Scenes
             *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
             // IntPtr.Zero is passed as the receiver because the method is static and has no
             // instance.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFileNameWithoutExtension_Internal_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFileNameWithoutExtension_Internal_Static_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(returnValue);
         }

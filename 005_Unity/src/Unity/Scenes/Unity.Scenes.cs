@@ -26,7 +26,7 @@ namespace Unity.Scenes
             System.IntPtr* args = stackalloc System.IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(path);
             // The method is static, so no instance pointer is passed.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FileExists_Public_Static_Boolean_String_0, System.IntPtr.Zero, (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FileExists_Public_Static_Boolean_String_0, System.IntPtr.Zero, (void**) args, out exc);
             // Rethrow any native exception before touching the result, because the return value is
             // not usable after a failure.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -46,7 +46,7 @@ namespace Unity.Scenes
         {
             System.IntPtr exc = default;
             System.IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

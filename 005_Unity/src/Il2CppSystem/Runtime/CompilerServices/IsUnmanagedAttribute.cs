@@ -26,7 +26,7 @@ namespace Il2CppSystem.Runtime.CompilerServices {
         {
             // Stays zero unless the native constructor throws.
             var il2cpp_object = default(IntPtr);
-            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cpp_object);
+            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cpp_object);
             // Converts a native exception into a managed one before the constructor returns.
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_object);
         }

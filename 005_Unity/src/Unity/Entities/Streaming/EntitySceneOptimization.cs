@@ -43,7 +43,7 @@ namespace Unity.Entities.Streaming {
             // The list must not be null; its native box is unboxed so the native method gets the
             // struct data itself rather than the box.
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(systemTypes));
-            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OptimizeInternal_Internal_Static_Void_World_NativeList_1_SystemTypeIndex_0, IntPtr.Zero, (void**) __args, ref il2cpp_object);
+            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OptimizeInternal_Internal_Static_Void_World_NativeList_1_SystemTypeIndex_0, IntPtr.Zero, (void**) __args, out il2cpp_object);
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_object);
         }
 
@@ -55,7 +55,7 @@ namespace Unity.Entities.Streaming {
             var __args = stackalloc IntPtr[1];
             // Passes the world pointer as the only argument; a null world becomes a zero pointer.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(world);
-            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Optimize_Internal_Static_Void_World_0, IntPtr.Zero, (void**) __args, ref il2cpp_object);
+            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Optimize_Internal_Static_Void_World_0, IntPtr.Zero, (void**) __args, out il2cpp_object);
             // A native exception thrown while optimising surfaces here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_object);
         }

@@ -25,7 +25,7 @@ namespace Unity.Entities.Streaming {
         public unsafe OptimizationGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OptimizationGroup>.NativeClassPtr))
         {
             var il2cpp_object = default(IntPtr);
-            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cpp_object);
+            var il2cpp_method = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cpp_object);
             // Rethrows any native exception from the constructor as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_object);
         }
