@@ -8,6 +8,5 @@ namespace UnityEngine.EventSystems
 		public UIBehaviour(IntPtr pointer) : base(pointer) { }
 
 		public UIBehaviour() { }
-
 	}
 }

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI.Dropdown: a UI drop-down list; it holds its options and the chosen index.
+// Stands in for UnityEngine.UI.Dropdown: a UI drop-down list.
 using System;
 
 namespace UnityEngine.UI
@@ -8,6 +8,5 @@ namespace UnityEngine.UI
 		public Dropdown(IntPtr pointer) : base(pointer) { }
 
 		public Dropdown() { }
-
 	}
 }

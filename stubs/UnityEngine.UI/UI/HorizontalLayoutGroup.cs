@@ -8,6 +8,5 @@ namespace UnityEngine.UI
 		public HorizontalLayoutGroup(IntPtr pointer) : base(pointer) { }
 
 		public HorizontalLayoutGroup() { }
-
 	}
 }

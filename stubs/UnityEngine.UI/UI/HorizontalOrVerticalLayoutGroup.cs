@@ -8,6 +8,5 @@ namespace UnityEngine.UI
 		public HorizontalOrVerticalLayoutGroup(IntPtr pointer) : base(pointer) { }
 
 		public HorizontalOrVerticalLayoutGroup() { }
-
 	}
 }

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI.Image: a UI image; it holds its sprite and fill (nothing is drawn).
+// Stands in for UnityEngine.UI.Image: a UI image; it holds its fill amount (nothing is drawn).
 using System;
 
 namespace UnityEngine.UI

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI.InputField: a UI text entry; it holds its text and raises its edit events.
+// Stands in for UnityEngine.UI.InputField: a UI text entry; it holds its text and raises onValueChanged.
 using System;
 using UnityEngine.Events;
 

@@ -8,6 +8,5 @@ namespace UnityEngine.UI
 		public LayoutGroup(IntPtr pointer) : base(pointer) { }
 
 		public LayoutGroup() { }
-
 	}
 }

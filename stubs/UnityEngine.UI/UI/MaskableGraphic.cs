@@ -8,6 +8,5 @@ namespace UnityEngine.UI
 		public MaskableGraphic(IntPtr pointer) : base(pointer) { }
 
 		public MaskableGraphic() { }
-
 	}
 }

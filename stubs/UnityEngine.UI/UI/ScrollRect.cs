@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI.ScrollRect: a scroll view; it holds its content and scroll position.
+// Stands in for UnityEngine.UI.ScrollRect: a scroll view (nothing is drawn).
 using System;
 
 namespace UnityEngine.UI
@@ -8,6 +8,5 @@ namespace UnityEngine.UI
 		public ScrollRect(IntPtr pointer) : base(pointer) { }
 
 		public ScrollRect() { }
-
 	}
 }

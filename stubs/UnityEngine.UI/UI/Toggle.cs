@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI.Toggle: a UI check box; it holds isOn and raises onValueChanged when that changes.
+// Stands in for UnityEngine.UI.Toggle: a UI check box.
 using System;
 
 namespace UnityEngine.UI
@@ -8,6 +8,5 @@ namespace UnityEngine.UI
 		public Toggle(IntPtr pointer) : base(pointer) { }
 
 		public Toggle() { }
-
 	}
 }
