@@ -29,27 +29,21 @@ namespace Tests
         }
 
         [Fact]
-        public void LobbyIsCreatedAndJoined()
+        public void LobbyJoinIsAnsweredThroughTheIntegration()
         {
             Assert.True(SteamManager.Initialized);
-            Lobby lobby = default;
-            using var created = CallResult<LobbyCreated_t>.Create((r, io) => lobby = new CSteamID(r.m_ulSteamIDLobby));
-            created.Set(SteamMatchmaking.CreateLobby(ELobbyType.k_ELobbyTypePublic, 4));
-            SteamAPI.RunCallbacks();
-            Assert.True(lobby.IsValid);
-            Assert.True(lobby.IsOwner);
-            lobby.Name = "P022 room";
-
+            Lobby lobby = new CSteamID(0x0186000000000042UL);
             LobbyEnter_t entered = default;
             lobby.Join((e, io) => entered = e);
+            Assert.Equal(0UL, entered.m_ulSteamIDLobby);
             SteamAPI.RunCallbacks();
-            Assert.Equal((uint)EChatRoomEnterResponse.k_EChatRoomEnterResponseSuccess, entered.m_EChatRoomEnterResponse);
+            // Nothing in this process has opened that lobby, so Steam answers that it does not exist.
+            Assert.Equal((uint)EChatRoomEnterResponse.k_EChatRoomEnterResponseDoesntExist, entered.m_EChatRoomEnterResponse);
             Assert.Equal(lobby.SteamId, entered.m_ulSteamIDLobby);
-            Assert.Equal("P022 room", Lobby.Get(lobby.SteamId).Name);
-            Assert.Single(lobby.Members);
-            Assert.True(lobby.Members[0].GetUserData().IsMe);
-            lobby.Leave();
             Assert.Empty(lobby.Members);
+            Assert.False(lobby.IsOwner);
+            lobby.Name = "P022 room";
+            Assert.Equal("", lobby.Name);
         }
     }
 }

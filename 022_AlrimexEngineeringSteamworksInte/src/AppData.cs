@@ -141,38 +141,38 @@ public struct AppData
 		// Methods are found by metadata token rather than by name, so overloads such as the
 		// several Equals and op_Implicit forms each get their own distinct handle; the tokens are
 		// consecutive and must match the loaded assembly.
-		NativeMethodInfoPtr_get_Me_Public_Static_get_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663312u);
-		NativeMethodInfoPtr_get_IsMe_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663313u);
-		NativeMethodInfoPtr_get_Id_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663314u);
-		NativeMethodInfoPtr_set_Id_Public_set_Void_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663315u);
-		NativeMethodInfoPtr_get_Name_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663316u);
-		NativeMethodInfoPtr_GetName_Public_Boolean_byref_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663317u);
-		NativeMethodInfoPtr_GetName_Public_Void_Action_2_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663318u);
-		NativeMethodInfoPtr_get_NamesLoaded_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663319u);
-		NativeMethodInfoPtr_LoadNames_Public_Static_Void_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663320u);
-		NativeMethodInfoPtr_CompareTo_Public_Int32_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663321u);
-		NativeMethodInfoPtr_CompareTo_Public_Int32_AppId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663322u);
-		NativeMethodInfoPtr_CompareTo_Public_Int32_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663323u);
-		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663324u);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663325u);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_AppId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663326u);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663327u);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_CGameID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663328u);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663329u);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663330u);
-		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663331u);
-		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_AppData_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663332u);
-		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_AppId_t_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663333u);
-		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_AppData_AppId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663334u);
-		NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_AppData_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663335u);
-		NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_AppId_t_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663336u);
-		NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_AppData_AppId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663337u);
-		NativeMethodInfoPtr_op_Implicit_Public_Static_AppData_CGameID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663338u);
-		NativeMethodInfoPtr_op_Implicit_Public_Static_UInt32_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663339u);
-		NativeMethodInfoPtr_op_Implicit_Public_Static_AppData_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663340u);
-		NativeMethodInfoPtr_op_Implicit_Public_Static_AppData_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663341u);
-		NativeMethodInfoPtr_op_Implicit_Public_Static_AppId_t_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663342u);
-		NativeMethodInfoPtr_op_Implicit_Public_Static_AppData_AppId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663343u);
+		NativeMethodInfoPtr_get_Me_Public_Static_get_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663312);
+		NativeMethodInfoPtr_get_IsMe_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663313);
+		NativeMethodInfoPtr_get_Id_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663314);
+		NativeMethodInfoPtr_set_Id_Public_set_Void_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663315);
+		NativeMethodInfoPtr_get_Name_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663316);
+		NativeMethodInfoPtr_GetName_Public_Boolean_byref_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663317);
+		NativeMethodInfoPtr_GetName_Public_Void_Action_2_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663318);
+		NativeMethodInfoPtr_get_NamesLoaded_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663319);
+		NativeMethodInfoPtr_LoadNames_Public_Static_Void_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663320);
+		NativeMethodInfoPtr_CompareTo_Public_Int32_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663321);
+		NativeMethodInfoPtr_CompareTo_Public_Int32_AppId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663322);
+		NativeMethodInfoPtr_CompareTo_Public_Int32_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663323);
+		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663324);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663325);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_AppId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663326);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663327);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_CGameID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663328);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663329);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663330);
+		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663331);
+		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_AppData_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663332);
+		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_AppId_t_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663333);
+		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_AppData_AppId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663334);
+		NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_AppData_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663335);
+		NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_AppId_t_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663336);
+		NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_AppData_AppId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663337);
+		NativeMethodInfoPtr_op_Implicit_Public_Static_AppData_CGameID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663338);
+		NativeMethodInfoPtr_op_Implicit_Public_Static_UInt32_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663339);
+		NativeMethodInfoPtr_op_Implicit_Public_Static_AppData_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663340);
+		NativeMethodInfoPtr_op_Implicit_Public_Static_AppData_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663341);
+		NativeMethodInfoPtr_op_Implicit_Public_Static_AppId_t_AppData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663342);
+		NativeMethodInfoPtr_op_Implicit_Public_Static_AppData_AppId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppData>.NativeClassPtr, 100663343);
 	}
 
 	[CallerCount(0)]

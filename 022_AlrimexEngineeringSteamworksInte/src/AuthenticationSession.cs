@@ -2,7 +2,6 @@ using System;
 using Steamworks;
 using UnityEngine;
 using AlrimexEngineering.Events;
-using Alrimex.Core;
 using AlrimexEngineering.SteamworksIntegration.API;
 
 namespace AlrimexEngineering.SteamworksIntegration

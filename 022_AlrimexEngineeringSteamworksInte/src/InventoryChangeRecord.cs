@@ -16,8 +16,8 @@ namespace AlrimexEngineering.SteamworksIntegration
         /// <summary>
         /// Sums as long, so totals across many items do not overflow int.
         /// </summary>
-        public long TotalQuantityBefore { get { return changes.Sum(x => x.beforeQuantity); } }
-        public long TotalQuantityAfter { get { return changes.Sum(x => x.afterQuantity); } }
-        public long TotalQuantityChange { get { return changes.Sum(x => x.changeQuantity); } }
+        public long TotalQuantityBefore { get { return changes.Sum(x => x.TotalQuantityBefore); } }
+        public long TotalQuantityAfter { get { return changes.Sum(x => x.TotalQuantityAfter); } }
+        public long TotalQuantityChange { get { return changes.Sum(x => x.TotalQuantityChange); } }
     }
 }

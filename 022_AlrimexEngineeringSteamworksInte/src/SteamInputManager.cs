@@ -172,7 +172,7 @@ namespace AlrimexEngineering.SteamworksIntegration
         {
             nint exception = 0;
             // A null argument array only suits the parameterless methods called here.
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exception);
             // A non-zero exception pointer means the native call threw; it is rethrown here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -186,21 +186,21 @@ namespace AlrimexEngineering.SteamworksIntegration
         private void HandleLobbyLeave(Lobby param)
         {
             // A RoomId of 0 means there is no lobby to leave, so nothing is logged or sent.
-            if (param.RoomId == 0)
+            if (param.id == 0)
                 return;
 
             Logging.ILogBuilder builder = Logging.LogBuilder.Instance.NewLog().WithLabel("HTTP", "Steamworks");
 
-            builder.WithLabel("Lobby Room Id", param.RoomId.ToString());
+            builder.WithLabel("Lobby Room Id", param.id.ToString());
             builder.Write("Leaving lobby");
 
-            if (param.RoomId != 0)
+            if (param.id != 0)
             {
                 //Notify the room that we are leaving
-                SteamMatchmaking.SetLobbyMemberData(param.RoomId, "state", "0");
+                SteamMatchmaking.SetLobbyMemberData(param.id, "state", "0");
 
                 //Leave the room
-                SteamMatchmaking.LeaveLobby(param.RoomId);
+                SteamMatchmaking.LeaveLobby(param.id);
             }
         }
 

@@ -16,6 +16,21 @@ namespace AlrimexEngineering.SteamworksIntegration
         /// The steam ID of the user
         /// </summary>
         public CSteamID id;
+        /// <summary>
+        /// Shows the nickname, when the user has one, in place of the persona name
+        /// </summary>
+        public bool showNickname;
+
+        public UserData(CSteamID id, bool showNickname)
+        {
+            this.id = id;
+            this.showNickname = showNickname;
+        }
+
+        /// <summary>
+        /// The name shown for the user
+        /// </summary>
+        public string iconDescription => showNickname && !string.IsNullOrEmpty(Nickname) ? Nickname : Name;
 
         #region Properties
         /// <summary>
@@ -286,6 +301,11 @@ namespace AlrimexEngineering.SteamworksIntegration
             // The string form of the ID is handed to the manager as it is, with no parsing here.
             return UserDataManager.Instance.GetUserData(accountId);
         }
+
+        /// <summary>
+        /// Creates a user with the given Steam ID
+        /// </summary>
+        public static UserData Get(CSteamID id) => UserDataManager.Instance.GetUserData(id);
 
         /// <summary>
         /// Creates a user focused on the local user

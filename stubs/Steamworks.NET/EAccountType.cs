@@ -3,6 +3,7 @@ namespace Steamworks
 {
 	public enum EAccountType
 	{
+		k_EAccountTypeIndividual = 1,
 		k_EAccountTypeChat = 8,
 	}
 }

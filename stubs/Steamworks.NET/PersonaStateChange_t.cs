@@ -1,7 +1,9 @@
-// Stands in for Steamworks.PersonaStateChange_t: a callback's data (the plain client sends none of its fields yet).
+// Stands in for Steamworks.PersonaStateChange_t: a callback's data: whose persona changed, and what changed.
 namespace Steamworks
 {
 	public struct PersonaStateChange_t
 	{
+		public ulong m_ulSteamID;
+		public EPersonaChange m_nChangeFlags;
 	}
 }

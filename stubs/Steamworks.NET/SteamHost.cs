@@ -28,7 +28,7 @@ namespace Steamworks
 		internal static readonly Dictionary<string, string> richPresence = new Dictionary<string, string>();
 		internal static readonly Dictionary<string, bool> achievements = new Dictionary<string, bool>();
 		static readonly Queue<Action> pending = new Queue<Action>();
-		static ulong lastCall, lastLobby;
+		static ulong lastCall;
 		static uint lastHandle;
 
 		internal static bool Init()
@@ -84,9 +84,6 @@ namespace Steamworks
 		}
 
 		internal static uint NextHandle() => ++lastHandle;
-
-		internal static CSteamID NewLobbyId() =>
-			new CSteamID(new AccountID_t((uint)++lastLobby), (uint)EChatSteamIDInstanceFlags.k_EChatInstanceFlagLobby, EUniverse.k_EUniversePublic, EAccountType.k_EAccountTypeChat);
 
 		internal static LobbyState Lobby(CSteamID id) => lobbies.TryGetValue(id.m_SteamID, out LobbyState l) ? l : null;
 	}

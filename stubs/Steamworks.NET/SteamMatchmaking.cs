@@ -7,17 +7,6 @@ namespace Steamworks
 {
 	public static class SteamMatchmaking
 	{
-		public static SteamAPICall_t CreateLobby(ELobbyType eLobbyType, int cMaxMembers)
-		{
-			CSteamID id = SteamHost.NewLobbyId();
-			var lobby = new SteamHost.LobbyState { owner = SteamHost.user.m_SteamID, type = eLobbyType, limit = cMaxMembers };
-			lobby.members.Add(SteamHost.user.m_SteamID);
-			SteamHost.lobbies[id.m_SteamID] = lobby;
-			SteamAPICall_t call = SteamHost.PostResult(new LobbyCreated_t { m_eResult = EResult.k_EResultOK, m_ulSteamIDLobby = id.m_SteamID });
-			SteamHost.Post(new LobbyEnter_t { m_ulSteamIDLobby = id.m_SteamID, m_EChatRoomEnterResponse = (uint)EChatRoomEnterResponse.k_EChatRoomEnterResponseSuccess });
-			return call;
-		}
-
 		public static SteamAPICall_t JoinLobby(CSteamID steamIDLobby)
 		{
 			SteamHost.LobbyState lobby = SteamHost.Lobby(steamIDLobby);

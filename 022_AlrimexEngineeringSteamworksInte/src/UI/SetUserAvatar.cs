@@ -90,22 +90,22 @@ namespace AlrimexEngineering.SteamworksIntegration.UI
             // Only events for currentUser matter. The CSteamID and ulong overloads never set
             // currentUser, so after using them, events still track the last user passed to the
             // UserData overload.
-            if (pchanged.m_ulSteamID == currentUser.SteamId.m_SteamID)
+            if (pchanged.m_ulSteamID == currentUser.SteamId)
             {
                 if (pchanged.m_nChangeFlags.HasFlag(Steamworks.EPersonaChange.k_EPersonaChangeAvatar) == true)
                 {
-                    if (SteamManager.Initialized && SteamworksUser.users.ContainsKey(currentUser.SteamId.m_SteamID) == true)
+                    if (SteamManager.Initialized && SteamworksUser.users.ContainsKey(currentUser.SteamId) == true)
                     {
                         // A null cached avatar keeps the current texture, but evtLoaded still
                         // fires.
-                        if (SteamworksUser.users[currentUser.SteamId.m_SteamID].avatar != null)
-                            image.texture = SteamworksUser.users[currentUser.SteamId.m_SteamID].avatar;
+                        if (SteamworksUser.users[currentUser.SteamId].avatar != null)
+                            image.texture = SteamworksUser.users[currentUser.SteamId].avatar;
 
                         evtLoaded.Invoke();
                     }
                     else
                     {
-                        SteamMatchmakingPlayer.GetAvatar(currentUser.SteamId.m_SteamID,
+                        SteamMatchmakingPlayer.GetAvatar(currentUser.SteamId,
                             (t) =>
                             {
                                 image.texture = t;
@@ -121,16 +121,16 @@ namespace AlrimexEngineering.SteamworksIntegration.UI
             // Set before the lookup so change events for this user are matched even while the
             // fetch is still pending.
             currentUser = user;
-            if (SteamManager.Initialized && SteamworksUser.users.ContainsKey(user.SteamId.m_SteamID) == true)
+            if (SteamManager.Initialized && SteamworksUser.users.ContainsKey(user.SteamId) == true)
             {
-                image.texture = SteamworksUser.users[user.SteamId.m_SteamID].avatar;
+                image.texture = SteamworksUser.users[user.SteamId].avatar;
                 evtLoaded.Invoke();
             }
             else
             {
                 // This runs when Steam is not initialized or the user is not cached. The texture
                 // and evtLoaded arrive only when the callback runs.
-                SteamMatchmakingPlayer.GetAvatar(user.SteamId.m_SteamID,
+                SteamMatchmakingPlayer.GetAvatar(user.SteamId,
                     (r) =>
                     {
                         image.texture = r;
