@@ -1,11 +1,16 @@
 // Stands in for UnityEngine.Events.UnityEvent: listeners added in code, called in order by Invoke.
+// A native-backed object like UnityEngine.Object, as the game's proxies keep events in native fields.
 using System.Collections.Generic;
 
 namespace UnityEngine.Events
 {
 	[System.Serializable]
-	public class UnityEvent
+	public class UnityEvent : Il2CppSystem.Object
 	{
+		public UnityEvent() { }
+
+		public UnityEvent(System.IntPtr pointer) : base(pointer) { }
+
 		readonly List<UnityAction> listeners = new List<UnityAction>();
 
 		public void AddListener(UnityAction call) => listeners.Add(call);
