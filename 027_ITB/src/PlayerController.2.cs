@@ -13,7 +13,6 @@ using Mirror;
 using Steamworks;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.UI;
 using UnityEngine.UI;
 using UnityEngine;
 

@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using FIMSpace.FSpine;
 using Mirror;
 using Pathfinding;
-using Pathfinding.Examples;
 using Pathfinding.RVO;
-using Pathfinding.Util;
 using UnityEngine;
 
 public partial class SkullEntityAI : BaseAIEntity

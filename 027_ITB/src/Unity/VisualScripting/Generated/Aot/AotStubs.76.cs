@@ -7,9 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.Attributes;
 using Unity.VisualScripting;
-using UnityEngine.InputSystem.UI;
-using UnityEngine.InputSystem.OnScreen;
-using UnityEngine.InputSystem.EnhancedTouch;
 namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
