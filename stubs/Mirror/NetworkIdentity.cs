@@ -59,6 +59,9 @@ namespace Mirror
             }
         }
 
+        /// <summary>Rebuilds which clients see this object. The host's own client sees every object, so there is nothing to change.</summary>
+        public void UpdateVisibility() { }
+
         private void OnDestroy()
         {
             if (netId != 0)

@@ -30,6 +30,18 @@ namespace Mirror
 
         public bool ContainsKey(TKey key) => objects.ContainsKey(key);
 
+        public void Add(TKey key, TValue value)
+        {
+            objects.Add(key, value);
+            Callback?.Invoke(Operation.OP_ADD, key, value);
+        }
+
+        public void Clear()
+        {
+            objects.Clear();
+            Callback?.Invoke(Operation.OP_CLEAR, default, default);
+        }
+
         public TValue this[TKey key]
         {
             get => objects[key];
