@@ -13,19 +13,10 @@ namespace UnityEngine
 		public Animator(IntPtr pointer) : base(pointer) { }
 
 		public float speed { get; set; } = 1f;
+		public Transform avatarRoot { get; set; }
 
 		/// <summary>Unity's hash of a parameter or state name: CRC-32 of its UTF-8 bytes.</summary>
-		public static int StringToHash(string name)
-		{
-			uint crc = 0xFFFFFFFF;
-			foreach (byte b in System.Text.Encoding.UTF8.GetBytes(name))
-			{
-				crc ^= b;
-				for (int k = 0; k < 8; k++)
-					crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1));
-			}
-			return (int)~crc;
-		}
+		public static int StringToHash(string name) => (int)Crc32.Compute(System.Text.Encoding.UTF8.GetBytes(name));
 
 		public void SetBool(string name, bool value) => SetBool(StringToHash(name), value);
 		public void SetBool(int id, bool value) => parameters[id] = value ? 1f : 0f;

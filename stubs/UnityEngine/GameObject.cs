@@ -45,6 +45,9 @@ namespace UnityEngine
 
         public bool activeSelf => m_ActiveSelf;
 
+        /// <summary>Unity's old name: reads whether the object is active in the hierarchy, sets as SetActive.</summary>
+        public bool active { get => activeInHierarchy; set => SetActive(value); }
+
         public bool activeInHierarchy => m_ActiveSelf && ((object)transform.m_Parent == null || transform.m_Parent.gameObject.activeInHierarchy);
 
         public void SetActive(bool value)

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.TextMesh: 3D text; the text is kept, nothing is drawn
+// Stands in for UnityEngine.TextMesh: 3D text; the text is kept, nothing is drawn.
 using System;
 
 namespace UnityEngine
@@ -6,5 +6,7 @@ namespace UnityEngine
 	public class TextMesh : Component
 	{
 		public TextMesh(IntPtr pointer) : base(pointer) { }
+
+		public string text { get; set; }
 	}
 }

@@ -66,6 +66,14 @@ namespace UnityEngine
 
         public Vector3 TransformDirection(Vector3 d) => rotation * d;
 
+        public Vector3 TransformVector(Vector3 v) => rotation * Vector3.Scale(lossyScale, v);
+
+        public Vector3 InverseTransformVector(Vector3 v)
+        {
+            Vector3 l = Quaternion.Inverse(rotation) * v, s = lossyScale;
+            return new Vector3(l.x / s.x, l.y / s.y, l.z / s.z);
+        }
+
         public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
 
         public void LookAt(Vector3 worldPosition) => rotation = Quaternion.LookRotation(worldPosition - position, Vector3.up);
