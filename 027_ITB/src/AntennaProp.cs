@@ -438,20 +438,20 @@ public class AntennaProp : InteractableProp
     /// The backing store behind ElectromagneticZonesActive. Reading it here skips the native
     /// property getter. Replacing the list here skips the native setter.
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<ITBGravitationalZone> _ElectromagneticZonesActive_k__BackingField
+    public unsafe Il2CppSystem.Collections.Generic.List<BELSAVEL.Scenario.BELSAVELGravitationalZone> _ElectromagneticZonesActive_k__BackingField
     {
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AntennaProp.NativeFieldInfoPtr__ElectromagneticZonesActive_k__BackingField));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            Il2CppSystem.Collections.Generic.List<ITBGravitationalZone> result;
+            Il2CppSystem.Collections.Generic.List<BELSAVEL.Scenario.BELSAVELGravitationalZone> result;
             if (intPtr2 == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ITBGravitationalZone>>(intPtr2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BELSAVEL.Scenario.BELSAVELGravitationalZone>>(intPtr2);
             }
             return result;
         }
@@ -661,7 +661,7 @@ public class AntennaProp : InteractableProp
     /// A managed virtual wrapper. The native method is marked final, so it is invoked directly, not
     /// looked up on the object's runtime class.
     /// </summary>
-    public unsafe virtual Il2CppSystem.Collections.Generic.List<ITBGravitationalZone> ElectromagneticZonesActive
+    public unsafe virtual Il2CppSystem.Collections.Generic.List<BELSAVEL.Scenario.BELSAVELGravitationalZone> ElectromagneticZonesActive
     {
         [CallerCount(0)]
         get
@@ -673,7 +673,7 @@ public class AntennaProp : InteractableProp
             // This copy holds the same pointer. The null test below checks the original, and
             // either pointer gives the same result.
             IntPtr intPtr3 = intPtr2;
-            Il2CppSystem.Collections.Generic.List<ITBGravitationalZone> result;
+            Il2CppSystem.Collections.Generic.List<BELSAVEL.Scenario.BELSAVELGravitationalZone> result;
             // A zero pointer from the native getter becomes null, so callers must handle a missing
             // list.
             if (intPtr2 == IntPtr.Zero)
@@ -682,7 +682,7 @@ public class AntennaProp : InteractableProp
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ITBGravitationalZone>>(intPtr3);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BELSAVEL.Scenario.BELSAVELGravitationalZone>>(intPtr3);
             }
             return result;
         }

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using ITB.SYSTEMS.LIGHTS;
+using BELSAVEL.SYSTEMS.LIGHTS;
 using UnityEngine;
 
 /// <summary>

@@ -147,13 +147,13 @@ public class Compass : MonoBehaviour
         }
     }
 
-    public unsafe ITBGravitationalZone nearestZone
+    public unsafe BELSAVEL.Scenario.BELSAVELGravitationalZone nearestZone
     {
         get
         {
             var fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nearestZone);
             var value = *(IntPtr*)fieldAddress;
-            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ITBGravitationalZone>(value);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<BELSAVEL.Scenario.BELSAVELGravitationalZone>(value);
         }
         set
         {
@@ -162,7 +162,7 @@ public class Compass : MonoBehaviour
         }
     }
 
-    public unsafe Il2CppReferenceArray<ITBGravitationalZone> zones
+    public unsafe Il2CppReferenceArray<BELSAVEL.Scenario.BELSAVELGravitationalZone> zones
     {
         get
         {
@@ -170,7 +170,7 @@ public class Compass : MonoBehaviour
             var value = *(IntPtr*)fieldAddress;
             // Returns the game's own array wrapper, not a copy; writing its elements changes the
             // compass's zone list.
-            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ITBGravitationalZone>>(value);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<BELSAVEL.Scenario.BELSAVELGravitationalZone>>(value);
         }
         set
         {

@@ -36,7 +36,7 @@ public partial class Flowerpot : InteractableProp
 		this.CmdBreakPot();
 	}
 
-	public void Setup(ITBInteractableFlowerpot itbFlowerpot)
+	public void Setup(BELSAVEL.Scenario.BELSAVELInteractableFlowerpot itbFlowerpot)
 	{
 		if (itbFlowerpot.useBlueprint)
 		{

@@ -24,7 +24,7 @@ public class GameManager : MonoBehaviour
     {
         // The static instance is assigned first, because LoadScene starts its coroutine on it.
         singleton = this;
-        currentConfig = SaveSystem.LoadOptions();
+        currentConfig = ConfigData.LoadUserSettings();
         StartCoroutine(_StatsRequest());
         ApplyConfig(currentConfig);
     }

@@ -320,7 +320,7 @@ public class GroundedChecker : MonoBehaviour
 		}
 	}
 
-	public unsafe ITBWaterZone CurrentWaterZone
+	public unsafe BELSAVEL.Scenario.BELSAVELWaterZone CurrentWaterZone
 	{
 		[CachedScanResults(RefRangeStart = 25852, RefRangeEnd = 25853, XrefRangeStart = 25852, XrefRangeEnd = 25853)]
 		[CallerCount(1)]
@@ -331,7 +331,7 @@ public class GroundedChecker : MonoBehaviour
 			// A zero result means no current water zone, and null is returned in that case.
 			if (pointer != 0)
 			{
-				return Il2CppObjectPool.Get<ITBWaterZone>(pointer);
+				return Il2CppObjectPool.Get<BELSAVEL.Scenario.BELSAVELWaterZone>(pointer);
 			}
 			return null;
 		}
@@ -608,7 +608,7 @@ public class GroundedChecker : MonoBehaviour
 		}
 	}
 
-	public unsafe ITBWaterZone _CurrentWaterZone_k__BackingField
+	public unsafe BELSAVEL.Scenario.BELSAVELWaterZone _CurrentWaterZone_k__BackingField
 	{
 		get
 		{
@@ -619,7 +619,7 @@ public class GroundedChecker : MonoBehaviour
 			{
 				return null;
 			}
-			return Il2CppObjectPool.Get<ITBWaterZone>(pointer);
+			return Il2CppObjectPool.Get<BELSAVEL.Scenario.BELSAVELWaterZone>(pointer);
 		}
 		set
 		{
@@ -631,7 +631,7 @@ public class GroundedChecker : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	public virtual unsafe void GetInWater(ITBWaterZone waterZone)
+	public virtual unsafe void GetInWater(BELSAVEL.Scenario.BELSAVELWaterZone waterZone)
 	{
 		// The zone pointer is passed as the single argument. A null zone is passed as a zero
 		// pointer.

@@ -29,13 +29,13 @@ public partial class ITBInteractableNetworkSync
 			NativeMethodInfoPtr__Initialize_b__14_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GridPuzzleClosure>.NativeClassPtr, 100668186);
 		}
 
-		public unsafe ITBInteractableGridPuzzle itbPuzzleGrid
+		public unsafe BELSAVEL.Scenario.BELSAVELInteractableGridPuzzle itbPuzzleGrid
 		{
 			get
 			{
 				// A zero pointer maps to null, which means no grid has been captured.
 				IntPtr objectPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itbPuzzleGrid));
-				return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ITBInteractableGridPuzzle>(objectPtr);
+				return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<BELSAVEL.Scenario.BELSAVELInteractableGridPuzzle>(objectPtr);
 			}
 			set
 			{

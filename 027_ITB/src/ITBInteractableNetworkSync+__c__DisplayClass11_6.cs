@@ -34,13 +34,13 @@ public partial class ITBInteractableNetworkSync
 			NativeMethodInfoPtr__Initialize_b__8_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FuseboxClosure>.NativeClassPtr, 100668200);
 		}
 
-		public unsafe ITBInteractableFusebox itbFusebox
+		public unsafe BELSAVEL.Scenario.BELSAVELInteractableFusebox itbFusebox
 		{
 			get
 			{
 				// A zero pointer maps to null, which means no fusebox has been captured.
 				IntPtr objectPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itbFusebox));
-				return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ITBInteractableFusebox>(objectPtr);
+				return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<BELSAVEL.Scenario.BELSAVELInteractableFusebox>(objectPtr);
 			}
 			set
 			{

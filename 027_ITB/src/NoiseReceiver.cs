@@ -1,3 +1,4 @@
+using BELSAVEL.Mechanics.NoiseSystem;
 using System;
 using System.Runtime.CompilerServices;
 using ITB.Mechanics.NoiseSystem;

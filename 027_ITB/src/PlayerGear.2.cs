@@ -1,3 +1,4 @@
+using BELSAVEL.SYSTEMS.POOLROOMS;
 using System;
 using ITB.SYSTEMS.POOLROOMS;
 using Il2CppInterop.Common.Attributes;

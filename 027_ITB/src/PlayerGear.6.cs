@@ -49,7 +49,7 @@ public partial class PlayerGear : NetworkBehaviour
 	/// let the collector miss or free the list. The getter returns null when the native slot holds
 	/// zero.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.List<ITBGravitationalZone> _ElectromagneticZonesActive_k__BackingField
+	public unsafe Il2CppSystem.Collections.Generic.List<BELSAVEL.Scenario.BELSAVELGravitationalZone> _ElectromagneticZonesActive_k__BackingField
 	{
 		get
 		{
@@ -58,7 +58,7 @@ public partial class PlayerGear : NetworkBehaviour
 			// Il2CppObjectPool.Get wraps the native pointer in a managed proxy; a zero pointer is
 			// mapped to null first so callers see an unset field as null rather than a wrapper
 			// around nothing.
-			return (intPtr == global::System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ITBGravitationalZone>>(intPtr);
+			return (intPtr == global::System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BELSAVEL.Scenario.BELSAVELGravitationalZone>>(intPtr);
 		}
 		set
 		{

@@ -110,7 +110,7 @@ public class PlayerTriggerDetection : MonoBehaviour
 	{
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<ITBWaterZone> m_WaterZonesActive
+	public unsafe Il2CppSystem.Collections.Generic.List<BELSAVEL.Scenario.BELSAVELWaterZone> m_WaterZonesActive
 	{
 		get
 		{
@@ -120,7 +120,7 @@ public class PlayerTriggerDetection : MonoBehaviour
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			// An unset native field reads as zero and maps to null; otherwise the pool returns a
 			// wrapper for the same native list, so changes through it reach the native object.
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ITBWaterZone>>(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BELSAVEL.Scenario.BELSAVELWaterZone>>(intPtr2);
 		}
 		set
 		{

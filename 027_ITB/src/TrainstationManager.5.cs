@@ -17,22 +17,6 @@ public partial class TrainstationManager : NetworkBehaviour
 		Trap
 	}
 
-	public enum TrainstationEnergyState
-	{
-		None,
-		Off,
-		Restored,
-		Overload
-	}
-
-	public enum TrainstationTicketIcon
-	{
-		A,
-		B,
-		C,
-		D
-	}
-
 	public enum TrainstationProp
 	{
 		None,

@@ -358,16 +358,4 @@ public partial class TrainstationManager : NetworkBehaviour
 		CORRECT,
 		CONTINUOUS_FAULTY
 	}
-
-	/// <summary>
-	/// Members take the implicit values 0 to 3 in declaration order, so the same care applies when
-	/// adding or reordering props.
-	/// </summary>
-	public enum TrainstationProp
-	{
-		STATUE,
-		SIGN_TV,
-		CLOCK,
-		TRAFFIC_LIGHT
-	}
 }

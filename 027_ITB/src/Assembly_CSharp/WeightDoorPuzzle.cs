@@ -7,7 +7,7 @@ using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 
-namespace Assembly_CSharp;
+
 
 /// <summary>
 /// Managed proxy for a native Mirror behaviour: each member forwards to the native object through

@@ -1,4 +1,3 @@
-namespace Il2Cpp {
 	using global::System;
 	using global::System.Collections.Generic;
 	using global::System.Linq;
@@ -197,4 +196,3 @@ namespace Il2Cpp {
 		private static readonly IntPtr NativeFieldInfoPtr_startDifficulty;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
-}

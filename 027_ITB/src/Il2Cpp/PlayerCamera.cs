@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using global::UnityEngine;
 using UnityEngine.Rendering;
 
-namespace Il2Cpp
-{
     /// <summary>
     /// Wraps a PlayerCamera object that lives in the native IL2CPP runtime. Every member reads or
     /// writes that object's memory, or calls its methods, through pointers resolved once in the
@@ -841,4 +839,3 @@ namespace Il2Cpp
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     }
-}

@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace Il2Cpp;
+
 
 public partial class PlayerController : BasePlayerController
 {

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace Il2CppScriptable;
+
 
 /// <summary>
 /// Managed proxy over a native ScriptableObject; every field and method reaches the native object

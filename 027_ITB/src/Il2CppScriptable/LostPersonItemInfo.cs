@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.Video;
 
-namespace Il2CppScriptable;
+
 
 /// <summary>
 /// Plain serializable native object (not a ScriptableObject) that pairs an item name with a video

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Video;
 
-namespace Il2CppScriptable;
+
 
 /// <summary>
 /// Native ScriptableObject for one person; the getter-only properties call native methods, while

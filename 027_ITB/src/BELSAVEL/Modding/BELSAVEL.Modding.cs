@@ -102,13 +102,13 @@ namespace BELSAVEL.Modding
 			}
 		}
 
-		public unsafe BELSAVELCustomDoor attachedDoor
+		public unsafe ITB.Modding.ITBCustomDoor attachedDoor
 		{
 			get
 			{
 				nint value = *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attachedDoor));
 				// Null when no door is attached.
-				return (value == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BELSAVELCustomDoor>(value);
+				return (value == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ITB.Modding.ITBCustomDoor>(value);
 			}
 			set
 			{
@@ -246,15 +246,15 @@ namespace BELSAVEL.Modding
 			/// <summary>
 			/// Enum stored inline as a value, so it is read and written without a barrier.
 			/// </summary>
-			public unsafe BELSAVELCustomDoor.DoorSoundsType soundsType
+			public unsafe ITB.Modding.ITBCustomDoor.DoorSoundsType soundsType
 			{
 				get
 				{
-					return *(BELSAVELCustomDoor.DoorSoundsType*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundsType));
+					return *(ITB.Modding.ITBCustomDoor.DoorSoundsType*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundsType));
 				}
 				set
 				{
-					*(BELSAVELCustomDoor.DoorSoundsType*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundsType)) = value;
+					*(ITB.Modding.ITBCustomDoor.DoorSoundsType*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundsType)) = value;
 				}
 			}
 

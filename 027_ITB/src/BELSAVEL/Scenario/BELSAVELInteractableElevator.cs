@@ -1,5 +1,6 @@
+using ITB.Scenario;
 using System;
-using BELSAVEL.Modding.Runtime;
+using ITB.Modding.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -12,7 +13,7 @@ namespace BELSAVEL.Scenario;
 /// Managed view over a native game object; every member reads or writes the native instance through
 /// pointers resolved once in the static constructor.
 /// </summary>
-public class BELSAVELInteractableElevator : BELSAVELInteractablePropBase
+public class BELSAVELInteractableElevator : ITB.Scenario.ITBInteractablePropBase
 {
     private static readonly nint NativeFieldInfoPtr_ElevatorLevel;
 

@@ -1,6 +1,8 @@
+using ITB.Modding;
+using ITB.Scenario;
 using System;
 using BELSAVEL.Modding;
-using BELSAVEL.Modding.Runtime;
+using ITB.Modding.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -14,7 +16,7 @@ namespace BELSAVEL.Scenario;
 /// Managed view over a native flowerpot; the value fields are read and written in place, and the
 /// event field is a native object reference.
 /// </summary>
-public class BELSAVELInteractableFlowerpot : BELSAVELInteractablePropBase
+public class BELSAVELInteractableFlowerpot : ITB.Scenario.ITBInteractablePropBase
 {
     private static readonly nint NativeFieldInfoPtr_dropItem;
 
@@ -69,7 +71,7 @@ public class BELSAVELInteractableFlowerpot : BELSAVELInteractablePropBase
         }
     }
 
-    public unsafe BELSAVELDefaultEvent onPotBreak
+    public unsafe ITB.Modding.Runtime.ITBDefaultEvent onPotBreak
     {
         get
         {
@@ -78,7 +80,7 @@ public class BELSAVELInteractableFlowerpot : BELSAVELInteractablePropBase
             IntPtr eventPointer = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPotBreak));
             // The pool returns a wrapper for this native pointer instead of building a fresh one
             // on each read.
-            return eventPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<BELSAVELDefaultEvent>(eventPointer);
+            return eventPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ITB.Modding.Runtime.ITBDefaultEvent>(eventPointer);
         }
         set
         {

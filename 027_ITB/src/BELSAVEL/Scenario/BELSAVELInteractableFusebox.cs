@@ -1,5 +1,6 @@
+using ITB.Scenario;
 using System;
-using BELSAVEL.Modding.Runtime;
+using ITB.Modding.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -13,7 +14,7 @@ namespace BELSAVEL.Scenario;
 /// Managed view over a native fusebox: an in-place fuse count and two event references for power
 /// restored and lost.
 /// </summary>
-public class BELSAVELInteractableFusebox : BELSAVELInteractablePropBase
+public class BELSAVELInteractableFusebox : ITB.Scenario.ITBInteractablePropBase
 {
     private static readonly nint NativeFieldInfoPtr_fusesInBox;
 
@@ -84,13 +85,13 @@ public class BELSAVELInteractableFusebox : BELSAVELInteractablePropBase
         }
     }
 
-    public unsafe BELSAVELDefaultEvent onEnergyRestored
+    public unsafe ITB.Modding.Runtime.ITBDefaultEvent onEnergyRestored
     {
         get
         {
             // Null is returned when no event object is assigned.
             IntPtr eventPointer = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onEnergyRestored));
-            return eventPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<BELSAVELDefaultEvent>(eventPointer);
+            return eventPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ITB.Modding.Runtime.ITBDefaultEvent>(eventPointer);
         }
         set
         {
@@ -101,13 +102,13 @@ public class BELSAVELInteractableFusebox : BELSAVELInteractablePropBase
         }
     }
 
-    public unsafe BELSAVELDefaultEvent onEnergyDown
+    public unsafe ITB.Modding.Runtime.ITBDefaultEvent onEnergyDown
     {
         get
         {
             // Same null handling as the restored event; the two fields are independent.
             IntPtr eventPointer = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onEnergyDown));
-            return eventPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<BELSAVELDefaultEvent>(eventPointer);
+            return eventPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ITB.Modding.Runtime.ITBDefaultEvent>(eventPointer);
         }
         set
         {

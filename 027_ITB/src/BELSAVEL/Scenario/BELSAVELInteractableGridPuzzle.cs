@@ -1,5 +1,6 @@
+using ITB.Scenario;
 using System;
-using BELSAVEL.Modding.Runtime;
+using ITB.Modding.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -13,7 +14,7 @@ namespace BELSAVEL.Scenario;
 /// Managed view over a native grid puzzle; its only exposed field is the event raised when the
 /// puzzle is solved.
 /// </summary>
-public class BELSAVELInteractableGridPuzzle : BELSAVELInteractablePropBase
+public class BELSAVELInteractableGridPuzzle : ITB.Scenario.ITBInteractablePropBase
 {
     private static readonly nint NativeFieldInfoPtr_onPuzzleSolved;
 
@@ -67,13 +68,13 @@ public class BELSAVELInteractableGridPuzzle : BELSAVELInteractablePropBase
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BELSAVELInteractableGridPuzzle>.NativeClassPtr, 100684197);
     }
 
-    public unsafe BELSAVELDefaultEvent onPuzzleSolved
+    public unsafe ITB.Modding.Runtime.ITBDefaultEvent onPuzzleSolved
     {
         get
         {
             // A zero pointer means no event object, and the getter then returns null.
             IntPtr eventPointer = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPuzzleSolved));
-            return eventPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<BELSAVELDefaultEvent>(eventPointer);
+            return eventPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ITB.Modding.Runtime.ITBDefaultEvent>(eventPointer);
         }
         set
         {

@@ -133,7 +133,7 @@ namespace ITB.Core
 
         private static readonly IntPtr NativeFieldInfoPtr_isGlobal;
 
-        public unsafe ITBPlayerStatModifiers staminaModifier
+        public unsafe BELSAVEL.Core.BELSAVELPlayerStatModifiers staminaModifier
         {
             get
             {
@@ -141,7 +141,7 @@ namespace ITB.Core
                 IntPtr intPtr = Unsafe.Read<IntPtr>((void*)indexedPointer);
                 // A zero native pointer maps to null. Otherwise the wrapper comes from the pool,
                 // so repeated reads of one object can return the same managed instance.
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ITBPlayerStatModifiers>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BELSAVEL.Core.BELSAVELPlayerStatModifiers>(intPtr);
             }
             set
             {
@@ -156,13 +156,13 @@ namespace ITB.Core
 
         private static readonly IntPtr NativeFieldInfoPtr_staminaModifier;
 
-        public unsafe ITBPlayerStatModifiers healthModifier
+        public unsafe BELSAVEL.Core.BELSAVELPlayerStatModifiers healthModifier
         {
             get
             {
                 IntPtr indexedPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthModifier);
                 IntPtr intPtr = Unsafe.Read<IntPtr>((void*)indexedPointer);
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ITBPlayerStatModifiers>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BELSAVEL.Core.BELSAVELPlayerStatModifiers>(intPtr);
             }
             set
             {
@@ -175,13 +175,13 @@ namespace ITB.Core
 
         private static readonly IntPtr NativeFieldInfoPtr_healthModifier;
 
-        public unsafe ITBPlayerStatModifiers anxietyModifier
+        public unsafe BELSAVEL.Core.BELSAVELPlayerStatModifiers anxietyModifier
         {
             get
             {
                 IntPtr indexedPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anxietyModifier);
                 IntPtr intPtr = Unsafe.Read<IntPtr>((void*)indexedPointer);
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ITBPlayerStatModifiers>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BELSAVEL.Core.BELSAVELPlayerStatModifiers>(intPtr);
             }
             set
             {

@@ -12,17 +12,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace ITB.Modding
 {
     [Serializable]
-    public struct StreamingModData
-    {
-        public bool discardNextEntity;
-        public string SourcePath;
-        public uint checksumCRC32;
-        public IMod bundledMod;
-        public int slicesTotal;
-        public List<byte[]> slices; // unused right now
-    }
-
-    [Serializable]
     public partial class ITBModLoader : MonoBehaviour
     {
         public static bool IsAnyModdedLevelActive => Singleton?.ActiveModLevel != null;

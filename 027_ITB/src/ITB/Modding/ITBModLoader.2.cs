@@ -11,62 +11,6 @@ namespace ITB.Modding;
 
 public partial class ITBModLoader : MonoBehaviour
 {
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 444863, RefRangeEnd = 444864, XrefRangeStart = 444856, XrefRangeEnd = 444863, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe string GetEntitiesModPath()
-	{
-		// Instance calls need a live native object, and the NotNull conversion throws if this
-		// wrapper has no pointer. The returned native string is copied into a managed one.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEntitiesModPath_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(result);
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 444871, RefRangeEnd = 444872, XrefRangeStart = 444864, XrefRangeEnd = 444871, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe string GetLevelsModsPath()
-	{
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLevelsModsPath_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(result);
-	}
-
-	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 444890, RefRangeEnd = 444892, XrefRangeStart = 444872, XrefRangeEnd = 444890, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe bool CheckIfModIsLoaded(string modKey)
-	{
-		// The string is marshalled into a fresh IL2CPP string, and its pointer is passed as the
-		// single argument slot, so &intPtr stands in for a one-element argument array.
-		IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(modKey);
-		// Static calls pass IntPtr.Zero as the instance. Any exception raised on the IL2CPP side
-		// comes back through exc and is rethrown on the next line, before the result is touched.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIfModIsLoaded_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)(&intPtr), out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		// The runtime returns value types boxed, so the bool is read by unboxing the returned
-		// object. A null result here would fault rather than yield false.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 445037, RefRangeEnd = 445038, XrefRangeStart = 444988, XrefRangeEnd = 445037, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<StreamingModData> GetLoadedEntities()
-	{
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLoadedEntities_Public_Static_ReadOnlyCollection_1_StreamingModData_0, IntPtr.Zero, null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		// The returned collection is wrapped through the object pool, and a zero pointer yields
-		// null.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<StreamingModData>>(intPtr);
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 445067, RefRangeEnd = 445068, XrefRangeStart = 445038, XrefRangeEnd = 445067, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ITBCustomLevelData> GetLoadedLevels()
-	{
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLoadedLevels_Public_Static_ReadOnlyCollection_1_ITBCustomLevelData_0, IntPtr.Zero, null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ITBCustomLevelData>>(intPtr);
-	}
-
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 445068, XrefRangeEnd = 445093, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void LoadEntitiesModsBundles(Il2CppStringArray modKeys)
@@ -75,15 +19,6 @@ public partial class ITBModLoader : MonoBehaviour
 		// nothing is rejected on this side.
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)modKeys);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadEntitiesModsBundles_Public_Static_Void_Il2CppStringArray_0, IntPtr.Zero, (void**)(&intPtr), out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 445093, XrefRangeEnd = 445158, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe void LoadLevelMod(string levelUID)
-	{
-		IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(levelUID);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadLevelMod_Public_Static_Void_String_0, IntPtr.Zero, (void**)(&intPtr), out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

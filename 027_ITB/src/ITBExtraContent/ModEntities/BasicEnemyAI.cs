@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using ITB.Entities;
 using Mirror;
 
-namespace ITBExtraContent.ModEntities;
+
 
 public partial class BasicEnemyAI : BaseAIEntity
 {

@@ -1,3 +1,4 @@
+using ITB.Mechanics.NoiseSystem;
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;

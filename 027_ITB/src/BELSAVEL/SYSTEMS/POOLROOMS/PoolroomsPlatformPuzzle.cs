@@ -1,3 +1,4 @@
+using ITB.SYSTEMS.POOLROOMS;
 using Mirror;
 using UnityEngine;
 using UnityEngine.Events;

@@ -116,7 +116,7 @@ namespace ITB.SYSTEMS.POOLROOMS
 		/// </summary>
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 441858, XrefRangeEnd = 441864, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
-		public virtual unsafe void GetInWater(ITBWaterZone waterZone)
+		public virtual unsafe void GetInWater(BELSAVEL.Scenario.BELSAVELWaterZone waterZone)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -575,13 +575,13 @@ namespace ITB.SYSTEMS.POOLROOMS
 			}
 		}
 
-		public unsafe ITBWaterZone m_WaterZone
+		public unsafe BELSAVEL.Scenario.BELSAVELWaterZone m_WaterZone
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PoolroomsHauntedFloater.NativeFieldInfoPtr_m_WaterZone);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				ITBWaterZone result;
+				BELSAVEL.Scenario.BELSAVELWaterZone result;
 				// An unset zone reads back as null, which lets callers test it without touching a
 				// dead pointer.
 				if (intPtr2 == IntPtr.Zero)
@@ -590,7 +590,7 @@ namespace ITB.SYSTEMS.POOLROOMS
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<ITBWaterZone>(intPtr2);
+					result = Il2CppObjectPool.Get<BELSAVEL.Scenario.BELSAVELWaterZone>(intPtr2);
 				}
 				return result;
 			}

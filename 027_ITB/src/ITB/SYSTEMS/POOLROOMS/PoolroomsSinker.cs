@@ -51,5 +51,5 @@ public class PoolroomsSinker : NetworkBehaviour
 
 	public bool m_IsInWater;
 
-	public ITBWaterZone m_WaterZone;
+	public BELSAVEL.Scenario.BELSAVELWaterZone m_WaterZone;
 }

@@ -1,3 +1,4 @@
+using BELSAVEL.SYSTEMS.POOLROOMS;
 using System;
 using System.Collections;
 using Il2CppInterop.Common.Attributes;

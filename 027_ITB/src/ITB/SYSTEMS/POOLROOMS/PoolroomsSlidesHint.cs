@@ -1,3 +1,4 @@
+using BELSAVEL.SYSTEMS.POOLROOMS;
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

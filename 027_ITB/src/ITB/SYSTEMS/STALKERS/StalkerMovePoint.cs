@@ -47,13 +47,13 @@ public class StalkerMovePoint : MonoBehaviour
 		}
 	}
 
-	public unsafe Il2CppReferenceArray<ITB.SYSTEMS.LIGHTS.LightZone> lightZones
+	public unsafe Il2CppReferenceArray<BELSAVEL.SYSTEMS.LIGHTS.LightZone> lightZones
 	{
 		get
 		{
 			// Same direct field read as candidatePositions; zero maps to null.
 			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StalkerMovePoint.NativeFieldInfoPtr_lightZones));
-			return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ITB.SYSTEMS.LIGHTS.LightZone>>(fieldValue);
+			return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<BELSAVEL.SYSTEMS.LIGHTS.LightZone>>(fieldValue);
 		}
 		set
 		{
@@ -63,7 +63,7 @@ public class StalkerMovePoint : MonoBehaviour
 		}
 	}
 
-	public unsafe Il2CppReferenceArray<ITB.SYSTEMS.LIGHTS.LightZone> LightZones
+	public unsafe Il2CppReferenceArray<BELSAVEL.SYSTEMS.LIGHTS.LightZone> LightZones
 	{
 		[CallerCount(9)]
 		[CachedScanResults(RefRangeStart = 23690, RefRangeEnd = 23699, XrefRangeStart = 23690, XrefRangeEnd = 23699, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -76,7 +76,7 @@ public class StalkerMovePoint : MonoBehaviour
 			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(StalkerMovePoint.NativeMethodInfoPtr_get_LightZones_Public_get_Il2CppReferenceArray_1_LightZone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			IntPtr objectPtr = resultPtr;
-			return (resultPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ITB.SYSTEMS.LIGHTS.LightZone>>(objectPtr);
+			return (resultPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<BELSAVEL.SYSTEMS.LIGHTS.LightZone>>(objectPtr);
 		}
 	}
 

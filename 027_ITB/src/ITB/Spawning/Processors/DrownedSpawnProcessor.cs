@@ -73,12 +73,12 @@ namespace ITB.Spawning.Processors
         {
         }
 
-        public unsafe ITBWaterZone attachedWaterZone
+        public unsafe BELSAVEL.Scenario.BELSAVELWaterZone attachedWaterZone
         {
             get
             {
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownedSpawnProcessor.NativeFieldInfoPtr_attachedWaterZone));
-                ITBWaterZone result;
+                BELSAVEL.Scenario.BELSAVELWaterZone result;
                 // A zero field pointer means no zone is assigned, and it maps to null instead of a
                 // wrapper around address zero.
                 if (intPtr == (IntPtr)0)
@@ -88,7 +88,7 @@ namespace ITB.Spawning.Processors
                 else
                 {
                     // The object pool hands back a managed wrapper for the native zone pointer.
-                    result = Il2CppObjectPool.Get<ITBWaterZone>(intPtr);
+                    result = Il2CppObjectPool.Get<BELSAVEL.Scenario.BELSAVELWaterZone>(intPtr);
                 }
                 return result;
             }

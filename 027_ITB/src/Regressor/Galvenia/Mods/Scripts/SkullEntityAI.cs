@@ -1,7 +1,5 @@
 using UnityEngine;
 
-namespace Regressor.Galvenia.Mods.Scripts
-{
     public partial class SkullEntityAI : BaseAIEntity
     {
         public float idleRoofPositionOffset;
@@ -51,4 +49,3 @@ namespace Regressor.Galvenia.Mods.Scripts
         public float maxHideTime;
         public float hideReachThreshold;
     }
-}

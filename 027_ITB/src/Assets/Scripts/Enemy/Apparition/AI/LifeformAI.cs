@@ -1,9 +1,6 @@
 using UnityEngine;
 using Mirror;
-using Assets.Scripts.Util;
 
-namespace Assets.Scripts.Enemy.Apparition.AI
-{
     public partial class LifeformAI : BaseAIEntity
     {
         /// <summary>
@@ -318,4 +315,3 @@ namespace Assets.Scripts.Enemy.Apparition.AI
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
     }
-}
