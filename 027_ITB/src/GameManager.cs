@@ -6,7 +6,7 @@ using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using System.Collections;
-using Alrimex.SteamworksIntegration;
+using AlrimexEngineering.SteamworksIntegration;
 
 public class GameManager : MonoBehaviour
 {

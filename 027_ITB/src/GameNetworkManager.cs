@@ -9,7 +9,7 @@ using UnityEngine.Events;
 using Den.Tools;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using Alrimex.SteamworksIntegration;
+using AlrimexEngineering.SteamworksIntegration;
 using SFS;
 using SFS.Builds;
 using SFS.Input;
