@@ -132,7 +132,7 @@ public sealed class BakerState : Il2CppSystem.ValueType
     public unsafe BakerEntityUsage Usage {
         get {
             var ptr = (IntPtr)((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Usage));
-            return new BakerEntityUsage(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BakerEntityUsage>.NativeClassPtr, ptr));
+            return *(BakerEntityUsage*) ptr;
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using UnityEngine;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Collections;
@@ -138,10 +139,7 @@ public struct DependenciesHashMapHelper
         // One slot for the single argument; stackalloc keeps it valid only for the life of this
         // call.
         void** param = stackalloc void*[1];
-        *param = (void*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(
-                                                                          Il2CppInterop.Runtime.IL2CPP
-                                                                             .Il2CppObjectBaseToPtrNotNull(
-                                                                                  (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) hashmap));
+        *param = System.Runtime.CompilerServices.Unsafe.AsPointer(ref hashmap);
         // Static method, so the instance pointer is zero. The closed method pointer comes from the
         // generic store, which is built on first use for each TKey/TValue pair.
         IntPtr referenceTypePointer =

@@ -266,6 +266,91 @@ namespace Unity.Entities
             // the other array lookups.
             return Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(__result);
         }
+
+        private sealed class MethodInfoStoreGeneric_GetComponent_Public_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponent_Public_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponent_Public_T_Component_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponent_Public_T_Component_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponent_Public_T_GameObject_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponent_Public_T_GameObject_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInternal_Private_T_GameObject_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentInternal_Private_T_GameObject_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponents_Public_Void_List_1_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponents_Public_Void_List_1_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponents_Public_Void_Component_List_1_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponents_Public_Void_Component_List_1_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponents_Public_Void_GameObject_List_1_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponents_Public_Void_GameObject_List_1_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponents_Public_Il2CppArrayBase_1_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponents_Public_Il2CppArrayBase_1_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponents_Public_Il2CppArrayBase_1_T_Component_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponents_Public_Il2CppArrayBase_1_T_Component_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponents_Public_Il2CppArrayBase_1_T_GameObject_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponents_Public_Il2CppArrayBase_1_T_GameObject_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInParent_Public_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentInParent_Public_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInParent_Public_T_Component_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentInParent_Public_T_Component_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInParent_Public_T_GameObject_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentInParent_Public_T_GameObject_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInParent_Public_Void_List_1_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentsInParent_Public_Void_List_1_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInParent_Public_Void_Component_List_1_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentsInParent_Public_Void_Component_List_1_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInParent_Public_Void_GameObject_List_1_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentsInParent_Public_Void_GameObject_List_1_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInParent_Public_Il2CppArrayBase_1_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentsInParent_Public_Il2CppArrayBase_1_T_0);
+        }
     }
 }
 #pragma warning restore 1591

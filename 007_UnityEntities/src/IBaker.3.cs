@@ -306,4 +306,79 @@ public partial class IBaker : Il2CppSystem.Object
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddComponent_Public_Void_byref_ComponentTypeSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)args, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+
+    private sealed class MethodInfoStoreGeneric_DependsOnComponentInParent_Public_Void_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_DependsOnComponentInParent_Public_Void_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_DependsOnComponentInParent_Public_Void_Component_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_DependsOnComponentInParent_Public_Void_Component_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_DependsOnComponentInParent_Public_Void_GameObject_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_DependsOnComponentInParent_Public_Void_GameObject_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_DependsOnComponentsInParent_Public_Void_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_DependsOnComponentsInParent_Public_Void_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_DependsOnComponentsInParent_Public_Void_Component_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_DependsOnComponentsInParent_Public_Void_Component_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_DependsOnComponentsInParent_Public_Void_GameObject_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_DependsOnComponentsInParent_Public_Void_GameObject_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_DependsOnComponentInChildren_Public_Void_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_DependsOnComponentInChildren_Public_Void_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_DependsOnComponentInChildren_Public_Void_Component_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_DependsOnComponentInChildren_Public_Void_Component_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_DependsOnComponentInChildren_Public_Void_GameObject_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_DependsOnComponentInChildren_Public_Void_GameObject_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_DependsOnComponentsInChildren_Public_Void_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_DependsOnComponentsInChildren_Public_Void_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_DependsOnComponentsInChildren_Public_Void_GameObject_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_DependsOnComponentsInChildren_Public_Void_GameObject_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_DependsOnComponentsInChildren_Public_Void_Component_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_DependsOnComponentsInChildren_Public_Void_Component_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_AddTrackingForComponent_Private_Void_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_AddTrackingForComponent_Private_Void_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_AddComponent_Public_Void_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_AddComponent_Public_Void_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_AddComponent_Internal_Void_NativeArray_1_Entity_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_AddComponent_Internal_Void_NativeArray_1_Entity_0);
+    }
 }

@@ -240,5 +240,72 @@ namespace Unity.Entities
             IL2CPP.il2cpp_runtime_invoke(IBaker.NativeMethodInfoPtr_GetParents_Public_Void_Component_List_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
+
+        /// <summary>
+        /// Closes an open generic IBaker method over T through IL2CPP reflection; the generic stores
+        /// below each keep one closed method pointer per T.
+        /// </summary>
+        private static System.IntPtr MakeGenericMethodPointer<T>(System.IntPtr methodInfoPtr)
+        {
+            var method = new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(methodInfoPtr, Il2CppClassPointerStore<IBaker>.NativeClassPtr));
+            var typeArgument = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
+            var generic = method.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { typeArgument }));
+            return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(generic));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInParent_Public_Il2CppArrayBase_1_T_Component_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentsInParent_Public_Il2CppArrayBase_1_T_Component_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInParent_Public_Il2CppArrayBase_1_T_GameObject_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentsInParent_Public_Il2CppArrayBase_1_T_GameObject_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInChildren_Public_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentInChildren_Public_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInChildren_Public_T_Component_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentInChildren_Public_T_Component_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInChildren_Public_T_GameObject_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentInChildren_Public_T_GameObject_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInChildren_Public_Void_List_1_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentsInChildren_Public_Void_List_1_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInChildren_Public_Void_Component_List_1_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentsInChildren_Public_Void_Component_List_1_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInChildren_Public_Void_GameObject_List_1_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentsInChildren_Public_Void_GameObject_List_1_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInChildren_Public_Il2CppArrayBase_1_T_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentsInChildren_Public_Il2CppArrayBase_1_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInChildren_Public_Il2CppArrayBase_1_T_Component_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentsInChildren_Public_Il2CppArrayBase_1_T_Component_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInChildren_Public_Il2CppArrayBase_1_T_GameObject_0<T>
+        {
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_GetComponentsInChildren_Public_Il2CppArrayBase_1_T_GameObject_0);
+        }
     }
 }

@@ -9,6 +9,25 @@ public sealed unsafe partial class BakeDependencies : Il2CppSystem.ValueType
     [ObfuscatedName("Unity.Entities.Baking.BakeDependencies+UpdateDependencies_000001D9$BurstDirectCall")]
     public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe2 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_Pointer;
+        private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
+        private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+
+        static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe2()
+        {
+            // The nested type is found by its runtime name; no token is known, so methods bind by name.
+            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BakeDependencies>.NativeClassPtr, "UpdateDependencies_000001D9$BurstDirectCall");
+            IntPtr klass = Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe2>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(klass, "Pointer");
+            NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(klass, "DeferredCompilation");
+            NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetFunctionPointer", "System.IntPtr");
+            NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Constructor", "System.Void");
+            NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Initialize", "System.Void");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1476226, XrefRangeEnd = 1476248, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
         public static IntPtr GetFunctionPointer()

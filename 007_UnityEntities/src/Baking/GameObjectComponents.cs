@@ -87,7 +87,7 @@ public sealed class GameObjectComponents : Il2CppSystem.ValueType
         *(IntPtr*)((byte*)ptr + 1 * sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(currentComponentsOnGameObject);
         *(IntPtr*)((byte*)ptr + 2 * sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(outAddedComponents);
         *(IntPtr*)((byte*)ptr + 3 * sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(outExistingComponents);
-        *(IntPtr*)((byte*)ptr + 4 * sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(removed);
+        *(IntPtr*)((byte*)ptr + 4 * sizeof(void*)) = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref removed);
         // The output lists and removed are filled by native code through the pointers passed, so
         // callers read results from them after this returns.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameObjectComponents.NativeMethodInfoPtr_UpdateGameObject_Public_Boolean_GameObject_List_1_Component_List_1_Component_List_1_Component_byref_UnsafeParallelHashSet_1_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out IntPtr mem);

@@ -39,7 +39,7 @@ public static class SceneHierarchyExtensions
     /// synchronously on the calling thread.
     /// </summary>
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1474860L, XrefRangeEnd = 1474861L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1474860, XrefRangeEnd = 1474861, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void CollectHierarchyInstanceIds(this Unity.Entities.Conversion.SceneHierarchy hierarchy, NativeArray<int> rootInstanceIds, NativeParallelHashSet<int> visitedInstanceIds)
     {
         // There is one slot per parameter, in declaration order. The native side reads them by
@@ -62,7 +62,7 @@ public static class SceneHierarchyExtensions
     /// separate native method.
     /// </summary>
     [CallerCount(9)]
-    [CachedScanResults(RefRangeStart = 1474899L, RefRangeEnd = 1474908L, XrefRangeStart = 1474861L, XrefRangeEnd = 1474899L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 1474899, RefRangeEnd = 1474908, XrefRangeStart = 1474861, XrefRangeEnd = 1474899, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void CollectHierarchyInstanceIdsImpl(Unity.Entities.Conversion.SceneHierarchy hierarchy, NativeArray<int> rootInstanceIds, NativeParallelHashSet<int> visitedInstanceIds)
     {
         IntPtr* val = stackalloc IntPtr[3];
@@ -84,7 +84,7 @@ public static class SceneHierarchyExtensions
         private static readonly IntPtr NativeMethodInfoPtr_Unity_Jobs_IJob_Execute_Private_Virtual_Final_New_Void_0;
         
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1474818L, XrefRangeEnd = 1474819L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1474818, XrefRangeEnd = 1474819, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Unity_Jobs_IJob_Execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -202,7 +202,7 @@ public static class SceneHierarchyExtensions
         /// Runs the job body synchronously on the calling thread, not through the job system.
         /// </summary>
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1474819L, XrefRangeEnd = 1474860L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1474819, XrefRangeEnd = 1474860, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine's Unity.Profiling.ProfilerMarker (a host not rebuilt): callers
+// copy it whole out of native memory, so only its layout (one handle) matters.
+using System;
+
+namespace Unity.Profiling
+{
+    public struct ProfilerMarker
+    {
+        private IntPtr m_Ptr;
+    }
+}
