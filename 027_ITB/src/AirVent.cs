@@ -76,7 +76,7 @@ public class AirVent : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 323645L, XrefRangeEnd = 323654L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 323645, XrefRangeEnd = 323654)]
 	public unsafe void OpenVent()
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenVent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -84,7 +84,7 @@ public class AirVent : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 323654L, XrefRangeEnd = 323663L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 323654, XrefRangeEnd = 323663)]
 	public unsafe void CloseVent()
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseVent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -92,7 +92,7 @@ public class AirVent : NetworkBehaviour
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 323683L, RefRangeEnd = 323684L, XrefRangeStart = 323663L, XrefRangeEnd = 323683L)]
+	[CachedScanResults(RefRangeStart = 323683, RefRangeEnd = 323684, XrefRangeStart = 323663, XrefRangeEnd = 323683)]
 	public unsafe void CmdClose()
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CmdClose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -100,7 +100,7 @@ public class AirVent : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 323703L, XrefRangeEnd = 323710L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 323703, XrefRangeEnd = 323710)]
 	public unsafe AirVent()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AirVent>.NativeClassPtr))
 	{
@@ -109,7 +109,7 @@ public class AirVent : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 323710L, XrefRangeEnd = 323714L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 323710, XrefRangeEnd = 323714)]
 	public unsafe Il2CppSystem.Collections.IEnumerator OpenVentRoutine()
 	{
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenVentRoutine, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -120,7 +120,7 @@ public class AirVent : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 323714L, XrefRangeEnd = 323718L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 323714, XrefRangeEnd = 323718)]
 	public unsafe Il2CppSystem.Collections.IEnumerator CloseVentRoutine()
 	{
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseVentRoutine, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -129,7 +129,7 @@ public class AirVent : NetworkBehaviour
 	}
 
 	[CallerCount(28)]
-	[CachedScanResults(RefRangeStart = 30256L, RefRangeEnd = 30284L, XrefRangeStart = 30256L, XrefRangeEnd = 30284L)]
+	[CachedScanResults(RefRangeStart = 30256, RefRangeEnd = 30284, XrefRangeStart = 30256, XrefRangeEnd = 30284)]
 	public override unsafe bool Weaved()
 	{
 		// This call looks up the runtime override for this object before invoking it, so a
@@ -156,7 +156,7 @@ public class AirVent : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 323721L, XrefRangeEnd = 323740L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 323721, XrefRangeEnd = 323740)]
 	public unsafe void UserCode_CmdClose()
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_CmdClose_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -164,7 +164,7 @@ public class AirVent : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 323740L, XrefRangeEnd = 323758L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 323740, XrefRangeEnd = 323758)]
 	public unsafe static void InvokeUserCode_CmdClose(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		// The three managed wrappers are turned into native object pointers in the order the
@@ -445,7 +445,7 @@ public class AirVent : NetworkBehaviour
 		}
 
 		[CallerCount(17765)]
-		[CachedScanResults(RefRangeStart = 5320L, RefRangeEnd = 23085L, XrefRangeStart = 5320L, XrefRangeEnd = 23085L)]
+		[CachedScanResults(RefRangeStart = 5320, RefRangeEnd = 23085, XrefRangeStart = 5320, XrefRangeEnd = 23085)]
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -453,7 +453,7 @@ public class AirVent : NetworkBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 323595L, XrefRangeEnd = 323610L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 323595, XrefRangeEnd = 323610)]
 		public unsafe bool MoveNext()
 		{
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -464,7 +464,7 @@ public class AirVent : NetworkBehaviour
 		public unsafe Il2CppSystem.Object GenericCurrent
 		{
 			[CallerCount(19)]
-			[CachedScanResults(RefRangeStart = 5268L, RefRangeEnd = 5287L, XrefRangeStart = 5268L, XrefRangeEnd = 5287L)]
+			[CachedScanResults(RefRangeStart = 5268, RefRangeEnd = 5287, XrefRangeStart = 5268, XrefRangeEnd = 5287)]
 			get
 			{
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -475,7 +475,7 @@ public class AirVent : NetworkBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 323610L, XrefRangeEnd = 323615L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 323610, XrefRangeEnd = 323615)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -485,7 +485,7 @@ public class AirVent : NetworkBehaviour
 		public unsafe Il2CppSystem.Object Current
 		{
 			[CallerCount(19)]
-			[CachedScanResults(RefRangeStart = 5268L, RefRangeEnd = 5287L, XrefRangeStart = 5268L, XrefRangeEnd = 5287L)]
+			[CachedScanResults(RefRangeStart = 5268, RefRangeEnd = 5287, XrefRangeStart = 5268, XrefRangeEnd = 5287)]
 			get
 			{
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -606,7 +606,7 @@ public class AirVent : NetworkBehaviour
 		}
 
 		[CallerCount(17765)]
-		[CachedScanResults(RefRangeStart = 5320L, RefRangeEnd = 23085L, XrefRangeStart = 5320L, XrefRangeEnd = 23085L)]
+		[CachedScanResults(RefRangeStart = 5320, RefRangeEnd = 23085, XrefRangeStart = 5320, XrefRangeEnd = 23085)]
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -614,7 +614,7 @@ public class AirVent : NetworkBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 323615L, XrefRangeEnd = 323627L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 323615, XrefRangeEnd = 323627)]
 		public unsafe bool MoveNext()
 		{
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -625,7 +625,7 @@ public class AirVent : NetworkBehaviour
 		public unsafe Il2CppSystem.Object GenericCurrent
 		{
 			[CallerCount(19)]
-			[CachedScanResults(RefRangeStart = 5268L, RefRangeEnd = 5287L, XrefRangeStart = 5268L, XrefRangeEnd = 5287L)]
+			[CachedScanResults(RefRangeStart = 5268, RefRangeEnd = 5287, XrefRangeStart = 5268, XrefRangeEnd = 5287)]
 			get
 			{
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -636,7 +636,7 @@ public class AirVent : NetworkBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 323627L, XrefRangeEnd = 323632L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 323627, XrefRangeEnd = 323632)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -646,7 +646,7 @@ public class AirVent : NetworkBehaviour
 		public unsafe Il2CppSystem.Object Current
 		{
 			[CallerCount(19)]
-			[CachedScanResults(RefRangeStart = 5268L, RefRangeEnd = 5287L, XrefRangeStart = 5268L, XrefRangeEnd = 5287L)]
+			[CachedScanResults(RefRangeStart = 5268, RefRangeEnd = 5287, XrefRangeStart = 5268, XrefRangeEnd = 5287)]
 			get
 			{
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);

@@ -12,7 +12,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	public unsafe NetworkIdentity Networkm_AttachedEntity
 	{
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286398L, XrefRangeEnd = 286399L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286398, XrefRangeEnd = 286399)]
 		get
 		{
 			// This throws if this wrapper has no live native object, before anything is set up.
@@ -32,7 +32,7 @@ public partial class BasePlayerController : NetworkBehaviour
 			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<NetworkIdentity>(intPtr3) : null;
 		}
 		[CallerCount(2)]
-		[CachedScanResults(RefRangeStart = 286408L, RefRangeEnd = 286410L, XrefRangeStart = 286399L, XrefRangeEnd = 286408L)]
+		[CachedScanResults(RefRangeStart = 286408, RefRangeEnd = 286410, XrefRangeStart = 286399, XrefRangeEnd = 286408)]
 		[param: In]
 		set
 		{
@@ -54,7 +54,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// command arguments, and the sending connection.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286411L, XrefRangeEnd = 286424L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286411, XrefRangeEnd = 286424)]
 	public unsafe static void InvokeUserCode_CmdUpdateViablePosition__Vector3(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		// The exception slot starts at zero, so a nonzero value after the call means the native
@@ -76,7 +76,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// This has the same layout as the viable-position invoker, for the move-state command.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286424L, XrefRangeEnd = 286439L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286424, XrefRangeEnd = 286439)]
 	public unsafe static void InvokeUserCode_CmdChangeMoveState__MovingState(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc = default(IntPtr);
@@ -92,7 +92,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// This has the same layout, for the look-state command.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286439L, XrefRangeEnd = 286457L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286439, XrefRangeEnd = 286457)]
 	public unsafe static void InvokeUserCode_CmdChangeLookState__CharacterLookMode(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc = default(IntPtr);
@@ -109,7 +109,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// interactable identity are forwarded unchanged, and either may be null, which passes as zero.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286457L, XrefRangeEnd = 286462L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286457, XrefRangeEnd = 286462)]
 	public unsafe void UserCode_TargetStartInteractingWithObject__NetworkConnection__NetworkIdentity(NetworkConnection conn, NetworkIdentity interactableIdentity)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -129,7 +129,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// native side.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286462L, XrefRangeEnd = 286476L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286462, XrefRangeEnd = 286476)]
 	public unsafe static void InvokeUserCode_TargetStartInteractingWithObject__NetworkConnection__NetworkIdentity(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc = default(IntPtr);
@@ -146,7 +146,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// slot.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286476L, XrefRangeEnd = 286496L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286476, XrefRangeEnd = 286496)]
 	public unsafe void UserCode_TargetUseElevator__NetworkConnection__NetworkIdentity(NetworkConnection conn, NetworkIdentity elevatorIdentity)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -162,7 +162,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// This is the static reader-based counterpart for the elevator call.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286496L, XrefRangeEnd = 286525L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286496, XrefRangeEnd = 286525)]
 	public unsafe static void InvokeUserCode_TargetUseElevator__NetworkConnection__NetworkIdentity(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc = default(IntPtr);
@@ -178,7 +178,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// This is the instance form for using a hider prop, with the prop identity in the second slot.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286525L, XrefRangeEnd = 286533L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286525, XrefRangeEnd = 286533)]
 	public unsafe void UserCode_TargetUseHiderProp__NetworkConnection__NetworkIdentity(NetworkConnection conn, NetworkIdentity prop)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -194,7 +194,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// This is the static reader-based counterpart for the hider-prop call.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286533L, XrefRangeEnd = 286550L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286533, XrefRangeEnd = 286550)]
 	public unsafe static void InvokeUserCode_TargetUseHiderProp__NetworkConnection__NetworkIdentity(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc = default(IntPtr);
@@ -211,7 +211,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// named prop.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286550L, XrefRangeEnd = 286561L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286550, XrefRangeEnd = 286561)]
 	public unsafe void UserCode_TargetSitOnChair__NetworkConnection__NetworkIdentity(NetworkConnection conn, NetworkIdentity prop)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -227,7 +227,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// This is the static reader-based counterpart for the chair call.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286561L, XrefRangeEnd = 286581L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286561, XrefRangeEnd = 286581)]
 	public unsafe static void InvokeUserCode_TargetSitOnChair__NetworkConnection__NetworkIdentity(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc = default(IntPtr);
@@ -243,7 +243,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// This takes only a connection, so the argument buffer has a single slot.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286581L, XrefRangeEnd = 286582L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286581, XrefRangeEnd = 286582)]
 	public unsafe void UserCode_TargetExitFromHider__NetworkConnection(NetworkConnection conn)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -261,7 +261,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// only a connection.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286582L, XrefRangeEnd = 286591L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286582, XrefRangeEnd = 286591)]
 	public unsafe static void InvokeUserCode_TargetExitFromHider__NetworkConnection(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc = default(IntPtr);
@@ -278,7 +278,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// call.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286591L, XrefRangeEnd = 286592L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286591, XrefRangeEnd = 286592)]
 	public unsafe void UserCode_TargetStandUp__NetworkConnection(NetworkConnection conn)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -293,7 +293,7 @@ public partial class BasePlayerController : NetworkBehaviour
 	/// This is the static reader-based counterpart for standing up.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 286592L, XrefRangeEnd = 286601L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286592, XrefRangeEnd = 286601)]
 	public unsafe static void InvokeUserCode_TargetStandUp__NetworkConnection(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc = default(IntPtr);

@@ -265,7 +265,7 @@ public class CavesCorpsesPuzzle : NetworkBehaviour
 		}
 
 		[CallerCount(17765)]
-		[CachedScanResults(RefRangeStart = 5320L, RefRangeEnd = 23085L, XrefRangeStart = 5320L, XrefRangeEnd = 23085L)]
+		[CachedScanResults(RefRangeStart = 5320, RefRangeEnd = 23085, XrefRangeStart = 5320, XrefRangeEnd = 23085)]
 		public unsafe void System_IDisposable_Dispose()
 		{
 			// Throws on a null native object before the invoke, so the call never reaches the
@@ -278,7 +278,7 @@ public class CavesCorpsesPuzzle : NetworkBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 252973L, XrefRangeEnd = 253101L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 252973, XrefRangeEnd = 253101)]
 		[CallerCount(0)]
 		public unsafe bool MoveNext()
 		{
@@ -292,7 +292,7 @@ public class CavesCorpsesPuzzle : NetworkBehaviour
 
 		public unsafe Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
-			[CachedScanResults(RefRangeStart = 5268L, RefRangeEnd = 5287L, XrefRangeStart = 5268L, XrefRangeEnd = 5287L)]
+			[CachedScanResults(RefRangeStart = 5268, RefRangeEnd = 5287, XrefRangeStart = 5268, XrefRangeEnd = 5287)]
 			[CallerCount(19)]
 			get
 			{
@@ -305,7 +305,7 @@ public class CavesCorpsesPuzzle : NetworkBehaviour
 			}
 		}
 
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 253101L, XrefRangeEnd = 253106L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 253101, XrefRangeEnd = 253106)]
 		[CallerCount(0)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
@@ -317,7 +317,7 @@ public class CavesCorpsesPuzzle : NetworkBehaviour
 
 		public unsafe Object System_Collections_IEnumerator_Current
 		{
-			[CachedScanResults(RefRangeStart = 5268L, RefRangeEnd = 5287L, XrefRangeStart = 5268L, XrefRangeEnd = 5287L)]
+			[CachedScanResults(RefRangeStart = 5268, RefRangeEnd = 5287, XrefRangeStart = 5268, XrefRangeEnd = 5287)]
 			[CallerCount(19)]
 			get
 			{
@@ -804,7 +804,7 @@ public class CavesCorpsesPuzzle : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 253106L, XrefRangeEnd = 253121L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 253106, XrefRangeEnd = 253121)]
 	public unsafe override void OnStartServer()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -815,7 +815,7 @@ public class CavesCorpsesPuzzle : NetworkBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 253121L, XrefRangeEnd = 253136L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 253121, XrefRangeEnd = 253136)]
 	[CallerCount(0)]
 	public unsafe void Initialize()
 	{
@@ -826,7 +826,7 @@ public class CavesCorpsesPuzzle : NetworkBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 253136L, XrefRangeEnd = 253138L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 253136, XrefRangeEnd = 253138)]
 	[CallerCount(0)]
 	public unsafe void OnScannerSuccess()
 	{
@@ -839,7 +839,7 @@ public class CavesCorpsesPuzzle : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 253138L, XrefRangeEnd = 253154L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 253138, XrefRangeEnd = 253154)]
 	public unsafe void DespawnEnemies()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -849,7 +849,7 @@ public class CavesCorpsesPuzzle : NetworkBehaviour
 	}
 
 	[CallerCount(8)]
-	[CachedScanResults(RefRangeStart = 253155L, RefRangeEnd = 253163L, XrefRangeStart = 253154L, XrefRangeEnd = 253155L)]
+	[CachedScanResults(RefRangeStart = 253155, RefRangeEnd = 253163, XrefRangeStart = 253154, XrefRangeEnd = 253155)]
 	public unsafe CavesCorpsesPuzzle() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CavesCorpsesPuzzle>.NativeClassPtr))
 	{
 		IntPtr intPtr;
@@ -857,7 +857,7 @@ public class CavesCorpsesPuzzle : NetworkBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 253163L, XrefRangeEnd = 253167L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 253163, XrefRangeEnd = 253167)]
 	[CallerCount(0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_PDM_0()
 	{
@@ -870,7 +870,7 @@ public class CavesCorpsesPuzzle : NetworkBehaviour
 	}
 
 	[CallerCount(28)]
-	[CachedScanResults(RefRangeStart = 30256L, RefRangeEnd = 30284L, XrefRangeStart = 30256L, XrefRangeEnd = 30284L)]
+	[CachedScanResults(RefRangeStart = 30256, RefRangeEnd = 30284, XrefRangeStart = 30256, XrefRangeEnd = 30284)]
 	public unsafe override bool Weaved()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

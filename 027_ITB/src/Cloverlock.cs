@@ -60,22 +60,22 @@ public class Cloverlock : InteractableProp
         Cloverlock.NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_Unlocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_m_Unlocked");
         // Methods are resolved by metadata token rather than by name, so these numbers must match
         // the loaded assembly exactly.
-        Cloverlock.NativeMethodInfoPtr_HandleClickInteract_Public_Virtual_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672716U);
-        Cloverlock.NativeMethodInfoPtr_OnItemDragged_Protected_Virtual_Void_Vector2_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672717U);
-        Cloverlock.NativeMethodInfoPtr_OnUseItem_Public_Virtual_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672718U);
-        Cloverlock.NativeMethodInfoPtr_CmdUseKey_Private_Void_NetworkIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672719U);
-        Cloverlock.NativeMethodInfoPtr_OnUnlock_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672720U);
-        Cloverlock.NativeMethodInfoPtr_UnlockDoors_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672721U);
-        Cloverlock.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672722U);
-        Cloverlock.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672723U);
-        Cloverlock.NativeMethodInfoPtr_get_Networkm_Unlocked_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672724U);
-        Cloverlock.NativeMethodInfoPtr_set_Networkm_Unlocked_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672725U);
-        Cloverlock.NativeMethodInfoPtr_UserCode_CmdUseKey__NetworkIdentity_Protected_Void_NetworkIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672726U);
-        Cloverlock.NativeMethodInfoPtr_InvokeUserCode_CmdUseKey__NetworkIdentity_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672727U);
+        Cloverlock.NativeMethodInfoPtr_HandleClickInteract_Public_Virtual_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672716);
+        Cloverlock.NativeMethodInfoPtr_OnItemDragged_Protected_Virtual_Void_Vector2_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672717);
+        Cloverlock.NativeMethodInfoPtr_OnUseItem_Public_Virtual_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672718);
+        Cloverlock.NativeMethodInfoPtr_CmdUseKey_Private_Void_NetworkIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672719);
+        Cloverlock.NativeMethodInfoPtr_OnUnlock_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672720);
+        Cloverlock.NativeMethodInfoPtr_UnlockDoors_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672721);
+        Cloverlock.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672722);
+        Cloverlock.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672723);
+        Cloverlock.NativeMethodInfoPtr_get_Networkm_Unlocked_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672724);
+        Cloverlock.NativeMethodInfoPtr_set_Networkm_Unlocked_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672725);
+        Cloverlock.NativeMethodInfoPtr_UserCode_CmdUseKey__NetworkIdentity_Protected_Void_NetworkIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672726);
+        Cloverlock.NativeMethodInfoPtr_InvokeUserCode_CmdUseKey__NetworkIdentity_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672727);
         // Tokens here jump from 100672727 to 100672729, so each pointer must stay paired with its
         // own token and not be renumbered in sequence.
-        Cloverlock.NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672729U);
-        Cloverlock.NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672730U);
+        Cloverlock.NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672729);
+        Cloverlock.NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, 100672730);
     }
 
     public unsafe Animator keyAnimation

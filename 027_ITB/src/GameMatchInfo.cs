@@ -19,7 +19,7 @@ public sealed class GameMatchInfo : Il2CppSystem.ValueType
 	public unsafe BackroomsLevel GameStartLevel
 	{
 		[CallerCount(9)]
-		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 284443L, RefRangeEnd = 284452L, XrefRangeStart = 284439L, XrefRangeEnd = 284443L)]
+		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 284443, RefRangeEnd = 284452, XrefRangeStart = 284439, XrefRangeEnd = 284443)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -36,7 +36,7 @@ public sealed class GameMatchInfo : Il2CppSystem.ValueType
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 284477L, RefRangeEnd = 284478L, XrefRangeStart = 284452L, XrefRangeEnd = 284477L)]
+	[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 284477, RefRangeEnd = 284478, XrefRangeStart = 284452, XrefRangeEnd = 284477)]
 	public unsafe SerializedModArray GetModDependenciesInfo()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -51,7 +51,7 @@ public sealed class GameMatchInfo : Il2CppSystem.ValueType
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 284490L, RefRangeEnd = 284491L, XrefRangeStart = 284478L, XrefRangeEnd = 284490L)]
+	[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 284490, RefRangeEnd = 284491, XrefRangeStart = 284478, XrefRangeEnd = 284490)]
 	public unsafe SerializedModInfo GetSerializedLevelInfo()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -64,7 +64,7 @@ public sealed class GameMatchInfo : Il2CppSystem.ValueType
 	}
 
 	[CallerCount(0)]
-    [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 284491L, XrefRangeEnd = 284514L)]
+    [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 284491, XrefRangeEnd = 284514)]
     public override unsafe string ToString()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -66,7 +66,7 @@ public class HotelElevator : NetworkBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 341659L, XrefRangeEnd = 341662L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 341659, XrefRangeEnd = 341662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Awake()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -76,7 +76,7 @@ public class HotelElevator : NetworkBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 341662L, XrefRangeEnd = 341683L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 341662, XrefRangeEnd = 341683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void CmdUnlock(NetworkIdentity player)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -90,7 +90,7 @@ public class HotelElevator : NetworkBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 341690L, XrefRangeEnd = 341697L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 341690, XrefRangeEnd = 341697, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe HotelElevator()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HotelElevator>.NativeClassPtr))
     {
@@ -100,7 +100,7 @@ public class HotelElevator : NetworkBehaviour
     }
 
     [CallerCount(28)]
-    [CachedScanResults(RefRangeStart = 30256L, RefRangeEnd = 30284L, XrefRangeStart = 30256L, XrefRangeEnd = 30284L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 30256, RefRangeEnd = 30284, XrefRangeStart = 30256, XrefRangeEnd = 30284, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe bool Weaved()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -126,7 +126,7 @@ public class HotelElevator : NetworkBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 341700L, XrefRangeEnd = 341715L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 341700, XrefRangeEnd = 341715, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void UserCode_CmdUnlock__NetworkIdentity(NetworkIdentity player)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -138,7 +138,7 @@ public class HotelElevator : NetworkBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 341715L, XrefRangeEnd = 341742L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 341715, XrefRangeEnd = 341742, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void InvokeUserCode_CmdUnlock__NetworkIdentity(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
     {
         IntPtr exc = default(IntPtr);

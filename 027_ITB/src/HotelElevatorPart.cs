@@ -21,7 +21,7 @@ public class HotelElevatorPart : LocalInteractable
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 341748L, XrefRangeEnd = 341770L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 341748, XrefRangeEnd = 341770, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void Interact()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -32,7 +32,7 @@ public class HotelElevatorPart : LocalInteractable
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 341770L, XrefRangeEnd = 341782L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 341770, XrefRangeEnd = 341782, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe bool CanInteract()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -44,7 +44,7 @@ public class HotelElevatorPart : LocalInteractable
     }
 
     [CallerCount(42)]
-    [CachedScanResults(RefRangeStart = 267458L, RefRangeEnd = 267500L, XrefRangeStart = 267458L, XrefRangeEnd = 267500L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 267458, RefRangeEnd = 267500, XrefRangeStart = 267458, XrefRangeEnd = 267500, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe HotelElevatorPart()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HotelElevatorPart>.NativeClassPtr))
     {

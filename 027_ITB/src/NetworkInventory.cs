@@ -36,10 +36,10 @@ public class NetworkInventory : NetworkBehaviour
 			Il2CppClassPointerStore<OnInventoryChanged>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, "OnInventoryChanged");
 			// The four delegate methods are looked up by metadata token, not by name. They follow
 			// the order constructor, Invoke, BeginInvoke, EndInvoke.
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnInventoryChanged>.NativeClassPtr, 100668344u);
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnInventoryChanged>.NativeClassPtr, 100668345u);
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnInventoryChanged>.NativeClassPtr, 100668346u);
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnInventoryChanged>.NativeClassPtr, 100668347u);
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnInventoryChanged>.NativeClassPtr, 100668344);
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnInventoryChanged>.NativeClassPtr, 100668345);
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnInventoryChanged>.NativeClassPtr, 100668346);
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnInventoryChanged>.NativeClassPtr, 100668347);
 		}
 
 		[CallerCount(0)]
@@ -65,7 +65,7 @@ public class NetworkInventory : NetworkBehaviour
 		}
 
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 279012L, RefRangeEnd = 279013L, XrefRangeStart = 279011L, XrefRangeEnd = 279012L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 279012, RefRangeEnd = 279013, XrefRangeStart = 279011, XrefRangeEnd = 279012, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Il2CppSystem.IAsyncResult BeginInvoke(string modifiedItem, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -97,7 +97,7 @@ public class NetworkInventory : NetworkBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -262,7 +262,7 @@ public class NetworkInventory : NetworkBehaviour
 	public unsafe string CurrentCarryItem
 	{
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 25852L, RefRangeEnd = 25853L, XrefRangeStart = 25852L, XrefRangeEnd = 25853L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 25852, RefRangeEnd = 25853, XrefRangeStart = 25852, XrefRangeEnd = 25853, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -279,7 +279,7 @@ public class NetworkInventory : NetworkBehaviour
 	public unsafe bool IsCarryingItem
 	{
 		[CallerCount(20)]
-		[CachedScanResults(RefRangeStart = 279016L, RefRangeEnd = 279036L, XrefRangeStart = 279013L, XrefRangeEnd = 279016L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 279016, RefRangeEnd = 279036, XrefRangeStart = 279013, XrefRangeEnd = 279016, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -296,7 +296,7 @@ public class NetworkInventory : NetworkBehaviour
 	public unsafe bool IsCarryingHeavyItem
 	{
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 279039L, RefRangeEnd = 279040L, XrefRangeStart = 279036L, XrefRangeEnd = 279039L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 279039, RefRangeEnd = 279040, XrefRangeStart = 279036, XrefRangeEnd = 279039, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -311,7 +311,7 @@ public class NetworkInventory : NetworkBehaviour
 	public virtual unsafe bool CarryingDisable
 	{
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 47775L, RefRangeEnd = 47776L, XrefRangeStart = 47775L, XrefRangeEnd = 47776L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 47775, RefRangeEnd = 47776, XrefRangeStart = 47775, XrefRangeEnd = 47776, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -327,7 +327,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279040L, XrefRangeEnd = 279047L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279040, XrefRangeEnd = 279047, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -351,7 +351,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 279052L, RefRangeEnd = 279053L, XrefRangeStart = 279047L, XrefRangeEnd = 279052L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 279052, RefRangeEnd = 279053, XrefRangeStart = 279047, XrefRangeEnd = 279052, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe int GetItemCount(string itemName)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -368,7 +368,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(94)]
-	[CachedScanResults(RefRangeStart = 279060L, RefRangeEnd = 279154L, XrefRangeStart = 279053L, XrefRangeEnd = 279060L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 279060, RefRangeEnd = 279154, XrefRangeStart = 279053, XrefRangeEnd = 279060, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool HaveItem(string itemName)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -383,7 +383,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 279200L, RefRangeEnd = 279201L, XrefRangeStart = 279192L, XrefRangeEnd = 279200L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 279200, RefRangeEnd = 279201, XrefRangeStart = 279192, XrefRangeEnd = 279200, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe int GetRemainAddCount(string itemName)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -400,7 +400,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 279224L, RefRangeEnd = 279225L, XrefRangeStart = 279201L, XrefRangeEnd = 279224L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 279224, RefRangeEnd = 279225, XrefRangeStart = 279201, XrefRangeEnd = 279224, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void PickupItem(CollectableItem item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -415,7 +415,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279225L, XrefRangeEnd = 279250L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279225, XrefRangeEnd = 279250, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void PickupItem(LocalItem item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -429,7 +429,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279250L, XrefRangeEnd = 279272L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279250, XrefRangeEnd = 279272, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void CmdAddItem(string item, Il2CppReferenceArray<InternalItemData> itemsValues)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -446,7 +446,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(29)]
-	[CachedScanResults(RefRangeStart = 279353L, RefRangeEnd = 279382L, XrefRangeStart = 279330L, XrefRangeEnd = 279353L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 279353, RefRangeEnd = 279382, XrefRangeStart = 279330, XrefRangeEnd = 279353, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ServerAddItem(string item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -460,7 +460,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(6)]
-	[CachedScanResults(RefRangeStart = 279411L, RefRangeEnd = 279417L, XrefRangeStart = 279382L, XrefRangeEnd = 279411L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 279411, RefRangeEnd = 279417, XrefRangeStart = 279382, XrefRangeEnd = 279411, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ServerAddItem(string item, Il2CppReferenceArray<InternalItemData> itemsValues)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -475,7 +475,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279560L, XrefRangeEnd = 279581L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279560, XrefRangeEnd = 279581, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void CmdPickupItem(NetworkIdentity item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -491,7 +491,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279581L, XrefRangeEnd = 279594L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279581, XrefRangeEnd = 279594, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void OnServer_RemoveItem(string item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -507,7 +507,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279594L, XrefRangeEnd = 279607L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279594, XrefRangeEnd = 279607, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void OnServer_AddItem(string item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -521,7 +521,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279629L, XrefRangeEnd = 279650L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279629, XrefRangeEnd = 279650, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void TargetOnItemDrop(NetworkConnection conn, string item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -536,7 +536,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(28)]
-	[CachedScanResults(RefRangeStart = 30256L, RefRangeEnd = 30284L, XrefRangeStart = 30256L, XrefRangeEnd = 30284L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 30256, RefRangeEnd = 30284, XrefRangeStart = 30256, XrefRangeEnd = 30284, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe bool CanPickupitem(string itemName)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -553,7 +553,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 279666L, RefRangeEnd = 279667L, XrefRangeStart = 279650L, XrefRangeEnd = 279666L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 279666, RefRangeEnd = 279667, XrefRangeStart = 279650, XrefRangeEnd = 279666, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe NetworkInventory()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr))
 	{
@@ -564,7 +564,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(28)]
-	[CachedScanResults(RefRangeStart = 30256L, RefRangeEnd = 30284L, XrefRangeStart = 30256L, XrefRangeEnd = 30284L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 30256, RefRangeEnd = 30284, XrefRangeStart = 30256, XrefRangeEnd = 30284, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe bool Weaved()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -583,7 +583,7 @@ public class NetworkInventory : NetworkBehaviour
 	public unsafe string Networkm_CurrentCarryingItem
 	{
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 25852L, RefRangeEnd = 25853L, XrefRangeStart = 25852L, XrefRangeEnd = 25853L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 25852, RefRangeEnd = 25853, XrefRangeStart = 25852, XrefRangeEnd = 25853, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -595,7 +595,7 @@ public class NetworkInventory : NetworkBehaviour
 		}
 		[CallerCount(1)]
 		[param: In]
-		[CachedScanResults(RefRangeStart = 279679L, RefRangeEnd = 279680L, XrefRangeStart = 279667L, XrefRangeEnd = 279679L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 279679, RefRangeEnd = 279680, XrefRangeStart = 279667, XrefRangeEnd = 279679, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -612,7 +612,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279680L, XrefRangeEnd = 279681L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279680, XrefRangeEnd = 279681, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Method_Protected_Void_String_Il2CppReferenceArray_1_InternalItemData_PDM_0(string item, Il2CppReferenceArray<InternalItemData> itemsValues)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -627,7 +627,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279681L, XrefRangeEnd = 279701L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279681, XrefRangeEnd = 279701, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void Method_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_PDM_0(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc;
@@ -645,7 +645,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279770L, XrefRangeEnd = 279790L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279770, XrefRangeEnd = 279790, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_CmdRemoveItem__String__Int32(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc;
@@ -660,7 +660,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279833L, XrefRangeEnd = 279848L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279833, XrefRangeEnd = 279848, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_CmdDropItem__String__Vector3__Quaternion(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc;
@@ -675,7 +675,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 279876L, RefRangeEnd = 279877L, XrefRangeStart = 279848L, XrefRangeEnd = 279876L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 279876, RefRangeEnd = 279877, XrefRangeStart = 279848, XrefRangeEnd = 279876, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UserCode_CmdPickupItem__NetworkIdentity(NetworkIdentity item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -689,7 +689,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279877L, XrefRangeEnd = 279896L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279877, XrefRangeEnd = 279896, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_CmdPickupItem__NetworkIdentity(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc;
@@ -704,7 +704,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279896L, XrefRangeEnd = 279906L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279896, XrefRangeEnd = 279906, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_TargetOnItemPickup__NetworkConnection__String__Int32(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc;
@@ -719,7 +719,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(17765)]
-	[CachedScanResults(RefRangeStart = 5320L, RefRangeEnd = 23085L, XrefRangeStart = 5320L, XrefRangeEnd = 23085L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 5320, RefRangeEnd = 23085, XrefRangeStart = 5320, XrefRangeEnd = 23085, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void UserCode_TargetOnItemDrop__NetworkConnection__String(NetworkConnection conn, string item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -736,7 +736,7 @@ public class NetworkInventory : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279906L, XrefRangeEnd = 279921L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279906, XrefRangeEnd = 279921, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_TargetOnItemDrop__NetworkConnection__String(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr exc;
@@ -943,52 +943,52 @@ public class NetworkInventory : NetworkBehaviour
 		// Methods are looked up by token, so each pointer matches by position in the class's
 		// metadata rather than by name. Reordering these lines does not matter, but each token
 		// must stay paired with its own name.
-		NativeMethodInfoPtr_get_CurrentCarryItem_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668296u);
-		NativeMethodInfoPtr_get_IsCarryingItem_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668297u);
-		NativeMethodInfoPtr_get_IsCarryingHeavyItem_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668298u);
-		NativeMethodInfoPtr_get_CarryingDisable_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668299u);
-		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668300u);
-		NativeMethodInfoPtr_M_InventoryItems_Callback_Private_Void_Operation_String_N_InventoryItem_String_N_InventoryItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668301u);
-		NativeMethodInfoPtr_OnCarryItem_Private_Void_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668302u);
-		NativeMethodInfoPtr_GetItemCount_Public_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668303u);
-		NativeMethodInfoPtr_HaveItem_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668304u);
-		NativeMethodInfoPtr_GetItemUsedValue_Public_Single_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668305u);
-		NativeMethodInfoPtr_CanAddItem_Public_Boolean_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668306u);
-		NativeMethodInfoPtr_GetRemainAddCount_Public_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668307u);
-		NativeMethodInfoPtr_PickupItem_Public_Void_CollectableItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668308u);
-		NativeMethodInfoPtr_PickupItem_Public_Void_LocalItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668309u);
-		NativeMethodInfoPtr_CmdAddItem_Public_Void_String_Il2CppReferenceArray_1_InternalItemData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668310u);
-		NativeMethodInfoPtr_ServerWearItem_Public_Void_String_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668311u);
-		NativeMethodInfoPtr_SetInternalItemData_Public_Void_String_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668312u);
-		NativeMethodInfoPtr_GetItemData_Public_InternalItemData_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668313u);
-		NativeMethodInfoPtr_ServerAddItem_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668314u);
-		NativeMethodInfoPtr_ServerAddItem_Public_Void_String_Il2CppReferenceArray_1_InternalItemData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668315u);
-		NativeMethodInfoPtr_CmdRemoveItem_Public_Void_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668316u);
-		NativeMethodInfoPtr_ServerRemoveItem_Public_Il2CppReferenceArray_1_InternalItemData_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668317u);
-		NativeMethodInfoPtr_CmdDropItem_Public_Void_String_Vector3_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668318u);
-		NativeMethodInfoPtr_CmdPickupItem_Private_Void_NetworkIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668319u);
-		NativeMethodInfoPtr_OnServer_RemoveItem_Protected_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668320u);
-		NativeMethodInfoPtr_OnServer_AddItem_Protected_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668321u);
-		NativeMethodInfoPtr_TargetOnItemPickup_Protected_Virtual_New_Void_NetworkConnection_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668322u);
-		NativeMethodInfoPtr_TargetOnItemDrop_Protected_Virtual_New_Void_NetworkConnection_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668323u);
-		NativeMethodInfoPtr_CanPickupitem_Protected_Virtual_New_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668324u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668325u);
-		NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668326u);
-		NativeMethodInfoPtr_get_Networkm_CurrentCarryingItem_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668327u);
-		NativeMethodInfoPtr_set_Networkm_CurrentCarryingItem_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668328u);
-		NativeMethodInfoPtr_Method_Protected_Void_String_Il2CppReferenceArray_1_InternalItemData_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668329u);
-		NativeMethodInfoPtr_Method_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668330u);
-		NativeMethodInfoPtr_UserCode_CmdRemoveItem__String__Int32_Protected_Void_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668331u);
-		NativeMethodInfoPtr_InvokeUserCode_CmdRemoveItem__String__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668332u);
-		NativeMethodInfoPtr_UserCode_CmdDropItem__String__Vector3__Quaternion_Protected_Void_String_Vector3_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668333u);
-		NativeMethodInfoPtr_InvokeUserCode_CmdDropItem__String__Vector3__Quaternion_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668334u);
-		NativeMethodInfoPtr_UserCode_CmdPickupItem__NetworkIdentity_Protected_Void_NetworkIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668335u);
-		NativeMethodInfoPtr_InvokeUserCode_CmdPickupItem__NetworkIdentity_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668336u);
-		NativeMethodInfoPtr_UserCode_TargetOnItemPickup__NetworkConnection__String__Int32_Protected_Virtual_New_Void_NetworkConnection_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668337u);
-		NativeMethodInfoPtr_InvokeUserCode_TargetOnItemPickup__NetworkConnection__String__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668338u);
-		NativeMethodInfoPtr_UserCode_TargetOnItemDrop__NetworkConnection__String_Protected_Virtual_New_Void_NetworkConnection_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668339u);
-		NativeMethodInfoPtr_InvokeUserCode_TargetOnItemDrop__NetworkConnection__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668340u);
-		NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668342u);
-		NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668343u);
+		NativeMethodInfoPtr_get_CurrentCarryItem_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668296);
+		NativeMethodInfoPtr_get_IsCarryingItem_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668297);
+		NativeMethodInfoPtr_get_IsCarryingHeavyItem_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668298);
+		NativeMethodInfoPtr_get_CarryingDisable_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668299);
+		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668300);
+		NativeMethodInfoPtr_M_InventoryItems_Callback_Private_Void_Operation_String_N_InventoryItem_String_N_InventoryItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668301);
+		NativeMethodInfoPtr_OnCarryItem_Private_Void_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668302);
+		NativeMethodInfoPtr_GetItemCount_Public_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668303);
+		NativeMethodInfoPtr_HaveItem_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668304);
+		NativeMethodInfoPtr_GetItemUsedValue_Public_Single_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668305);
+		NativeMethodInfoPtr_CanAddItem_Public_Boolean_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668306);
+		NativeMethodInfoPtr_GetRemainAddCount_Public_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668307);
+		NativeMethodInfoPtr_PickupItem_Public_Void_CollectableItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668308);
+		NativeMethodInfoPtr_PickupItem_Public_Void_LocalItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668309);
+		NativeMethodInfoPtr_CmdAddItem_Public_Void_String_Il2CppReferenceArray_1_InternalItemData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668310);
+		NativeMethodInfoPtr_ServerWearItem_Public_Void_String_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668311);
+		NativeMethodInfoPtr_SetInternalItemData_Public_Void_String_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668312);
+		NativeMethodInfoPtr_GetItemData_Public_InternalItemData_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668313);
+		NativeMethodInfoPtr_ServerAddItem_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668314);
+		NativeMethodInfoPtr_ServerAddItem_Public_Void_String_Il2CppReferenceArray_1_InternalItemData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668315);
+		NativeMethodInfoPtr_CmdRemoveItem_Public_Void_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668316);
+		NativeMethodInfoPtr_ServerRemoveItem_Public_Il2CppReferenceArray_1_InternalItemData_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668317);
+		NativeMethodInfoPtr_CmdDropItem_Public_Void_String_Vector3_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668318);
+		NativeMethodInfoPtr_CmdPickupItem_Private_Void_NetworkIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668319);
+		NativeMethodInfoPtr_OnServer_RemoveItem_Protected_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668320);
+		NativeMethodInfoPtr_OnServer_AddItem_Protected_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668321);
+		NativeMethodInfoPtr_TargetOnItemPickup_Protected_Virtual_New_Void_NetworkConnection_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668322);
+		NativeMethodInfoPtr_TargetOnItemDrop_Protected_Virtual_New_Void_NetworkConnection_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668323);
+		NativeMethodInfoPtr_CanPickupitem_Protected_Virtual_New_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668324);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668325);
+		NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668326);
+		NativeMethodInfoPtr_get_Networkm_CurrentCarryingItem_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668327);
+		NativeMethodInfoPtr_set_Networkm_CurrentCarryingItem_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668328);
+		NativeMethodInfoPtr_Method_Protected_Void_String_Il2CppReferenceArray_1_InternalItemData_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668329);
+		NativeMethodInfoPtr_Method_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668330);
+		NativeMethodInfoPtr_UserCode_CmdRemoveItem__String__Int32_Protected_Void_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668331);
+		NativeMethodInfoPtr_InvokeUserCode_CmdRemoveItem__String__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668332);
+		NativeMethodInfoPtr_UserCode_CmdDropItem__String__Vector3__Quaternion_Protected_Void_String_Vector3_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668333);
+		NativeMethodInfoPtr_InvokeUserCode_CmdDropItem__String__Vector3__Quaternion_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668334);
+		NativeMethodInfoPtr_UserCode_CmdPickupItem__NetworkIdentity_Protected_Void_NetworkIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668335);
+		NativeMethodInfoPtr_InvokeUserCode_CmdPickupItem__NetworkIdentity_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668336);
+		NativeMethodInfoPtr_UserCode_TargetOnItemPickup__NetworkConnection__String__Int32_Protected_Virtual_New_Void_NetworkConnection_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668337);
+		NativeMethodInfoPtr_InvokeUserCode_TargetOnItemPickup__NetworkConnection__String__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668338);
+		NativeMethodInfoPtr_UserCode_TargetOnItemDrop__NetworkConnection__String_Protected_Virtual_New_Void_NetworkConnection_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668339);
+		NativeMethodInfoPtr_InvokeUserCode_TargetOnItemDrop__NetworkConnection__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668340);
+		NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668342);
+		NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, 100668343);
 	}
 }

@@ -27,7 +27,7 @@ public class NumericDecal : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 351980L, XrefRangeEnd = 351982L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 351980, XrefRangeEnd = 351982, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Generate()
     {
         IntPtr handle = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -39,7 +39,7 @@ public class NumericDecal : MonoBehaviour
     }
 
 	[CallerCount(3)]
-    [CachedScanResults(RefRangeStart = 352038L, RefRangeEnd = 352041L, XrefRangeStart = 351982L, XrefRangeEnd = 352038L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 352038, RefRangeEnd = 352041, XrefRangeStart = 351982, XrefRangeEnd = 352038, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Generate(string strNum)
     {
         IntPtr handle = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -51,7 +51,7 @@ public class NumericDecal : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 352044L, XrefRangeEnd = 352056L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352044, XrefRangeEnd = 352056, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnDrawGizmosSelected()
     {
         IntPtr handle = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -61,7 +61,7 @@ public class NumericDecal : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 352056L, XrefRangeEnd = 352057L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352056, XrefRangeEnd = 352057, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe NumericDecal() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NumericDecal>.NativeClassPtr))
     {
         IntPtr handle = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

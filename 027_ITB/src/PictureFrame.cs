@@ -377,24 +377,24 @@ public class PictureFrame : InteractableProp
 		// Methods are looked up by metadata token, not by name, so these numbers must match the
 		// loaded game assembly exactly. A mismatch gives the wrong method or none, and the failure
 		// only shows up when that method is called.
-		PictureFrame.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675352u);
-		PictureFrame.NativeMethodInfoPtr_OnStartServer_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675353u);
-		PictureFrame.NativeMethodInfoPtr_OnDecalPositionSet_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675354u);
-		PictureFrame.NativeMethodInfoPtr_OnPictureChange_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675355u);
-		PictureFrame.NativeMethodInfoPtr_OnCharSet_Private_Void_Char_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675356u);
-		PictureFrame.NativeMethodInfoPtr_HandleClickInteract_Public_Virtual_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675357u);
-		PictureFrame.NativeMethodInfoPtr_OnItemDragged_Protected_Virtual_Void_Vector2_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675358u);
-		PictureFrame.NativeMethodInfoPtr_OnEndInteracting_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675359u);
-		PictureFrame.NativeMethodInfoPtr_SetFrameChar_Public_Void_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675360u);
-		PictureFrame.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675361u);
-		PictureFrame.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675362u);
-		PictureFrame.NativeMethodInfoPtr_get_Networkm_PictureID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675363u);
-		PictureFrame.NativeMethodInfoPtr_set_Networkm_PictureID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675364u);
-		PictureFrame.NativeMethodInfoPtr_get_Networkm_DecalPositionID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675365u);
-		PictureFrame.NativeMethodInfoPtr_set_Networkm_DecalPositionID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675366u);
-		PictureFrame.NativeMethodInfoPtr_get_Networkm_HiddenChar_Public_get_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675367u);
-		PictureFrame.NativeMethodInfoPtr_set_Networkm_HiddenChar_Public_set_Void_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675368u);
-		PictureFrame.NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675369u);
-		PictureFrame.NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675370u);
+		PictureFrame.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675352);
+		PictureFrame.NativeMethodInfoPtr_OnStartServer_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675353);
+		PictureFrame.NativeMethodInfoPtr_OnDecalPositionSet_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675354);
+		PictureFrame.NativeMethodInfoPtr_OnPictureChange_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675355);
+		PictureFrame.NativeMethodInfoPtr_OnCharSet_Private_Void_Char_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675356);
+		PictureFrame.NativeMethodInfoPtr_HandleClickInteract_Public_Virtual_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675357);
+		PictureFrame.NativeMethodInfoPtr_OnItemDragged_Protected_Virtual_Void_Vector2_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675358);
+		PictureFrame.NativeMethodInfoPtr_OnEndInteracting_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675359);
+		PictureFrame.NativeMethodInfoPtr_SetFrameChar_Public_Void_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675360);
+		PictureFrame.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675361);
+		PictureFrame.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675362);
+		PictureFrame.NativeMethodInfoPtr_get_Networkm_PictureID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675363);
+		PictureFrame.NativeMethodInfoPtr_set_Networkm_PictureID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675364);
+		PictureFrame.NativeMethodInfoPtr_get_Networkm_DecalPositionID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675365);
+		PictureFrame.NativeMethodInfoPtr_set_Networkm_DecalPositionID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675366);
+		PictureFrame.NativeMethodInfoPtr_get_Networkm_HiddenChar_Public_get_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675367);
+		PictureFrame.NativeMethodInfoPtr_set_Networkm_HiddenChar_Public_set_Void_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675368);
+		PictureFrame.NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675369);
+		PictureFrame.NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PictureFrame>.NativeClassPtr, 100675370);
 	}
 }

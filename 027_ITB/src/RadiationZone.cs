@@ -47,7 +47,7 @@ public class RadiationZone : MonoBehaviour
 	/// object behind this wrapper; the managed body adds no logic.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 357011U, XrefRangeEnd = 357031U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 357011, XrefRangeEnd = 357031, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
 		// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object behind it, so a
@@ -59,7 +59,7 @@ public class RadiationZone : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 357031U, XrefRangeEnd = 357041U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 357031, XrefRangeEnd = 357041, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Update()
 	{
 		IL2CPP.il2cpp_runtime_invoke(RadiationZone.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
@@ -67,7 +67,7 @@ public class RadiationZone : MonoBehaviour
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 357131U, RefRangeEnd = 357132U, XrefRangeStart = 357041U, XrefRangeEnd = 357131U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 357131, RefRangeEnd = 357132, XrefRangeStart = 357041, XrefRangeEnd = 357131, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void DetectPlayers()
 	{
 		// DetectPlayers takes no arguments; the shape, contact buffer and player sets it works
@@ -77,7 +77,7 @@ public class RadiationZone : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 357132U, XrefRangeEnd = 357161U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 357132, XrefRangeEnd = 357161, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnDisable()
 	{
 		IL2CPP.il2cpp_runtime_invoke(RadiationZone.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
@@ -85,7 +85,7 @@ public class RadiationZone : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 357161U, XrefRangeEnd = 357174U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 357161, XrefRangeEnd = 357174, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnDrawGizmos()
 	{
 		IL2CPP.il2cpp_runtime_invoke(RadiationZone.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
@@ -93,7 +93,7 @@ public class RadiationZone : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 357174U, XrefRangeEnd = 357187U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 357174, XrefRangeEnd = 357187, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnDrawGizmosSelected()
 	{
 		IL2CPP.il2cpp_runtime_invoke(RadiationZone.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
@@ -105,7 +105,7 @@ public class RadiationZone : MonoBehaviour
 	/// initializers on the native side take effect.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 357187U, XrefRangeEnd = 357205U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 357187, XrefRangeEnd = 357205, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe RadiationZone() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RadiationZone>.NativeClassPtr))
 	{
 		IL2CPP.il2cpp_runtime_invoke(RadiationZone.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);

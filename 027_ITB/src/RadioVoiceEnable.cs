@@ -25,7 +25,7 @@ public class RadioVoiceEnable : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 357205U, XrefRangeEnd = 357208U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 357205, XrefRangeEnd = 357208, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
 		// Forwards to the native Awake; a native exception is rethrown as a managed one on the
@@ -35,7 +35,7 @@ public class RadioVoiceEnable : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 357208U, XrefRangeEnd = 357234U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 357208, XrefRangeEnd = 357234, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Update()
 	{
 		IL2CPP.il2cpp_runtime_invoke(RadioVoiceEnable.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
@@ -43,7 +43,7 @@ public class RadioVoiceEnable : MonoBehaviour
 	}
 
 	[CallerCount(68)]
-	[CachedScanResults(RefRangeStart = 225212U, RefRangeEnd = 225280U, XrefRangeStart = 225212U, XrefRangeEnd = 225280U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 225212, RefRangeEnd = 225280, XrefRangeStart = 225212, XrefRangeEnd = 225280, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe RadioVoiceEnable() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RadioVoiceEnable>.NativeClassPtr))
 	{
 		IL2CPP.il2cpp_runtime_invoke(RadioVoiceEnable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);

@@ -46,7 +46,7 @@ public class RopeBridge : NetworkBehaviour
     private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcStepPlank__Int32__Single_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 359750L, XrefRangeEnd = 359768L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359750, XrefRangeEnd = 359768, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void InvokeUserCode_RpcStepPlank__Int32__Single(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
     {
         IntPtr exc = default(IntPtr);
@@ -291,7 +291,7 @@ public class RopeBridge : NetworkBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 359445L, XrefRangeEnd = 359452L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359445, XrefRangeEnd = 359452, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Awake()
     {
         // This first call does nothing but throw early when the wrapper's native pointer is zero,
@@ -306,7 +306,7 @@ public class RopeBridge : NetworkBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 359469L, XrefRangeEnd = 359484L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359469, XrefRangeEnd = 359484, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnStartServer()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -318,7 +318,7 @@ public class RopeBridge : NetworkBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 359484L, XrefRangeEnd = 359496L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359484, XrefRangeEnd = 359496, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnStopServer()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -328,7 +328,7 @@ public class RopeBridge : NetworkBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 359496L, XrefRangeEnd = 359497L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359496, XrefRangeEnd = 359497, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void HandleClientConnected(NetworkConnectionToClient conn)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -342,7 +342,7 @@ public class RopeBridge : NetworkBehaviour
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 359555L, RefRangeEnd = 359556L, XrefRangeStart = 359497L, XrefRangeEnd = 359555L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 359555, RefRangeEnd = 359556, XrefRangeStart = 359497, XrefRangeEnd = 359555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void StepPlank(BreakableTable plank, NetworkConnectionToClient playerConn)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -357,7 +357,7 @@ public class RopeBridge : NetworkBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 359593L, XrefRangeEnd = 359628L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359593, XrefRangeEnd = 359628, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void RandomizePlanks()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -367,7 +367,7 @@ public class RopeBridge : NetworkBehaviour
     }
 
     [CallerCount(2)]
-    [CachedScanResults(RefRangeStart = 359680L, RefRangeEnd = 359682L, XrefRangeStart = 359628L, XrefRangeEnd = 359680L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 359680, RefRangeEnd = 359682, XrefRangeStart = 359628, XrefRangeEnd = 359680, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void RandomizePlanksTriggers()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -377,7 +377,7 @@ public class RopeBridge : NetworkBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 359682L, XrefRangeEnd = 359707L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359682, XrefRangeEnd = 359707, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnDrawGizmos()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -387,7 +387,7 @@ public class RopeBridge : NetworkBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 359707L, XrefRangeEnd = 359729L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359707, XrefRangeEnd = 359729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe RopeBridge() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RopeBridge>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
@@ -396,7 +396,7 @@ public class RopeBridge : NetworkBehaviour
     }
 
     [CallerCount(28)]
-    [CachedScanResults(RefRangeStart = 30256L, RefRangeEnd = 30284L, XrefRangeStart = 30256L, XrefRangeEnd = 30284L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 30256, RefRangeEnd = 30284, XrefRangeStart = 30256, XrefRangeEnd = 30284, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe Boolean Weaved()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -480,7 +480,7 @@ public class RopeBridge : NetworkBehaviour
         }
 
         [CallerCount(3940)]
-        [CachedScanResults(RefRangeStart = 278L, RefRangeEnd = 4218L, XrefRangeStart = 278L, XrefRangeEnd = 4218L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 278, RefRangeEnd = 4218, XrefRangeStart = 278, XrefRangeEnd = 4218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass20_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
@@ -489,7 +489,7 @@ public class RopeBridge : NetworkBehaviour
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 359441L, XrefRangeEnd = 359445L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359441, XrefRangeEnd = 359445, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Il2CppSystem.Collections.IEnumerator Method_Internal_IEnumerator_PDM_0()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -574,7 +574,7 @@ public class RopeBridge : NetworkBehaviour
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
             [CallerCount(17765)]
-            [CachedScanResults(RefRangeStart = 5320L, RefRangeEnd = 23085L, XrefRangeStart = 5320L, XrefRangeEnd = 23085L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CachedScanResults(RefRangeStart = 5320, RefRangeEnd = 23085, XrefRangeStart = 5320, XrefRangeEnd = 23085, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_IDisposable_Dispose()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -586,7 +586,7 @@ public class RopeBridge : NetworkBehaviour
             }
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 359431L, XrefRangeEnd = 359436L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359431, XrefRangeEnd = 359436, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -601,7 +601,7 @@ public class RopeBridge : NetworkBehaviour
             public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
             {
                 [CallerCount(19)]
-                [CachedScanResults(RefRangeStart = 5268L, RefRangeEnd = 5287L, XrefRangeStart = 5268L, XrefRangeEnd = 5287L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                [CachedScanResults(RefRangeStart = 5268, RefRangeEnd = 5287, XrefRangeStart = 5268, XrefRangeEnd = 5287, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -615,7 +615,7 @@ public class RopeBridge : NetworkBehaviour
             }
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 359436L, XrefRangeEnd = 359441L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359436, XrefRangeEnd = 359441, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -629,7 +629,7 @@ public class RopeBridge : NetworkBehaviour
             public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
             {
                 [CallerCount(19)]
-                [CachedScanResults(RefRangeStart = 5268L, RefRangeEnd = 5287L, XrefRangeStart = 5268L, XrefRangeEnd = 5287L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                [CachedScanResults(RefRangeStart = 5268, RefRangeEnd = 5287, XrefRangeStart = 5268, XrefRangeEnd = 5287, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

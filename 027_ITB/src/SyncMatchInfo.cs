@@ -19,7 +19,7 @@ public sealed class SyncMatchInfo : Il2CppSystem.ValueType
 	public unsafe string DisplayLevelName
 	{
 		[CallerCount(1)]
-		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 284438L, RefRangeEnd = 284439L, XrefRangeStart = 284438L, XrefRangeEnd = 284438L)]
+		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 284438, RefRangeEnd = 284439, XrefRangeStart = 284438, XrefRangeEnd = 284438)]
 		get
 		{
 			// Throws if this wrapper has no native object, before any call is attempted.

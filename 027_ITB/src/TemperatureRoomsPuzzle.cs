@@ -130,10 +130,10 @@ public class TemperatureRoomsPuzzle : NetworkBehaviour
 			NativeFieldInfoPtr_roomDecals = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemperatureRoom>.NativeClassPtr, "roomDecals");
 			// Methods are resolved by metadata token, not by name. The tokens must match the
 			// loaded assembly, or a different method or none is returned.
-			NativeMethodInfoPtr_RandomizeTemperature_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoom>.NativeClassPtr, 100667549u);
-			NativeMethodInfoPtr_SetRoomNumber_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoom>.NativeClassPtr, 100667550u);
-			NativeMethodInfoPtr_SetRoomActive_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoom>.NativeClassPtr, 100667551u);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoom>.NativeClassPtr, 100667552u);
+			NativeMethodInfoPtr_RandomizeTemperature_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoom>.NativeClassPtr, 100667549);
+			NativeMethodInfoPtr_SetRoomNumber_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoom>.NativeClassPtr, 100667550);
+			NativeMethodInfoPtr_SetRoomActive_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoom>.NativeClassPtr, 100667551);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoom>.NativeClassPtr, 100667552);
 		}
 	}
 
@@ -183,7 +183,7 @@ public class TemperatureRoomsPuzzle : NetworkBehaviour
 			NativeFieldInfoPtr_roomNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemperatureRoomSyncData>.NativeClassPtr, "roomNumber");
 			NativeFieldInfoPtr_roomTemperature = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemperatureRoomSyncData>.NativeClassPtr, "roomTemperature");
 			NativeFieldInfoPtr_roomDisabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemperatureRoomSyncData>.NativeClassPtr, "roomDisabled");
-			NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomSyncData>.NativeClassPtr, 100667553u);
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomSyncData>.NativeClassPtr, 100667553);
 		}
 	}
 
@@ -558,23 +558,23 @@ public class TemperatureRoomsPuzzle : NetworkBehaviour
 		NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_PuzzleSolved = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_m_PuzzleSolved");
 		// Method tokens here are consecutive and are tied to the loaded assembly, like those of
 		// the nested types.
-		NativeMethodInfoPtr_get_Instance_Public_Static_get_TemperatureRoomsPuzzle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667531u);
-		NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_TemperatureRoomsPuzzle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667532u);
-		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667533u);
-		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667534u);
-		NativeMethodInfoPtr_OnStartServer_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667535u);
-		NativeMethodInfoPtr_InitializeRooms_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667536u);
-		NativeMethodInfoPtr_CheckPanels_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667537u);
-		NativeMethodInfoPtr_GetRoomIndexByZone_Private_Int32_ITBTemperatureZone_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667538u);
-		NativeMethodInfoPtr_UpdateRoomsOnClient_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667539u);
-		NativeMethodInfoPtr_GetRoomTemperature_Public_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667540u);
-		NativeMethodInfoPtr_SyncRoomsData_Callback_Private_Void_Operation_TemperatureRoomSyncData_Int32_TemperatureRoomSyncData_TemperatureRoomSyncData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667541u);
-		NativeMethodInfoPtr_OnSolved_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667542u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667543u);
-		NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667544u);
-		NativeMethodInfoPtr_get_Networkm_PuzzleSolved_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667545u);
-		NativeMethodInfoPtr_set_Networkm_PuzzleSolved_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667546u);
-		NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667547u);
-		NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667548u);
+		NativeMethodInfoPtr_get_Instance_Public_Static_get_TemperatureRoomsPuzzle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667531);
+		NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_TemperatureRoomsPuzzle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667532);
+		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667533);
+		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667534);
+		NativeMethodInfoPtr_OnStartServer_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667535);
+		NativeMethodInfoPtr_InitializeRooms_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667536);
+		NativeMethodInfoPtr_CheckPanels_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667537);
+		NativeMethodInfoPtr_GetRoomIndexByZone_Private_Int32_ITBTemperatureZone_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667538);
+		NativeMethodInfoPtr_UpdateRoomsOnClient_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667539);
+		NativeMethodInfoPtr_GetRoomTemperature_Public_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667540);
+		NativeMethodInfoPtr_SyncRoomsData_Callback_Private_Void_Operation_TemperatureRoomSyncData_Int32_TemperatureRoomSyncData_TemperatureRoomSyncData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667541);
+		NativeMethodInfoPtr_OnSolved_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667542);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667543);
+		NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667544);
+		NativeMethodInfoPtr_get_Networkm_PuzzleSolved_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667545);
+		NativeMethodInfoPtr_set_Networkm_PuzzleSolved_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667546);
+		NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667547);
+		NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemperatureRoomsPuzzle>.NativeClassPtr, 100667548);
 	}
 }

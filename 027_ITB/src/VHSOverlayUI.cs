@@ -316,7 +316,7 @@ public class VHSOverlayUI : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 322787uL, XrefRangeEnd = 322790uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 322787, XrefRangeEnd = 322790, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
 		// Receives a native exception pointer if the call throws. It stays zero on success.
@@ -330,7 +330,7 @@ public class VHSOverlayUI : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 322790uL, XrefRangeEnd = 322803uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 322790, XrefRangeEnd = 322803, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnEnable()
 	{
 		IntPtr exc = default(IntPtr);
@@ -341,7 +341,7 @@ public class VHSOverlayUI : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 322803uL, XrefRangeEnd = 322810uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 322803, XrefRangeEnd = 322810, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnDisable()
 	{
 		IntPtr exc = default(IntPtr);
@@ -350,7 +350,7 @@ public class VHSOverlayUI : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 322811uL, XrefRangeEnd = 322832uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 322811, XrefRangeEnd = 322832, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Update()
 	{
 		IntPtr exc = default(IntPtr);
@@ -361,7 +361,7 @@ public class VHSOverlayUI : MonoBehaviour
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 322862uL, RefRangeEnd = 322863uL, XrefRangeStart = 322832uL, XrefRangeEnd = 322862uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 322862, RefRangeEnd = 322863, XrefRangeStart = 322832, XrefRangeEnd = 322862, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UpdateTimer()
 	{
 		IntPtr exc = default(IntPtr);
@@ -381,7 +381,7 @@ public class VHSOverlayUI : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 322863uL, XrefRangeEnd = 322873uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 322863, XrefRangeEnd = 322873, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UpdateRecBlink()
 	{
 		IntPtr exc = default(IntPtr);
@@ -392,7 +392,7 @@ public class VHSOverlayUI : MonoBehaviour
 	}
 
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 322895uL, RefRangeEnd = 322897uL, XrefRangeStart = 322873uL, XrefRangeEnd = 322895uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 322895, RefRangeEnd = 322897, XrefRangeStart = 322873, XrefRangeEnd = 322895, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void RollDateStamp()
 	{
 		IntPtr exc = default(IntPtr);
@@ -403,7 +403,7 @@ public class VHSOverlayUI : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 322897uL, XrefRangeEnd = 322900uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 322897, XrefRangeEnd = 322900, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe VHSOverlayUI()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VHSOverlayUI>.NativeClassPtr))
 	{

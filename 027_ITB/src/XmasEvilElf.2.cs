@@ -11,7 +11,7 @@ using Mirror;
 public partial class XmasEvilElf : BaseAIEntity
 {
  [CallerCount(28)]
- [CachedScanResults(RefRangeStart = 30256L, RefRangeEnd = 30284L, XrefRangeStart = 30256L, XrefRangeEnd = 30284L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+ [CachedScanResults(RefRangeStart = 30256, RefRangeEnd = 30284, XrefRangeStart = 30256, XrefRangeEnd = 30284, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public unsafe override bool Weaved()
  {
   // Called only for its throw: a wrapper whose native pointer is gone fails here, before any
@@ -65,7 +65,7 @@ public partial class XmasEvilElf : BaseAIEntity
  }
 
  [CallerCount(0)]
- [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 270321L, XrefRangeEnd = 270326L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+ [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270321, XrefRangeEnd = 270326, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public unsafe void UserCode_RpcAttack()
  {
   // Throws if this wrapper has no native object.
@@ -78,7 +78,7 @@ public partial class XmasEvilElf : BaseAIEntity
  }
 
  [CallerCount(0)]
- [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 270326L, XrefRangeEnd = 270344L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+ [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270326, XrefRangeEnd = 270344, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public unsafe static void InvokeUserCode_RpcAttack(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
  {
   // Three argument slots in the order the native handler declares: behaviour, reader, sending
@@ -94,7 +94,7 @@ public partial class XmasEvilElf : BaseAIEntity
  }
 
  [CallerCount(0)]
- [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 270344L, XrefRangeEnd = 270348L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+ [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270344, XrefRangeEnd = 270348, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public unsafe void UserCode_RpcCollapse()
  {
   // The UserCode_ methods run the native handler body directly on this instance; the
@@ -107,7 +107,7 @@ public partial class XmasEvilElf : BaseAIEntity
  }
 
  [CallerCount(0)]
- [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 270348L, XrefRangeEnd = 270365L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+ [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270348, XrefRangeEnd = 270365, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public unsafe static void InvokeUserCode_RpcCollapse(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
  {
   // Same argument layout as the attack handler; the reader is passed through unread here.
@@ -123,7 +123,7 @@ public partial class XmasEvilElf : BaseAIEntity
  }
 
  [CallerCount(0)]
- [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 270365L, XrefRangeEnd = 270368L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+ [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270365, XrefRangeEnd = 270368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public unsafe void UserCode_RpcStartPursuit()
  {
   IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -134,7 +134,7 @@ public partial class XmasEvilElf : BaseAIEntity
  }
 
  [CallerCount(0)]
- [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 270368L, XrefRangeEnd = 270379L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+ [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270368, XrefRangeEnd = 270379, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public unsafe static void InvokeUserCode_RpcStartPursuit(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
  {
   void** ptr = stackalloc void*[3];
@@ -147,7 +147,7 @@ public partial class XmasEvilElf : BaseAIEntity
  }
 
  [CallerCount(0)]
- [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 270379L, XrefRangeEnd = 270381L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+ [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270379, XrefRangeEnd = 270381, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public unsafe void UserCode_RpcFreeze()
  {
   // Runs the native freeze handler; the current freeze level can be read through
@@ -160,7 +160,7 @@ public partial class XmasEvilElf : BaseAIEntity
  }
 
  [CallerCount(0)]
- [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 270381L, XrefRangeEnd = 270396L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+ [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270381, XrefRangeEnd = 270396, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public unsafe static void InvokeUserCode_RpcFreeze(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
  {
   void** ptr = stackalloc void*[3];
@@ -173,7 +173,7 @@ public partial class XmasEvilElf : BaseAIEntity
  }
 
  [CallerCount(0)]
- [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 270396L, XrefRangeEnd = 270401L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+ [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270396, XrefRangeEnd = 270401, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public unsafe void UserCode_RpcShake()
  {
   IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -184,7 +184,7 @@ public partial class XmasEvilElf : BaseAIEntity
  }
 
  [CallerCount(0)]
- [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 270401L, XrefRangeEnd = 270420L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+ [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270401, XrefRangeEnd = 270420, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
  public unsafe static void InvokeUserCode_RpcShake(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
  {
   void** ptr = stackalloc void*[3];

@@ -165,7 +165,7 @@ public class BELSAVELPlayerStatModifiers : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(3940)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 278u, RefRangeEnd = 4218u, XrefRangeStart = 278u, XrefRangeEnd = 4218u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 278, RefRangeEnd = 4218, XrefRangeStart = 278, XrefRangeEnd = 4218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe BELSAVELPlayerStatModifiers()
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<BELSAVELPlayerStatModifiers>.NativeClassPtr))
 	{

@@ -43,7 +43,7 @@ public class TDPostFilter_PerlinNoiseVertices : TilePostFilterBase
 		// back from this store.
 		Il2CppClassPointerStore<TDPostFilter_PerlinNoiseVertices>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FIMSpace.Generating", "TDPostFilter_PerlinNoiseVertices");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TDPostFilter_PerlinNoiseVertices>.NativeClassPtr);
-		NativeMethodInfoPtr_OnTilesCombined_Public_Virtual_Void_TileDesign_Material_byref_Mesh_PostFilterHelper_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TDPostFilter_PerlinNoiseVertices>.NativeClassPtr, 100689124u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TDPostFilter_PerlinNoiseVertices>.NativeClassPtr, 100689125u);
+		NativeMethodInfoPtr_OnTilesCombined_Public_Virtual_Void_TileDesign_Material_byref_Mesh_PostFilterHelper_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TDPostFilter_PerlinNoiseVertices>.NativeClassPtr, 100689124);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TDPostFilter_PerlinNoiseVertices>.NativeClassPtr, 100689125);
 	}
 }

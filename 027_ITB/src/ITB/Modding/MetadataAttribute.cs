@@ -66,8 +66,8 @@ public sealed class MetadataAttribute(IntPtr pointer) : Il2CppSystem.ValueType(p
 		NativeFieldInfoPtr_valueType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetadataAttribute>.NativeClassPtr, "valueType");
 		// Native methods are looked up by metadata token, so these numbers must match the loaded
 		// game assembly.
-		NativeMethodInfoPtr__ctor_Public_Void_String_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MetadataAttribute>.NativeClassPtr, 100683893u);
-		NativeMethodInfoPtr_TryConvertTo_Public_Boolean_byref_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MetadataAttribute>.NativeClassPtr, 100683894u);
+		NativeMethodInfoPtr__ctor_Public_Void_String_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MetadataAttribute>.NativeClassPtr, 100683893);
+		NativeMethodInfoPtr_TryConvertTo_Public_Boolean_byref_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MetadataAttribute>.NativeClassPtr, 100683894);
 	}
 
 	[CallerCount(0)]

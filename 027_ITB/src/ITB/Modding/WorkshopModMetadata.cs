@@ -94,7 +94,7 @@ public sealed class WorkshopModMetadata(IntPtr pointer) : Il2CppSystem.ValueType
 		NativeFieldInfoPtr_EngineVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorkshopModMetadata>.NativeClassPtr, "EngineVersion");
 		NativeFieldInfoPtr_Type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorkshopModMetadata>.NativeClassPtr, "Type");
 		// Token lookup ties this wrapper to one build of the game assembly.
-		NativeMethodInfoPtr__ctor_Public_Void_ModManifestInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WorkshopModMetadata>.NativeClassPtr, 100683895u);
+		NativeMethodInfoPtr__ctor_Public_Void_ModManifestInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WorkshopModMetadata>.NativeClassPtr, 100683895);
 	}
 
 	[CallerCount(1)]

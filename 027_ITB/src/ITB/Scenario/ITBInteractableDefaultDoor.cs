@@ -248,14 +248,14 @@ public class ITBInteractableDefaultDoor : ITBInteractablePropBase
 		NativeFieldInfoPtr__AttachedDoor_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, "<AttachedDoor>k__BackingField");
 		// Methods are resolved by metadata token, not by name, so these numbers must match the
 		// loaded native assembly exactly or the handles point at the wrong method.
-		NativeMethodInfoPtr_get_PropName_Public_Virtual_get_InteractablePropName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684180u);
-		NativeMethodInfoPtr_get_AttachedDoor_Public_get_Door_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684181u);
-		NativeMethodInfoPtr_set_AttachedDoor_Public_set_Void_Door_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684182u);
-		NativeMethodInfoPtr_Close_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684183u);
-		NativeMethodInfoPtr_Lock_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684184u);
-		NativeMethodInfoPtr_Open_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684185u);
-		NativeMethodInfoPtr_Unlock_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684186u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684187u);
+		NativeMethodInfoPtr_get_PropName_Public_Virtual_get_InteractablePropName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684180);
+		NativeMethodInfoPtr_get_AttachedDoor_Public_get_Door_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684181);
+		NativeMethodInfoPtr_set_AttachedDoor_Public_set_Void_Door_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684182);
+		NativeMethodInfoPtr_Close_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684183);
+		NativeMethodInfoPtr_Lock_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684184);
+		NativeMethodInfoPtr_Open_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684185);
+		NativeMethodInfoPtr_Unlock_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684186);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDefaultDoor>.NativeClassPtr, 100684187);
 	}
 
 	/// <summary>

@@ -60,8 +60,8 @@ public class ITBInteractableDoorLock : ITBInteractablePropBase
 		Il2CppClassPointerStore<ITBInteractableDoorLock>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "ITB.Scenario", "ITBInteractableDoorLock");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ITBInteractableDoorLock>.NativeClassPtr);
 		NativeFieldInfoPtr_onUnlock = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBInteractableDoorLock>.NativeClassPtr, "onUnlock");
-		NativeMethodInfoPtr_get_PropName_Public_Virtual_get_InteractablePropName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDoorLock>.NativeClassPtr, 100684188u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDoorLock>.NativeClassPtr, 100684189u);
+		NativeMethodInfoPtr_get_PropName_Public_Virtual_get_InteractablePropName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDoorLock>.NativeClassPtr, 100684188);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBInteractableDoorLock>.NativeClassPtr, 100684189);
 	}
 
 	/// <summary>

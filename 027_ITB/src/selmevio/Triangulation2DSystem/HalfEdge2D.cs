@@ -88,9 +88,9 @@ public class HalfEdge2D : Il2CppSystem.Object
 		NativeFieldInfoPtr_p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, "p"u8);
 		NativeFieldInfoPtr_from = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, "from"u8);
 		NativeFieldInfoPtr_to = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, "to"u8);
-		NativeMethodInfoPtr__ctor_Public_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, 100694564u);
-		NativeMethodInfoPtr_Invert_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, 100694565u);
-		NativeMethodInfoPtr_Split_Public_HalfEdge2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, 100694566u);
+		NativeMethodInfoPtr__ctor_Public_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, 100694564);
+		NativeMethodInfoPtr_Invert_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, 100694565);
+		NativeMethodInfoPtr_Split_Public_HalfEdge2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, 100694566);
 	}
 
 	[CallerCount(0)]

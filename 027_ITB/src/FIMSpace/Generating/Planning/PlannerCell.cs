@@ -41,6 +41,6 @@ public class PlannerCell : FieldCell
 		// The class pointer must be set before the constructor token is resolved against it.
 		Il2CppClassPointerStore<PlannerCell>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FIMSpace.Generating.Planning", "PlannerCell");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlannerCell>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlannerCell>.NativeClassPtr, 100690618u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlannerCell>.NativeClassPtr, 100690618);
 	}
 }

@@ -91,6 +91,6 @@ public class PlannerCommandIndicator : MonoBehaviour
 		NativeFieldInfoPtr_RotationCommand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlannerCommandIndicator>.NativeClassPtr, "RotationCommand");
 		NativeFieldInfoPtr_ID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlannerCommandIndicator>.NativeClassPtr, "ID");
 		NativeFieldInfoPtr_HelperString = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlannerCommandIndicator>.NativeClassPtr, "HelperString");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlannerCommandIndicator>.NativeClassPtr, 100690619u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlannerCommandIndicator>.NativeClassPtr, 100690619);
 	}
 }

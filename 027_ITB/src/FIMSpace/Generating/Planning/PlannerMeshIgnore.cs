@@ -38,6 +38,6 @@ public class PlannerMeshIgnore : MonoBehaviour
 		// The class must be resolved and initialized before the constructor token lookup uses it.
 		Il2CppClassPointerStore<PlannerMeshIgnore>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FIMSpace.Generating.Planning", "PlannerMeshIgnore");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlannerMeshIgnore>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlannerMeshIgnore>.NativeClassPtr, 100690620u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlannerMeshIgnore>.NativeClassPtr, 100690620);
 	}
 }

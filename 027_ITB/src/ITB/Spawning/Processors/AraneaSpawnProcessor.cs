@@ -93,7 +93,7 @@ public class AraneaSpawnProcessor : EntitySpawnProcessor
 			NativeFieldInfoPtr_emergePoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AraneaDynamicTrigger>.NativeClassPtr, "emergePoint");
 			// Method tokens bind by metadata token rather than name, so they hold only for the
 			// exact native assembly these pointers were read from.
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AraneaDynamicTrigger>.NativeClassPtr, 100684420u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AraneaDynamicTrigger>.NativeClassPtr, 100684420);
 		}
 
 		public AraneaDynamicTrigger(IntPtr pointer)
@@ -157,7 +157,7 @@ public class AraneaSpawnProcessor : EntitySpawnProcessor
 			Il2CppClassPointerStore<OnEntitySpawnLocals>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AraneaSpawnProcessor>.NativeClassPtr, "<>c__DisplayClass2_0");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OnEntitySpawnLocals>.NativeClassPtr);
 			NativeFieldInfoPtr_aranea = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OnEntitySpawnLocals>.NativeClassPtr, "aranea");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnEntitySpawnLocals>.NativeClassPtr, 100684421u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnEntitySpawnLocals>.NativeClassPtr, 100684421);
 		}
 
 		public OnEntitySpawnLocals(IntPtr pointer)
@@ -248,8 +248,8 @@ public class AraneaSpawnProcessor : EntitySpawnProcessor
 			// back to the closure holding the spawned creature, so both must come from the same
 			// OnEntitySpawn call.
 			NativeFieldInfoPtr_outerLocals = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OnEntitySpawnTriggerLocals>.NativeClassPtr, "CS$<>8__locals1");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnEntitySpawnTriggerLocals>.NativeClassPtr, 100684422u);
-			NativeMethodInfoPtr_OnEntitySpawnCallback = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnEntitySpawnTriggerLocals>.NativeClassPtr, 100684423u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnEntitySpawnTriggerLocals>.NativeClassPtr, 100684422);
+			NativeMethodInfoPtr_OnEntitySpawnCallback = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnEntitySpawnTriggerLocals>.NativeClassPtr, 100684423);
 		}
 
 		public OnEntitySpawnTriggerLocals(IntPtr pointer)
@@ -369,8 +369,8 @@ public class AraneaSpawnProcessor : EntitySpawnProcessor
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AraneaSpawnProcessor>.NativeClassPtr);
 		NativeFieldInfoPtr_canHide = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AraneaSpawnProcessor>.NativeClassPtr, "canHide");
 		NativeFieldInfoPtr_apparitionTriggers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AraneaSpawnProcessor>.NativeClassPtr, "apparitionTriggers");
-		NativeMethodInfoPtr_OnEntitySpawn_Public_Virtual_Void_BaseAIEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AraneaSpawnProcessor>.NativeClassPtr, 100684418u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AraneaSpawnProcessor>.NativeClassPtr, 100684419u);
+		NativeMethodInfoPtr_OnEntitySpawn_Public_Virtual_Void_BaseAIEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AraneaSpawnProcessor>.NativeClassPtr, 100684418);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AraneaSpawnProcessor>.NativeClassPtr, 100684419);
 	}
 
 	/// <summary>

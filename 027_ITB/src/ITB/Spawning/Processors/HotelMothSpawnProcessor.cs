@@ -99,7 +99,7 @@ public class HotelMothSpawnProcessor : EntitySpawnProcessor
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 450574L, XrefRangeEnd = 450579L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 450574, XrefRangeEnd = 450579, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnEntitySpawn(BaseAIEntity spawnedEntity)
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -113,7 +113,7 @@ public class HotelMothSpawnProcessor : EntitySpawnProcessor
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 450579L, XrefRangeEnd = 450593L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 450579, XrefRangeEnd = 450593, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SetMothToPatrol()
 	{
 		nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -125,7 +125,7 @@ public class HotelMothSpawnProcessor : EntitySpawnProcessor
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 450593L, XrefRangeEnd = 450600L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 450593, XrefRangeEnd = 450600, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe HotelMothSpawnProcessor()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HotelMothSpawnProcessor>.NativeClassPtr))
 	{

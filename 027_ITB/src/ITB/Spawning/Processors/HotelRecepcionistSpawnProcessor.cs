@@ -77,7 +77,7 @@ public class HotelRecepcionistSpawnProcessor : EntitySpawnProcessor
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 450600L, XrefRangeEnd = 450603L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 450600, XrefRangeEnd = 450603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnEntitySpawn(BaseAIEntity spawnedEntity)
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -90,7 +90,7 @@ public class HotelRecepcionistSpawnProcessor : EntitySpawnProcessor
 	}
 
 	[CallerCount(68)]
-	[CachedScanResults(RefRangeStart = 225212L, RefRangeEnd = 225280L, XrefRangeStart = 225212L, XrefRangeEnd = 225280L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 225212, RefRangeEnd = 225280, XrefRangeStart = 225212, XrefRangeEnd = 225280, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe HotelRecepcionistSpawnProcessor()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HotelRecepcionistSpawnProcessor>.NativeClassPtr))
 	{

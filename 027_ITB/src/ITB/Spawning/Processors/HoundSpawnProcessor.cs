@@ -44,7 +44,7 @@ public class HoundSpawnProcessor : EntitySpawnProcessor
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 450603L, XrefRangeEnd = 450613L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 450603, XrefRangeEnd = 450613, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnEntitySpawn(BaseAIEntity spawnedEntity)
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -57,7 +57,7 @@ public class HoundSpawnProcessor : EntitySpawnProcessor
 	}
 
 	[CallerCount(68)]
-	[CachedScanResults(RefRangeStart = 225212L, RefRangeEnd = 225280L, XrefRangeStart = 225212L, XrefRangeEnd = 225280L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 225212, RefRangeEnd = 225280, XrefRangeStart = 225212, XrefRangeEnd = 225280, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe HoundSpawnProcessor()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HoundSpawnProcessor>.NativeClassPtr))
 	{

@@ -16,7 +16,7 @@ public abstract class PerlinNoise : Il2CppSystem.Object
     /// Returns the generic wrapper type, so callers must convert the result to the concrete type
     /// they expect.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 552503L, RefRangeEnd = 552504L, XrefRangeStart = 552489L, XrefRangeEnd = 552503L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 552503, RefRangeEnd = 552504, XrefRangeStart = 552489, XrefRangeEnd = 552503, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(1)]
     public unsafe static Il2CppObjectBase get2DNoise(NoiseSpawnerValues.noiseSettings settings)
     {

@@ -12,7 +12,7 @@ public abstract class SInfo : Il2CppSystem.Object
 	public unsafe static int awaitT
 	{
 		[CallerCount(4)]
-		[CachedScanResults(RefRangeStart = 552528L, RefRangeEnd = 552532L, XrefRangeStart = 552527L, XrefRangeEnd = 552528L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 552528, RefRangeEnd = 552532, XrefRangeStart = 552527, XrefRangeEnd = 552528, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			// Static getter: null instance and null argument array; the native call returns a

@@ -19,7 +19,7 @@ public abstract class bezierCurve : Il2CppSystem.Object
     {
     }
 
-    [CachedScanResults(RefRangeStart = 552488L, RefRangeEnd = 552489L, XrefRangeStart = 552475L, XrefRangeEnd = 552488L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 552488, RefRangeEnd = 552489, XrefRangeStart = 552475, XrefRangeEnd = 552488, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(1)]
     public unsafe static Il2CppStructArray<BezierCurveValues.anchorSettings> autoSmooth(Il2CppStructArray<BezierCurveValues.anchorSettings> spline)
     {

@@ -25,9 +25,9 @@ public class MirrorIgnorancePlayerController : NetworkBehaviour
 	{
 		Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll"u8, "Dissonance.Integrations.MirrorIgnorance.Demo"u8, "MirrorIgnorancePlayerController"u8);
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr);
-		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr, 100694557u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr, 100694558u);
-		NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr, 100694559u);
+		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr, 100694557);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr, 100694558);
+		NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr, 100694559);
 	}
 
 	[CallerCount(0)]

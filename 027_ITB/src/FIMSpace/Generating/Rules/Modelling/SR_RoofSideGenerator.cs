@@ -38,7 +38,7 @@ public class SR_RoofSideGenerator : SR_RoofGenerator_TileDes_Base
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 514916L, XrefRangeEnd = 514918L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 514916, XrefRangeEnd = 514918, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe string TitleName()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -51,7 +51,7 @@ public class SR_RoofSideGenerator : SR_RoofGenerator_TileDes_Base
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 515045L, XrefRangeEnd = 515048L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 515045, XrefRangeEnd = 515048, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe SR_RoofSideGenerator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SR_RoofSideGenerator>.NativeClassPtr))
     {
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);

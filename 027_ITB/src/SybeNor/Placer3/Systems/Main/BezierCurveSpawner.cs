@@ -45,12 +45,12 @@ public abstract class BezierCurveSpawner : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr);
 		NativeFieldInfoPtr_checkUpOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, "checkUpOffset");
 		// Methods are looked up by metadata token, so each token must match the loaded assembly.
-		NativeMethodInfoPtr_spawn_Public_Static_Void_Transform_values_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, 100694698u);
-		NativeMethodInfoPtr_onPosSpawn_Private_Static_Nullable_1_Vector3_Transform_Vector3_Vector3_Vector3_values_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, 100694699u);
-		NativeMethodInfoPtr_onPosSpawnOne_Private_Static_Vector3_Transform_Vector3_Vector3_values_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, 100694700u);
-		NativeMethodInfoPtr_snapCurveToGround_Public_Static_Void_values_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, 100694701u);
-		NativeMethodInfoPtr_drawGizmos_Private_Static_Void_editValues_values_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, 100694702u);
-		NativeMethodInfoPtr_setDeafultCurve_Private_Static_Void_Transform_values_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, 100694703u);
+		NativeMethodInfoPtr_spawn_Public_Static_Void_Transform_values_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, 100694698);
+		NativeMethodInfoPtr_onPosSpawn_Private_Static_Nullable_1_Vector3_Transform_Vector3_Vector3_Vector3_values_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, 100694699);
+		NativeMethodInfoPtr_onPosSpawnOne_Private_Static_Vector3_Transform_Vector3_Vector3_values_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, 100694700);
+		NativeMethodInfoPtr_snapCurveToGround_Public_Static_Void_values_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, 100694701);
+		NativeMethodInfoPtr_drawGizmos_Private_Static_Void_editValues_values_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, 100694702);
+		NativeMethodInfoPtr_setDeafultCurve_Private_Static_Void_Transform_values_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BezierCurveSpawner>.NativeClassPtr, 100694703);
 	}
 
 	[CallerCount(0)]

@@ -97,7 +97,7 @@ public abstract class textSpawner : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 551236L, XrefRangeEnd = 551245L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 551236, XrefRangeEnd = 551245)]
 	public unsafe static Task spawn(Transform transform, TextSpawnerValues.values v)
 	{
 		IntPtr result = default(IntPtr);

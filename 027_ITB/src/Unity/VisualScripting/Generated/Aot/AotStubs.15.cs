@@ -23,6 +23,45 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_InteractionC2CDemo_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_InteractionC2CDemo_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_InteractionDemo_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_InteractionDemo_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_InteractionDemo_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_InteractionDemo_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_InteractionDemo_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_InteractionDemo_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_InteractionSystemTestGUI_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_InteractionSystemTestGUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_InteractionSystemTestGUI_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_InteractionSystemTestGUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_InteractionSystemTestGUI_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_InteractionSystemTestGUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_KissingRig_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_KissingRig_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_KissingRig_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_KissingRig_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_KissingRig_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_KissingRig_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MotionAbsorb_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MotionAbsorb_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MotionAbsorb_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MotionAbsorb_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MotionAbsorb_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MotionAbsorb_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MotionAbsorbCharacter_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MotionAbsorbCharacter_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MotionAbsorbCharacter_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MotionAbsorbCharacter_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MotionAbsorbCharacter_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MotionAbsorbCharacter_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_OffsetEffector_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_OffsetEffector_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_OffsetEffector_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_OffsetEffector_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_OffsetEffector_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_OffsetEffector_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_PendulumExample_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_PendulumExample_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_PendulumExample_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_PendulumExample_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_PendulumExample_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_PendulumExample_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_PickUp2Handed_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_PickUp2Handed_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_PickUp2Handed_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_PickUp2Handed_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_PickUp2Handed_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_PickUp2Handed_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_PickUpBox_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_PickUpBox_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_PickUpBox_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_PickUpBox_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_PickUpBox_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_PickUpBox_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_PickUpSphere_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_PickUpSphere_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_PickUpSphere_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_PickUpSphere_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_PickUpSphere_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_PickUpSphere_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_RagdollUtilityDemo_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_RagdollUtilityDemo_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_RagdollUtilityDemo_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_RagdollUtilityDemo_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_RagdollUtilityDemo_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_RagdollUtilityDemo_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_RecoilTest_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_RecoilTest_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_RecoilTest_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_RecoilTest_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_RecoilTest_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_RecoilTest_op_Inequality");
+
         /// <summary>
         /// The cached scan results give each stub a half-open range of 11 entries, here 380302 to
         /// 380313. The next stub starts exactly where this one ends, so the ranges tile without
@@ -34,10 +73,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380313L,
-            XrefRangeStart = 380302L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380313,
+            XrefRangeStart = 380302)]
         public static unsafe void RootMotion_Demos_InteractionC2CDemo_op_Inequality()
         {
             // The first argument passes IntPtr.Zero as the instance because the target is static.
@@ -62,10 +101,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380324L,
-            XrefRangeStart = 380313L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380324,
+            XrefRangeStart = 380313)]
         public static unsafe void RootMotion_Demos_InteractionDemo_op_Implicit()
         {
             // The call works the same way as the inequality stub above: a static target, no
@@ -85,10 +124,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380335L,
-            XrefRangeStart = 380324L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380335,
+            XrefRangeStart = 380324)]
         public static unsafe void RootMotion_Demos_InteractionDemo_op_Equality()
         {
             // The equality operator runs with no operands supplied, and no comparison result is
@@ -105,10 +144,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380346L,
-            XrefRangeStart = 380335L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380346,
+            XrefRangeStart = 380335)]
         public static unsafe void RootMotion_Demos_InteractionDemo_op_Inequality()
         {
             // The inequality stub differs from the equality one only in the method pointer it
@@ -127,10 +166,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380357L,
-            XrefRangeStart = 380346L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380357,
+            XrefRangeStart = 380346)]
         public static unsafe void RootMotion_Demos_InteractionSystemTestGUI_op_Implicit()
         {
             // The call is static with no arguments, and exceptions arrive through the out pointer.
@@ -145,10 +184,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380368L,
-            XrefRangeStart = 380357L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380368,
+            XrefRangeStart = 380357)]
         public static unsafe void RootMotion_Demos_InteractionSystemTestGUI_op_Equality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_InteractionSystemTestGUI_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -162,10 +201,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380379L,
-            XrefRangeStart = 380368L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380379,
+            XrefRangeStart = 380368)]
         public static unsafe void RootMotion_Demos_InteractionSystemTestGUI_op_Inequality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_InteractionSystemTestGUI_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -179,10 +218,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380390L,
-            XrefRangeStart = 380379L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380390,
+            XrefRangeStart = 380379)]
         public static unsafe void RootMotion_Demos_KissingRig_op_Implicit()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_KissingRig_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -193,10 +232,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380401L,
-            XrefRangeStart = 380390L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380401,
+            XrefRangeStart = 380390)]
         public static unsafe void RootMotion_Demos_KissingRig_op_Equality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_KissingRig_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -207,10 +246,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380412L,
-            XrefRangeStart = 380401L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380412,
+            XrefRangeStart = 380401)]
         public static unsafe void RootMotion_Demos_KissingRig_op_Inequality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_KissingRig_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -227,10 +266,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380423L,
-            XrefRangeStart = 380412L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380423,
+            XrefRangeStart = 380412)]
         public static unsafe void RootMotion_Demos_MotionAbsorb_op_Implicit()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_MotionAbsorb_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -241,10 +280,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380434L,
-            XrefRangeStart = 380423L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380434,
+            XrefRangeStart = 380423)]
         public static unsafe void RootMotion_Demos_MotionAbsorb_op_Equality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_MotionAbsorb_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -255,10 +294,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380445L,
-            XrefRangeStart = 380434L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380445,
+            XrefRangeStart = 380434)]
         public static unsafe void RootMotion_Demos_MotionAbsorb_op_Inequality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_MotionAbsorb_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -274,10 +313,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380456L,
-            XrefRangeStart = 380445L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380456,
+            XrefRangeStart = 380445)]
         public static unsafe void RootMotion_Demos_MotionAbsorbCharacter_op_Implicit()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_MotionAbsorbCharacter_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -288,10 +327,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380467L,
-            XrefRangeStart = 380456L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380467,
+            XrefRangeStart = 380456)]
         public static unsafe void RootMotion_Demos_MotionAbsorbCharacter_op_Equality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_MotionAbsorbCharacter_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -302,10 +341,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380478L,
-            XrefRangeStart = 380467L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380478,
+            XrefRangeStart = 380467)]
         public static unsafe void RootMotion_Demos_MotionAbsorbCharacter_op_Inequality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_MotionAbsorbCharacter_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -321,10 +360,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380489L,
-            XrefRangeStart = 380478L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380489,
+            XrefRangeStart = 380478)]
         public static unsafe void RootMotion_Demos_OffsetEffector_op_Implicit()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_OffsetEffector_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -335,10 +374,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380500L,
-            XrefRangeStart = 380489L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380500,
+            XrefRangeStart = 380489)]
         public static unsafe void RootMotion_Demos_OffsetEffector_op_Equality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_OffsetEffector_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -349,10 +388,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380511L,
-            XrefRangeStart = 380500L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380511,
+            XrefRangeStart = 380500)]
         public static unsafe void RootMotion_Demos_OffsetEffector_op_Inequality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_OffsetEffector_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -368,10 +407,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380522L,
-            XrefRangeStart = 380511L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380522,
+            XrefRangeStart = 380511)]
         public static unsafe void RootMotion_Demos_PendulumExample_op_Implicit()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_PendulumExample_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -382,10 +421,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380533L,
-            XrefRangeStart = 380522L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380533,
+            XrefRangeStart = 380522)]
         public static unsafe void RootMotion_Demos_PendulumExample_op_Equality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_PendulumExample_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -396,10 +435,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380544L,
-            XrefRangeStart = 380533L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380544,
+            XrefRangeStart = 380533)]
         public static unsafe void RootMotion_Demos_PendulumExample_op_Inequality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_PendulumExample_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -415,10 +454,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380555L,
-            XrefRangeStart = 380544L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380555,
+            XrefRangeStart = 380544)]
         public static unsafe void RootMotion_Demos_PickUp2Handed_op_Implicit()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_PickUp2Handed_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -429,10 +468,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380566L,
-            XrefRangeStart = 380555L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380566,
+            XrefRangeStart = 380555)]
         public static unsafe void RootMotion_Demos_PickUp2Handed_op_Equality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_PickUp2Handed_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -443,10 +482,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380577L,
-            XrefRangeStart = 380566L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380577,
+            XrefRangeStart = 380566)]
         public static unsafe void RootMotion_Demos_PickUp2Handed_op_Inequality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_PickUp2Handed_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -462,10 +501,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380588L,
-            XrefRangeStart = 380577L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380588,
+            XrefRangeStart = 380577)]
         public static unsafe void RootMotion_Demos_PickUpBox_op_Implicit()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_PickUpBox_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -476,10 +515,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380599L,
-            XrefRangeStart = 380588L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380599,
+            XrefRangeStart = 380588)]
         public static unsafe void RootMotion_Demos_PickUpBox_op_Equality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_PickUpBox_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -490,10 +529,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380610L,
-            XrefRangeStart = 380599L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380610,
+            XrefRangeStart = 380599)]
         public static unsafe void RootMotion_Demos_PickUpBox_op_Inequality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_PickUpBox_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -509,10 +548,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380621L,
-            XrefRangeStart = 380610L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380621,
+            XrefRangeStart = 380610)]
         public static unsafe void RootMotion_Demos_PickUpSphere_op_Implicit()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_PickUpSphere_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -523,10 +562,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380632L,
-            XrefRangeStart = 380621L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380632,
+            XrefRangeStart = 380621)]
         public static unsafe void RootMotion_Demos_PickUpSphere_op_Equality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_PickUpSphere_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -537,10 +576,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380643L,
-            XrefRangeStart = 380632L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380643,
+            XrefRangeStart = 380632)]
         public static unsafe void RootMotion_Demos_PickUpSphere_op_Inequality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_PickUpSphere_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -556,10 +595,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380654L,
-            XrefRangeStart = 380643L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380654,
+            XrefRangeStart = 380643)]
         public static unsafe void RootMotion_Demos_RagdollUtilityDemo_op_Implicit()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_RagdollUtilityDemo_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -570,10 +609,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380665L,
-            XrefRangeStart = 380654L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380665,
+            XrefRangeStart = 380654)]
         public static unsafe void RootMotion_Demos_RagdollUtilityDemo_op_Equality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_RagdollUtilityDemo_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -584,10 +623,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380676L,
-            XrefRangeStart = 380665L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380676,
+            XrefRangeStart = 380665)]
         public static unsafe void RootMotion_Demos_RagdollUtilityDemo_op_Inequality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_RagdollUtilityDemo_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -604,10 +643,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380687L,
-            XrefRangeStart = 380676L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380687,
+            XrefRangeStart = 380676)]
         public static unsafe void RootMotion_Demos_RecoilTest_op_Implicit()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_RecoilTest_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -618,10 +657,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380698L,
-            XrefRangeStart = 380687L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380698,
+            XrefRangeStart = 380687)]
         public static unsafe void RootMotion_Demos_RecoilTest_op_Equality()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RootMotion_Demos_RecoilTest_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**) (void*) null, out IntPtr exception);
@@ -632,10 +671,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(
             MetadataInitTokenRva = 0L,
             MetadataInitFlagRva = 0L,
-            RefRangeEnd = 0L,
-            RefRangeStart = 0L,
-            XrefRangeEnd = 380709L,
-            XrefRangeStart = 380698L)]
+            RefRangeEnd = 0,
+            RefRangeStart = 0,
+            XrefRangeEnd = 380709,
+            XrefRangeStart = 380698)]
         public static unsafe void RootMotion_Demos_RecoilTest_op_Inequality()
         {
             // This is the same static call with no arguments, like every other stub in the class.

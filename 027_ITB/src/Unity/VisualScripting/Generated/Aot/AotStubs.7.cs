@@ -15,6 +15,45 @@ using UnityEngine;
 namespace Unity.VisualScripting.Generated.Aot;
 public partial class AotStubs : Il2CppSystem.Object
 {
+    // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Font_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Font_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Font_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Font_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_GridBrushBase_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_GridBrushBase_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_GridBrushBase_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_GridBrushBase_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_GridBrushBase_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_GridBrushBase_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_Tile_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_Tile_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_Tile_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_Tile_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_Tile_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_Tile_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_TileBase_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_TileBase_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_TileBase_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_TileBase_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_TileBase_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_TileBase_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_Tilemap_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_Tilemap_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_Tilemap_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_Tilemap_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_Tilemap_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_Tilemap_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_TilemapRenderer_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_TilemapRenderer_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_TilemapRenderer_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_TilemapRenderer_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_TilemapRenderer_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_TilemapRenderer_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_TilemapCollider2D_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_TilemapCollider2D_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Tilemaps_TilemapCollider2D_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Tilemaps_TilemapCollider2D_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CanvasGroup_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_CanvasGroup_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CanvasGroup_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_CanvasGroup_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CanvasGroup_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_CanvasGroup_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CanvasRenderer_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_CanvasRenderer_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CanvasRenderer_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_CanvasRenderer_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CanvasRenderer_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_CanvasRenderer_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Canvas_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Canvas_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Canvas_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Canvas_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Canvas_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Canvas_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_PanelSettings_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_PanelSettings_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_PanelSettings_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_PanelSettings_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_PanelSettings_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_PanelSettings_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_UIDocument_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_UIDocument_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_UIDocument_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_UIDocument_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_UIDocument_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_UIDocument_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_StyleSheet_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_StyleSheet_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_StyleSheet_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_StyleSheet_op_Equality");
+
 
     /// <summary>
     /// Each stub below follows one pattern: invoke the native static method through the runtime
@@ -22,7 +61,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// ranges are contiguous and each spans 11 entries (for example 376628 to 376639), so a stub
     /// moved or inserted out of order breaks that sequence.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376628L, XrefRangeEnd = 376639L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376628, XrefRangeEnd = 376639, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Font_op_Equality()
     {
@@ -44,7 +83,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// Same shape as the equality stub above; only the method info pointer differs, and the scan
     /// range continues from 376639 to 376650.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376639L, XrefRangeEnd = 376650L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376639, XrefRangeEnd = 376650, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Font_op_Inequality()
     {
@@ -58,7 +97,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// Implicit-conversion stubs take no arguments either: the native stub exists so the conversion
     /// operator is kept in the compiled build, not to convert a value here.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376650L, XrefRangeEnd = 376661L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376650, XrefRangeEnd = 376661, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_GridBrushBase_op_Implicit()
     {
@@ -72,7 +111,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// Grid brush equality stub; the pattern and the rule that the exception check follows the
     /// invoke are the same as for the font stubs.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376661L, XrefRangeEnd = 376672L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376661, XrefRangeEnd = 376672, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_GridBrushBase_op_Equality()
     {
@@ -85,7 +124,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// <summary>
     /// Grid brush inequality stub, scan range 376672 to 376683.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376672L, XrefRangeEnd = 376683L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376672, XrefRangeEnd = 376683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_GridBrushBase_op_Inequality()
     {
@@ -99,7 +138,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// Tile stubs start here: implicit, equality, then inequality, in the same order as for every
     /// type in this class.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376683L, XrefRangeEnd = 376694L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376683, XrefRangeEnd = 376694, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_Tile_op_Implicit()
     {
@@ -112,7 +151,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// <summary>
     /// Tile equality stub; the null argument array matches a parameterless native method.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376694L, XrefRangeEnd = 376705L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376694, XrefRangeEnd = 376705, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_Tile_op_Equality()
     {
@@ -125,7 +164,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// <summary>
     /// Tile inequality stub, scan range 376705 to 376716.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376705L, XrefRangeEnd = 376716L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376705, XrefRangeEnd = 376716, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_Tile_op_Inequality()
     {
@@ -139,7 +178,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// The tile base stubs mirror the tile stubs with separate native method info pointers, so the
     /// two sets must not share a pointer.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376716L, XrefRangeEnd = 376727L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376716, XrefRangeEnd = 376727, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_TileBase_op_Implicit()
     {
@@ -149,7 +188,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376727L, XrefRangeEnd = 376738L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376727, XrefRangeEnd = 376738, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_TileBase_op_Equality()
     {
@@ -159,7 +198,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376738L, XrefRangeEnd = 376749L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376738, XrefRangeEnd = 376749, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_TileBase_op_Inequality()
     {
@@ -173,7 +212,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// Tile map stubs; each method keeps its own pointer field, and the field name carries the
     /// Public_Static_Void_0 suffix that marks a static void method with no parameters.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376749L, XrefRangeEnd = 376760L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376749, XrefRangeEnd = 376760, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_Tilemap_op_Implicit()
     {
@@ -183,7 +222,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376760L, XrefRangeEnd = 376771L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376760, XrefRangeEnd = 376771, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_Tilemap_op_Equality()
     {
@@ -193,7 +232,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376771L, XrefRangeEnd = 376782L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376771, XrefRangeEnd = 376782, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_Tilemap_op_Inequality()
     {
@@ -206,7 +245,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// <summary>
     /// Tile map renderer stubs, scan ranges 376782 to 376815 across the three operators.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376782L, XrefRangeEnd = 376793L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376782, XrefRangeEnd = 376793, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
     {
@@ -216,7 +255,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376793L, XrefRangeEnd = 376804L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376793, XrefRangeEnd = 376804, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_TilemapRenderer_op_Equality()
     {
@@ -226,7 +265,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376804L, XrefRangeEnd = 376815L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376804, XrefRangeEnd = 376815, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_TilemapRenderer_op_Inequality()
     {
@@ -239,7 +278,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// <summary>
     /// Tilemap collider stubs follow the same three-operator order.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376815L, XrefRangeEnd = 376826L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376815, XrefRangeEnd = 376826, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit()
     {
@@ -249,7 +288,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376826L, XrefRangeEnd = 376837L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376826, XrefRangeEnd = 376837, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_TilemapCollider2D_op_Equality()
     {
@@ -259,7 +298,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376837L, XrefRangeEnd = 376848L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376837, XrefRangeEnd = 376848, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Tilemaps_TilemapCollider2D_op_Inequality()
     {
@@ -273,7 +312,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// The canvas group, canvas renderer and canvas stubs follow, each as a conversion, equality,
     /// inequality triple.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376848L, XrefRangeEnd = 376859L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376848, XrefRangeEnd = 376859, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_CanvasGroup_op_Implicit()
     {
@@ -283,7 +322,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376859L, XrefRangeEnd = 376870L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376859, XrefRangeEnd = 376870, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_CanvasGroup_op_Equality()
     {
@@ -293,7 +332,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376870L, XrefRangeEnd = 376881L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376870, XrefRangeEnd = 376881, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_CanvasGroup_op_Inequality()
     {
@@ -306,7 +345,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// <summary>
     /// Canvas renderer conversion stub; the exception check must stay directly after the invoke.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376881L, XrefRangeEnd = 376892L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376881, XrefRangeEnd = 376892, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_CanvasRenderer_op_Implicit()
     {
@@ -316,7 +355,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376892L, XrefRangeEnd = 376903L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376892, XrefRangeEnd = 376903, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_CanvasRenderer_op_Equality()
     {
@@ -326,7 +365,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376903L, XrefRangeEnd = 376914L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376903, XrefRangeEnd = 376914, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_CanvasRenderer_op_Inequality()
     {
@@ -339,7 +378,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// <summary>
     /// Canvas stubs, scan range 376914 to 376947.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376914L, XrefRangeEnd = 376925L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376914, XrefRangeEnd = 376925, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Canvas_op_Implicit()
     {
@@ -349,7 +388,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376925L, XrefRangeEnd = 376936L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376925, XrefRangeEnd = 376936, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Canvas_op_Equality()
     {
@@ -359,7 +398,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376936L, XrefRangeEnd = 376947L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376936, XrefRangeEnd = 376947, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_Canvas_op_Inequality()
     {
@@ -373,7 +412,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// The UI element stubs (panel settings, UI document and style sheet) use the same
     /// parameterless invoke.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376947L, XrefRangeEnd = 376958L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376947, XrefRangeEnd = 376958, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_UIElements_PanelSettings_op_Implicit()
     {
@@ -383,7 +422,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376958L, XrefRangeEnd = 376969L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376958, XrefRangeEnd = 376969, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_UIElements_PanelSettings_op_Equality()
     {
@@ -393,7 +432,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376969L, XrefRangeEnd = 376980L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376969, XrefRangeEnd = 376980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_UIElements_PanelSettings_op_Inequality()
     {
@@ -406,7 +445,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// <summary>
     /// UI document stubs, scan range 376980 to 377013.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376980L, XrefRangeEnd = 376991L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376980, XrefRangeEnd = 376991, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_UIElements_UIDocument_op_Implicit()
     {
@@ -416,7 +455,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 376991L, XrefRangeEnd = 377002L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376991, XrefRangeEnd = 377002, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_UIElements_UIDocument_op_Equality()
     {
@@ -426,7 +465,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 377002L, XrefRangeEnd = 377013L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 377002, XrefRangeEnd = 377013, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_UIElements_UIDocument_op_Inequality()
     {
@@ -440,7 +479,7 @@ public partial class AotStubs : Il2CppSystem.Object
     /// Style sheet stubs: only conversion and equality appear in this class, and the last range
     /// ends at 377035.
     /// </summary>
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 377013L, XrefRangeEnd = 377024L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 377013, XrefRangeEnd = 377024, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_UIElements_StyleSheet_op_Implicit()
     {
@@ -450,7 +489,7 @@ public partial class AotStubs : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 377024L, XrefRangeEnd = 377035L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 377024, XrefRangeEnd = 377035, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public static unsafe void UnityEngine_UIElements_StyleSheet_op_Equality()
     {

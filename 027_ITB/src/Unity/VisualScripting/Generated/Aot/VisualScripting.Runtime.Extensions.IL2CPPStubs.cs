@@ -4,6 +4,46 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Mesh_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Mesh_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Mesh_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Mesh_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Mesh_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Mesh_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Renderer_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Renderer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Renderer_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Renderer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Renderer_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Renderer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Projector_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Projector_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Projector_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Projector_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Projector_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Projector_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Shader_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Shader_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Shader_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Shader_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Shader_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Shader_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_TrailRenderer_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_TrailRenderer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_TrailRenderer_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_TrailRenderer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_TrailRenderer_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_TrailRenderer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LineRenderer_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_LineRenderer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LineRenderer_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_LineRenderer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LineRenderer_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_LineRenderer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RenderSettings_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_RenderSettings_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RenderSettings_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_RenderSettings_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RenderSettings_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_RenderSettings_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Material_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Material_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Material_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Material_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Material_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Material_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_OcclusionPortal_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_OcclusionPortal_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_OcclusionPortal_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_OcclusionPortal_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_OcclusionPortal_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_OcclusionPortal_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_OcclusionArea_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_OcclusionArea_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_OcclusionArea_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_OcclusionArea_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_OcclusionArea_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_OcclusionArea_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Flare_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Flare_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Flare_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Flare_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Flare_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Flare_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LensFlare_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_LensFlare_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LensFlare_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_LensFlare_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LensFlare_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_LensFlare_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Light_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Light_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Light_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Light_op_Equality");
+
         /// <summary>
         /// Each stub in this class has the same shape: look up a cached native method-info pointer,
         /// invoke it statically with no arguments, then turn any native exception into a managed
@@ -11,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// to keep the native operator bodies reachable rather than to be called from managed code.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372461U, XrefRangeEnd = 372472U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372461, XrefRangeEnd = 372472, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Mesh_op_Implicit()
         {
             // This receives the native exception object, if any, and is filled only by the invoke
@@ -35,7 +75,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// overlaps.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372472U, XrefRangeEnd = 372483U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372472, XrefRangeEnd = 372483, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Mesh_op_Equality()
         {
             IntPtr intPtr;
@@ -54,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// native body even though equality is still present.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372483U, XrefRangeEnd = 372494U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372483, XrefRangeEnd = 372494, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Mesh_op_Inequality()
         {
             IntPtr intPtr;
@@ -67,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// implicit conversion, equality, inequality.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372494U, XrefRangeEnd = 372505U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372494, XrefRangeEnd = 372505, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Renderer_op_Implicit()
         {
             IntPtr intPtr;
@@ -82,7 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// keeps the tiling unbroken.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372505U, XrefRangeEnd = 372516U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372505, XrefRangeEnd = 372516, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Renderer_op_Equality()
         {
             IntPtr intPtr;
@@ -91,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372516U, XrefRangeEnd = 372527U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372516, XrefRangeEnd = 372527, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Renderer_op_Inequality()
         {
             IntPtr intPtr;
@@ -104,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// relies on the native operator bodies kept alive here, not on these managed wrappers.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372527U, XrefRangeEnd = 372538U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372527, XrefRangeEnd = 372538, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Projector_op_Implicit()
         {
             IntPtr intPtr;
@@ -113,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372538U, XrefRangeEnd = 372549U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372538, XrefRangeEnd = 372549, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Projector_op_Equality()
         {
             IntPtr intPtr;
@@ -122,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372549U, XrefRangeEnd = 372560U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372549, XrefRangeEnd = 372560, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Projector_op_Inequality()
         {
             IntPtr intPtr;
@@ -135,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// where TrailRenderer begins.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372560U, XrefRangeEnd = 372571U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372560, XrefRangeEnd = 372571, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Shader_op_Implicit()
         {
             IntPtr intPtr;
@@ -144,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372571U, XrefRangeEnd = 372582U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372571, XrefRangeEnd = 372582, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Shader_op_Equality()
         {
             IntPtr intPtr;
@@ -153,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372582U, XrefRangeEnd = 372593U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372582, XrefRangeEnd = 372593, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Shader_op_Inequality()
         {
             IntPtr intPtr;
@@ -165,7 +205,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// The TrailRenderer stubs take the next three 11-entry ranges, from 372593 to 372626.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372593U, XrefRangeEnd = 372604U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372593, XrefRangeEnd = 372604, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_TrailRenderer_op_Implicit()
         {
             IntPtr intPtr;
@@ -174,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372604U, XrefRangeEnd = 372615U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372604, XrefRangeEnd = 372615, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_TrailRenderer_op_Equality()
         {
             IntPtr intPtr;
@@ -183,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372615U, XrefRangeEnd = 372626U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372615, XrefRangeEnd = 372626, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_TrailRenderer_op_Inequality()
         {
             IntPtr intPtr;
@@ -196,7 +236,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// ends at 372626.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372626U, XrefRangeEnd = 372637U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372626, XrefRangeEnd = 372637, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_LineRenderer_op_Implicit()
         {
             IntPtr intPtr;
@@ -205,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372637U, XrefRangeEnd = 372648U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372637, XrefRangeEnd = 372648, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_LineRenderer_op_Equality()
         {
             IntPtr intPtr;
@@ -214,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372648U, XrefRangeEnd = 372659U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372648, XrefRangeEnd = 372659, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_LineRenderer_op_Inequality()
         {
             IntPtr intPtr;
@@ -227,7 +267,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// removing one type's stubs does not affect the others, apart from the range tiling.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372659U, XrefRangeEnd = 372670U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372659, XrefRangeEnd = 372670, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_RenderSettings_op_Implicit()
         {
             IntPtr intPtr;
@@ -236,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372670U, XrefRangeEnd = 372681U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372670, XrefRangeEnd = 372681, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_RenderSettings_op_Equality()
         {
             IntPtr intPtr;
@@ -245,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372681U, XrefRangeEnd = 372692U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372681, XrefRangeEnd = 372692, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_RenderSettings_op_Inequality()
         {
             IntPtr intPtr;
@@ -258,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// 372725.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372692U, XrefRangeEnd = 372703U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372692, XrefRangeEnd = 372703, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Material_op_Implicit()
         {
             IntPtr intPtr;
@@ -267,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372703U, XrefRangeEnd = 372714U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372703, XrefRangeEnd = 372714, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Material_op_Equality()
         {
             IntPtr intPtr;
@@ -276,7 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372714U, XrefRangeEnd = 372725U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372714, XrefRangeEnd = 372725, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Material_op_Inequality()
         {
             IntPtr intPtr;
@@ -288,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// The OcclusionPortal stubs continue the unbroken range sequence from 372725.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372725U, XrefRangeEnd = 372736U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372725, XrefRangeEnd = 372736, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_OcclusionPortal_op_Implicit()
         {
             IntPtr intPtr;
@@ -297,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372736U, XrefRangeEnd = 372747U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372736, XrefRangeEnd = 372747, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_OcclusionPortal_op_Equality()
         {
             IntPtr intPtr;
@@ -306,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372747U, XrefRangeEnd = 372758U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372747, XrefRangeEnd = 372758, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_OcclusionPortal_op_Inequality()
         {
             IntPtr intPtr;
@@ -318,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// OcclusionArea repeats the same three-stub pattern over 372758 to 372791.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372758U, XrefRangeEnd = 372769U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372758, XrefRangeEnd = 372769, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_OcclusionArea_op_Implicit()
         {
             IntPtr intPtr;
@@ -327,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372769U, XrefRangeEnd = 372780U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372769, XrefRangeEnd = 372780, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_OcclusionArea_op_Equality()
         {
             IntPtr intPtr;
@@ -336,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372780U, XrefRangeEnd = 372791U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372780, XrefRangeEnd = 372791, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_OcclusionArea_op_Inequality()
         {
             IntPtr intPtr;
@@ -348,7 +388,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// The Flare stubs cover 372791 to 372824.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372791U, XrefRangeEnd = 372802U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372791, XrefRangeEnd = 372802, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Flare_op_Implicit()
         {
             IntPtr intPtr;
@@ -357,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372802U, XrefRangeEnd = 372813U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372802, XrefRangeEnd = 372813, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Flare_op_Equality()
         {
             IntPtr intPtr;
@@ -366,7 +406,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372813U, XrefRangeEnd = 372824U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372813, XrefRangeEnd = 372824, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Flare_op_Inequality()
         {
             IntPtr intPtr;
@@ -378,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// The LensFlare stubs cover 372824 to 372857.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372824U, XrefRangeEnd = 372835U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372824, XrefRangeEnd = 372835, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_LensFlare_op_Implicit()
         {
             IntPtr intPtr;
@@ -387,7 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372835U, XrefRangeEnd = 372846U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372835, XrefRangeEnd = 372846, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_LensFlare_op_Equality()
         {
             IntPtr intPtr;
@@ -396,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372846U, XrefRangeEnd = 372857U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372846, XrefRangeEnd = 372857, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_LensFlare_op_Inequality()
         {
             IntPtr intPtr;
@@ -408,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// The Light group starts at 372857.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372857U, XrefRangeEnd = 372868U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372857, XrefRangeEnd = 372868, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Light_op_Implicit()
         {
             IntPtr intPtr;
@@ -421,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// start there to keep the ranges contiguous.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 372868U, XrefRangeEnd = 372879U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372868, XrefRangeEnd = 372879, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void UnityEngine_Light_op_Equality()
         {
             IntPtr intPtr;
