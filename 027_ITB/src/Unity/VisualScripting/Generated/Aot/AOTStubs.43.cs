@@ -8,6 +8,42 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectiveSystem_ObjetivesManager_op_Inequality_Public_Static_Void_0 = StubMethod("ObjectiveSystem_ObjetivesManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectiveSystem_UI_ObjectiveListUI_op_Implicit_Public_Static_Void_0 = StubMethod("ObjectiveSystem_UI_ObjectiveListUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectiveSystem_UI_ObjectiveListUI_op_Equality_Public_Static_Void_0 = StubMethod("ObjectiveSystem_UI_ObjectiveListUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectiveSystem_UI_ObjectiveListUI_op_Inequality_Public_Static_Void_0 = StubMethod("ObjectiveSystem_UI_ObjectiveListUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectiveSystem_UI_ObjectiveSlot_op_Implicit_Public_Static_Void_0 = StubMethod("ObjectiveSystem_UI_ObjectiveSlot_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectiveSystem_UI_ObjectiveSlot_op_Equality_Public_Static_Void_0 = StubMethod("ObjectiveSystem_UI_ObjectiveSlot_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectiveSystem_UI_ObjectiveSlot_op_Inequality_Public_Static_Void_0 = StubMethod("ObjectiveSystem_UI_ObjectiveSlot_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsActivationPlatform_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsActivationPlatform_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsActivationPlatform_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsActivationPlatform_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsActivationPlatform_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsActivationPlatform_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsExitSlide_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsExitSlide_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsExitSlide_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsExitSlide_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsExitSlide_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsExitSlide_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloater_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloater_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloater_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloater_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloater_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloater_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterCarry_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterCarry_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterCarry_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterCarry_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterCarry_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterCarry_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterHint_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterHint_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterHint_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterHint_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterHint_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterHint_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterPlatform_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterPlatform_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterPlatform_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterPlatform_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterPlatform_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterPlatform_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterPushSync_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterPushSync_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterPushSync_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterPushSync_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterPushSync_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterPushSync_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterSpawner_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterSpawner_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterSpawner_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterSpawner_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterSpawner_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsFloaterSpawner_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsHauntedFloater_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsHauntedFloater_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsHauntedFloater_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsHauntedFloater_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsHauntedFloater_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsHauntedFloater_op_Inequality");
+
         /// <summary>
         /// The cross-reference range covers eleven entries, from 408913 up to but not including
         /// 408924. Each following stub starts exactly where the previous one ends, so the ranges

@@ -7,6 +7,47 @@ namespace Unity.VisualScripting.Generated.Aot;
 public partial class AotStubs
 	: Il2CppSystem.Object
 {
+	// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+	private static readonly IntPtr NativeMethodInfoPtr_FadeoutScreenUI_op_Implicit_Public_Static_Void_0 = StubMethod("FadeoutScreenUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FadeoutScreenUI_op_Equality_Public_Static_Void_0 = StubMethod("FadeoutScreenUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FadeoutScreenUI_op_Inequality_Public_Static_Void_0 = StubMethod("FadeoutScreenUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FiguresCodeScreenUI_op_Implicit_Public_Static_Void_0 = StubMethod("FiguresCodeScreenUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FiguresCodeScreenUI_op_Equality_Public_Static_Void_0 = StubMethod("FiguresCodeScreenUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FiguresCodeScreenUI_op_Inequality_Public_Static_Void_0 = StubMethod("FiguresCodeScreenUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FolderNoteUI_op_Implicit_Public_Static_Void_0 = StubMethod("FolderNoteUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FolderNoteUI_op_Equality_Public_Static_Void_0 = StubMethod("FolderNoteUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FolderNoteUI_op_Inequality_Public_Static_Void_0 = StubMethod("FolderNoteUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_GameIinitUI_op_Implicit_Public_Static_Void_0 = StubMethod("GameIinitUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_GameIinitUI_op_Equality_Public_Static_Void_0 = StubMethod("GameIinitUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_GameIinitUI_op_Inequality_Public_Static_Void_0 = StubMethod("GameIinitUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_GameOverUI_op_Implicit_Public_Static_Void_0 = StubMethod("GameOverUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_GameOverUI_op_Equality_Public_Static_Void_0 = StubMethod("GameOverUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_GameOverUI_op_Inequality_Public_Static_Void_0 = StubMethod("GameOverUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_GhostPlayerUI_op_Implicit_Public_Static_Void_0 = StubMethod("GhostPlayerUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_GhostPlayerUI_op_Equality_Public_Static_Void_0 = StubMethod("GhostPlayerUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_GhostPlayerUI_op_Inequality_Public_Static_Void_0 = StubMethod("GhostPlayerUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_GridNoteUI_op_Implicit_Public_Static_Void_0 = StubMethod("GridNoteUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_GridNoteUI_op_Equality_Public_Static_Void_0 = StubMethod("GridNoteUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_GridNoteUI_op_Inequality_Public_Static_Void_0 = StubMethod("GridNoteUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_HostGameTab_op_Implicit_Public_Static_Void_0 = StubMethod("HostGameTab_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_HostGameTab_op_Equality_Public_Static_Void_0 = StubMethod("HostGameTab_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_HostGameTab_op_Inequality_Public_Static_Void_0 = StubMethod("HostGameTab_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_InventorySlotDragHandler_op_Implicit_Public_Static_Void_0 = StubMethod("InventorySlotDragHandler_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_InventorySlotDragHandler_op_Equality_Public_Static_Void_0 = StubMethod("InventorySlotDragHandler_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_InventorySlotDragHandler_op_Inequality_Public_Static_Void_0 = StubMethod("InventorySlotDragHandler_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_InventorySlotUI_op_Implicit_Public_Static_Void_0 = StubMethod("InventorySlotUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_InventorySlotUI_op_Equality_Public_Static_Void_0 = StubMethod("InventorySlotUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_InventorySlotUI_op_Inequality_Public_Static_Void_0 = StubMethod("InventorySlotUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_InventoryUI_op_Implicit_Public_Static_Void_0 = StubMethod("InventoryUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_InventoryUI_op_Equality_Public_Static_Void_0 = StubMethod("InventoryUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_InventoryUI_op_Inequality_Public_Static_Void_0 = StubMethod("InventoryUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_ItemInspectionUI_op_Implicit_Public_Static_Void_0 = StubMethod("ItemInspectionUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_ItemInspectionUI_op_Equality_Public_Static_Void_0 = StubMethod("ItemInspectionUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_ItemInspectionUI_op_Inequality_Public_Static_Void_0 = StubMethod("ItemInspectionUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_LevelEscapeUI_op_Implicit_Public_Static_Void_0 = StubMethod("LevelEscapeUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_LevelEscapeUI_op_Equality_Public_Static_Void_0 = StubMethod("LevelEscapeUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_LevelEscapeUI_op_Inequality_Public_Static_Void_0 = StubMethod("LevelEscapeUI_op_Inequality");
+
 	/// <summary>
 	/// CallerCount(0) records that the scan found no callers of this stub. XrefRangeStart and
 	/// XrefRangeEnd bound a span of 11 entries, for example 393920 minus 393909. Each later stub

@@ -8,6 +8,45 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_FBBIKArmBending_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_FBBIKArmBending_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_FBBIKArmBending_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_FBBIKArmBending_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_FBBIKArmBending_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_FBBIKArmBending_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_FBBIKHeadEffector_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_FBBIKHeadEffector_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_FBBIKHeadEffector_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_FBBIKHeadEffector_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_FBBIKHeadEffector_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_FBBIKHeadEffector_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_TwistRelaxer_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_TwistRelaxer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_TwistRelaxer_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_TwistRelaxer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_TwistRelaxer_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_TwistRelaxer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_InteractionObject_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_InteractionObject_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_InteractionObject_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_InteractionObject_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_InteractionObject_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_InteractionObject_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_InteractionSystem_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_InteractionSystem_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_InteractionSystem_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_InteractionSystem_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_InteractionSystem_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_InteractionSystem_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_InteractionTarget_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_InteractionTarget_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_InteractionTarget_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_InteractionTarget_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_InteractionTarget_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_InteractionTarget_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_InteractionTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_InteractionTrigger_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_InteractionTrigger_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_InteractionTrigger_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_InteractionTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_InteractionTrigger_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GenericPoser_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GenericPoser_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GenericPoser_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GenericPoser_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GenericPoser_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GenericPoser_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_HandPoser_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_HandPoser_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_HandPoser_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_HandPoser_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_HandPoser_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_HandPoser_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_Poser_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_Poser_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_Poser_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_Poser_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_Poser_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_Poser_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_RagdollUtility_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_RagdollUtility_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_RagdollUtility_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_RagdollUtility_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_RagdollUtility_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_RagdollUtility_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_RotationLimit_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_RotationLimit_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_RotationLimit_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_RotationLimit_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_RotationLimit_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_RotationLimit_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_RotationLimitAngle_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_RotationLimitAngle_op_Implicit");
+
         /// <summary>
         /// Every stub below follows the same three steps: clear the exception slot, invoke the
         /// static native method with no instance and no arguments, then rethrow. New stubs should

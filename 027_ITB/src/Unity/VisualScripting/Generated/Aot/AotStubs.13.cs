@@ -4,6 +4,45 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_AimSwing_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_AimSwing_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_AimSwing_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_AimSwing_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_AimSwing_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_AimSwing_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_SecondHandOnGun_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_SecondHandOnGun_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_SecondHandOnGun_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_SecondHandOnGun_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_SecondHandOnGun_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_SecondHandOnGun_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_SimpleAimingSystem_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_SimpleAimingSystem_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_SimpleAimingSystem_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_SimpleAimingSystem_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_SimpleAimingSystem_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_SimpleAimingSystem_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_TerrainOffset_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_TerrainOffset_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_TerrainOffset_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_TerrainOffset_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_TerrainOffset_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_TerrainOffset_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_BipedIKvsAnimatorIK_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_BipedIKvsAnimatorIK_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_BipedIKvsAnimatorIK_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_BipedIKvsAnimatorIK_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_BipedIKvsAnimatorIK_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_BipedIKvsAnimatorIK_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MechSpider_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MechSpider_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MechSpider_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MechSpider_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MechSpider_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MechSpider_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MechSpiderController_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MechSpiderController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MechSpiderController_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MechSpiderController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MechSpiderController_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MechSpiderController_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MechSpiderLeg_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MechSpiderLeg_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MechSpiderLeg_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MechSpiderLeg_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MechSpiderLeg_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MechSpiderLeg_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MechSpiderParticles_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MechSpiderParticles_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MechSpiderParticles_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MechSpiderParticles_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_MechSpiderParticles_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_MechSpiderParticles_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_AnimationWarping_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_AnimationWarping_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_AnimationWarping_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_AnimationWarping_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_AnimationWarping_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_AnimationWarping_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_AnimatorController3rdPerson_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_AnimatorController3rdPerson_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_AnimatorController3rdPerson_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_AnimatorController3rdPerson_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_AnimatorController3rdPerson_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_AnimatorController3rdPerson_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_AnimatorController3rdPersonIK_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_AnimatorController3rdPersonIK_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_AnimatorController3rdPersonIK_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_AnimatorController3rdPersonIK_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_AnimatorController3rdPersonIK_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_AnimatorController3rdPersonIK_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterAnimationThirdPersonIK_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterAnimationThirdPersonIK_op_Implicit");
+
         /// <summary>
         /// Each stub forwards to one native method through its cached method-info pointer and
         /// passes no arguments. There is no return value, so keeping the call is all these entries

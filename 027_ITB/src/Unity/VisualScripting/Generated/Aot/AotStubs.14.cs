@@ -12,6 +12,45 @@ namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+    // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterAnimationThirdPersonIK_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterAnimationThirdPersonIK_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterAnimationThirdPersonIK_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterAnimationThirdPersonIK_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterController3rdPerson_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterController3rdPerson_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterController3rdPerson_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterController3rdPerson_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterController3rdPerson_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterController3rdPerson_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_EffectorOffset_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_EffectorOffset_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_EffectorOffset_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_EffectorOffset_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_EffectorOffset_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_EffectorOffset_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_ExplosionDemo_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_ExplosionDemo_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_ExplosionDemo_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_ExplosionDemo_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_ExplosionDemo_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_ExplosionDemo_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FBBIKSettings_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FBBIKSettings_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FBBIKSettings_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FBBIKSettings_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FBBIKSettings_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FBBIKSettings_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FBIKBendGoal_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FBIKBendGoal_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FBIKBendGoal_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FBIKBendGoal_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FBIKBendGoal_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FBIKBendGoal_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FBIKBoxing_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FBIKBoxing_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FBIKBoxing_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FBIKBoxing_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FBIKBoxing_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FBIKBoxing_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FBIKHandsOnProp_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FBIKHandsOnProp_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FBIKHandsOnProp_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FBIKHandsOnProp_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FBIKHandsOnProp_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FBIKHandsOnProp_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FPSAiming_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FPSAiming_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FPSAiming_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FPSAiming_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FPSAiming_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FPSAiming_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FPSCharacter_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FPSCharacter_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FPSCharacter_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FPSCharacter_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_FPSCharacter_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_FPSCharacter_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_HitReactionTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_HitReactionTrigger_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_HitReactionTrigger_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_HitReactionTrigger_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_HitReactionTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_HitReactionTrigger_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_HoldingHands_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_HoldingHands_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_HoldingHands_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_HoldingHands_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_HoldingHands_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_HoldingHands_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_InteractionC2CDemo_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_InteractionC2CDemo_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_InteractionC2CDemo_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_InteractionC2CDemo_op_Equality");
+
     /// <summary>
     /// XrefRangeStart and XrefRangeEnd mark a slice of the scanned cross-reference table. Each stub
     /// here spans 11 entries, for example 379906 - 379895 = 11, and each slice begins where the

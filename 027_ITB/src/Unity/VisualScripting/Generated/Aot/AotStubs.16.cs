@@ -8,6 +8,45 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs :Il2CppSystem.Object
     {
+       // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_VRIKCalibrationBasic_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_VRIKCalibrationBasic_op_Equality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_VRIKCalibrationBasic_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_VRIKCalibrationBasic_op_Inequality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_VRIKCalibrationController_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_VRIKCalibrationController_op_Implicit");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_VRIKCalibrationController_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_VRIKCalibrationController_op_Equality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_VRIKCalibrationController_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_VRIKCalibrationController_op_Inequality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_VRIKPlatform_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_VRIKPlatform_op_Implicit");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_VRIKPlatform_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_VRIKPlatform_op_Equality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_VRIKPlatform_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_VRIKPlatform_op_Inequality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_VRIKPlatformController_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_VRIKPlatformController_op_Implicit");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_VRIKPlatformController_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_VRIKPlatformController_op_Equality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_VRIKPlatformController_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_VRIKPlatformController_op_Inequality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterAnimationBase_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterAnimationBase_op_Implicit");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterAnimationBase_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterAnimationBase_op_Equality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterAnimationBase_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterAnimationBase_op_Inequality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterAnimationSimple_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterAnimationSimple_op_Implicit");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterAnimationSimple_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterAnimationSimple_op_Equality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterAnimationSimple_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterAnimationSimple_op_Inequality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterAnimationThirdPerson_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterAnimationThirdPerson_op_Implicit");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterAnimationThirdPerson_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterAnimationThirdPerson_op_Equality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterAnimationThirdPerson_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterAnimationThirdPerson_op_Inequality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterBase_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterBase_op_Implicit");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterBase_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterBase_op_Equality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterBase_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterBase_op_Inequality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterThirdPerson_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterThirdPerson_op_Implicit");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterThirdPerson_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterThirdPerson_op_Equality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_CharacterThirdPerson_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_CharacterThirdPerson_op_Inequality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_SimpleLocomotion_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_SimpleLocomotion_op_Implicit");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_SimpleLocomotion_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_SimpleLocomotion_op_Equality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_SimpleLocomotion_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_SimpleLocomotion_op_Inequality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_UserControlAI_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_UserControlAI_op_Implicit");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_UserControlAI_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_UserControlAI_op_Equality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_UserControlAI_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_UserControlAI_op_Inequality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_UserControlThirdPerson_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_UserControlThirdPerson_op_Implicit");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_UserControlThirdPerson_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_UserControlThirdPerson_op_Equality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_UserControlThirdPerson_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_UserControlThirdPerson_op_Inequality");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_ApplicationQuit_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Demos_ApplicationQuit_op_Implicit");
+       private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Demos_ApplicationQuit_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Demos_ApplicationQuit_op_Equality");
+
        // Type: RootMotion.Demos.VRIKCalibrationBasic
 
        // Method: RootMotion.Demos.VRIKCalibrationBasic.op_Equality

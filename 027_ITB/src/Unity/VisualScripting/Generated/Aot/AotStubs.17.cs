@@ -12,6 +12,47 @@ using UnityEngine.Rendering.HighDefinition;
 using Dissonance;
 namespace Unity.VisualScripting.Generated.Aot {
 	public partial class AotStubs : Il2CppSystem.Object {
+		// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+		private static readonly IntPtr NativeMethodInfoPtr_PowerLayersPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("PowerLayersPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_PowerLayersPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("PowerLayersPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_PowerLayersPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("PowerLayersPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_PursuitHallway_op_Implicit_Public_Static_Void_0 = StubMethod("PursuitHallway_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_PursuitHallway_op_Equality_Public_Static_Void_0 = StubMethod("PursuitHallway_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_PursuitHallway_op_Inequality_Public_Static_Void_0 = StubMethod("PursuitHallway_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_RadiactiveObject_op_Implicit_Public_Static_Void_0 = StubMethod("RadiactiveObject_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_RadiactiveObject_op_Equality_Public_Static_Void_0 = StubMethod("RadiactiveObject_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_RadiactiveObject_op_Inequality_Public_Static_Void_0 = StubMethod("RadiactiveObject_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_RadiationPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("RadiationPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_RadiationPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("RadiationPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_RadiationPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("RadiationPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_RandomDecalCodePuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("RandomDecalCodePuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_RandomDecalCodePuzzle_op_Equality_Public_Static_Void_0 = StubMethod("RandomDecalCodePuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_RandomDecalCodePuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("RandomDecalCodePuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_RecepcionistFeedPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("RecepcionistFeedPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_RecepcionistFeedPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("RecepcionistFeedPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_RecepcionistFeedPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("RecepcionistFeedPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_RunForLifeHallway_op_Implicit_Public_Static_Void_0 = StubMethod("RunForLifeHallway_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_RunForLifeHallway_op_Equality_Public_Static_Void_0 = StubMethod("RunForLifeHallway_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_RunForLifeHallway_op_Inequality_Public_Static_Void_0 = StubMethod("RunForLifeHallway_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_SafeboxPuzzleDecals_op_Implicit_Public_Static_Void_0 = StubMethod("SafeboxPuzzleDecals_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_SafeboxPuzzleDecals_op_Equality_Public_Static_Void_0 = StubMethod("SafeboxPuzzleDecals_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_SafeboxPuzzleDecals_op_Inequality_Public_Static_Void_0 = StubMethod("SafeboxPuzzleDecals_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_SecretGridComputerPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("SecretGridComputerPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_SecretGridComputerPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("SecretGridComputerPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_SecretGridComputerPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("SecretGridComputerPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_SewerEntitySpawner_op_Implicit_Public_Static_Void_0 = StubMethod("SewerEntitySpawner_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_SewerEntitySpawner_op_Equality_Public_Static_Void_0 = StubMethod("SewerEntitySpawner_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_SewerEntitySpawner_op_Inequality_Public_Static_Void_0 = StubMethod("SewerEntitySpawner_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_ShadowPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("ShadowPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_ShadowPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("ShadowPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_ShadowPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("ShadowPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_AnniversaryCake_op_Implicit_Public_Static_Void_0 = StubMethod("AnniversaryCake_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_AnniversaryCake_op_Equality_Public_Static_Void_0 = StubMethod("AnniversaryCake_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_AnniversaryCake_op_Inequality_Public_Static_Void_0 = StubMethod("AnniversaryCake_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_AnniversaryEvent_op_Implicit_Public_Static_Void_0 = StubMethod("AnniversaryEvent_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_AnniversaryEvent_op_Equality_Public_Static_Void_0 = StubMethod("AnniversaryEvent_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_AnniversaryEvent_op_Inequality_Public_Static_Void_0 = StubMethod("AnniversaryEvent_op_Inequality");
+
 		/// <summary>
 		/// Each stub below has the same shape: a static, parameterless, void method that hands
 		/// control to its native counterpart and then surfaces any native failure as a managed

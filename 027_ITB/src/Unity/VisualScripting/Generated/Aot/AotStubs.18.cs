@@ -5,6 +5,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly System.IntPtr NativeMethodInfoPtr_ChristmasEvent25_UI_op_Implicit_Public_Static_Void_0 = StubMethod("ChristmasEvent25_UI_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_ChristmasEvent25_UI_op_Equality_Public_Static_Void_0 = StubMethod("ChristmasEvent25_UI_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_ChristmasEvent25_UI_op_Inequality_Public_Static_Void_0 = StubMethod("ChristmasEvent25_UI_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas22EventUI_op_Implicit_Public_Static_Void_0 = StubMethod("Xmas22EventUI_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas22EventUI_op_Equality_Public_Static_Void_0 = StubMethod("Xmas22EventUI_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas22EventUI_op_Inequality_Public_Static_Void_0 = StubMethod("Xmas22EventUI_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas23EventCardUI_op_Implicit_Public_Static_Void_0 = StubMethod("Xmas23EventCardUI_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas23EventCardUI_op_Equality_Public_Static_Void_0 = StubMethod("Xmas23EventCardUI_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas23EventCardUI_op_Inequality_Public_Static_Void_0 = StubMethod("Xmas23EventCardUI_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas25Event_SlotUI_op_Implicit_Public_Static_Void_0 = StubMethod("Xmas25Event_SlotUI_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas25Event_SlotUI_op_Equality_Public_Static_Void_0 = StubMethod("Xmas25Event_SlotUI_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas25Event_SlotUI_op_Inequality_Public_Static_Void_0 = StubMethod("Xmas25Event_SlotUI_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas22Event_op_Implicit_Public_Static_Void_0 = StubMethod("Xmas22Event_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas22Event_op_Equality_Public_Static_Void_0 = StubMethod("Xmas22Event_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas22Event_op_Inequality_Public_Static_Void_0 = StubMethod("Xmas22Event_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas22Reward_op_Implicit_Public_Static_Void_0 = StubMethod("Xmas22Reward_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas22Reward_op_Equality_Public_Static_Void_0 = StubMethod("Xmas22Reward_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas22Reward_op_Inequality_Public_Static_Void_0 = StubMethod("Xmas22Reward_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas23Invitation_op_Implicit_Public_Static_Void_0 = StubMethod("Xmas23Invitation_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas23Invitation_op_Equality_Public_Static_Void_0 = StubMethod("Xmas23Invitation_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas23Invitation_op_Inequality_Public_Static_Void_0 = StubMethod("Xmas23Invitation_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas23Reward_op_Implicit_Public_Static_Void_0 = StubMethod("Xmas23Reward_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas23Reward_op_Equality_Public_Static_Void_0 = StubMethod("Xmas23Reward_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_Xmas23Reward_op_Inequality_Public_Static_Void_0 = StubMethod("Xmas23Reward_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasDeer_op_Implicit_Public_Static_Void_0 = StubMethod("XmasDeer_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasDeer_op_Equality_Public_Static_Void_0 = StubMethod("XmasDeer_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasDeer_op_Inequality_Public_Static_Void_0 = StubMethod("XmasDeer_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasEvent23_op_Implicit_Public_Static_Void_0 = StubMethod("XmasEvent23_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasEvent23_op_Equality_Public_Static_Void_0 = StubMethod("XmasEvent23_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasEvent23_op_Inequality_Public_Static_Void_0 = StubMethod("XmasEvent23_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasEventTree_op_Implicit_Public_Static_Void_0 = StubMethod("XmasEventTree_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasEventTree_op_Equality_Public_Static_Void_0 = StubMethod("XmasEventTree_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasEventTree_op_Inequality_Public_Static_Void_0 = StubMethod("XmasEventTree_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasEvilElf_op_Implicit_Public_Static_Void_0 = StubMethod("XmasEvilElf_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasEvilElf_op_Equality_Public_Static_Void_0 = StubMethod("XmasEvilElf_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasEvilElf_op_Inequality_Public_Static_Void_0 = StubMethod("XmasEvilElf_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasGnome_op_Implicit_Public_Static_Void_0 = StubMethod("XmasGnome_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasGnome_op_Equality_Public_Static_Void_0 = StubMethod("XmasGnome_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_XmasGnome_op_Inequality_Public_Static_Void_0 = StubMethod("XmasGnome_op_Inequality");
+
         /// <summary>
         /// The XrefRangeStart and XrefRangeEnd values on these stubs form one continuous run with
         /// no gaps or overlaps. Each stub covers eleven entries, and each range starts where the
@@ -18,7 +59,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // The instance argument is null because the native method is static. The argument
             // array is also null because it takes no parameters. A non-null array here would not
             // match the method's parameter list.
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChristmasEvent25_UI_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChristmasEvent25_UI_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -32,7 +74,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // The invoke result is passed straight to RaiseExceptionIfNecessary. If the native
             // side set exc, the caller receives that exception as a managed throw and nothing runs
             // after it. The returned object itself is never read, since the stub returns void.
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChristmasEvent25_UI_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChristmasEvent25_UI_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -45,7 +88,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The out variable exc is declared inline only so the invoke call can report a native
             // exception. It is not used anywhere else in the method.
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChristmasEvent25_UI_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChristmasEvent25_UI_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -58,21 +102,24 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // This call follows the same pattern as the other stubs: no instance, no arguments,
             // and any native exception is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22EventUI_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22EventUI_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 387947, XrefRangeEnd = 387958, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas22EventUI_op_Equality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22EventUI_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22EventUI_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 387958, XrefRangeEnd = 387969, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas22EventUI_op_Inequality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22EventUI_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22EventUI_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -85,21 +132,24 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // MetadataInitTokenRva and MetadataInitFlagRva are both zero, so the invoke relies
             // only on the cached method info pointer passed here.
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23EventCardUI_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23EventCardUI_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 387980, XrefRangeEnd = 387991, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas23EventCardUI_op_Equality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23EventCardUI_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23EventCardUI_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 387991, XrefRangeEnd = 388002, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas23EventCardUI_op_Inequality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23EventCardUI_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23EventCardUI_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -110,21 +160,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388002, XrefRangeEnd = 388013, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas25Event_SlotUI_op_Implicit()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas25Event_SlotUI_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas25Event_SlotUI_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388013, XrefRangeEnd = 388024, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas25Event_SlotUI_op_Equality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas25Event_SlotUI_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas25Event_SlotUI_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388024, XrefRangeEnd = 388035, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas25Event_SlotUI_op_Inequality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas25Event_SlotUI_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas25Event_SlotUI_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -135,21 +188,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388035, XrefRangeEnd = 388046, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas22Event_op_Implicit()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22Event_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22Event_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388046, XrefRangeEnd = 388057, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas22Event_op_Equality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22Event_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22Event_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388057, XrefRangeEnd = 388068, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas22Event_op_Inequality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22Event_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22Event_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -162,28 +218,32 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Because the stub has no parameters, it cannot convert a real value. Calling it only
             // runs the native stub.
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22Reward_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22Reward_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388079, XrefRangeEnd = 388090, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas22Reward_op_Equality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22Reward_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22Reward_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388090, XrefRangeEnd = 388101, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas22Reward_op_Inequality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22Reward_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas22Reward_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388101, XrefRangeEnd = 388112, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas23Invitation_op_Implicit()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23Invitation_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23Invitation_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -194,35 +254,40 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388112, XrefRangeEnd = 388123, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas23Invitation_op_Equality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23Invitation_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23Invitation_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388123, XrefRangeEnd = 388134, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas23Invitation_op_Inequality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23Invitation_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23Invitation_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388134, XrefRangeEnd = 388145, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas23Reward_op_Implicit()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23Reward_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23Reward_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388145, XrefRangeEnd = 388156, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas23Reward_op_Equality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23Reward_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23Reward_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388156, XrefRangeEnd = 388167, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Xmas23Reward_op_Inequality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23Reward_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Xmas23Reward_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -235,42 +300,48 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Any exception raised by the native implicit operator reaches the caller unchanged,
             // through RaiseExceptionIfNecessary.
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasDeer_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasDeer_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388178, XrefRangeEnd = 388189, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasDeer_op_Equality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasDeer_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasDeer_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388189, XrefRangeEnd = 388200, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasDeer_op_Inequality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasDeer_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasDeer_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388200, XrefRangeEnd = 388211, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasEvent23_op_Implicit()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEvent23_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEvent23_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388211, XrefRangeEnd = 388222, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasEvent23_op_Equality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEvent23_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEvent23_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388222, XrefRangeEnd = 388233, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasEvent23_op_Inequality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEvent23_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEvent23_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -281,42 +352,48 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388233, XrefRangeEnd = 388244, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasEventTree_op_Implicit()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEventTree_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEventTree_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388244, XrefRangeEnd = 388255, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasEventTree_op_Equality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEventTree_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEventTree_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388255, XrefRangeEnd = 388266, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasEventTree_op_Inequality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEventTree_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEventTree_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388266, XrefRangeEnd = 388277, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasEvilElf_op_Implicit()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEvilElf_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEvilElf_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388277, XrefRangeEnd = 388288, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasEvilElf_op_Equality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEvilElf_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEvilElf_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388288, XrefRangeEnd = 388299, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasEvilElf_op_Inequality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEvilElf_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasEvilElf_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -326,14 +403,16 @@ namespace Unity.VisualScripting.Generated.Aot
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388299, XrefRangeEnd = 388310, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasGnome_op_Implicit()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasGnome_op_Implicit_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasGnome_op_Implicit_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388310, XrefRangeEnd = 388321, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void XmasGnome_op_Equality()
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasGnome_op_Equality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasGnome_op_Equality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -342,7 +421,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // This is the final stub. If a new one is appended, its XrefRangeStart should begin at
             // 388332 to keep the run continuous.
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasGnome_op_Inequality_Public_Static_Void_0, null, (void**)null, out var exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmasGnome_op_Inequality_Public_Static_Void_0, default, (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

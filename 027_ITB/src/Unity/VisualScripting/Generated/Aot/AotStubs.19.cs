@@ -7,6 +7,47 @@ using Il2CppSystem.Runtime;
 using System;
 namespace Unity.VisualScripting.Generated.Aot {
 	public unsafe partial class AotStubs : Il2CppSystem.Object {
+		// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+		private static readonly IntPtr NativeMethodInfoPtr_XmasGnomeEventTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("XmasGnomeEventTrigger_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_XmasGnomeEventTrigger_op_Equality_Public_Static_Void_0 = StubMethod("XmasGnomeEventTrigger_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_XmasGnomeEventTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("XmasGnomeEventTrigger_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_XmasTrapGift_op_Implicit_Public_Static_Void_0 = StubMethod("XmasTrapGift_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_XmasTrapGift_op_Equality_Public_Static_Void_0 = StubMethod("XmasTrapGift_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_XmasTrapGift_op_Inequality_Public_Static_Void_0 = StubMethod("XmasTrapGift_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_TemperatureRoomsPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("TemperatureRoomsPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_TemperatureRoomsPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("TemperatureRoomsPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_TemperatureRoomsPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("TemperatureRoomsPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_ValvesPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("ValvesPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_ValvesPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("ValvesPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_ValvesPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("ValvesPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_WallDecalCode_op_Implicit_Public_Static_Void_0 = StubMethod("WallDecalCode_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_WallDecalCode_op_Equality_Public_Static_Void_0 = StubMethod("WallDecalCode_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_WallDecalCode_op_Inequality_Public_Static_Void_0 = StubMethod("WallDecalCode_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_WeightDoorPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("WeightDoorPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_WeightDoorPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("WeightDoorPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_WeightDoorPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("WeightDoorPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_CanvasScalerMatchAdjuster_op_Implicit_Public_Static_Void_0 = StubMethod("CanvasScalerMatchAdjuster_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_CanvasScalerMatchAdjuster_op_Equality_Public_Static_Void_0 = StubMethod("CanvasScalerMatchAdjuster_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_CanvasScalerMatchAdjuster_op_Inequality_Public_Static_Void_0 = StubMethod("CanvasScalerMatchAdjuster_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_Clock_op_Implicit_Public_Static_Void_0 = StubMethod("Clock_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_Clock_op_Equality_Public_Static_Void_0 = StubMethod("Clock_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_Clock_op_Inequality_Public_Static_Void_0 = StubMethod("Clock_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_AchievmentManager_op_Implicit_Public_Static_Void_0 = StubMethod("AchievmentManager_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_AchievmentManager_op_Equality_Public_Static_Void_0 = StubMethod("AchievmentManager_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_AchievmentManager_op_Inequality_Public_Static_Void_0 = StubMethod("AchievmentManager_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_AudioManager_op_Implicit_Public_Static_Void_0 = StubMethod("AudioManager_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_AudioManager_op_Equality_Public_Static_Void_0 = StubMethod("AudioManager_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_AudioManager_op_Inequality_Public_Static_Void_0 = StubMethod("AudioManager_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_CameraStackingManager_op_Implicit_Public_Static_Void_0 = StubMethod("CameraStackingManager_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_CameraStackingManager_op_Equality_Public_Static_Void_0 = StubMethod("CameraStackingManager_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_CameraStackingManager_op_Inequality_Public_Static_Void_0 = StubMethod("CameraStackingManager_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_DifficultyManager_op_Implicit_Public_Static_Void_0 = StubMethod("DifficultyManager_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_DifficultyManager_op_Equality_Public_Static_Void_0 = StubMethod("DifficultyManager_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_DifficultyManager_op_Inequality_Public_Static_Void_0 = StubMethod("DifficultyManager_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_EmblemsManager_op_Implicit_Public_Static_Void_0 = StubMethod("EmblemsManager_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_EmblemsManager_op_Equality_Public_Static_Void_0 = StubMethod("EmblemsManager_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_EmblemsManager_op_Inequality_Public_Static_Void_0 = StubMethod("EmblemsManager_op_Inequality");
+
 		/// <summary>
 		/// CallerCount(0) records that no callers of this stub were found. Its only purpose is to
 		/// keep the XmasGnomeEventTrigger implicit-conversion operator in the native build, so

@@ -9,6 +9,45 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioLowPassFilter_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioLowPassFilter_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioLowPassFilter_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioLowPassFilter_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioHighPassFilter_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AudioHighPassFilter_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioHighPassFilter_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioHighPassFilter_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioHighPassFilter_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioHighPassFilter_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioReverbFilter_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AudioReverbFilter_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioReverbFilter_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioReverbFilter_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioReverbFilter_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioReverbFilter_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioClip_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AudioClip_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioClip_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioClip_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioClip_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioClip_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioBehaviour_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AudioBehaviour_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioBehaviour_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioBehaviour_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioBehaviour_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioBehaviour_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioListener_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AudioListener_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioListener_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioListener_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioListener_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioListener_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioReverbZone_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AudioReverbZone_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioReverbZone_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioReverbZone_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioReverbZone_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioReverbZone_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioDistortionFilter_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AudioDistortionFilter_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioDistortionFilter_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioDistortionFilter_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioDistortionFilter_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioDistortionFilter_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioEchoFilter_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AudioEchoFilter_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioEchoFilter_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioEchoFilter_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioEchoFilter_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioEchoFilter_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioChorusFilter_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AudioChorusFilter_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioChorusFilter_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioChorusFilter_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioChorusFilter_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioChorusFilter_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_WebCamTexture_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_WebCamTexture_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_WebCamTexture_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_WebCamTexture_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_WebCamTexture_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_WebCamTexture_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Audio_AudioMixer_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Audio_AudioMixer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Audio_AudioMixer_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Audio_AudioMixer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Audio_AudioMixer_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Audio_AudioMixer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Audio_AudioMixerGroup_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Audio_AudioMixerGroup_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Audio_AudioMixerGroup_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Audio_AudioMixerGroup_op_Equality");
+
         /// <summary>
         /// Method <c>UnityEngine_AudioLowPassFilter_op_Equality</c>
         /// </summary>

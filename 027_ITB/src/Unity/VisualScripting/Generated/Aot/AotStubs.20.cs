@@ -6,6 +6,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_EndGameManager_op_Implicit_Public_Static_Void_0 = StubMethod("EndGameManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_EndGameManager_op_Equality_Public_Static_Void_0 = StubMethod("EndGameManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_EndGameManager_op_Inequality_Public_Static_Void_0 = StubMethod("EndGameManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GameInitManager_op_Implicit_Public_Static_Void_0 = StubMethod("GameInitManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GameInitManager_op_Equality_Public_Static_Void_0 = StubMethod("GameInitManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GameInitManager_op_Inequality_Public_Static_Void_0 = StubMethod("GameInitManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GameManager_op_Implicit_Public_Static_Void_0 = StubMethod("GameManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GameManager_op_Equality_Public_Static_Void_0 = StubMethod("GameManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GameManager_op_Inequality_Public_Static_Void_0 = StubMethod("GameManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GamePadManager_op_Implicit_Public_Static_Void_0 = StubMethod("GamePadManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GamePadManager_op_Equality_Public_Static_Void_0 = StubMethod("GamePadManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GamePadManager_op_Inequality_Public_Static_Void_0 = StubMethod("GamePadManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PauseManager_op_Implicit_Public_Static_Void_0 = StubMethod("PauseManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PauseManager_op_Equality_Public_Static_Void_0 = StubMethod("PauseManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PauseManager_op_Inequality_Public_Static_Void_0 = StubMethod("PauseManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ScreenEffectsManager_op_Implicit_Public_Static_Void_0 = StubMethod("ScreenEffectsManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ScreenEffectsManager_op_Equality_Public_Static_Void_0 = StubMethod("ScreenEffectsManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ScreenEffectsManager_op_Inequality_Public_Static_Void_0 = StubMethod("ScreenEffectsManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UIManager_op_Implicit_Public_Static_Void_0 = StubMethod("UIManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UIManager_op_Equality_Public_Static_Void_0 = StubMethod("UIManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UIManager_op_Inequality_Public_Static_Void_0 = StubMethod("UIManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SupabaseAuth_op_Implicit_Public_Static_Void_0 = StubMethod("SupabaseAuth_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SupabaseAuth_op_Equality_Public_Static_Void_0 = StubMethod("SupabaseAuth_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SupabaseAuth_op_Inequality_Public_Static_Void_0 = StubMethod("SupabaseAuth_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SupabaseClient_op_Implicit_Public_Static_Void_0 = StubMethod("SupabaseClient_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SupabaseClient_op_Equality_Public_Static_Void_0 = StubMethod("SupabaseClient_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SupabaseClient_op_Inequality_Public_Static_Void_0 = StubMethod("SupabaseClient_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FeedbackUI_op_Implicit_Public_Static_Void_0 = StubMethod("FeedbackUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FeedbackUI_op_Equality_Public_Static_Void_0 = StubMethod("FeedbackUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FeedbackUI_op_Inequality_Public_Static_Void_0 = StubMethod("FeedbackUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ProposalRowUI_op_Implicit_Public_Static_Void_0 = StubMethod("ProposalRowUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ProposalRowUI_op_Equality_Public_Static_Void_0 = StubMethod("ProposalRowUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ProposalRowUI_op_Inequality_Public_Static_Void_0 = StubMethod("ProposalRowUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ReportRowUI_op_Implicit_Public_Static_Void_0 = StubMethod("ReportRowUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ReportRowUI_op_Equality_Public_Static_Void_0 = StubMethod("ReportRowUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ReportRowUI_op_Inequality_Public_Static_Void_0 = StubMethod("ReportRowUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RadialGrid_op_Implicit_Public_Static_Void_0 = StubMethod("RadialGrid_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RadialGrid_op_Equality_Public_Static_Void_0 = StubMethod("RadialGrid_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RadialGrid_op_Inequality_Public_Static_Void_0 = StubMethod("RadialGrid_op_Inequality");
+
         /// <summary>
         /// The stub returns void and takes no operands. Whatever the native implicit conversion
         /// produces is never handed back to managed callers, so the call is only useful for

@@ -17,6 +17,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
 	public partial class AotStubs : Il2CppSystem.Object
 	{
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_VoiceChat_op_Implicit_Public_Static_Void_0 = StubMethod("VoiceChat_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_VoiceChat_op_Equality_Public_Static_Void_0 = StubMethod("VoiceChat_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_VoiceChat_op_Inequality_Public_Static_Void_0 = StubMethod("VoiceChat_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BaseInteractor_op_Implicit_Public_Static_Void_0 = StubMethod("BaseInteractor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BaseInteractor_op_Equality_Public_Static_Void_0 = StubMethod("BaseInteractor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BaseInteractor_op_Inequality_Public_Static_Void_0 = StubMethod("BaseInteractor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BasePlayerController_op_Implicit_Public_Static_Void_0 = StubMethod("BasePlayerController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BasePlayerController_op_Equality_Public_Static_Void_0 = StubMethod("BasePlayerController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BasePlayerController_op_Inequality_Public_Static_Void_0 = StubMethod("BasePlayerController_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GhostPlayerController_op_Implicit_Public_Static_Void_0 = StubMethod("GhostPlayerController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GhostPlayerController_op_Equality_Public_Static_Void_0 = StubMethod("GhostPlayerController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GhostPlayerController_op_Inequality_Public_Static_Void_0 = StubMethod("GhostPlayerController_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_LobbyPlayer_op_Implicit_Public_Static_Void_0 = StubMethod("LobbyPlayer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_LobbyPlayer_op_Equality_Public_Static_Void_0 = StubMethod("LobbyPlayer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_LobbyPlayer_op_Inequality_Public_Static_Void_0 = StubMethod("LobbyPlayer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_NetworkPlayerInfo_op_Implicit_Public_Static_Void_0 = StubMethod("NetworkPlayerInfo_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_NetworkPlayerInfo_op_Equality_Public_Static_Void_0 = StubMethod("NetworkPlayerInfo_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_NetworkPlayerInfo_op_Inequality_Public_Static_Void_0 = StubMethod("NetworkPlayerInfo_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerCamera_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerCamera_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerCamera_op_Equality_Public_Static_Void_0 = StubMethod("PlayerCamera_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerCamera_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerCamera_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerComponents_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerComponents_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerComponents_op_Equality_Public_Static_Void_0 = StubMethod("PlayerComponents_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerComponents_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerComponents_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerController_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerController_op_Equality_Public_Static_Void_0 = StubMethod("PlayerController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerController_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerController_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerCustomAnimsOverrider_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerCustomAnimsOverrider_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerCustomAnimsOverrider_op_Equality_Public_Static_Void_0 = StubMethod("PlayerCustomAnimsOverrider_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerCustomAnimsOverrider_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerCustomAnimsOverrider_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerFootsteps_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerFootsteps_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerFootsteps_op_Equality_Public_Static_Void_0 = StubMethod("PlayerFootsteps_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerFootsteps_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerFootsteps_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerGear_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerGear_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerGear_op_Equality_Public_Static_Void_0 = StubMethod("PlayerGear_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerGear_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerGear_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerInteract_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerInteract_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerInteract_op_Equality_Public_Static_Void_0 = StubMethod("PlayerInteract_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerInteract_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerInteract_op_Inequality");
+
         /// <summary>
         /// Every stub here is static and takes no arguments, so the native method pointer is the
         /// only per-stub input. The range 390048 to 390059 holds 11 cross-reference entries. Each

@@ -10,6 +10,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerInventory_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerInventory_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerInventory_op_Equality_Public_Static_Void_0 = StubMethod("PlayerInventory_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerInventory_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerInventory_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerMap_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerMap_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerMap_op_Equality_Public_Static_Void_0 = StubMethod("PlayerMap_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerMap_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerMap_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerRespawnHandler_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerRespawnHandler_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerRespawnHandler_op_Equality_Public_Static_Void_0 = StubMethod("PlayerRespawnHandler_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerRespawnHandler_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerRespawnHandler_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerSkin_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerSkin_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerSkin_op_Equality_Public_Static_Void_0 = StubMethod("PlayerSkin_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerSkin_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerSkin_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerStats_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerStats_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerStats_op_Equality_Public_Static_Void_0 = StubMethod("PlayerStats_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerStats_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerStats_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerTriggerDetection_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerTriggerDetection_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerTriggerDetection_op_Equality_Public_Static_Void_0 = StubMethod("PlayerTriggerDetection_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerTriggerDetection_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerTriggerDetection_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerVoiceChat_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerVoiceChat_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerVoiceChat_op_Equality_Public_Static_Void_0 = StubMethod("PlayerVoiceChat_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerVoiceChat_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerVoiceChat_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BacteriaPlayerController_op_Implicit_Public_Static_Void_0 = StubMethod("BacteriaPlayerController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BacteriaPlayerController_op_Equality_Public_Static_Void_0 = StubMethod("BacteriaPlayerController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BacteriaPlayerController_op_Inequality_Public_Static_Void_0 = StubMethod("BacteriaPlayerController_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BaseMonsterController_op_Implicit_Public_Static_Void_0 = StubMethod("BaseMonsterController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BaseMonsterController_op_Equality_Public_Static_Void_0 = StubMethod("BaseMonsterController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BaseMonsterController_op_Inequality_Public_Static_Void_0 = StubMethod("BaseMonsterController_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CreatureEventReceiver_op_Implicit_Public_Static_Void_0 = StubMethod("CreatureEventReceiver_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CreatureEventReceiver_op_Equality_Public_Static_Void_0 = StubMethod("CreatureEventReceiver_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CreatureEventReceiver_op_Inequality_Public_Static_Void_0 = StubMethod("CreatureEventReceiver_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CreaturePlayerStats_op_Implicit_Public_Static_Void_0 = StubMethod("CreaturePlayerStats_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CreaturePlayerStats_op_Equality_Public_Static_Void_0 = StubMethod("CreaturePlayerStats_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CreaturePlayerStats_op_Inequality_Public_Static_Void_0 = StubMethod("CreaturePlayerStats_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_HoundPlayerController_op_Implicit_Public_Static_Void_0 = StubMethod("HoundPlayerController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_HoundPlayerController_op_Equality_Public_Static_Void_0 = StubMethod("HoundPlayerController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_HoundPlayerController_op_Inequality_Public_Static_Void_0 = StubMethod("HoundPlayerController_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerPlayerController_op_Implicit_Public_Static_Void_0 = StubMethod("PartygoerPlayerController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerPlayerController_op_Equality_Public_Static_Void_0 = StubMethod("PartygoerPlayerController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerPlayerController_op_Inequality_Public_Static_Void_0 = StubMethod("PartygoerPlayerController_op_Inequality");
+
         /// <summary>
         /// Calls the static native stub that keeps the PlayerInventory conversion operator compiled
         /// into the native build. It takes no input and returns nothing. The native call fixes the

@@ -6,6 +6,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_EnergyStatePanelManager_op_Implicit_Public_Static_Void_0 = StubMethod("EnergyStatePanelManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_EnergyStatePanelManager_op_Equality_Public_Static_Void_0 = StubMethod("EnergyStatePanelManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_EnergyStatePanelManager_op_Inequality_Public_Static_Void_0 = StubMethod("EnergyStatePanelManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SeriesLightBlackout_op_Implicit_Public_Static_Void_0 = StubMethod("SeriesLightBlackout_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SeriesLightBlackout_op_Equality_Public_Static_Void_0 = StubMethod("SeriesLightBlackout_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SeriesLightBlackout_op_Inequality_Public_Static_Void_0 = StubMethod("SeriesLightBlackout_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationAccessMachine_op_Implicit_Public_Static_Void_0 = StubMethod("TrainstationAccessMachine_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationAccessMachine_op_Equality_Public_Static_Void_0 = StubMethod("TrainstationAccessMachine_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationAccessMachine_op_Inequality_Public_Static_Void_0 = StubMethod("TrainstationAccessMachine_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationFlickerObject_op_Implicit_Public_Static_Void_0 = StubMethod("TrainstationFlickerObject_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationFlickerObject_op_Equality_Public_Static_Void_0 = StubMethod("TrainstationFlickerObject_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationFlickerObject_op_Inequality_Public_Static_Void_0 = StubMethod("TrainstationFlickerObject_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationGenerator_op_Implicit_Public_Static_Void_0 = StubMethod("TrainstationGenerator_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationGenerator_op_Equality_Public_Static_Void_0 = StubMethod("TrainstationGenerator_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationGenerator_op_Inequality_Public_Static_Void_0 = StubMethod("TrainstationGenerator_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationHandlers_op_Implicit_Public_Static_Void_0 = StubMethod("TrainstationHandlers_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationHandlers_op_Equality_Public_Static_Void_0 = StubMethod("TrainstationHandlers_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationHandlers_op_Inequality_Public_Static_Void_0 = StubMethod("TrainstationHandlers_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationManager_op_Implicit_Public_Static_Void_0 = StubMethod("TrainstationManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationManager_op_Equality_Public_Static_Void_0 = StubMethod("TrainstationManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationManager_op_Inequality_Public_Static_Void_0 = StubMethod("TrainstationManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationPhotoCabine_op_Implicit_Public_Static_Void_0 = StubMethod("TrainstationPhotoCabine_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationPhotoCabine_op_Equality_Public_Static_Void_0 = StubMethod("TrainstationPhotoCabine_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationPhotoCabine_op_Inequality_Public_Static_Void_0 = StubMethod("TrainstationPhotoCabine_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationPhotoGrid_op_Implicit_Public_Static_Void_0 = StubMethod("TrainstationPhotoGrid_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationPhotoGrid_op_Equality_Public_Static_Void_0 = StubMethod("TrainstationPhotoGrid_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationPhotoGrid_op_Inequality_Public_Static_Void_0 = StubMethod("TrainstationPhotoGrid_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationTicketMachine_op_Implicit_Public_Static_Void_0 = StubMethod("TrainstationTicketMachine_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationTicketMachine_op_Equality_Public_Static_Void_0 = StubMethod("TrainstationTicketMachine_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TrainstationTicketMachine_op_Inequality_Public_Static_Void_0 = StubMethod("TrainstationTicketMachine_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BakedLightmapCached_op_Implicit_Public_Static_Void_0 = StubMethod("BakedLightmapCached_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BakedLightmapCached_op_Equality_Public_Static_Void_0 = StubMethod("BakedLightmapCached_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BakedLightmapCached_op_Inequality_Public_Static_Void_0 = StubMethod("BakedLightmapCached_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DebugWindow_op_Implicit_Public_Static_Void_0 = StubMethod("DebugWindow_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DebugWindow_op_Equality_Public_Static_Void_0 = StubMethod("DebugWindow_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DebugWindow_op_Inequality_Public_Static_Void_0 = StubMethod("DebugWindow_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DoorspawnTESTING_op_Implicit_Public_Static_Void_0 = StubMethod("DoorspawnTESTING_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DoorspawnTESTING_op_Equality_Public_Static_Void_0 = StubMethod("DoorspawnTESTING_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DoorspawnTESTING_op_Inequality_Public_Static_Void_0 = StubMethod("DoorspawnTESTING_op_Inequality");
+
         /// <summary>
         /// Every stub in this class has the same shape: it takes no arguments, returns nothing, and
         /// only forwards to the native method whose info pointer is named after it. The stubs exist

@@ -5,6 +5,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
 	public partial class AotStubs : Il2CppSystem.Object
 	{
+		// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+		private static readonly IntPtr NativeMethodInfoPtr_DrinkAngleTest_op_Implicit_Public_Static_Void_0 = StubMethod("DrinkAngleTest_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_DrinkAngleTest_op_Equality_Public_Static_Void_0 = StubMethod("DrinkAngleTest_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_DrinkAngleTest_op_Inequality_Public_Static_Void_0 = StubMethod("DrinkAngleTest_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_FeedbackLoginTest_op_Implicit_Public_Static_Void_0 = StubMethod("FeedbackLoginTest_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_FeedbackLoginTest_op_Equality_Public_Static_Void_0 = StubMethod("FeedbackLoginTest_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_FeedbackLoginTest_op_Inequality_Public_Static_Void_0 = StubMethod("FeedbackLoginTest_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_GameNetManagerTest_op_Implicit_Public_Static_Void_0 = StubMethod("GameNetManagerTest_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_GameNetManagerTest_op_Equality_Public_Static_Void_0 = StubMethod("GameNetManagerTest_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_GameNetManagerTest_op_Inequality_Public_Static_Void_0 = StubMethod("GameNetManagerTest_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_HideAnimTest_op_Implicit_Public_Static_Void_0 = StubMethod("HideAnimTest_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_HideAnimTest_op_Equality_Public_Static_Void_0 = StubMethod("HideAnimTest_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_HideAnimTest_op_Inequality_Public_Static_Void_0 = StubMethod("HideAnimTest_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_InteractBoundsDisplayer_op_Implicit_Public_Static_Void_0 = StubMethod("InteractBoundsDisplayer_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_InteractBoundsDisplayer_op_Equality_Public_Static_Void_0 = StubMethod("InteractBoundsDisplayer_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_InteractBoundsDisplayer_op_Inequality_Public_Static_Void_0 = StubMethod("InteractBoundsDisplayer_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_JumspcareTest_op_Implicit_Public_Static_Void_0 = StubMethod("JumspcareTest_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_JumspcareTest_op_Equality_Public_Static_Void_0 = StubMethod("JumspcareTest_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_JumspcareTest_op_Inequality_Public_Static_Void_0 = StubMethod("JumspcareTest_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LevelUnlockerMenuTest_op_Implicit_Public_Static_Void_0 = StubMethod("LevelUnlockerMenuTest_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LevelUnlockerMenuTest_op_Equality_Public_Static_Void_0 = StubMethod("LevelUnlockerMenuTest_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LevelUnlockerMenuTest_op_Inequality_Public_Static_Void_0 = StubMethod("LevelUnlockerMenuTest_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightDebuger_op_Implicit_Public_Static_Void_0 = StubMethod("LightDebuger_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightDebuger_op_Equality_Public_Static_Void_0 = StubMethod("LightDebuger_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightDebuger_op_Inequality_Public_Static_Void_0 = StubMethod("LightDebuger_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightProbeTest_op_Implicit_Public_Static_Void_0 = StubMethod("LightProbeTest_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightProbeTest_op_Equality_Public_Static_Void_0 = StubMethod("LightProbeTest_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightProbeTest_op_Inequality_Public_Static_Void_0 = StubMethod("LightProbeTest_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_MiscTest_op_Implicit_Public_Static_Void_0 = StubMethod("MiscTest_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_MiscTest_op_Equality_Public_Static_Void_0 = StubMethod("MiscTest_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_MiscTest_op_Inequality_Public_Static_Void_0 = StubMethod("MiscTest_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_MovementTrace_op_Implicit_Public_Static_Void_0 = StubMethod("MovementTrace_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_MovementTrace_op_Equality_Public_Static_Void_0 = StubMethod("MovementTrace_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_MovementTrace_op_Inequality_Public_Static_Void_0 = StubMethod("MovementTrace_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_ObjectiveTest_op_Implicit_Public_Static_Void_0 = StubMethod("ObjectiveTest_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_ObjectiveTest_op_Equality_Public_Static_Void_0 = StubMethod("ObjectiveTest_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_ObjectiveTest_op_Inequality_Public_Static_Void_0 = StubMethod("ObjectiveTest_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_PuzzleTemplateTest_op_Implicit_Public_Static_Void_0 = StubMethod("PuzzleTemplateTest_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_PuzzleTemplateTest_op_Equality_Public_Static_Void_0 = StubMethod("PuzzleTemplateTest_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_PuzzleTemplateTest_op_Inequality_Public_Static_Void_0 = StubMethod("PuzzleTemplateTest_op_Inequality");
+
 		/// <summary>
 		/// Every stub in this class has the same shape: no arguments, no return value, a static
 		/// call through a cached native method pointer, then a rethrow of any native exception.

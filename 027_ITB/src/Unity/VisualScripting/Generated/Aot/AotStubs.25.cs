@@ -12,6 +12,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_LevelSelectSlot_op_Implicit_Public_Static_Void_0 = StubMethod("LevelSelectSlot_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_LevelSelectSlot_op_Equality_Public_Static_Void_0 = StubMethod("LevelSelectSlot_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_LevelSelectSlot_op_Inequality_Public_Static_Void_0 = StubMethod("LevelSelectSlot_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_LightFadeController_op_Implicit_Public_Static_Void_0 = StubMethod("LightFadeController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_LightFadeController_op_Equality_Public_Static_Void_0 = StubMethod("LightFadeController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_LightFadeController_op_Inequality_Public_Static_Void_0 = StubMethod("LightFadeController_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_LoadingScreenController_op_Implicit_Public_Static_Void_0 = StubMethod("LoadingScreenController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_LoadingScreenController_op_Equality_Public_Static_Void_0 = StubMethod("LoadingScreenController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_LoadingScreenController_op_Inequality_Public_Static_Void_0 = StubMethod("LoadingScreenController_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_LoadingSquadMember_op_Implicit_Public_Static_Void_0 = StubMethod("LoadingSquadMember_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_LoadingSquadMember_op_Equality_Public_Static_Void_0 = StubMethod("LoadingSquadMember_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_LoadingSquadMember_op_Inequality_Public_Static_Void_0 = StubMethod("LoadingSquadMember_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_LobbyUI_op_Implicit_Public_Static_Void_0 = StubMethod("LobbyUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_LobbyUI_op_Equality_Public_Static_Void_0 = StubMethod("LobbyUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_LobbyUI_op_Inequality_Public_Static_Void_0 = StubMethod("LobbyUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_LootUI_op_Implicit_Public_Static_Void_0 = StubMethod("LootUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_LootUI_op_Equality_Public_Static_Void_0 = StubMethod("LootUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_LootUI_op_Inequality_Public_Static_Void_0 = StubMethod("LootUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MainMenuUI_op_Implicit_Public_Static_Void_0 = StubMethod("MainMenuUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MainMenuUI_op_Equality_Public_Static_Void_0 = StubMethod("MainMenuUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MainMenuUI_op_Inequality_Public_Static_Void_0 = StubMethod("MainMenuUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ManualConnectUI_op_Implicit_Public_Static_Void_0 = StubMethod("ManualConnectUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ManualConnectUI_op_Equality_Public_Static_Void_0 = StubMethod("ManualConnectUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ManualConnectUI_op_Inequality_Public_Static_Void_0 = StubMethod("ManualConnectUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmaingErrorUI_op_Implicit_Public_Static_Void_0 = StubMethod("MatchmaingErrorUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmaingErrorUI_op_Equality_Public_Static_Void_0 = StubMethod("MatchmaingErrorUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmaingErrorUI_op_Inequality_Public_Static_Void_0 = StubMethod("MatchmaingErrorUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmakingDetailPanel_op_Implicit_Public_Static_Void_0 = StubMethod("MatchmakingDetailPanel_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmakingDetailPanel_op_Equality_Public_Static_Void_0 = StubMethod("MatchmakingDetailPanel_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmakingDetailPanel_op_Inequality_Public_Static_Void_0 = StubMethod("MatchmakingDetailPanel_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmakingSlotUI_op_Implicit_Public_Static_Void_0 = StubMethod("MatchmakingSlotUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmakingSlotUI_op_Equality_Public_Static_Void_0 = StubMethod("MatchmakingSlotUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmakingSlotUI_op_Inequality_Public_Static_Void_0 = StubMethod("MatchmakingSlotUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmakingSquadSlot_op_Implicit_Public_Static_Void_0 = StubMethod("MatchmakingSquadSlot_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmakingSquadSlot_op_Equality_Public_Static_Void_0 = StubMethod("MatchmakingSquadSlot_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmakingSquadSlot_op_Inequality_Public_Static_Void_0 = StubMethod("MatchmakingSquadSlot_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmakingUI_op_Implicit_Public_Static_Void_0 = StubMethod("MatchmakingUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmakingUI_op_Equality_Public_Static_Void_0 = StubMethod("MatchmakingUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MatchmakingUI_op_Inequality_Public_Static_Void_0 = StubMethod("MatchmakingUI_op_Inequality");
+
         /// <summary>
         /// This forwards to the native static of the same name and takes no input. The scan ranges
         /// of neighbouring stubs are back to back and 11 wide, for example 394338 to 394349 here,

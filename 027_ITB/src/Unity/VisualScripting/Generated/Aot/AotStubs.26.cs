@@ -9,6 +9,47 @@ namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+	// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+	private static readonly IntPtr NativeMethodInfoPtr_MenuLevelSlot_op_Implicit_Public_Static_Void_0 = StubMethod("MenuLevelSlot_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_MenuLevelSlot_op_Equality_Public_Static_Void_0 = StubMethod("MenuLevelSlot_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MenuLevelSlot_op_Inequality_Public_Static_Void_0 = StubMethod("MenuLevelSlot_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_MenuMatchInfoUI_op_Implicit_Public_Static_Void_0 = StubMethod("MenuMatchInfoUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_MenuMatchInfoUI_op_Equality_Public_Static_Void_0 = StubMethod("MenuMatchInfoUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MenuMatchInfoUI_op_Inequality_Public_Static_Void_0 = StubMethod("MenuMatchInfoUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_MenuOptionsFitter_op_Implicit_Public_Static_Void_0 = StubMethod("MenuOptionsFitter_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_MenuOptionsFitter_op_Equality_Public_Static_Void_0 = StubMethod("MenuOptionsFitter_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MenuOptionsFitter_op_Inequality_Public_Static_Void_0 = StubMethod("MenuOptionsFitter_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_ModdingMenuTabUI_op_Implicit_Public_Static_Void_0 = StubMethod("ModdingMenuTabUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_ModdingMenuTabUI_op_Equality_Public_Static_Void_0 = StubMethod("ModdingMenuTabUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_ModdingMenuTabUI_op_Inequality_Public_Static_Void_0 = StubMethod("ModdingMenuTabUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_MoveSensorUI_op_Implicit_Public_Static_Void_0 = StubMethod("MoveSensorUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_MoveSensorUI_op_Equality_Public_Static_Void_0 = StubMethod("MoveSensorUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MoveSensorUI_op_Inequality_Public_Static_Void_0 = StubMethod("MoveSensorUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_NicknameText_op_Implicit_Public_Static_Void_0 = StubMethod("NicknameText_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_NicknameText_op_Equality_Public_Static_Void_0 = StubMethod("NicknameText_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_NicknameText_op_Inequality_Public_Static_Void_0 = StubMethod("NicknameText_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_NumpadUI_op_Implicit_Public_Static_Void_0 = StubMethod("NumpadUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_NumpadUI_op_Equality_Public_Static_Void_0 = StubMethod("NumpadUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_NumpadUI_op_Inequality_Public_Static_Void_0 = StubMethod("NumpadUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_OnButtonSelectEventChangeText_op_Implicit_Public_Static_Void_0 = StubMethod("OnButtonSelectEventChangeText_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_OnButtonSelectEventChangeText_op_Equality_Public_Static_Void_0 = StubMethod("OnButtonSelectEventChangeText_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_OnButtonSelectEventChangeText_op_Inequality_Public_Static_Void_0 = StubMethod("OnButtonSelectEventChangeText_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelectOverlayUI_op_Implicit_Public_Static_Void_0 = StubMethod("OnSelectOverlayUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelectOverlayUI_op_Equality_Public_Static_Void_0 = StubMethod("OnSelectOverlayUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelectOverlayUI_op_Inequality_Public_Static_Void_0 = StubMethod("OnSelectOverlayUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_OnValueChangeText_op_Implicit_Public_Static_Void_0 = StubMethod("OnValueChangeText_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_OnValueChangeText_op_Equality_Public_Static_Void_0 = StubMethod("OnValueChangeText_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_OnValueChangeText_op_Inequality_Public_Static_Void_0 = StubMethod("OnValueChangeText_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_OptionListSelection_op_Implicit_Public_Static_Void_0 = StubMethod("OptionListSelection_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_OptionListSelection_op_Equality_Public_Static_Void_0 = StubMethod("OptionListSelection_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_OptionListSelection_op_Inequality_Public_Static_Void_0 = StubMethod("OptionListSelection_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_PasswordComputerUI_op_Implicit_Public_Static_Void_0 = StubMethod("PasswordComputerUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_PasswordComputerUI_op_Equality_Public_Static_Void_0 = StubMethod("PasswordComputerUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_PasswordComputerUI_op_Inequality_Public_Static_Void_0 = StubMethod("PasswordComputerUI_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_PauseMenuUI_op_Implicit_Public_Static_Void_0 = StubMethod("PauseMenuUI_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_PauseMenuUI_op_Equality_Public_Static_Void_0 = StubMethod("PauseMenuUI_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_PauseMenuUI_op_Inequality_Public_Static_Void_0 = StubMethod("PauseMenuUI_op_Inequality");
+
 	/// <summary>
 	/// Every stub here follows the same shape: it takes no arguments, returns nothing, and forwards
 	/// to one native static method through its cached method-info pointer. CallerCount(0) records

@@ -4,10 +4,50 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using Unity.VisualScripting;
-using Unity.VisualScripting.FullSerializer;
 namespace Unity.VisualScripting.Generated.Aot; 
 public partial class AotStubs :Il2CppSystem.Object
 {
+	// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+	private static readonly IntPtr NativeMethodInfoPtr_AchievementTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("AchievementTrigger_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_AchievementTrigger_op_Equality_Public_Static_Void_0 = StubMethod("AchievementTrigger_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_AchievementTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("AchievementTrigger_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_AirVent_op_Implicit_Public_Static_Void_0 = StubMethod("AirVent_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_AirVent_op_Equality_Public_Static_Void_0 = StubMethod("AirVent_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_AirVent_op_Inequality_Public_Static_Void_0 = StubMethod("AirVent_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_AirVentManager_op_Implicit_Public_Static_Void_0 = StubMethod("AirVentManager_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_AirVentManager_op_Equality_Public_Static_Void_0 = StubMethod("AirVentManager_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_AirVentManager_op_Inequality_Public_Static_Void_0 = StubMethod("AirVentManager_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_AnimatedDoor_op_Implicit_Public_Static_Void_0 = StubMethod("AnimatedDoor_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_AnimatedDoor_op_Equality_Public_Static_Void_0 = StubMethod("AnimatedDoor_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_AnimatedDoor_op_Inequality_Public_Static_Void_0 = StubMethod("AnimatedDoor_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_AntenaPropSimple_op_Implicit_Public_Static_Void_0 = StubMethod("AntenaPropSimple_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_AntenaPropSimple_op_Equality_Public_Static_Void_0 = StubMethod("AntenaPropSimple_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_AntenaPropSimple_op_Inequality_Public_Static_Void_0 = StubMethod("AntenaPropSimple_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_AntennaProp_op_Implicit_Public_Static_Void_0 = StubMethod("AntennaProp_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_AntennaProp_op_Equality_Public_Static_Void_0 = StubMethod("AntennaProp_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_AntennaProp_op_Inequality_Public_Static_Void_0 = StubMethod("AntennaProp_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_AntennasNote_op_Implicit_Public_Static_Void_0 = StubMethod("AntennasNote_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_AntennasNote_op_Equality_Public_Static_Void_0 = StubMethod("AntennasNote_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_AntennasNote_op_Inequality_Public_Static_Void_0 = StubMethod("AntennasNote_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_AntennasPuzzle_SpawnZone_op_Implicit_Public_Static_Void_0 = StubMethod("AntennasPuzzle_SpawnZone_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_AntennasPuzzle_SpawnZone_op_Equality_Public_Static_Void_0 = StubMethod("AntennasPuzzle_SpawnZone_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_AntennasPuzzle_SpawnZone_op_Inequality_Public_Static_Void_0 = StubMethod("AntennasPuzzle_SpawnZone_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_ArtFrame_op_Implicit_Public_Static_Void_0 = StubMethod("ArtFrame_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_ArtFrame_op_Equality_Public_Static_Void_0 = StubMethod("ArtFrame_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_ArtFrame_op_Inequality_Public_Static_Void_0 = StubMethod("ArtFrame_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_AttachableObjects_op_Implicit_Public_Static_Void_0 = StubMethod("AttachableObjects_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_AttachableObjects_op_Equality_Public_Static_Void_0 = StubMethod("AttachableObjects_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_AttachableObjects_op_Inequality_Public_Static_Void_0 = StubMethod("AttachableObjects_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_AutoCameraConfig_op_Implicit_Public_Static_Void_0 = StubMethod("AutoCameraConfig_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_AutoCameraConfig_op_Equality_Public_Static_Void_0 = StubMethod("AutoCameraConfig_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_AutoCameraConfig_op_Inequality_Public_Static_Void_0 = StubMethod("AutoCameraConfig_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_AutoDepthOfFieldConfig_op_Implicit_Public_Static_Void_0 = StubMethod("AutoDepthOfFieldConfig_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_AutoDepthOfFieldConfig_op_Equality_Public_Static_Void_0 = StubMethod("AutoDepthOfFieldConfig_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_AutoDepthOfFieldConfig_op_Inequality_Public_Static_Void_0 = StubMethod("AutoDepthOfFieldConfig_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_AutoExposureOverwriteZone_op_Implicit_Public_Static_Void_0 = StubMethod("AutoExposureOverwriteZone_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_AutoExposureOverwriteZone_op_Equality_Public_Static_Void_0 = StubMethod("AutoExposureOverwriteZone_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_AutoExposureOverwriteZone_op_Inequality_Public_Static_Void_0 = StubMethod("AutoExposureOverwriteZone_op_Inequality");
+
 	/// <summary>
 	/// Keeps the native implicit conversion for AchievementTrigger reachable in the ahead-of-time
 	/// build. The call takes no arguments and yields nothing, so it exists only to invoke the

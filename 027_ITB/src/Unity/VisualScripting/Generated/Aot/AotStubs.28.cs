@@ -15,6 +15,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_Chair_op_Implicit_Public_Static_Void_0 = StubMethod("Chair_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Chair_op_Equality_Public_Static_Void_0 = StubMethod("Chair_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Chair_op_Inequality_Public_Static_Void_0 = StubMethod("Chair_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ChaliceStand_op_Implicit_Public_Static_Void_0 = StubMethod("ChaliceStand_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ChaliceStand_op_Equality_Public_Static_Void_0 = StubMethod("ChaliceStand_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ChaliceStand_op_Inequality_Public_Static_Void_0 = StubMethod("ChaliceStand_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CharacterAnimEvents_op_Implicit_Public_Static_Void_0 = StubMethod("CharacterAnimEvents_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CharacterAnimEvents_op_Equality_Public_Static_Void_0 = StubMethod("CharacterAnimEvents_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CharacterAnimEvents_op_Inequality_Public_Static_Void_0 = StubMethod("CharacterAnimEvents_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Chimney_op_Implicit_Public_Static_Void_0 = StubMethod("Chimney_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Chimney_op_Equality_Public_Static_Void_0 = StubMethod("Chimney_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Chimney_op_Inequality_Public_Static_Void_0 = StubMethod("Chimney_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinematicCameraSetup_op_Implicit_Public_Static_Void_0 = StubMethod("CinematicCameraSetup_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CinematicCameraSetup_op_Equality_Public_Static_Void_0 = StubMethod("CinematicCameraSetup_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinematicCameraSetup_op_Inequality_Public_Static_Void_0 = StubMethod("CinematicCameraSetup_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinematicSkip_op_Implicit_Public_Static_Void_0 = StubMethod("CinematicSkip_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CinematicSkip_op_Equality_Public_Static_Void_0 = StubMethod("CinematicSkip_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinematicSkip_op_Inequality_Public_Static_Void_0 = StubMethod("CinematicSkip_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinematicTimeline_op_Implicit_Public_Static_Void_0 = StubMethod("CinematicTimeline_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CinematicTimeline_op_Equality_Public_Static_Void_0 = StubMethod("CinematicTimeline_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinematicTimeline_op_Inequality_Public_Static_Void_0 = StubMethod("CinematicTimeline_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ClockPuzzleNote_op_Implicit_Public_Static_Void_0 = StubMethod("ClockPuzzleNote_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ClockPuzzleNote_op_Equality_Public_Static_Void_0 = StubMethod("ClockPuzzleNote_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ClockPuzzleNote_op_Inequality_Public_Static_Void_0 = StubMethod("ClockPuzzleNote_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ClothCollider_op_Implicit_Public_Static_Void_0 = StubMethod("ClothCollider_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ClothCollider_op_Equality_Public_Static_Void_0 = StubMethod("ClothCollider_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ClothCollider_op_Inequality_Public_Static_Void_0 = StubMethod("ClothCollider_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ClothCollidersSetup_op_Implicit_Public_Static_Void_0 = StubMethod("ClothCollidersSetup_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ClothCollidersSetup_op_Equality_Public_Static_Void_0 = StubMethod("ClothCollidersSetup_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ClothCollidersSetup_op_Inequality_Public_Static_Void_0 = StubMethod("ClothCollidersSetup_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cloverlock_op_Implicit_Public_Static_Void_0 = StubMethod("Cloverlock_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cloverlock_op_Equality_Public_Static_Void_0 = StubMethod("Cloverlock_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cloverlock_op_Inequality_Public_Static_Void_0 = StubMethod("Cloverlock_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CnematicAutoSkin_op_Implicit_Public_Static_Void_0 = StubMethod("CnematicAutoSkin_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CnematicAutoSkin_op_Equality_Public_Static_Void_0 = StubMethod("CnematicAutoSkin_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CnematicAutoSkin_op_Inequality_Public_Static_Void_0 = StubMethod("CnematicAutoSkin_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CodelockNote_op_Implicit_Public_Static_Void_0 = StubMethod("CodelockNote_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CodelockNote_op_Equality_Public_Static_Void_0 = StubMethod("CodelockNote_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CodelockNote_op_Inequality_Public_Static_Void_0 = StubMethod("CodelockNote_op_Inequality");
+
         /// <summary>
         /// CallerCount(0) records that no managed caller was found. These stubs exist so the
         /// ahead-of-time entry points are kept; they do not serve any call path shown here.

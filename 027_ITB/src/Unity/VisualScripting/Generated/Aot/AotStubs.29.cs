@@ -10,6 +10,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_CollectionBottle_op_Implicit_Public_Static_Void_0 = StubMethod("CollectionBottle_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CollectionBottle_op_Equality_Public_Static_Void_0 = StubMethod("CollectionBottle_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CollectionBottle_op_Inequality_Public_Static_Void_0 = StubMethod("CollectionBottle_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CollectionBottleObject_op_Implicit_Public_Static_Void_0 = StubMethod("CollectionBottleObject_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CollectionBottleObject_op_Equality_Public_Static_Void_0 = StubMethod("CollectionBottleObject_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CollectionBottleObject_op_Inequality_Public_Static_Void_0 = StubMethod("CollectionBottleObject_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CommsRadioItem_op_Implicit_Public_Static_Void_0 = StubMethod("CommsRadioItem_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CommsRadioItem_op_Equality_Public_Static_Void_0 = StubMethod("CommsRadioItem_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CommsRadioItem_op_Inequality_Public_Static_Void_0 = StubMethod("CommsRadioItem_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Compass_op_Implicit_Public_Static_Void_0 = StubMethod("Compass_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Compass_op_Equality_Public_Static_Void_0 = StubMethod("Compass_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Compass_op_Inequality_Public_Static_Void_0 = StubMethod("Compass_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ComputerObject_op_Implicit_Public_Static_Void_0 = StubMethod("ComputerObject_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ComputerObject_op_Equality_Public_Static_Void_0 = StubMethod("ComputerObject_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ComputerObject_op_Inequality_Public_Static_Void_0 = StubMethod("ComputerObject_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ConfigOverride_op_Implicit_Public_Static_Void_0 = StubMethod("ConfigOverride_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ConfigOverride_op_Equality_Public_Static_Void_0 = StubMethod("ConfigOverride_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ConfigOverride_op_Inequality_Public_Static_Void_0 = StubMethod("ConfigOverride_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ContaminationPad_op_Implicit_Public_Static_Void_0 = StubMethod("ContaminationPad_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ContaminationPad_op_Equality_Public_Static_Void_0 = StubMethod("ContaminationPad_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ContaminationPad_op_Inequality_Public_Static_Void_0 = StubMethod("ContaminationPad_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ControlIconSwitcher_op_Implicit_Public_Static_Void_0 = StubMethod("ControlIconSwitcher_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ControlIconSwitcher_op_Equality_Public_Static_Void_0 = StubMethod("ControlIconSwitcher_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ControlIconSwitcher_op_Inequality_Public_Static_Void_0 = StubMethod("ControlIconSwitcher_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ControlPanel_op_Implicit_Public_Static_Void_0 = StubMethod("ControlPanel_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ControlPanel_op_Equality_Public_Static_Void_0 = StubMethod("ControlPanel_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ControlPanel_op_Inequality_Public_Static_Void_0 = StubMethod("ControlPanel_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CorpseEventReceiver_op_Implicit_Public_Static_Void_0 = StubMethod("CorpseEventReceiver_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CorpseEventReceiver_op_Equality_Public_Static_Void_0 = StubMethod("CorpseEventReceiver_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CorpseEventReceiver_op_Inequality_Public_Static_Void_0 = StubMethod("CorpseEventReceiver_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CourtainsProp_op_Implicit_Public_Static_Void_0 = StubMethod("CourtainsProp_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CourtainsProp_op_Equality_Public_Static_Void_0 = StubMethod("CourtainsProp_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CourtainsProp_op_Inequality_Public_Static_Void_0 = StubMethod("CourtainsProp_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CredentialCard_op_Implicit_Public_Static_Void_0 = StubMethod("CredentialCard_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CredentialCard_op_Equality_Public_Static_Void_0 = StubMethod("CredentialCard_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CredentialCard_op_Inequality_Public_Static_Void_0 = StubMethod("CredentialCard_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CursorLocker_op_Implicit_Public_Static_Void_0 = StubMethod("CursorLocker_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CursorLocker_op_Equality_Public_Static_Void_0 = StubMethod("CursorLocker_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CursorLocker_op_Inequality_Public_Static_Void_0 = StubMethod("CursorLocker_op_Inequality");
+
         /// <summary>
         /// Each stub's cross-reference range covers exactly 11 entries, here 398210 - 398199 = 11.
         /// Each range starts where the previous stub's range ends, so the ranges tile one block

@@ -5,6 +5,46 @@ namespace Unity.VisualScripting.Generated.Aot
 {
 	public partial class AotStubs : Il2CppSystem.Object
 {
+		// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Audio_AudioMixerGroup_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Audio_AudioMixerGroup_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Audio_AudioMixerSnapshot_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Audio_AudioMixerSnapshot_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Audio_AudioMixerSnapshot_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Audio_AudioMixerSnapshot_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Audio_AudioMixerSnapshot_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Audio_AudioMixerSnapshot_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Cloth_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Cloth_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Cloth_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Cloth_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Cloth_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Cloth_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Camera_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Camera_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Camera_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Camera_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Camera_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Camera_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_FlareLayer_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_FlareLayer_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_FlareLayer_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_FlareLayer_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_FlareLayer_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_FlareLayer_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ReflectionProbe_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_ReflectionProbe_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ReflectionProbe_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_ReflectionProbe_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ReflectionProbe_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_ReflectionProbe_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Bounds_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Bounds_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Bounds_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Bounds_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Rect_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Rect_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Rect_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Rect_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LightingSettings_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_LightingSettings_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LightingSettings_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_LightingSettings_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LightingSettings_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_LightingSettings_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_BillboardAsset_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_BillboardAsset_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_BillboardAsset_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_BillboardAsset_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_BillboardAsset_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_BillboardAsset_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_BillboardRenderer_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_BillboardRenderer_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_BillboardRenderer_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_BillboardRenderer_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_BillboardRenderer_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_BillboardRenderer_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LightmapSettings_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_LightmapSettings_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LightmapSettings_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_LightmapSettings_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LightmapSettings_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_LightmapSettings_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LightProbes_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_LightProbes_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LightProbes_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_LightProbes_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_LightProbes_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_LightProbes_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_QualitySettings_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_QualitySettings_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_QualitySettings_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_QualitySettings_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_QualitySettings_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_QualitySettings_op_Inequality");
+
 	
 		/// <summary>
 		/// Every stub in this class has the same shape: no parameters, a void return, a null

@@ -11,6 +11,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_CutsceneControl_op_Implicit_Public_Static_Void_0 = StubMethod("CutsceneControl_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CutsceneControl_op_Equality_Public_Static_Void_0 = StubMethod("CutsceneControl_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CutsceneControl_op_Inequality_Public_Static_Void_0 = StubMethod("CutsceneControl_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CylinderDoorLock_op_Implicit_Public_Static_Void_0 = StubMethod("CylinderDoorLock_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CylinderDoorLock_op_Equality_Public_Static_Void_0 = StubMethod("CylinderDoorLock_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CylinderDoorLock_op_Inequality_Public_Static_Void_0 = StubMethod("CylinderDoorLock_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DeathAnimationsEvents_op_Implicit_Public_Static_Void_0 = StubMethod("DeathAnimationsEvents_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DeathAnimationsEvents_op_Equality_Public_Static_Void_0 = StubMethod("DeathAnimationsEvents_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DeathAnimationsEvents_op_Inequality_Public_Static_Void_0 = StubMethod("DeathAnimationsEvents_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DecalRandomizer_op_Implicit_Public_Static_Void_0 = StubMethod("DecalRandomizer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DecalRandomizer_op_Equality_Public_Static_Void_0 = StubMethod("DecalRandomizer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DecalRandomizer_op_Inequality_Public_Static_Void_0 = StubMethod("DecalRandomizer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DigitNumpad_op_Implicit_Public_Static_Void_0 = StubMethod("DigitNumpad_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DigitNumpad_op_Equality_Public_Static_Void_0 = StubMethod("DigitNumpad_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DigitNumpad_op_Inequality_Public_Static_Void_0 = StubMethod("DigitNumpad_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DinningRoomPuzzleProp_op_Implicit_Public_Static_Void_0 = StubMethod("DinningRoomPuzzleProp_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DinningRoomPuzzleProp_op_Equality_Public_Static_Void_0 = StubMethod("DinningRoomPuzzleProp_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DinningRoomPuzzleProp_op_Inequality_Public_Static_Void_0 = StubMethod("DinningRoomPuzzleProp_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DocumentNote3D_op_Implicit_Public_Static_Void_0 = StubMethod("DocumentNote3D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DocumentNote3D_op_Equality_Public_Static_Void_0 = StubMethod("DocumentNote3D_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DocumentNote3D_op_Inequality_Public_Static_Void_0 = StubMethod("DocumentNote3D_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Door_op_Implicit_Public_Static_Void_0 = StubMethod("Door_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Door_op_Equality_Public_Static_Void_0 = StubMethod("Door_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Door_op_Inequality_Public_Static_Void_0 = StubMethod("Door_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DoorChain_op_Implicit_Public_Static_Void_0 = StubMethod("DoorChain_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DoorChain_op_Equality_Public_Static_Void_0 = StubMethod("DoorChain_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DoorChain_op_Inequality_Public_Static_Void_0 = StubMethod("DoorChain_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DoorPhoto_op_Implicit_Public_Static_Void_0 = StubMethod("DoorPhoto_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DoorPhoto_op_Equality_Public_Static_Void_0 = StubMethod("DoorPhoto_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DoorPhoto_op_Inequality_Public_Static_Void_0 = StubMethod("DoorPhoto_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DrainDoorEmergeBehaviour_op_Implicit_Public_Static_Void_0 = StubMethod("DrainDoorEmergeBehaviour_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DrainDoorEmergeBehaviour_op_Equality_Public_Static_Void_0 = StubMethod("DrainDoorEmergeBehaviour_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DrainDoorEmergeBehaviour_op_Inequality_Public_Static_Void_0 = StubMethod("DrainDoorEmergeBehaviour_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DWindow_op_Implicit_Public_Static_Void_0 = StubMethod("DWindow_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DWindow_op_Equality_Public_Static_Void_0 = StubMethod("DWindow_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DWindow_op_Inequality_Public_Static_Void_0 = StubMethod("DWindow_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DynamicBucket_op_Implicit_Public_Static_Void_0 = StubMethod("DynamicBucket_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DynamicBucket_op_Equality_Public_Static_Void_0 = StubMethod("DynamicBucket_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DynamicBucket_op_Inequality_Public_Static_Void_0 = StubMethod("DynamicBucket_op_Inequality");
+
         /// <summary>
         /// Every stub below follows the same pattern: a static call into the native method through
         /// its method-info pointer, then a check of the exception slot. The stubs take no arguments

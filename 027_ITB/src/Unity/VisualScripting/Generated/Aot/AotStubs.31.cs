@@ -6,6 +6,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
 	public partial class AotStubs : Il2CppSystem.Object
 	{
+		// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+		private static readonly IntPtr NativeMethodInfoPtr_EmergeEventBehaviour_op_Implicit_Public_Static_Void_0 = StubMethod("EmergeEventBehaviour_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_EmergeEventBehaviour_op_Equality_Public_Static_Void_0 = StubMethod("EmergeEventBehaviour_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_EmergeEventBehaviour_op_Inequality_Public_Static_Void_0 = StubMethod("EmergeEventBehaviour_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_EmergencyOpenButton_op_Implicit_Public_Static_Void_0 = StubMethod("EmergencyOpenButton_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_EmergencyOpenButton_op_Equality_Public_Static_Void_0 = StubMethod("EmergencyOpenButton_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_EmergencyOpenButton_op_Inequality_Public_Static_Void_0 = StubMethod("EmergencyOpenButton_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_EndCinematic_op_Implicit_Public_Static_Void_0 = StubMethod("EndCinematic_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_EndCinematic_op_Equality_Public_Static_Void_0 = StubMethod("EndCinematic_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_EndCinematic_op_Inequality_Public_Static_Void_0 = StubMethod("EndCinematic_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_EndDoor_op_Implicit_Public_Static_Void_0 = StubMethod("EndDoor_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_EndDoor_op_Equality_Public_Static_Void_0 = StubMethod("EndDoor_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_EndDoor_op_Inequality_Public_Static_Void_0 = StubMethod("EndDoor_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_EndInteractable_op_Implicit_Public_Static_Void_0 = StubMethod("EndInteractable_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_EndInteractable_op_Equality_Public_Static_Void_0 = StubMethod("EndInteractable_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_EndInteractable_op_Inequality_Public_Static_Void_0 = StubMethod("EndInteractable_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_EndLabrynthDoorSpawn_op_Implicit_Public_Static_Void_0 = StubMethod("EndLabrynthDoorSpawn_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_EndLabrynthDoorSpawn_op_Equality_Public_Static_Void_0 = StubMethod("EndLabrynthDoorSpawn_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_EndLabrynthDoorSpawn_op_Inequality_Public_Static_Void_0 = StubMethod("EndLabrynthDoorSpawn_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_EndPartyLevelDoor_op_Implicit_Public_Static_Void_0 = StubMethod("EndPartyLevelDoor_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_EndPartyLevelDoor_op_Equality_Public_Static_Void_0 = StubMethod("EndPartyLevelDoor_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_EndPartyLevelDoor_op_Inequality_Public_Static_Void_0 = StubMethod("EndPartyLevelDoor_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_EnemyAIEventReceiver_op_Implicit_Public_Static_Void_0 = StubMethod("EnemyAIEventReceiver_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_EnemyAIEventReceiver_op_Equality_Public_Static_Void_0 = StubMethod("EnemyAIEventReceiver_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_EnemyAIEventReceiver_op_Inequality_Public_Static_Void_0 = StubMethod("EnemyAIEventReceiver_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_EntityEmergePoint_op_Implicit_Public_Static_Void_0 = StubMethod("EntityEmergePoint_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_EntityEmergePoint_op_Equality_Public_Static_Void_0 = StubMethod("EntityEmergePoint_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_EntityEmergePoint_op_Inequality_Public_Static_Void_0 = StubMethod("EntityEmergePoint_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_EscalatorMove_op_Implicit_Public_Static_Void_0 = StubMethod("EscalatorMove_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_EscalatorMove_op_Equality_Public_Static_Void_0 = StubMethod("EscalatorMove_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_EscalatorMove_op_Inequality_Public_Static_Void_0 = StubMethod("EscalatorMove_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_ExplosionForce_op_Implicit_Public_Static_Void_0 = StubMethod("ExplosionForce_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_ExplosionForce_op_Equality_Public_Static_Void_0 = StubMethod("ExplosionForce_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_ExplosionForce_op_Inequality_Public_Static_Void_0 = StubMethod("ExplosionForce_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_ExtinguisherSmoke_op_Implicit_Public_Static_Void_0 = StubMethod("ExtinguisherSmoke_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_ExtinguisherSmoke_op_Equality_Public_Static_Void_0 = StubMethod("ExtinguisherSmoke_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_ExtinguisherSmoke_op_Inequality_Public_Static_Void_0 = StubMethod("ExtinguisherSmoke_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_FadeAudioPosition_op_Implicit_Public_Static_Void_0 = StubMethod("FadeAudioPosition_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_FadeAudioPosition_op_Equality_Public_Static_Void_0 = StubMethod("FadeAudioPosition_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_FadeAudioPosition_op_Inequality_Public_Static_Void_0 = StubMethod("FadeAudioPosition_op_Inequality");
+
 		/// <summary>
 		/// Xref ranges are contiguous across the stubs, with each one 11 entries wide. For example,
 		/// 399486 to 399497 here, then 399497 to 399508 on the next stub. Editing one range without

@@ -4,6 +4,47 @@ using Il2CppInterop.Runtime;
 
 namespace Unity.VisualScripting.Generated.Aot {
     public partial class AotStubs : Il2CppSystem.Object {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_FPSHandsAutoSkin_op_Implicit_Public_Static_Void_0 = StubMethod("FPSHandsAutoSkin_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FPSHandsAutoSkin_op_Equality_Public_Static_Void_0 = StubMethod("FPSHandsAutoSkin_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FPSHandsAutoSkin_op_Inequality_Public_Static_Void_0 = StubMethod("FPSHandsAutoSkin_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FuseBox_op_Implicit_Public_Static_Void_0 = StubMethod("FuseBox_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FuseBox_op_Equality_Public_Static_Void_0 = StubMethod("FuseBox_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FuseBox_op_Inequality_Public_Static_Void_0 = StubMethod("FuseBox_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GarageTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("GarageTrigger_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GarageTrigger_op_Equality_Public_Static_Void_0 = StubMethod("GarageTrigger_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GarageTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("GarageTrigger_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GarbageCrusher_op_Implicit_Public_Static_Void_0 = StubMethod("GarbageCrusher_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GarbageCrusher_op_Equality_Public_Static_Void_0 = StubMethod("GarbageCrusher_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GarbageCrusher_op_Inequality_Public_Static_Void_0 = StubMethod("GarbageCrusher_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GarbageCrusherDisabler_op_Implicit_Public_Static_Void_0 = StubMethod("GarbageCrusherDisabler_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GarbageCrusherDisabler_op_Equality_Public_Static_Void_0 = StubMethod("GarbageCrusherDisabler_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GarbageCrusherDisabler_op_Inequality_Public_Static_Void_0 = StubMethod("GarbageCrusherDisabler_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GateLever_op_Implicit_Public_Static_Void_0 = StubMethod("GateLever_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GateLever_op_Equality_Public_Static_Void_0 = StubMethod("GateLever_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GateLever_op_Inequality_Public_Static_Void_0 = StubMethod("GateLever_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GazeMaterialSwitcher_op_Implicit_Public_Static_Void_0 = StubMethod("GazeMaterialSwitcher_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GazeMaterialSwitcher_op_Equality_Public_Static_Void_0 = StubMethod("GazeMaterialSwitcher_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GazeMaterialSwitcher_op_Inequality_Public_Static_Void_0 = StubMethod("GazeMaterialSwitcher_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GazeVolumeController_op_Implicit_Public_Static_Void_0 = StubMethod("GazeVolumeController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GazeVolumeController_op_Equality_Public_Static_Void_0 = StubMethod("GazeVolumeController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GazeVolumeController_op_Inequality_Public_Static_Void_0 = StubMethod("GazeVolumeController_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GearsAngleNote_op_Implicit_Public_Static_Void_0 = StubMethod("GearsAngleNote_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GearsAngleNote_op_Equality_Public_Static_Void_0 = StubMethod("GearsAngleNote_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GearsAngleNote_op_Inequality_Public_Static_Void_0 = StubMethod("GearsAngleNote_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GeigerCounter_op_Implicit_Public_Static_Void_0 = StubMethod("GeigerCounter_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GeigerCounter_op_Equality_Public_Static_Void_0 = StubMethod("GeigerCounter_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GeigerCounter_op_Inequality_Public_Static_Void_0 = StubMethod("GeigerCounter_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GhostPostprocess_op_Implicit_Public_Static_Void_0 = StubMethod("GhostPostprocess_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GhostPostprocess_op_Equality_Public_Static_Void_0 = StubMethod("GhostPostprocess_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GhostPostprocess_op_Inequality_Public_Static_Void_0 = StubMethod("GhostPostprocess_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GhostPlayerZone_op_Implicit_Public_Static_Void_0 = StubMethod("GhostPlayerZone_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GhostPlayerZone_op_Equality_Public_Static_Void_0 = StubMethod("GhostPlayerZone_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GhostPlayerZone_op_Inequality_Public_Static_Void_0 = StubMethod("GhostPlayerZone_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_GhostTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("GhostTrigger_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_GhostTrigger_op_Equality_Public_Static_Void_0 = StubMethod("GhostTrigger_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_GhostTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("GhostTrigger_op_Inequality");
+
         /// <summary>
         /// The cached ranges tile without gaps: this stub covers 400344 up to 400355, a width of
         /// 11, and the next stub starts at 400355. Keep that order if stubs are moved.

@@ -10,6 +10,47 @@ namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+    // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+    private static readonly IntPtr NativeMethodInfoPtr_JewelFlare_op_Implicit_Public_Static_Void_0 = StubMethod("JewelFlare_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_JewelFlare_op_Equality_Public_Static_Void_0 = StubMethod("JewelFlare_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_JewelFlare_op_Inequality_Public_Static_Void_0 = StubMethod("JewelFlare_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_JumpscareEffect_op_Implicit_Public_Static_Void_0 = StubMethod("JumpscareEffect_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_JumpscareEffect_op_Equality_Public_Static_Void_0 = StubMethod("JumpscareEffect_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_JumpscareEffect_op_Inequality_Public_Static_Void_0 = StubMethod("JumpscareEffect_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_JumpscarePlayer_op_Implicit_Public_Static_Void_0 = StubMethod("JumpscarePlayer_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_JumpscarePlayer_op_Equality_Public_Static_Void_0 = StubMethod("JumpscarePlayer_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_JumpscarePlayer_op_Inequality_Public_Static_Void_0 = StubMethod("JumpscarePlayer_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_KeyholeLockpick_op_Implicit_Public_Static_Void_0 = StubMethod("KeyholeLockpick_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_KeyholeLockpick_op_Equality_Public_Static_Void_0 = StubMethod("KeyholeLockpick_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_KeyholeLockpick_op_Inequality_Public_Static_Void_0 = StubMethod("KeyholeLockpick_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Keylock_op_Implicit_Public_Static_Void_0 = StubMethod("Keylock_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Keylock_op_Equality_Public_Static_Void_0 = StubMethod("Keylock_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Keylock_op_Inequality_Public_Static_Void_0 = StubMethod("Keylock_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Ladder_op_Implicit_Public_Static_Void_0 = StubMethod("Ladder_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Ladder_op_Equality_Public_Static_Void_0 = StubMethod("Ladder_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Ladder_op_Inequality_Public_Static_Void_0 = StubMethod("Ladder_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Laptop_op_Implicit_Public_Static_Void_0 = StubMethod("Laptop_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Laptop_op_Equality_Public_Static_Void_0 = StubMethod("Laptop_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Laptop_op_Inequality_Public_Static_Void_0 = StubMethod("Laptop_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_LedCodePanelsGroup_op_Implicit_Public_Static_Void_0 = StubMethod("LedCodePanelsGroup_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_LedCodePanelsGroup_op_Equality_Public_Static_Void_0 = StubMethod("LedCodePanelsGroup_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_LedCodePanelsGroup_op_Inequality_Public_Static_Void_0 = StubMethod("LedCodePanelsGroup_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_LedObject_op_Implicit_Public_Static_Void_0 = StubMethod("LedObject_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_LedObject_op_Equality_Public_Static_Void_0 = StubMethod("LedObject_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_LedObject_op_Inequality_Public_Static_Void_0 = StubMethod("LedObject_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_LeversGroupDevice_op_Implicit_Public_Static_Void_0 = StubMethod("LeversGroupDevice_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_LeversGroupDevice_op_Equality_Public_Static_Void_0 = StubMethod("LeversGroupDevice_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_LeversGroupDevice_op_Inequality_Public_Static_Void_0 = StubMethod("LeversGroupDevice_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_LibraryPuzzleBookcase_op_Implicit_Public_Static_Void_0 = StubMethod("LibraryPuzzleBookcase_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_LibraryPuzzleBookcase_op_Equality_Public_Static_Void_0 = StubMethod("LibraryPuzzleBookcase_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_LibraryPuzzleBookcase_op_Inequality_Public_Static_Void_0 = StubMethod("LibraryPuzzleBookcase_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_LiftElevator_op_Implicit_Public_Static_Void_0 = StubMethod("LiftElevator_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_LiftElevator_op_Equality_Public_Static_Void_0 = StubMethod("LiftElevator_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_LiftElevator_op_Inequality_Public_Static_Void_0 = StubMethod("LiftElevator_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_LiftElevatorButton_op_Implicit_Public_Static_Void_0 = StubMethod("LiftElevatorButton_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_LiftElevatorButton_op_Equality_Public_Static_Void_0 = StubMethod("LiftElevatorButton_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_LiftElevatorButton_op_Inequality_Public_Static_Void_0 = StubMethod("LiftElevatorButton_op_Inequality");
+
     /// <summary>
     /// Forwards JewelFlare_op_Implicit to its native counterpart. The native method returns
     /// nothing, so any result is discarded and only a failure is visible to the caller.

@@ -6,6 +6,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
 	public partial class AotStubs : Il2CppSystem.Object
 	{
+		// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+		private static readonly IntPtr NativeMethodInfoPtr_LightAutointensity_op_Implicit_Public_Static_Void_0 = StubMethod("LightAutointensity_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightAutointensity_op_Equality_Public_Static_Void_0 = StubMethod("LightAutointensity_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightAutointensity_op_Inequality_Public_Static_Void_0 = StubMethod("LightAutointensity_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightColorChangerTest_op_Implicit_Public_Static_Void_0 = StubMethod("LightColorChangerTest_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightColorChangerTest_op_Equality_Public_Static_Void_0 = StubMethod("LightColorChangerTest_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightColorChangerTest_op_Inequality_Public_Static_Void_0 = StubMethod("LightColorChangerTest_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightFade_op_Implicit_Public_Static_Void_0 = StubMethod("LightFade_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightFade_op_Equality_Public_Static_Void_0 = StubMethod("LightFade_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightFade_op_Inequality_Public_Static_Void_0 = StubMethod("LightFade_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightFlick_op_Implicit_Public_Static_Void_0 = StubMethod("LightFlick_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightFlick_op_Equality_Public_Static_Void_0 = StubMethod("LightFlick_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightFlick_op_Inequality_Public_Static_Void_0 = StubMethod("LightFlick_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightGrids_op_Implicit_Public_Static_Void_0 = StubMethod("LightGrids_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightGrids_op_Equality_Public_Static_Void_0 = StubMethod("LightGrids_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightGrids_op_Inequality_Public_Static_Void_0 = StubMethod("LightGrids_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsGroup_op_Implicit_Public_Static_Void_0 = StubMethod("LightsGroup_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsGroup_op_Equality_Public_Static_Void_0 = StubMethod("LightsGroup_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsGroup_op_Inequality_Public_Static_Void_0 = StubMethod("LightsGroup_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsManager_op_Implicit_Public_Static_Void_0 = StubMethod("LightsManager_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsManager_op_Equality_Public_Static_Void_0 = StubMethod("LightsManager_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsManager_op_Inequality_Public_Static_Void_0 = StubMethod("LightsManager_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsOutSystem_op_Implicit_Public_Static_Void_0 = StubMethod("LightsOutSystem_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsOutSystem_op_Equality_Public_Static_Void_0 = StubMethod("LightsOutSystem_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsOutSystem_op_Inequality_Public_Static_Void_0 = StubMethod("LightsOutSystem_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsSwitchReflection_op_Implicit_Public_Static_Void_0 = StubMethod("LightsSwitchReflection_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsSwitchReflection_op_Equality_Public_Static_Void_0 = StubMethod("LightsSwitchReflection_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsSwitchReflection_op_Inequality_Public_Static_Void_0 = StubMethod("LightsSwitchReflection_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightZoneOptimizer_op_Implicit_Public_Static_Void_0 = StubMethod("LightZoneOptimizer_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightZoneOptimizer_op_Equality_Public_Static_Void_0 = StubMethod("LightZoneOptimizer_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightZoneOptimizer_op_Inequality_Public_Static_Void_0 = StubMethod("LightZoneOptimizer_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightZoneOptimizerTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("LightZoneOptimizerTrigger_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightZoneOptimizerTrigger_op_Equality_Public_Static_Void_0 = StubMethod("LightZoneOptimizerTrigger_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightZoneOptimizerTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("LightZoneOptimizerTrigger_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LocalInteractable_op_Implicit_Public_Static_Void_0 = StubMethod("LocalInteractable_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LocalInteractable_op_Equality_Public_Static_Void_0 = StubMethod("LocalInteractable_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LocalInteractable_op_Inequality_Public_Static_Void_0 = StubMethod("LocalInteractable_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LocalItem_op_Implicit_Public_Static_Void_0 = StubMethod("LocalItem_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LocalItem_op_Equality_Public_Static_Void_0 = StubMethod("LocalItem_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LocalItem_op_Inequality_Public_Static_Void_0 = StubMethod("LocalItem_op_Inequality");
+
 		/// <summary>
 		/// The attributes below are metadata read by the interop tooling and do not run.
 		/// CallerCount(0) records that no native callers were found. The scan result's XrefRange

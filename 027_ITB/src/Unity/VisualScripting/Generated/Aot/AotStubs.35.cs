@@ -2,6 +2,48 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly System.IntPtr NativeMethodInfoPtr_LockedStatue_op_Implicit_Public_Static_Void_0 = StubMethod("LockedStatue_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_LockedStatue_op_Equality_Public_Static_Void_0 = StubMethod("LockedStatue_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_LockedStatue_op_Inequality_Public_Static_Void_0 = StubMethod("LockedStatue_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MainComputer_op_Implicit_Public_Static_Void_0 = StubMethod("MainComputer_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MainComputer_op_Equality_Public_Static_Void_0 = StubMethod("MainComputer_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MainComputer_op_Inequality_Public_Static_Void_0 = StubMethod("MainComputer_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MainElevator_op_Implicit_Public_Static_Void_0 = StubMethod("MainElevator_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MainElevator_op_Equality_Public_Static_Void_0 = StubMethod("MainElevator_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MainElevator_op_Inequality_Public_Static_Void_0 = StubMethod("MainElevator_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MainMenu_op_Implicit_Public_Static_Void_0 = StubMethod("MainMenu_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MainMenu_op_Equality_Public_Static_Void_0 = StubMethod("MainMenu_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MainMenu_op_Inequality_Public_Static_Void_0 = StubMethod("MainMenu_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MapLevelManager_op_Implicit_Public_Static_Void_0 = StubMethod("MapLevelManager_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MapLevelManager_op_Equality_Public_Static_Void_0 = StubMethod("MapLevelManager_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MapLevelManager_op_Inequality_Public_Static_Void_0 = StubMethod("MapLevelManager_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MeatFleshObject_op_Implicit_Public_Static_Void_0 = StubMethod("MeatFleshObject_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MeatFleshObject_op_Equality_Public_Static_Void_0 = StubMethod("MeatFleshObject_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MeatFleshObject_op_Inequality_Public_Static_Void_0 = StubMethod("MeatFleshObject_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MedallionsStatue_op_Implicit_Public_Static_Void_0 = StubMethod("MedallionsStatue_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MedallionsStatue_op_Equality_Public_Static_Void_0 = StubMethod("MedallionsStatue_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MedallionsStatue_op_Inequality_Public_Static_Void_0 = StubMethod("MedallionsStatue_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MedallionWall_op_Implicit_Public_Static_Void_0 = StubMethod("MedallionWall_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MedallionWall_op_Equality_Public_Static_Void_0 = StubMethod("MedallionWall_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MedallionWall_op_Inequality_Public_Static_Void_0 = StubMethod("MedallionWall_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MembersCorkBoard_op_Implicit_Public_Static_Void_0 = StubMethod("MembersCorkBoard_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MembersCorkBoard_op_Equality_Public_Static_Void_0 = StubMethod("MembersCorkBoard_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MembersCorkBoard_op_Inequality_Public_Static_Void_0 = StubMethod("MembersCorkBoard_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MeshHider_op_Implicit_Public_Static_Void_0 = StubMethod("MeshHider_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MeshHider_op_Equality_Public_Static_Void_0 = StubMethod("MeshHider_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MeshHider_op_Inequality_Public_Static_Void_0 = StubMethod("MeshHider_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MetalBars_op_Implicit_Public_Static_Void_0 = StubMethod("MetalBars_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MetalBars_op_Equality_Public_Static_Void_0 = StubMethod("MetalBars_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MetalBars_op_Inequality_Public_Static_Void_0 = StubMethod("MetalBars_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MetalBarsButton_op_Implicit_Public_Static_Void_0 = StubMethod("MetalBarsButton_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MetalBarsButton_op_Equality_Public_Static_Void_0 = StubMethod("MetalBarsButton_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MetalBarsButton_op_Inequality_Public_Static_Void_0 = StubMethod("MetalBarsButton_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MetalDetector_op_Implicit_Public_Static_Void_0 = StubMethod("MetalDetector_op_Implicit");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MetalDetector_op_Equality_Public_Static_Void_0 = StubMethod("MetalDetector_op_Equality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MetalDetector_op_Inequality_Public_Static_Void_0 = StubMethod("MetalDetector_op_Inequality");
+        private static readonly System.IntPtr NativeMethodInfoPtr_MissingObject_op_Implicit_Public_Static_Void_0 = StubMethod("MissingObject_op_Implicit");
+
         /// <summary>
         /// The native method is static, so the instance argument is 0. It takes no parameters, so
         /// the argument array is null. The native exception pointer is written through the out

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Unity.VisualScripting;
-using Unity.VisualScripting.FullSerializer;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -15,6 +14,47 @@ namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+	// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+	private static readonly IntPtr NativeMethodInfoPtr_MissingObject_op_Equality_Public_Static_Void_0 = StubMethod("MissingObject_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MissingObject_op_Inequality_Public_Static_Void_0 = StubMethod("MissingObject_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_ModdedLevelAchievementTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("ModdedLevelAchievementTrigger_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_ModdedLevelAchievementTrigger_op_Equality_Public_Static_Void_0 = StubMethod("ModdedLevelAchievementTrigger_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_ModdedLevelAchievementTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("ModdedLevelAchievementTrigger_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_MonsterObject_op_Implicit_Public_Static_Void_0 = StubMethod("MonsterObject_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_MonsterObject_op_Equality_Public_Static_Void_0 = StubMethod("MonsterObject_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MonsterObject_op_Inequality_Public_Static_Void_0 = StubMethod("MonsterObject_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_MorseCodeRadio_op_Implicit_Public_Static_Void_0 = StubMethod("MorseCodeRadio_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_MorseCodeRadio_op_Equality_Public_Static_Void_0 = StubMethod("MorseCodeRadio_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MorseCodeRadio_op_Inequality_Public_Static_Void_0 = StubMethod("MorseCodeRadio_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_MothCocoon_op_Implicit_Public_Static_Void_0 = StubMethod("MothCocoon_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_MothCocoon_op_Equality_Public_Static_Void_0 = StubMethod("MothCocoon_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MothCocoon_op_Inequality_Public_Static_Void_0 = StubMethod("MothCocoon_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_MothLiquidTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("MothLiquidTrigger_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_MothLiquidTrigger_op_Equality_Public_Static_Void_0 = StubMethod("MothLiquidTrigger_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MothLiquidTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("MothLiquidTrigger_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_MovableObject_op_Implicit_Public_Static_Void_0 = StubMethod("MovableObject_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_MovableObject_op_Equality_Public_Static_Void_0 = StubMethod("MovableObject_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MovableObject_op_Inequality_Public_Static_Void_0 = StubMethod("MovableObject_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_MoveSensor_op_Implicit_Public_Static_Void_0 = StubMethod("MoveSensor_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_MoveSensor_op_Equality_Public_Static_Void_0 = StubMethod("MoveSensor_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MoveSensor_op_Inequality_Public_Static_Void_0 = StubMethod("MoveSensor_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_MusicZoneTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("MusicZoneTrigger_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_MusicZoneTrigger_op_Equality_Public_Static_Void_0 = StubMethod("MusicZoneTrigger_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MusicZoneTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("MusicZoneTrigger_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_NetRigidbodyPushSync_op_Implicit_Public_Static_Void_0 = StubMethod("NetRigidbodyPushSync_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_NetRigidbodyPushSync_op_Equality_Public_Static_Void_0 = StubMethod("NetRigidbodyPushSync_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_NetRigidbodyPushSync_op_Inequality_Public_Static_Void_0 = StubMethod("NetRigidbodyPushSync_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_NetworkDoor_op_Implicit_Public_Static_Void_0 = StubMethod("NetworkDoor_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_NetworkDoor_op_Equality_Public_Static_Void_0 = StubMethod("NetworkDoor_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_NetworkDoor_op_Inequality_Public_Static_Void_0 = StubMethod("NetworkDoor_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_NetworkSimpleInteractable_op_Implicit_Public_Static_Void_0 = StubMethod("NetworkSimpleInteractable_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_NetworkSimpleInteractable_op_Equality_Public_Static_Void_0 = StubMethod("NetworkSimpleInteractable_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_NetworkSimpleInteractable_op_Inequality_Public_Static_Void_0 = StubMethod("NetworkSimpleInteractable_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_NicknameOverwrite_op_Implicit_Public_Static_Void_0 = StubMethod("NicknameOverwrite_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_NicknameOverwrite_op_Equality_Public_Static_Void_0 = StubMethod("NicknameOverwrite_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_NicknameOverwrite_op_Inequality_Public_Static_Void_0 = StubMethod("NicknameOverwrite_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_NoteDocument_op_Implicit_Public_Static_Void_0 = StubMethod("NoteDocument_op_Implicit");
+
 	/// <summary>
 	/// Each method here is a static, argument-free bridge into the native runtime. All of them
 	/// follow the same order: invoke the native method, then check the reported exception pointer.

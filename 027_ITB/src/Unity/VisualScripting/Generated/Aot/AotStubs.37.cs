@@ -7,6 +7,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_NoteDocument_op_Equality_Public_Static_Void_0 = StubMethod("NoteDocument_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_NoteDocument_op_Inequality_Public_Static_Void_0 = StubMethod("NoteDocument_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_NumericDecal_op_Implicit_Public_Static_Void_0 = StubMethod("NumericDecal_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_NumericDecal_op_Equality_Public_Static_Void_0 = StubMethod("NumericDecal_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_NumericDecal_op_Inequality_Public_Static_Void_0 = StubMethod("NumericDecal_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_NumericPad3_op_Implicit_Public_Static_Void_0 = StubMethod("NumericPad3_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_NumericPad3_op_Equality_Public_Static_Void_0 = StubMethod("NumericPad3_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_NumericPad3_op_Inequality_Public_Static_Void_0 = StubMethod("NumericPad3_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectIlumin_op_Implicit_Public_Static_Void_0 = StubMethod("ObjectIlumin_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectIlumin_op_Equality_Public_Static_Void_0 = StubMethod("ObjectIlumin_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectIlumin_op_Inequality_Public_Static_Void_0 = StubMethod("ObjectIlumin_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectVariantRandomizer_op_Implicit_Public_Static_Void_0 = StubMethod("ObjectVariantRandomizer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectVariantRandomizer_op_Equality_Public_Static_Void_0 = StubMethod("ObjectVariantRandomizer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ObjectVariantRandomizer_op_Inequality_Public_Static_Void_0 = StubMethod("ObjectVariantRandomizer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_VariantObject_op_Implicit_Public_Static_Void_0 = StubMethod("VariantObject_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_VariantObject_op_Equality_Public_Static_Void_0 = StubMethod("VariantObject_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_VariantObject_op_Inequality_Public_Static_Void_0 = StubMethod("VariantObject_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ObscureChecker_op_Implicit_Public_Static_Void_0 = StubMethod("ObscureChecker_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ObscureChecker_op_Equality_Public_Static_Void_0 = StubMethod("ObscureChecker_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ObscureChecker_op_Inequality_Public_Static_Void_0 = StubMethod("ObscureChecker_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_OldPhone_op_Implicit_Public_Static_Void_0 = StubMethod("OldPhone_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_OldPhone_op_Equality_Public_Static_Void_0 = StubMethod("OldPhone_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_OldPhone_op_Inequality_Public_Static_Void_0 = StubMethod("OldPhone_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnablerDisabler_op_Implicit_Public_Static_Void_0 = StubMethod("OnEnablerDisabler_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnablerDisabler_op_Equality_Public_Static_Void_0 = StubMethod("OnEnablerDisabler_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnablerDisabler_op_Inequality_Public_Static_Void_0 = StubMethod("OnEnablerDisabler_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_OpenableBox_op_Implicit_Public_Static_Void_0 = StubMethod("OpenableBox_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_OpenableBox_op_Equality_Public_Static_Void_0 = StubMethod("OpenableBox_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_OpenableBox_op_Inequality_Public_Static_Void_0 = StubMethod("OpenableBox_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_OpenableCardboardBox_op_Implicit_Public_Static_Void_0 = StubMethod("OpenableCardboardBox_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_OpenableCardboardBox_op_Equality_Public_Static_Void_0 = StubMethod("OpenableCardboardBox_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_OpenableCardboardBox_op_Inequality_Public_Static_Void_0 = StubMethod("OpenableCardboardBox_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_OptimizerSwitchCamera_op_Implicit_Public_Static_Void_0 = StubMethod("OptimizerSwitchCamera_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_OptimizerSwitchCamera_op_Equality_Public_Static_Void_0 = StubMethod("OptimizerSwitchCamera_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_OptimizerSwitchCamera_op_Inequality_Public_Static_Void_0 = StubMethod("OptimizerSwitchCamera_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ParkingCabineComputer_op_Implicit_Public_Static_Void_0 = StubMethod("ParkingCabineComputer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ParkingCabineComputer_op_Equality_Public_Static_Void_0 = StubMethod("ParkingCabineComputer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ParkingCabineComputer_op_Inequality_Public_Static_Void_0 = StubMethod("ParkingCabineComputer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ParkingLightSlot_op_Implicit_Public_Static_Void_0 = StubMethod("ParkingLightSlot_op_Implicit");
+
         /// <summary>
         /// Stub for the game's NoteDocument equality operator. It takes no arguments and returns
         /// nothing, so calling it only runs the native method and reports any native error.

@@ -6,6 +6,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_ParkingLightSlot_op_Equality_Public_Static_Void_0 = StubMethod("ParkingLightSlot_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ParkingLightSlot_op_Inequality_Public_Static_Void_0 = StubMethod("ParkingLightSlot_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerCake_op_Implicit_Public_Static_Void_0 = StubMethod("PartygoerCake_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerCake_op_Equality_Public_Static_Void_0 = StubMethod("PartygoerCake_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerCake_op_Inequality_Public_Static_Void_0 = StubMethod("PartygoerCake_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerGameButton_op_Implicit_Public_Static_Void_0 = StubMethod("PartygoerGameButton_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerGameButton_op_Equality_Public_Static_Void_0 = StubMethod("PartygoerGameButton_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerGameButton_op_Inequality_Public_Static_Void_0 = StubMethod("PartygoerGameButton_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerVariantMover_op_Implicit_Public_Static_Void_0 = StubMethod("PartygoerVariantMover_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerVariantMover_op_Equality_Public_Static_Void_0 = StubMethod("PartygoerVariantMover_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerVariantMover_op_Inequality_Public_Static_Void_0 = StubMethod("PartygoerVariantMover_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartyRoomSpawner_op_Implicit_Public_Static_Void_0 = StubMethod("PartyRoomSpawner_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PartyRoomSpawner_op_Equality_Public_Static_Void_0 = StubMethod("PartyRoomSpawner_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartyRoomSpawner_op_Inequality_Public_Static_Void_0 = StubMethod("PartyRoomSpawner_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PetrolTreatDuct_op_Implicit_Public_Static_Void_0 = StubMethod("PetrolTreatDuct_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PetrolTreatDuct_op_Equality_Public_Static_Void_0 = StubMethod("PetrolTreatDuct_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PetrolTreatDuct_op_Inequality_Public_Static_Void_0 = StubMethod("PetrolTreatDuct_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Piano_op_Implicit_Public_Static_Void_0 = StubMethod("Piano_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Piano_op_Equality_Public_Static_Void_0 = StubMethod("Piano_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Piano_op_Inequality_Public_Static_Void_0 = StubMethod("Piano_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PictureFrame_op_Implicit_Public_Static_Void_0 = StubMethod("PictureFrame_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PictureFrame_op_Equality_Public_Static_Void_0 = StubMethod("PictureFrame_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PictureFrame_op_Inequality_Public_Static_Void_0 = StubMethod("PictureFrame_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PikesDisabler_op_Implicit_Public_Static_Void_0 = StubMethod("PikesDisabler_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PikesDisabler_op_Equality_Public_Static_Void_0 = StubMethod("PikesDisabler_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PikesDisabler_op_Inequality_Public_Static_Void_0 = StubMethod("PikesDisabler_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PikesTrap_op_Implicit_Public_Static_Void_0 = StubMethod("PikesTrap_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PikesTrap_op_Equality_Public_Static_Void_0 = StubMethod("PikesTrap_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PikesTrap_op_Inequality_Public_Static_Void_0 = StubMethod("PikesTrap_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Pinata_op_Implicit_Public_Static_Void_0 = StubMethod("Pinata_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Pinata_op_Equality_Public_Static_Void_0 = StubMethod("Pinata_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Pinata_op_Inequality_Public_Static_Void_0 = StubMethod("Pinata_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PipesGroup_op_Implicit_Public_Static_Void_0 = StubMethod("PipesGroup_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PipesGroup_op_Equality_Public_Static_Void_0 = StubMethod("PipesGroup_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PipesGroup_op_Inequality_Public_Static_Void_0 = StubMethod("PipesGroup_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PipeValve_op_Implicit_Public_Static_Void_0 = StubMethod("PipeValve_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PipeValve_op_Equality_Public_Static_Void_0 = StubMethod("PipeValve_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PipeValve_op_Inequality_Public_Static_Void_0 = StubMethod("PipeValve_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlanksObstacle_op_Implicit_Public_Static_Void_0 = StubMethod("PlanksObstacle_op_Implicit");
+
         /// <summary>
         /// CallerCount(0) records that the scan found no managed callers of this stub. The stub
         /// exists so the runtime keeps the equality operator for this type, and there is no logic

@@ -8,6 +8,47 @@ namespace Unity.VisualScripting.Generated.Aot
 
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_PlanksObstacle_op_Equality_Public_Static_Void_0 = StubMethod("PlanksObstacle_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlanksObstacle_op_Inequality_Public_Static_Void_0 = StubMethod("PlanksObstacle_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlantTrap_op_Implicit_Public_Static_Void_0 = StubMethod("PlantTrap_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlantTrap_op_Equality_Public_Static_Void_0 = StubMethod("PlantTrap_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlantTrap_op_Inequality_Public_Static_Void_0 = StubMethod("PlantTrap_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlatformButton_op_Implicit_Public_Static_Void_0 = StubMethod("PlatformButton_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlatformButton_op_Equality_Public_Static_Void_0 = StubMethod("PlatformButton_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlatformButton_op_Inequality_Public_Static_Void_0 = StubMethod("PlatformButton_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlatformButtonDoorConnetor_op_Implicit_Public_Static_Void_0 = StubMethod("PlatformButtonDoorConnetor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlatformButtonDoorConnetor_op_Equality_Public_Static_Void_0 = StubMethod("PlatformButtonDoorConnetor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlatformButtonDoorConnetor_op_Inequality_Public_Static_Void_0 = StubMethod("PlatformButtonDoorConnetor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerHiderProp_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerHiderProp_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerHiderProp_op_Equality_Public_Static_Void_0 = StubMethod("PlayerHiderProp_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerHiderProp_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerHiderProp_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerInputSensUpdater_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerInputSensUpdater_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerInputSensUpdater_op_Equality_Public_Static_Void_0 = StubMethod("PlayerInputSensUpdater_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerInputSensUpdater_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerInputSensUpdater_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerTeleporter_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerTeleporter_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerTeleporter_op_Equality_Public_Static_Void_0 = StubMethod("PlayerTeleporter_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerTeleporter_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerTeleporter_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerTriggerAction_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerTriggerAction_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerTriggerAction_op_Equality_Public_Static_Void_0 = StubMethod("PlayerTriggerAction_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerTriggerAction_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerTriggerAction_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerTriggerDetector_op_Implicit_Public_Static_Void_0 = StubMethod("PlayerTriggerDetector_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerTriggerDetector_op_Equality_Public_Static_Void_0 = StubMethod("PlayerTriggerDetector_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerTriggerDetector_op_Inequality_Public_Static_Void_0 = StubMethod("PlayerTriggerDetector_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PoolFloat_op_Implicit_Public_Static_Void_0 = StubMethod("PoolFloat_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PoolFloat_op_Equality_Public_Static_Void_0 = StubMethod("PoolFloat_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PoolFloat_op_Inequality_Public_Static_Void_0 = StubMethod("PoolFloat_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PostprocessVolumeDetector_op_Implicit_Public_Static_Void_0 = StubMethod("PostprocessVolumeDetector_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PostprocessVolumeDetector_op_Equality_Public_Static_Void_0 = StubMethod("PostprocessVolumeDetector_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PostprocessVolumeDetector_op_Inequality_Public_Static_Void_0 = StubMethod("PostprocessVolumeDetector_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PrinterProp_op_Implicit_Public_Static_Void_0 = StubMethod("PrinterProp_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PrinterProp_op_Equality_Public_Static_Void_0 = StubMethod("PrinterProp_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PrinterProp_op_Inequality_Public_Static_Void_0 = StubMethod("PrinterProp_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ProceduralNoteGenerator_op_Implicit_Public_Static_Void_0 = StubMethod("ProceduralNoteGenerator_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ProceduralNoteGenerator_op_Equality_Public_Static_Void_0 = StubMethod("ProceduralNoteGenerator_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ProceduralNoteGenerator_op_Inequality_Public_Static_Void_0 = StubMethod("ProceduralNoteGenerator_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Projectile_op_Implicit_Public_Static_Void_0 = StubMethod("Projectile_op_Implicit");
+
         /// <summary>
         /// The class declares one parameterless static void stub per operator. Each stub's body has
         /// the same three steps: clear the exception slot, invoke the native method, then rethrow

@@ -12,6 +12,46 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+		// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CubemapArray_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_CubemapArray_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CubemapArray_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_CubemapArray_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SparseTexture_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_SparseTexture_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SparseTexture_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_SparseTexture_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SparseTexture_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_SparseTexture_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RenderTexture_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_RenderTexture_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RenderTexture_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_RenderTexture_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RenderTexture_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_RenderTexture_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CustomRenderTexture_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_CustomRenderTexture_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CustomRenderTexture_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_CustomRenderTexture_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CustomRenderTexture_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_CustomRenderTexture_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Color_op_Addition_Public_Static_Void_0 = StubMethod("UnityEngine_Color_op_Addition");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Color_op_Subtraction_Public_Static_Void_0 = StubMethod("UnityEngine_Color_op_Subtraction");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Color_op_Multiply_Public_Static_Void_0 = StubMethod("UnityEngine_Color_op_Multiply");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Color_op_Multiply_0_Public_Static_Void_0 = StubMethod("UnityEngine_Color_op_Multiply_0");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Color_op_Multiply_1_Public_Static_Void_0 = StubMethod("UnityEngine_Color_op_Multiply_1");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Color_op_Division_Public_Static_Void_0 = StubMethod("UnityEngine_Color_op_Division");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Color_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Color_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Color_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Color_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Color_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Color_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Color_op_Implicit_0_Public_Static_Void_0 = StubMethod("UnityEngine_Color_op_Implicit_0");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Matrix4x4_op_Multiply_Public_Static_Void_0 = StubMethod("UnityEngine_Matrix4x4_op_Multiply");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Matrix4x4_op_Multiply_0_Public_Static_Void_0 = StubMethod("UnityEngine_Matrix4x4_op_Multiply_0");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Matrix4x4_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Matrix4x4_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Matrix4x4_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Matrix4x4_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Vector3_op_Addition_Public_Static_Void_0 = StubMethod("UnityEngine_Vector3_op_Addition");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Vector3_op_Subtraction_Public_Static_Void_0 = StubMethod("UnityEngine_Vector3_op_Subtraction");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Vector3_op_UnaryNegation_Public_Static_Void_0 = StubMethod("UnityEngine_Vector3_op_UnaryNegation");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Vector3_op_Multiply_Public_Static_Void_0 = StubMethod("UnityEngine_Vector3_op_Multiply");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Vector3_op_Multiply_0_Public_Static_Void_0 = StubMethod("UnityEngine_Vector3_op_Multiply_0");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Vector3_op_Division_Public_Static_Void_0 = StubMethod("UnityEngine_Vector3_op_Division");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Vector3_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Vector3_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Vector3_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Vector3_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Quaternion_op_Multiply_Public_Static_Void_0 = StubMethod("UnityEngine_Quaternion_op_Multiply");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Quaternion_op_Multiply_0_Public_Static_Void_0 = StubMethod("UnityEngine_Quaternion_op_Multiply_0");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Quaternion_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Quaternion_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Quaternion_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Quaternion_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Vector2_op_Addition_Public_Static_Void_0 = StubMethod("UnityEngine_Vector2_op_Addition");
+
 		/// <summary>
 		/// Proxy for the native CubemapArray equality stub. The xref range runs from 373297 to
 		/// 373308, and its end is the start of the next stub's range. Keep these ranges contiguous

@@ -9,6 +9,47 @@ namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+	// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+	private static readonly IntPtr NativeMethodInfoPtr_Projectile_op_Equality_Public_Static_Void_0 = StubMethod("Projectile_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_Projectile_op_Inequality_Public_Static_Void_0 = StubMethod("Projectile_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_RadiationSound_op_Implicit_Public_Static_Void_0 = StubMethod("RadiationSound_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_RadiationSound_op_Equality_Public_Static_Void_0 = StubMethod("RadiationSound_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_RadiationSound_op_Inequality_Public_Static_Void_0 = StubMethod("RadiationSound_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_RadiationZone_op_Implicit_Public_Static_Void_0 = StubMethod("RadiationZone_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_RadiationZone_op_Equality_Public_Static_Void_0 = StubMethod("RadiationZone_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_RadiationZone_op_Inequality_Public_Static_Void_0 = StubMethod("RadiationZone_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_RadioVoiceEnable_op_Implicit_Public_Static_Void_0 = StubMethod("RadioVoiceEnable_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_RadioVoiceEnable_op_Equality_Public_Static_Void_0 = StubMethod("RadioVoiceEnable_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_RadioVoiceEnable_op_Inequality_Public_Static_Void_0 = StubMethod("RadioVoiceEnable_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomAudioPlayer_op_Implicit_Public_Static_Void_0 = StubMethod("RandomAudioPlayer_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomAudioPlayer_op_Equality_Public_Static_Void_0 = StubMethod("RandomAudioPlayer_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomAudioPlayer_op_Inequality_Public_Static_Void_0 = StubMethod("RandomAudioPlayer_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomAudioPlayerEditor_op_Implicit_Public_Static_Void_0 = StubMethod("RandomAudioPlayerEditor_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomAudioPlayerEditor_op_Equality_Public_Static_Void_0 = StubMethod("RandomAudioPlayerEditor_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomAudioPlayerEditor_op_Inequality_Public_Static_Void_0 = StubMethod("RandomAudioPlayerEditor_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomColor_op_Implicit_Public_Static_Void_0 = StubMethod("RandomColor_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomColor_op_Equality_Public_Static_Void_0 = StubMethod("RandomColor_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomColor_op_Inequality_Public_Static_Void_0 = StubMethod("RandomColor_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_MeshColorRandomizerEditor_op_Implicit_Public_Static_Void_0 = StubMethod("MeshColorRandomizerEditor_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_MeshColorRandomizerEditor_op_Equality_Public_Static_Void_0 = StubMethod("MeshColorRandomizerEditor_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_MeshColorRandomizerEditor_op_Inequality_Public_Static_Void_0 = StubMethod("MeshColorRandomizerEditor_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomMaterial_op_Implicit_Public_Static_Void_0 = StubMethod("RandomMaterial_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomMaterial_op_Equality_Public_Static_Void_0 = StubMethod("RandomMaterial_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomMaterial_op_Inequality_Public_Static_Void_0 = StubMethod("RandomMaterial_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomSuspenseSounds_op_Implicit_Public_Static_Void_0 = StubMethod("RandomSuspenseSounds_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomSuspenseSounds_op_Equality_Public_Static_Void_0 = StubMethod("RandomSuspenseSounds_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomSuspenseSounds_op_Inequality_Public_Static_Void_0 = StubMethod("RandomSuspenseSounds_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomTriggerSpawn_op_Implicit_Public_Static_Void_0 = StubMethod("RandomTriggerSpawn_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomTriggerSpawn_op_Equality_Public_Static_Void_0 = StubMethod("RandomTriggerSpawn_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_RandomTriggerSpawn_op_Inequality_Public_Static_Void_0 = StubMethod("RandomTriggerSpawn_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_RatStandingTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("RatStandingTrigger_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_RatStandingTrigger_op_Equality_Public_Static_Void_0 = StubMethod("RatStandingTrigger_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_RatStandingTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("RatStandingTrigger_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_RedlightCeiling_op_Implicit_Public_Static_Void_0 = StubMethod("RedlightCeiling_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_RedlightCeiling_op_Equality_Public_Static_Void_0 = StubMethod("RedlightCeiling_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_RedlightCeiling_op_Inequality_Public_Static_Void_0 = StubMethod("RedlightCeiling_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_ReflectLightRay_op_Implicit_Public_Static_Void_0 = StubMethod("ReflectLightRay_op_Implicit");
+
 	/// <summary>
 	/// Stub for the Projectile equality operator. Every method in this class follows the same
 	/// shape: no arguments, no return value, and one native call whose exception, if any, is

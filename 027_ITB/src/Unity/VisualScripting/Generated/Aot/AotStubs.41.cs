@@ -7,6 +7,47 @@ namespace Unity.VisualScripting.Generated.Aot
 
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_ReflectLightRay_op_Equality_Public_Static_Void_0 = StubMethod("ReflectLightRay_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ReflectLightRay_op_Inequality_Public_Static_Void_0 = StubMethod("ReflectLightRay_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RespawnDoor_op_Implicit_Public_Static_Void_0 = StubMethod("RespawnDoor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RespawnDoor_op_Equality_Public_Static_Void_0 = StubMethod("RespawnDoor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RespawnDoor_op_Inequality_Public_Static_Void_0 = StubMethod("RespawnDoor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RespawnTrail_op_Implicit_Public_Static_Void_0 = StubMethod("RespawnTrail_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RespawnTrail_op_Equality_Public_Static_Void_0 = StubMethod("RespawnTrail_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RespawnTrail_op_Inequality_Public_Static_Void_0 = StubMethod("RespawnTrail_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RespawnTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("RespawnTrigger_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RespawnTrigger_op_Equality_Public_Static_Void_0 = StubMethod("RespawnTrigger_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RespawnTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("RespawnTrigger_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RespawnZoneOverride_op_Implicit_Public_Static_Void_0 = StubMethod("RespawnZoneOverride_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RespawnZoneOverride_op_Equality_Public_Static_Void_0 = StubMethod("RespawnZoneOverride_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RespawnZoneOverride_op_Inequality_Public_Static_Void_0 = StubMethod("RespawnZoneOverride_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RollupGate_op_Implicit_Public_Static_Void_0 = StubMethod("RollupGate_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RollupGate_op_Equality_Public_Static_Void_0 = StubMethod("RollupGate_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RollupGate_op_Inequality_Public_Static_Void_0 = StubMethod("RollupGate_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RoofDestructed_op_Implicit_Public_Static_Void_0 = StubMethod("RoofDestructed_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RoofDestructed_op_Equality_Public_Static_Void_0 = StubMethod("RoofDestructed_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RoofDestructed_op_Inequality_Public_Static_Void_0 = StubMethod("RoofDestructed_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RoofGenerator_op_Implicit_Public_Static_Void_0 = StubMethod("RoofGenerator_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RoofGenerator_op_Equality_Public_Static_Void_0 = StubMethod("RoofGenerator_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RoofGenerator_op_Inequality_Public_Static_Void_0 = StubMethod("RoofGenerator_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RoofLightGrid_op_Implicit_Public_Static_Void_0 = StubMethod("RoofLightGrid_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RoofLightGrid_op_Equality_Public_Static_Void_0 = StubMethod("RoofLightGrid_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RoofLightGrid_op_Inequality_Public_Static_Void_0 = StubMethod("RoofLightGrid_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RoofPart_op_Implicit_Public_Static_Void_0 = StubMethod("RoofPart_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RoofPart_op_Equality_Public_Static_Void_0 = StubMethod("RoofPart_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RoofPart_op_Inequality_Public_Static_Void_0 = StubMethod("RoofPart_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RoomNumberPlate_op_Implicit_Public_Static_Void_0 = StubMethod("RoomNumberPlate_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RoomNumberPlate_op_Equality_Public_Static_Void_0 = StubMethod("RoomNumberPlate_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RoomNumberPlate_op_Inequality_Public_Static_Void_0 = StubMethod("RoomNumberPlate_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RoomWaypoints_op_Implicit_Public_Static_Void_0 = StubMethod("RoomWaypoints_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RoomWaypoints_op_Equality_Public_Static_Void_0 = StubMethod("RoomWaypoints_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RoomWaypoints_op_Inequality_Public_Static_Void_0 = StubMethod("RoomWaypoints_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RopeBridge_op_Implicit_Public_Static_Void_0 = StubMethod("RopeBridge_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RopeBridge_op_Equality_Public_Static_Void_0 = StubMethod("RopeBridge_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RopeBridge_op_Inequality_Public_Static_Void_0 = StubMethod("RopeBridge_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Rotator_op_Implicit_Public_Static_Void_0 = StubMethod("Rotator_op_Implicit");
+
         /// <summary>
         /// Every stub below follows one pattern: no parameters and no return value, so the native
         /// method can be invoked with an empty argument block and no instance. CallerCount(0)

@@ -8,6 +8,47 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Unity.VisualScripting.Generated.Aot {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_Rotator_op_Equality_Public_Static_Void_0 = StubMethod("Rotator_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Rotator_op_Inequality_Public_Static_Void_0 = StubMethod("Rotator_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RunForLifeManager_op_Implicit_Public_Static_Void_0 = StubMethod("RunForLifeManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RunForLifeManager_op_Equality_Public_Static_Void_0 = StubMethod("RunForLifeManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RunForLifeManager_op_Inequality_Public_Static_Void_0 = StubMethod("RunForLifeManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SafeBox_op_Implicit_Public_Static_Void_0 = StubMethod("SafeBox_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SafeBox_op_Equality_Public_Static_Void_0 = StubMethod("SafeBox_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SafeBox_op_Inequality_Public_Static_Void_0 = StubMethod("SafeBox_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SawAnimationEventHandler_op_Implicit_Public_Static_Void_0 = StubMethod("SawAnimationEventHandler_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SawAnimationEventHandler_op_Equality_Public_Static_Void_0 = StubMethod("SawAnimationEventHandler_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SawAnimationEventHandler_op_Inequality_Public_Static_Void_0 = StubMethod("SawAnimationEventHandler_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SceneLight_op_Implicit_Public_Static_Void_0 = StubMethod("SceneLight_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SceneLight_op_Equality_Public_Static_Void_0 = StubMethod("SceneLight_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SceneLight_op_Inequality_Public_Static_Void_0 = StubMethod("SceneLight_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SecurityMonitorCam_op_Implicit_Public_Static_Void_0 = StubMethod("SecurityMonitorCam_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SecurityMonitorCam_op_Equality_Public_Static_Void_0 = StubMethod("SecurityMonitorCam_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SecurityMonitorCam_op_Inequality_Public_Static_Void_0 = StubMethod("SecurityMonitorCam_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SewerageEntitiesSpawner_op_Implicit_Public_Static_Void_0 = StubMethod("SewerageEntitiesSpawner_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SewerageEntitiesSpawner_op_Equality_Public_Static_Void_0 = StubMethod("SewerageEntitiesSpawner_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SewerageEntitiesSpawner_op_Inequality_Public_Static_Void_0 = StubMethod("SewerageEntitiesSpawner_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SewerageSetupEntrace_op_Implicit_Public_Static_Void_0 = StubMethod("SewerageSetupEntrace_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SewerageSetupEntrace_op_Equality_Public_Static_Void_0 = StubMethod("SewerageSetupEntrace_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SewerageSetupEntrace_op_Inequality_Public_Static_Void_0 = StubMethod("SewerageSetupEntrace_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ShadowArms_op_Implicit_Public_Static_Void_0 = StubMethod("ShadowArms_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ShadowArms_op_Equality_Public_Static_Void_0 = StubMethod("ShadowArms_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ShadowArms_op_Inequality_Public_Static_Void_0 = StubMethod("ShadowArms_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ShadowArmsDoor_op_Implicit_Public_Static_Void_0 = StubMethod("ShadowArmsDoor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ShadowArmsDoor_op_Equality_Public_Static_Void_0 = StubMethod("ShadowArmsDoor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ShadowArmsDoor_op_Inequality_Public_Static_Void_0 = StubMethod("ShadowArmsDoor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SilverTray_op_Implicit_Public_Static_Void_0 = StubMethod("SilverTray_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SilverTray_op_Equality_Public_Static_Void_0 = StubMethod("SilverTray_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SilverTray_op_Inequality_Public_Static_Void_0 = StubMethod("SilverTray_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleFootstepsPlayer_op_Implicit_Public_Static_Void_0 = StubMethod("SimpleFootstepsPlayer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleFootstepsPlayer_op_Equality_Public_Static_Void_0 = StubMethod("SimpleFootstepsPlayer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleFootstepsPlayer_op_Inequality_Public_Static_Void_0 = StubMethod("SimpleFootstepsPlayer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleInteractButton_op_Implicit_Public_Static_Void_0 = StubMethod("SimpleInteractButton_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleInteractButton_op_Equality_Public_Static_Void_0 = StubMethod("SimpleInteractButton_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleInteractButton_op_Inequality_Public_Static_Void_0 = StubMethod("SimpleInteractButton_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleItemInteractor_op_Implicit_Public_Static_Void_0 = StubMethod("SimpleItemInteractor_op_Implicit");
+
         /// <summary>
         /// Each stub in this class has the same shape. It looks up no arguments, invokes one native
         /// method pointer with no instance, then rethrows any native exception. A caller count of

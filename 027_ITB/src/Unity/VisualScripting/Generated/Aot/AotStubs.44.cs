@@ -9,6 +9,43 @@ namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+    // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsPlatformHint_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsPlatformHint_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsPlatformHint_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsPlatformHint_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsPlatformHint_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsPlatformHint_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsPlatformPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsPlatformPuzzle_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsPlatformPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsPlatformPuzzle_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsPlatformPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsPlatformPuzzle_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsShower_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsShower_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsShower_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsShower_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsShower_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsShower_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsSinker_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsSinker_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsSinker_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsSinker_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsSinker_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsSinker_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsSlide_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsSlide_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsSlide_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsSlide_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsSlide_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsSlide_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsSlidesHint_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsSlidesHint_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsSlidesHint_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsSlidesHint_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsSlidesHint_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsSlidesHint_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsSlidesPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsSlidesPuzzle_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsSlidesPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsSlidesPuzzle_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolroomsSlidesPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolroomsSlidesPuzzle_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolWaterSfx_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolWaterSfx_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolWaterSfx_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolWaterSfx_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_POOLROOMS_PoolWaterSfx_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_POOLROOMS_PoolWaterSfx_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_LIGHTS_LightManager_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_LIGHTS_LightManager_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_LIGHTS_LightManager_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_LIGHTS_LightManager_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_LIGHTS_LightManager_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_LIGHTS_LightManager_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_LIGHTS_LightZone_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_LIGHTS_LightZone_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_LIGHTS_LightZone_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_LIGHTS_LightZone_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_LIGHTS_LightZone_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_LIGHTS_LightZone_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_LIGHTS_LightZoneEditor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_LIGHTS_LightZoneEditor_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_LIGHTS_LightZoneEditor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_LIGHTS_LightZoneEditor_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_LIGHTS_LightZoneEditor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_LIGHTS_LightZoneEditor_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_LIGHTS_SceneLight_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_LIGHTS_SceneLight_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_LIGHTS_SceneLight_op_Equality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_LIGHTS_SceneLight_op_Equality");
+
     /// <summary>
     /// Forwards the implicit conversion operator of the platform hint to the native runtime. The
     /// stub takes nothing and returns nothing, so no converted value reaches the caller.

@@ -10,6 +10,45 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_SYSTEMS_LIGHTS_SceneLight_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_SYSTEMS_LIGHTS_SceneLight_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_NetworkModUnit_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_NetworkModUnit_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_NetworkModUnit_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_NetworkModUnit_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_NetworkModUnit_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_NetworkModUnit_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBModLoader_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBModLoader_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBModLoader_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBModLoader_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBModLoader_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBModLoader_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomDoorCollider_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomDoorCollider_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomDoorCollider_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomDoorCollider_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomDoorCollider_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomDoorCollider_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNetworkCabinet_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNetworkCabinet_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNetworkCabinet_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNetworkCabinet_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNetworkCabinet_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNetworkCabinet_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNetworkDoor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNetworkDoor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNetworkDoor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNetworkDoor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNetworkDoor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNetworkDoor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNetworkHidePlace_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNetworkHidePlace_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNetworkHidePlace_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNetworkHidePlace_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNetworkHidePlace_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNetworkHidePlace_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNoteParamsConnector_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNoteParamsConnector_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNoteParamsConnector_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNoteParamsConnector_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNoteParamsConnector_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNoteParamsConnector_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBObjectSyncConnector_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBObjectSyncConnector_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBObjectSyncConnector_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBObjectSyncConnector_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBObjectSyncConnector_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBObjectSyncConnector_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomCabinet_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomCabinet_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomCabinet_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomCabinet_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomCabinet_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomCabinet_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomDoor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomDoor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomDoor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomDoor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomDoor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomDoor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomDrawer_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomDrawer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomDrawer_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomDrawer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomDrawer_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomDrawer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomExit_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomExit_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomExit_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomExit_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomExit_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomExit_op_Inequality");
+
         #region Methods
 
         /// <summary>

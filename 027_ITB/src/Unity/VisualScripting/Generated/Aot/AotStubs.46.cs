@@ -5,24 +5,44 @@ namespace Unity.VisualScripting.Generated.Aot
 {
 	public partial class AotStubs : Il2CppSystem.Object
 	{
-		/// <summary>
-		/// Every stub below goes through this helper, so a change to how the call is made or how
-		/// errors surface applies to all of them at once. The stubs take no arguments and return
-		/// nothing, so only the method pointer varies.
-		/// </summary>
-		private static unsafe void InvokeStub(nint methodInfo)
-		{
-			nint exception;
-			// A zero instance pointer makes this a static invocation, and the null argument array
-			// matches the stubs having no parameters. Passing a non-zero instance or an argument
-			// array here would not match the signatures these pointers name.
-			IL2CPP.il2cpp_runtime_invoke(methodInfo, (nint)0, null, out exception);
-			// The native call reports failure through the out pointer instead of throwing, so this
-			// check must come straight after the invoke. Without it a native error would be
-			// silently lost and the caller would carry on as if the stub had run. A zero pointer
-			// means no exception, and nothing is raised.
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
+		// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomHidingPlace_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomHidingPlace_op_Implicit");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomHidingPlace_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomHidingPlace_op_Equality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomHidingPlace_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomHidingPlace_op_Inequality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomLadder_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomLadder_op_Implicit");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomLadder_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomLadder_op_Equality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomLadder_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomLadder_op_Inequality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomLevel_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomLevel_op_Implicit");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomLevel_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomLevel_op_Equality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomLevel_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomLevel_op_Inequality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomLevelData_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomLevelData_op_Implicit");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomLevelData_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomLevelData_op_Equality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomLevelData_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomLevelData_op_Inequality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNote_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNote_op_Implicit");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNote_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNote_op_Equality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBCustomNote_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBCustomNote_op_Inequality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBItemSpawn_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBItemSpawn_op_Implicit");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBItemSpawn_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBItemSpawn_op_Equality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBItemSpawn_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBItemSpawn_op_Inequality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBLookTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBLookTrigger_op_Implicit");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBLookTrigger_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBLookTrigger_op_Equality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBLookTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBLookTrigger_op_Inequality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBNetworkSync_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBNetworkSync_op_Implicit");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBNetworkSync_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBNetworkSync_op_Equality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBNetworkSync_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBNetworkSync_op_Inequality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBPlayerActions_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBPlayerActions_op_Implicit");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBPlayerActions_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBPlayerActions_op_Equality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBPlayerActions_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBPlayerActions_op_Inequality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBPropSpawn_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBPropSpawn_op_Implicit");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBPropSpawn_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBPropSpawn_op_Equality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBPropSpawn_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBPropSpawn_op_Inequality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBRandomItemSpawn_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBRandomItemSpawn_op_Implicit");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBRandomItemSpawn_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBRandomItemSpawn_op_Equality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBRandomItemSpawn_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBRandomItemSpawn_op_Inequality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_CustomSceneLoader_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_CustomSceneLoader_op_Implicit");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_CustomSceneLoader_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Modding_CustomSceneLoader_op_Equality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_CustomSceneLoader_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Modding_CustomSceneLoader_op_Inequality");
+		private static readonly System.IntPtr NativeMethodInfoPtr_ITB_Modding_ITBSpawnpoint_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Modding_ITBSpawnpoint_op_Implicit");
 
 		/// <summary>
 		/// CallerCount(0) and the cached scan ranges are metadata read by the interop tooling, not

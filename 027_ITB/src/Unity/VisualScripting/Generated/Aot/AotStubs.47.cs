@@ -8,6 +8,43 @@ using System;
 using UnityEngine;
 namespace Unity.VisualScripting.Generated.Aot {
     public partial class AotStubs : Il2CppSystem.Object {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_BacteriaSpawnProcessor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_BacteriaSpawnProcessor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_CaveMothSpawnProcessor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_CaveMothSpawnProcessor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_CaveMothSpawnProcessor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_CaveMothSpawnProcessor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_CaveMothSpawnProcessor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_CaveMothSpawnProcessor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_DeathRatSpawnProcessor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_DeathRatSpawnProcessor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_DeathRatSpawnProcessor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_DeathRatSpawnProcessor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_DeathRatSpawnProcessor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_DeathRatSpawnProcessor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_DrownedSpawnProcessor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_DrownedSpawnProcessor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_DrownedSpawnProcessor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_DrownedSpawnProcessor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_DrownedSpawnProcessor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_DrownedSpawnProcessor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_EntitySpawnProcessor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_EntitySpawnProcessor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_EntitySpawnProcessor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_EntitySpawnProcessor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_EntitySpawnProcessor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_EntitySpawnProcessor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_EntitySpawnZoneProcessor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_EntitySpawnZoneProcessor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_EntitySpawnZoneProcessor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_EntitySpawnZoneProcessor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_EntitySpawnZoneProcessor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_EntitySpawnZoneProcessor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_FlytrapheadSpawnProcessor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_FlytrapheadSpawnProcessor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_FlytrapheadSpawnProcessor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_FlytrapheadSpawnProcessor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_FlytrapheadSpawnProcessor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_FlytrapheadSpawnProcessor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_HotelMothSpawnProcessor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_HotelMothSpawnProcessor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_HotelMothSpawnProcessor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_HotelMothSpawnProcessor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_HotelMothSpawnProcessor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_HotelMothSpawnProcessor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_HotelRecepcionistSpawnProcessor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_HotelRecepcionistSpawnProcessor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_HotelRecepcionistSpawnProcessor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_HotelRecepcionistSpawnProcessor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_HotelRecepcionistSpawnProcessor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_HotelRecepcionistSpawnProcessor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_HoundSpawnProcessor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_HoundSpawnProcessor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_HoundSpawnProcessor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_HoundSpawnProcessor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_HoundSpawnProcessor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_HoundSpawnProcessor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_LurkClumpsSpawnProcessor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_LurkClumpsSpawnProcessor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_LurkClumpsSpawnProcessor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_LurkClumpsSpawnProcessor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_LurkClumpsSpawnProcessor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_LurkClumpsSpawnProcessor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_MothSpawnProcessor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_MothSpawnProcessor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_MothSpawnProcessor_op_Equality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_MothSpawnProcessor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_MothSpawnProcessor_op_Inequality_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_MothSpawnProcessor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ITB_Spawning_Processors_ParkingSkinstealerSpawnProcessor_op_Implicit_Public_Static_Void_0 = StubMethod("ITB_Spawning_Processors_ParkingSkinstealerSpawnProcessor_op_Implicit");
+
         /// <summary>
         /// Every stub in this block follows one fixed shape: it takes no arguments, calls a single
         /// native operator through the runtime and rethrows any error the runtime reports. The

@@ -6,6 +6,44 @@ namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+	// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_PGGPlanGeneratorBaseEditor_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_PGGPlanGeneratorBaseEditor_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_PGGPlanGeneratorBaseEditor_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_PGGPlanGeneratorBaseEditor_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReference_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_BuildPlannerReference_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReference_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_BuildPlannerReference_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReference_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_BuildPlannerReference_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReferenceEditor_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_BuildPlannerReferenceEditor_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReferenceEditor_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_BuildPlannerReferenceEditor_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReferenceEditor_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_BuildPlannerReferenceEditor_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FieldModification_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FieldModification_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FieldModification_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FieldModification_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FieldModification_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FieldModification_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FieldSetup_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FieldSetup_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FieldSetup_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FieldSetup_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FieldSetup_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FieldSetup_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_GenerationShape_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_GenerationShape_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_GenerationShape_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_GenerationShape_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_GenerationShape_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_GenerationShape_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_ModificatorsPack_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_ModificatorsPack_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_ModificatorsPack_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_ModificatorsPack_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_ModificatorsPack_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_ModificatorsPack_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_SpawnRuleBase_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_SpawnRuleBase_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_SpawnRuleBase_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_SpawnRuleBase_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_SpawnRuleBase_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_SpawnRuleBase_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_SpawnActionBase_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_SpawnActionBase_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_SpawnActionBase_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_SpawnActionBase_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_SpawnActionBase_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_SpawnActionBase_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Implicit");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Equality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Inequality");
+	private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_PerlinNoiseVertices_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_FSPostEvent_PerlinNoiseVertices_op_Implicit");
+
 	/// <summary>
 	/// The scan found no callers. Its cross-reference range 417581 to 417592 spans 11 entries, and
 	/// each later stub begins where the one before ends.
@@ -20,7 +58,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		// This is taken by reference so the call reads the method-info pointer as it stands at
 		// call time rather than a copy taken earlier. If the pointer was never resolved, the
 		// invoke has no valid method to run.
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_PGGPlanGeneratorBaseEditor_op_Equality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_PGGPlanGeneratorBaseEditor_op_Equality_Public_Static_Void_0;
 		// A zero instance pointer fits a static operator, and a null argument array fits a method
 		// with no parameters. Passing arguments here would not match the no-argument native
 		// signature. The return value is dropped because the stub returns void.
@@ -41,7 +79,7 @@ public partial class AotStubs : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Each stub must point at its own method-info field, which is named after the type and
 		// operator in the stub's own name.
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_PGGPlanGeneratorBaseEditor_op_Inequality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_PGGPlanGeneratorBaseEditor_op_Inequality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -51,7 +89,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_BuildPlannerReference_op_Implicit()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReference_op_Implicit_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReference_op_Implicit_Public_Static_Void_0;
 		// The conversion runs with no arguments and no instance, so the native side gets nothing
 		// to convert.
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
@@ -65,7 +103,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_BuildPlannerReference_op_Equality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReference_op_Equality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReference_op_Equality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		// If this check were removed, equality failures for this type would be lost.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -76,7 +114,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_BuildPlannerReference_op_Inequality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReference_op_Inequality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReference_op_Inequality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -87,7 +125,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// This points at the editor type's conversion, not at the one for the base reference type.
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReferenceEditor_op_Implicit_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReferenceEditor_op_Implicit_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -97,7 +135,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_BuildPlannerReferenceEditor_op_Equality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReferenceEditor_op_Equality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReferenceEditor_op_Equality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -107,7 +145,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_BuildPlannerReferenceEditor_op_Inequality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReferenceEditor_op_Inequality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_BuildPlannerReferenceEditor_op_Inequality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -117,7 +155,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FieldModification_op_Implicit()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldModification_op_Implicit_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldModification_op_Implicit_Public_Static_Void_0;
 		// Null instance and null arguments again. A non-empty argument array would not match a
 		// parameterless method.
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
@@ -129,7 +167,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FieldModification_op_Equality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldModification_op_Equality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldModification_op_Equality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -139,7 +177,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FieldModification_op_Inequality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldModification_op_Inequality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldModification_op_Inequality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -149,7 +187,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FieldSetup_op_Implicit()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldSetup_op_Implicit_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldSetup_op_Implicit_Public_Static_Void_0;
 		// Only the method-info pointer changes from stub to stub. The invoke and the exception
 		// check are identical throughout.
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
@@ -161,7 +199,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FieldSetup_op_Equality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldSetup_op_Equality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldSetup_op_Equality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -171,7 +209,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FieldSetup_op_Inequality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldSetup_op_Inequality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldSetup_op_Inequality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -181,7 +219,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_GenerationShape_op_Implicit()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_GenerationShape_op_Implicit_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_GenerationShape_op_Implicit_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -191,7 +229,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_GenerationShape_op_Equality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_GenerationShape_op_Equality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_GenerationShape_op_Equality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -201,7 +239,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_GenerationShape_op_Inequality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_GenerationShape_op_Inequality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_GenerationShape_op_Inequality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -211,7 +249,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_ModificatorsPack_op_Implicit()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_ModificatorsPack_op_Implicit_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_ModificatorsPack_op_Implicit_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -221,7 +259,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_ModificatorsPack_op_Equality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_ModificatorsPack_op_Equality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_ModificatorsPack_op_Equality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -231,7 +269,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_ModificatorsPack_op_Inequality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_ModificatorsPack_op_Inequality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_ModificatorsPack_op_Inequality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -241,7 +279,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_SpawnRuleBase_op_Implicit()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_SpawnRuleBase_op_Implicit_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_SpawnRuleBase_op_Implicit_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -251,7 +289,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_SpawnRuleBase_op_Equality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_SpawnRuleBase_op_Equality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_SpawnRuleBase_op_Equality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -261,7 +299,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_SpawnRuleBase_op_Inequality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_SpawnRuleBase_op_Inequality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_SpawnRuleBase_op_Inequality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -271,7 +309,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_SpawnActionBase_op_Implicit()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_SpawnActionBase_op_Implicit_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_SpawnActionBase_op_Implicit_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -281,7 +319,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_SpawnActionBase_op_Equality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_SpawnActionBase_op_Equality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_SpawnActionBase_op_Equality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -291,7 +329,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_SpawnActionBase_op_Inequality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_SpawnActionBase_op_Inequality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_SpawnActionBase_op_Inequality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -302,7 +340,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The method-info field name repeats the type name with its underscore unchanged.
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Implicit_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Implicit_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -312,7 +350,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Equality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Equality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Equality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -322,7 +360,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Inequality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Inequality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FieldSpawnerPostEvent_Base_op_Inequality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -332,7 +370,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Implicit()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Implicit_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Implicit_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -342,7 +380,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Equality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Equality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Equality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -352,7 +390,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Inequality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Inequality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_FloorEdgesPainter_op_Inequality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -362,7 +400,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Implicit()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Implicit_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Implicit_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -372,7 +410,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Equality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Equality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Equality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -382,7 +420,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Inequality()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Inequality_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_LightProbesGenerator_op_Inequality_Public_Static_Void_0;
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -392,7 +430,7 @@ public partial class AotStubs : Il2CppSystem.Object
 	public unsafe static void FIMSpace_Generating_FSPostEvent_PerlinNoiseVertices_op_Implicit()
 	{
 		IntPtr intPtr = default(IntPtr);
-		ref IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_PerlinNoiseVertices_op_Implicit_Public_Static_Void_0;
+		ref readonly IntPtr reference = ref NativeMethodInfoPtr_FIMSpace_Generating_FSPostEvent_PerlinNoiseVertices_op_Implicit_Public_Static_Void_0;
 		// As in every stub, there is no instance and no arguments, and the exception slot is
 		// checked next.
 		IL2CPP.il2cpp_runtime_invoke(reference, IntPtr.Zero, (void**)null, out intPtr);

@@ -6,6 +6,46 @@ namespace Unity.VisualScripting.Generated.Aot
 {
 	public partial class AotStubs : Il2CppSystem.Object
 	{
+		// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ScriptableObject_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_ScriptableObject_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_TextAsset_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_TextAsset_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_TextAsset_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_TextAsset_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_TextAsset_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_TextAsset_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Object_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Object_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Object_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Object_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Object_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Object_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ComputeShader_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_ComputeShader_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ComputeShader_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_ComputeShader_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ComputeShader_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_ComputeShader_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ShaderVariantCollection_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_ShaderVariantCollection_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ShaderVariantCollection_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_ShaderVariantCollection_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ShaderVariantCollection_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_ShaderVariantCollection_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RectTransform_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_RectTransform_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RectTransform_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_RectTransform_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RectTransform_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_RectTransform_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Transform_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Transform_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Transform_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Transform_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Transform_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Transform_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SpriteRenderer_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_SpriteRenderer_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SpriteRenderer_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_SpriteRenderer_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SpriteRenderer_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_SpriteRenderer_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Sprite_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Sprite_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Sprite_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Sprite_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Sprite_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Sprite_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_U2D_Light2DBase_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_U2D_Light2DBase_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_U2D_Light2DBase_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_U2D_Light2DBase_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_U2D_Light2DBase_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_U2D_Light2DBase_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_U2D_SpriteAtlas_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_U2D_SpriteAtlas_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_U2D_SpriteAtlas_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_U2D_SpriteAtlas_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_U2D_SpriteAtlas_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_U2D_SpriteAtlas_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SceneManagement_Scene_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_SceneManagement_Scene_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SceneManagement_Scene_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_SceneManagement_Scene_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Rendering_GraphicsSettings_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Rendering_GraphicsSettings_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Rendering_GraphicsSettings_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Rendering_GraphicsSettings_op_Equality");
+
 		/// <summary>
 		/// Every stub in this class has the same shape: a static, parameterless void method that
 		/// forwards to its native counterpart through a cached method pointer, then turns any

@@ -8,6 +8,44 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_PathSettingsWindow_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_PathSettingsWindow_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_PathSettingsWindow_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_PathSettingsWindow_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_SimpleGUI3DView_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_SimpleGUI3DView_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_SimpleGUI3DView_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_SimpleGUI3DView_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_SimpleGUI3DView_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_SimpleGUI3DView_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_PipeGenerator_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_PipeGenerator_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_PipeGenerator_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_PipeGenerator_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_PipeGenerator_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_PipeGenerator_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_PipePreset_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_PipePreset_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_PipePreset_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_PipePreset_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_PipePreset_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_PipePreset_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TileDesignPreset_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TileDesignPreset_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TileDesignPreset_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TileDesignPreset_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TileDesignPreset_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TileDesignPreset_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TileDesignPresetEditor_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TileDesignPresetEditor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TileDesignPresetEditor_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TileDesignPresetEditor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TileDesignPresetEditor_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TileDesignPresetEditor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TileDesignerWindow_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TileDesignerWindow_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TileDesignerWindow_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TileDesignerWindow_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TileDesignerWindow_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TileDesignerWindow_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TilePreviewWindow_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TilePreviewWindow_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TilePreviewWindow_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TilePreviewWindow_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TilePreviewWindow_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TilePreviewWindow_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TDPostFilter_PerlinNoiseVertices_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TDPostFilter_PerlinNoiseVertices_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TDPostFilter_PerlinNoiseVertices_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TDPostFilter_PerlinNoiseVertices_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TDPostFilter_PerlinNoiseVertices_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TDPostFilter_PerlinNoiseVertices_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TDPostFilter_VertexColoring_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TDPostFilter_VertexColoring_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TDPostFilter_VertexColoring_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TDPostFilter_VertexColoring_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TDPostFilter_VertexColoring_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TDPostFilter_VertexColoring_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TDPostFilter_WeldVertices_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TDPostFilter_WeldVertices_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TDPostFilter_WeldVertices_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TDPostFilter_WeldVertices_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TDPostFilter_WeldVertices_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TDPostFilter_WeldVertices_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TilePostFilterBase_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TilePostFilterBase_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TilePostFilterBase_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TilePostFilterBase_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_TilePostFilterBase_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_TilePostFilterBase_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Rules_Transforming_SR_BoundedOffset_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Rules_Transforming_SR_BoundedOffset_op_Implicit");
+
         /// <summary>
         /// Each stub takes no arguments and returns nothing, so calling it only runs the native
         /// operator body for its type. The XrefRange bounds of consecutive stubs adjoin: this one

@@ -9,6 +9,46 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CharacterJoint_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_CharacterJoint_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ConfigurableJoint_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_ConfigurableJoint_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ConfigurableJoint_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_ConfigurableJoint_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ConfigurableJoint_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_ConfigurableJoint_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RaycastHit2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_RaycastHit2D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Rigidbody2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Rigidbody2D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Rigidbody2D_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Rigidbody2D_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Rigidbody2D_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Rigidbody2D_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Collider2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Collider2D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Collider2D_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Collider2D_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Collider2D_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Collider2D_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CustomCollider2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_CustomCollider2D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CustomCollider2D_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_CustomCollider2D_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CustomCollider2D_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_CustomCollider2D_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CircleCollider2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_CircleCollider2D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CircleCollider2D_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_CircleCollider2D_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CircleCollider2D_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_CircleCollider2D_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CapsuleCollider2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_CapsuleCollider2D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CapsuleCollider2D_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_CapsuleCollider2D_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CapsuleCollider2D_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_CapsuleCollider2D_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_EdgeCollider2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_EdgeCollider2D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_EdgeCollider2D_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_EdgeCollider2D_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_EdgeCollider2D_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_EdgeCollider2D_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_BoxCollider2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_BoxCollider2D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_BoxCollider2D_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_BoxCollider2D_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_BoxCollider2D_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_BoxCollider2D_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_PolygonCollider2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_PolygonCollider2D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_PolygonCollider2D_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_PolygonCollider2D_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_PolygonCollider2D_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_PolygonCollider2D_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CompositeCollider2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_CompositeCollider2D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CompositeCollider2D_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_CompositeCollider2D_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CompositeCollider2D_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_CompositeCollider2D_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Joint2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Joint2D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Joint2D_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Joint2D_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Joint2D_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Joint2D_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AnchoredJoint2D_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AnchoredJoint2D_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AnchoredJoint2D_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AnchoredJoint2D_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AnchoredJoint2D_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AnchoredJoint2D_op_Inequality");
+
         /// <summary>
         /// Scan metadata for the stub below. The cross-reference ranges are contiguous: each stub's
         /// XrefRangeStart equals the previous stub's XrefRangeEnd. For example, 375375 to 375386

@@ -6,6 +6,41 @@ namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+    // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_ToBool_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_ToBool_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_ToBool_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_ToBool_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Normalize_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Normalize_op_Implicit");
+
     /// <summary>
     /// The attribute values are fixed metadata for the interop layer; changing them by hand breaks
     /// the link between this stub and its native counterpart.
@@ -20,7 +55,7 @@ public partial class AotStubs : Il2CppSystem.Object
         // The instance pointer is IntPtr.Zero because the native method is static. The argument
         // array is null because it takes no parameters and returns nothing. Passing any arguments
         // here would not match the native signature.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_ToBool_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_ToBool_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         // This must run after the invoke and before returning. Without it, a native exception
         // would be dropped silently and the caller would carry on as if the call had succeeded.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -39,7 +74,7 @@ public partial class AotStubs : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         // The method-info pointer is a static field of this class. If it is zero the native lookup
         // failed, and the call will not reach the operator.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_ToBool_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_ToBool_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         // Converts a native exception into a managed one at this boundary, so graph code sees an
         // ordinary exception.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -55,7 +90,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         IntPtr ptr = default(IntPtr);
         // Same call shape as the equality stubs: a static target, no arguments and a void return.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         // Raised only when the call failed; a successful call leaves the slot at zero and this
         // returns without effect.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -70,7 +105,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Equality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -79,7 +114,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Inequality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_V3Get_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -93,7 +128,7 @@ public partial class AotStubs : Il2CppSystem.Object
         // Kept as a fresh local rather than shared state, so concurrent calls cannot overwrite
         // each other's exception slot.
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -102,7 +137,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Equality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -111,7 +146,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Inequality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Values_PR_Value_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -125,7 +160,7 @@ public partial class AotStubs : Il2CppSystem.Object
     {
         // The exception slot has the same zero-initialisation rule as every other stub.
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -134,7 +169,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Equality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -143,7 +178,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Inequality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Append_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -156,7 +191,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Implicit()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -165,7 +200,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Equality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -174,7 +209,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Inequality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_WrapAngle_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -186,7 +221,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Implicit()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -195,7 +230,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Equality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -204,7 +239,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Inequality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_AngleDirection_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -217,7 +252,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Implicit()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -226,7 +261,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Equality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -235,7 +270,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Inequality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Cross_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -247,7 +282,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Implicit()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -256,7 +291,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Equality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -265,7 +300,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Inequality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DirectionToRotation_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -277,7 +312,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Implicit()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -286,7 +321,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Equality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -295,7 +330,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Inequality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DominantAxis_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -307,7 +342,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Implicit()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -316,7 +351,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Equality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -325,7 +360,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Inequality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_DotProduct_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -337,7 +372,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Implicit()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -346,7 +381,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Equality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Equality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -355,7 +390,7 @@ public partial class AotStubs : Il2CppSystem.Object
     public unsafe static void FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Inequality()
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Magnitude_op_Inequality_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -371,7 +406,7 @@ public partial class AotStubs : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         // Removing this invoke would leave the method empty. Keeping the native call is what ties
         // the stub to its operator.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Normalize_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Math_Vectors_PR_Normalize_op_Implicit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out ptr);
         // Any failure from the native call is still raised here.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }

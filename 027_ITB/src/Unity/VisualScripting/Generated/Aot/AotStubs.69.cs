@@ -13,6 +13,42 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_InsectBodyElevateHelper_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_InsectBodyElevateHelper_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_InsectLegsHelper_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_InsectLegsHelper_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_InsectLegsHelper_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_InsectLegsHelper_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_InsectLegsHelper_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_InsectLegsHelper_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_ParamChanger_UnglueOnAngle_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_ParamChanger_UnglueOnAngle_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_ParamChanger_UnglueOnAngle_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_ParamChanger_UnglueOnAngle_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_ParamChanger_UnglueOnAngle_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_ParamChanger_UnglueOnAngle_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_RedirectRaycasting_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_RedirectRaycasting_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_RedirectRaycasting_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_RedirectRaycasting_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_RedirectRaycasting_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_RedirectRaycasting_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_RotationStability_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_RotationStability_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_RotationStability_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_RotationStability_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_RotationStability_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_RotationStability_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_SlopePusher_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_SlopePusher_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_SlopePusher_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_SlopePusher_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_SlopePusher_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_SlopePusher_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_StabilizePoseOnIdle_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_StabilizePoseOnIdle_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_StabilizePoseOnIdle_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_StabilizePoseOnIdle_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_StabilizePoseOnIdle_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_StabilizePoseOnIdle_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_StepFurther_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_StepFurther_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_StepFurther_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_StepFurther_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_StepFurther_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_StepFurther_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_FadeGluingOnAnimator_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_FadeGluingOnAnimator_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_FadeGluingOnAnimator_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_FadeGluingOnAnimator_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_FadeGluingOnAnimator_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_FadeGluingOnAnimator_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_FadeGluingOnAnimatorParam_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_FadeGluingOnAnimatorParam_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_FadeGluingOnAnimatorParam_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_FadeGluingOnAnimatorParam_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_FadeGluingOnAnimatorParam_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_FadeGluingOnAnimatorParam_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_FadeLegsSystemOnAnimator_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_FadeLegsSystemOnAnimator_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_FadeLegsSystemOnAnimator_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_FadeLegsSystemOnAnimator_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FIMSpace_FProceduralAnimation_LAM_FadeLegsSystemOnAnimator_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_FProceduralAnimation_LAM_FadeLegsSystemOnAnimator_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Dissonance_Integrations_Offline_OfflineCommsNetwork_op_Implicit_Public_Static_Void_0 = StubMethod("Dissonance_Integrations_Offline_OfflineCommsNetwork_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Dissonance_Integrations_Offline_OfflineCommsNetwork_op_Equality_Public_Static_Void_0 = StubMethod("Dissonance_Integrations_Offline_OfflineCommsNetwork_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Dissonance_Integrations_Offline_OfflineCommsNetwork_op_Inequality_Public_Static_Void_0 = StubMethod("Dissonance_Integrations_Offline_OfflineCommsNetwork_op_Inequality");
+
         /// <summary>
         /// Every stub in this class follows one pattern: invoke a static native routine that takes
         /// no arguments, then turn any reported failure into a managed exception. CallerCount(0)

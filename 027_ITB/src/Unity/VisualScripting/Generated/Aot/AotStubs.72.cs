@@ -8,6 +8,45 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_CinemachineBrainEditor_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_CinemachineBrainEditor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_CinemachineImpulseChannels_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_CinemachineImpulseChannels_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_CinemachineImpulseChannels_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_CinemachineImpulseChannels_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_CinemachineImpulseChannels_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_CinemachineImpulseChannels_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_CinemachineTool_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_CinemachineTool_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_CinemachineTool_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_CinemachineTool_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_CinemachineTool_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_CinemachineTool_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_CinemachineLensPresets_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_CinemachineLensPresets_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_CinemachineLensPresets_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_CinemachineLensPresets_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_CinemachineLensPresets_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_CinemachineLensPresets_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_ScriptableObjectUtility_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_ScriptableObjectUtility_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_ScriptableObjectUtility_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_ScriptableObjectUtility_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Editor_ScriptableObjectUtility_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_Editor_ScriptableObjectUtility_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TextContainer_op_Implicit_Public_Static_Void_0 = StubMethod("TMPro_TextContainer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TextContainer_op_Equality_Public_Static_Void_0 = StubMethod("TMPro_TextContainer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TextContainer_op_Inequality_Public_Static_Void_0 = StubMethod("TMPro_TextContainer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TextMeshPro_op_Implicit_Public_Static_Void_0 = StubMethod("TMPro_TextMeshPro_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TextMeshPro_op_Equality_Public_Static_Void_0 = StubMethod("TMPro_TextMeshPro_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TextMeshPro_op_Inequality_Public_Static_Void_0 = StubMethod("TMPro_TextMeshPro_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TextMeshProUGUI_op_Implicit_Public_Static_Void_0 = StubMethod("TMPro_TextMeshProUGUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TextMeshProUGUI_op_Equality_Public_Static_Void_0 = StubMethod("TMPro_TextMeshProUGUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TextMeshProUGUI_op_Inequality_Public_Static_Void_0 = StubMethod("TMPro_TextMeshProUGUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_Asset_op_Implicit_Public_Static_Void_0 = StubMethod("TMPro_TMP_Asset_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_Asset_op_Equality_Public_Static_Void_0 = StubMethod("TMPro_TMP_Asset_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_Asset_op_Inequality_Public_Static_Void_0 = StubMethod("TMPro_TMP_Asset_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_ColorGradient_op_Implicit_Public_Static_Void_0 = StubMethod("TMPro_TMP_ColorGradient_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_ColorGradient_op_Equality_Public_Static_Void_0 = StubMethod("TMPro_TMP_ColorGradient_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_ColorGradient_op_Inequality_Public_Static_Void_0 = StubMethod("TMPro_TMP_ColorGradient_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_Dropdown_op_Implicit_Public_Static_Void_0 = StubMethod("TMPro_TMP_Dropdown_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_Dropdown_op_Equality_Public_Static_Void_0 = StubMethod("TMPro_TMP_Dropdown_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_Dropdown_op_Inequality_Public_Static_Void_0 = StubMethod("TMPro_TMP_Dropdown_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_FontAsset_op_Implicit_Public_Static_Void_0 = StubMethod("TMPro_TMP_FontAsset_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_FontAsset_op_Equality_Public_Static_Void_0 = StubMethod("TMPro_TMP_FontAsset_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_FontAsset_op_Inequality_Public_Static_Void_0 = StubMethod("TMPro_TMP_FontAsset_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_InputField_op_Implicit_Public_Static_Void_0 = StubMethod("TMPro_TMP_InputField_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_InputField_op_Equality_Public_Static_Void_0 = StubMethod("TMPro_TMP_InputField_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TMPro_TMP_InputField_op_Inequality_Public_Static_Void_0 = StubMethod("TMPro_TMP_InputField_op_Inequality");
+
         /// <summary>
         /// The scan ranges of neighbouring stubs run end to end with no gaps. Each one spans eleven
         /// entries; for example, 433168 to 433179 is 433179 − 433168 = 11. The next stub then

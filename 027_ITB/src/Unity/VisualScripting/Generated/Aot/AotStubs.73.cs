@@ -8,13 +8,51 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Linq;
 using Il2CppSystem.Text;
 
 namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+    // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_StateMachine_op_Equality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_StateMachine_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_StateMachine_op_Inequality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_StateMachine_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_ScriptGraphAsset_op_Implicit_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_ScriptGraphAsset_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_ScriptGraphAsset_op_Equality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_ScriptGraphAsset_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_ScriptGraphAsset_op_Inequality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_ScriptGraphAsset_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_ScriptMachine_op_Implicit_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_ScriptMachine_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_ScriptMachine_op_Equality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_ScriptMachine_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_ScriptMachine_op_Inequality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_ScriptMachine_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_TimelinePreferences_op_Implicit_Public_Static_Void_0 = StubMethod("TimelinePreferences_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_TimelinePreferences_op_Equality_Public_Static_Void_0 = StubMethod("TimelinePreferences_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_TimelinePreferences_op_Inequality_Public_Static_Void_0 = StubMethod("TimelinePreferences_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_TimelineProjectSettings_op_Implicit_Public_Static_Void_0 = StubMethod("TimelineProjectSettings_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_TimelineProjectSettings_op_Equality_Public_Static_Void_0 = StubMethod("TimelineProjectSettings_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_TimelineProjectSettings_op_Inequality_Public_Static_Void_0 = StubMethod("TimelineProjectSettings_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_AnimatorMessageListener_op_Implicit_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_AnimatorMessageListener_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_AnimatorMessageListener_op_Equality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_AnimatorMessageListener_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_AnimatorMessageListener_op_Inequality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_AnimatorMessageListener_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_LudiqBehaviour_op_Implicit_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_LudiqBehaviour_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_LudiqBehaviour_op_Equality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_LudiqBehaviour_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_LudiqBehaviour_op_Inequality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_LudiqBehaviour_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_LudiqScriptableObject_op_Implicit_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_LudiqScriptableObject_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_LudiqScriptableObject_op_Equality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_LudiqScriptableObject_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_LudiqScriptableObject_op_Inequality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_LudiqScriptableObject_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_MacroScriptableObject_op_Implicit_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_MacroScriptableObject_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_MacroScriptableObject_op_Equality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_MacroScriptableObject_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Unity_VisualScripting_MacroScriptableObject_op_Inequality_Public_Static_Void_0 = StubMethod("Unity_VisualScripting_MacroScriptableObject_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Button_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Button_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Button_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Button_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Button_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Button_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Dropdown_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Dropdown_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Dropdown_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Dropdown_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Dropdown_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Dropdown_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Graphic_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Graphic_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Graphic_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Graphic_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Graphic_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Graphic_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_GraphicRaycaster_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_GraphicRaycaster_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_GraphicRaycaster_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_GraphicRaycaster_op_Equality");
+
     /// <summary>
     /// Every member of this class follows one pattern: it calls the native stub named in its
     /// method-info field with no receiver and no arguments, then turns any native error into a

@@ -6,6 +6,45 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_GraphicRaycaster_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_GraphicRaycaster_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Image_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Image_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Image_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Image_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Image_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Image_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_InputField_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_InputField_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_InputField_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_InputField_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_InputField_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_InputField_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_AspectRatioFitter_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_AspectRatioFitter_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_AspectRatioFitter_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_AspectRatioFitter_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_AspectRatioFitter_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_AspectRatioFitter_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_CanvasScaler_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_CanvasScaler_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_CanvasScaler_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_CanvasScaler_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_CanvasScaler_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_CanvasScaler_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_ContentSizeFitter_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_ContentSizeFitter_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_ContentSizeFitter_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_ContentSizeFitter_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_ContentSizeFitter_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_ContentSizeFitter_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_GridLayoutGroup_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_GridLayoutGroup_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_GridLayoutGroup_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_GridLayoutGroup_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_GridLayoutGroup_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_GridLayoutGroup_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_HorizontalLayoutGroup_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_HorizontalLayoutGroup_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_HorizontalLayoutGroup_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_HorizontalLayoutGroup_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_HorizontalLayoutGroup_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_HorizontalLayoutGroup_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_LayoutElement_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_LayoutElement_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_LayoutElement_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_LayoutElement_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_LayoutElement_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_LayoutElement_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_LayoutGroup_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_LayoutGroup_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_LayoutGroup_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_LayoutGroup_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_LayoutGroup_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_LayoutGroup_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_VerticalLayoutGroup_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_VerticalLayoutGroup_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_VerticalLayoutGroup_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_VerticalLayoutGroup_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_VerticalLayoutGroup_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_VerticalLayoutGroup_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Mask_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Mask_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Mask_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Mask_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_UI_Mask_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UI_Mask_op_Inequality");
+
         /// <summary>
         /// The op_Implicit, op_Equality and op_Inequality stubs for each component all share one
         /// body shape. Each calls a parameterless static native method, passes no instance and no

@@ -11,6 +11,44 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_UI_InputSystemUIInputModule_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_UI_InputSystemUIInputModule_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_UI_InputSystemUIInputModule_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_UI_InputSystemUIInputModule_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_UI_InputSystemUIInputModule_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_UI_InputSystemUIInputModule_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_UI_MultiplayerEventSystem_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_UI_MultiplayerEventSystem_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_UI_MultiplayerEventSystem_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_UI_MultiplayerEventSystem_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_UI_MultiplayerEventSystem_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_UI_MultiplayerEventSystem_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_UI_VirtualMouseInput_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_UI_VirtualMouseInput_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_UI_VirtualMouseInput_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_UI_VirtualMouseInput_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_UI_VirtualMouseInput_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_UI_VirtualMouseInput_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinemachineCameraOffset_op_Implicit_Public_Static_Void_0 = StubMethod("CinemachineCameraOffset_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CinemachineCameraOffset_op_Equality_Public_Static_Void_0 = StubMethod("CinemachineCameraOffset_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinemachineCameraOffset_op_Inequality_Public_Static_Void_0 = StubMethod("CinemachineCameraOffset_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinemachineRecomposer_op_Implicit_Public_Static_Void_0 = StubMethod("CinemachineRecomposer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CinemachineRecomposer_op_Equality_Public_Static_Void_0 = StubMethod("CinemachineRecomposer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinemachineRecomposer_op_Inequality_Public_Static_Void_0 = StubMethod("CinemachineRecomposer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinemachineTouchInputMapper_op_Implicit_Public_Static_Void_0 = StubMethod("CinemachineTouchInputMapper_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CinemachineTouchInputMapper_op_Equality_Public_Static_Void_0 = StubMethod("CinemachineTouchInputMapper_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinemachineTouchInputMapper_op_Inequality_Public_Static_Void_0 = StubMethod("CinemachineTouchInputMapper_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinemachineShot_op_Implicit_Public_Static_Void_0 = StubMethod("CinemachineShot_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CinemachineShot_op_Equality_Public_Static_Void_0 = StubMethod("CinemachineShot_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinemachineShot_op_Inequality_Public_Static_Void_0 = StubMethod("CinemachineShot_op_Inequality");
+
         /// <summary>
         /// Each stub only forwards to one static native method, which has no parameters and returns
         /// nothing. None of them takes or returns operator operands, so calling one neither

@@ -4,6 +4,45 @@ using Il2CppInterop.Runtime;
 
 namespace Unity.VisualScripting.Generated.Aot {
     public partial class AotStubs : Il2CppSystem.Object {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineMixingCamera_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineMixingCamera_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineMixingCamera_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineMixingCamera_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachinePath_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachinePath_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachinePath_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachinePath_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachinePath_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachinePath_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachinePipeline_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachinePipeline_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachinePipeline_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachinePipeline_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachinePipeline_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachinePipeline_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachinePixelPerfect_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachinePixelPerfect_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachinePixelPerfect_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachinePixelPerfect_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachinePixelPerfect_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachinePixelPerfect_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineSmoothPath_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineSmoothPath_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineSmoothPath_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineSmoothPath_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineSmoothPath_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineSmoothPath_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineStateDrivenCamera_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineStateDrivenCamera_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineStateDrivenCamera_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineStateDrivenCamera_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineStateDrivenCamera_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineStateDrivenCamera_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineStoryboard_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineStoryboard_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineStoryboard_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineStoryboard_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineStoryboard_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineStoryboard_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineTargetGroup_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineTargetGroup_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineTargetGroup_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineTargetGroup_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineTargetGroup_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineTargetGroup_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineVirtualCamera_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineVirtualCamera_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineVirtualCamera_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineVirtualCamera_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineVirtualCamera_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineVirtualCamera_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Cinemachine3rdPersonFollow_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_Cinemachine3rdPersonFollow_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Cinemachine3rdPersonFollow_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_Cinemachine3rdPersonFollow_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_Cinemachine3rdPersonFollow_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_Cinemachine3rdPersonFollow_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineBasicMultiChannelPerlin_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineBasicMultiChannelPerlin_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineBasicMultiChannelPerlin_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineBasicMultiChannelPerlin_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineBasicMultiChannelPerlin_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineBasicMultiChannelPerlin_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineComposer_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineComposer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineComposer_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineComposer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineComposer_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineComposer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineFramingTransposer_op_Implicit_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineFramingTransposer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_CinemachineFramingTransposer_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_CinemachineFramingTransposer_op_Equality");
+
         /// <summary>
         /// Each stub keeps the native operator reachable so that ahead-of-time compilation does not
         /// strip it from the build. The scan ranges are back to back, eleven wide each: this one

@@ -11,11 +11,29 @@ namespace Unity.VisualScripting.Generated.Aot
         /// Each pointer is filled in before use and stays fixed, so every call reuses the same
         /// native method handle.
         /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_PostFX_CinemachineVolumeSettings_op_Equality_Public_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_PostFX_CinemachineVolumeSettings_op_Equality_Public_Static_Void_0 = StubMethod("Cinemachine_PostFX_CinemachineVolumeSettings_op_Equality");
 
-        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_PostFX_CinemachineVolumeSettings_op_Inequality_Public_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Cinemachine_PostFX_CinemachineVolumeSettings_op_Inequality_Public_Static_Void_0 = StubMethod("Cinemachine_PostFX_CinemachineVolumeSettings_op_Inequality");
 
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(NativeClass(), false, ".ctor", "System.Void");
+
+        static AotStubs()
+        {
+            Il2CppClassPointerStore<AotStubs>.NativeClassPtr = NativeClass();
+        }
+
+        /// <summary>
+        /// The native class. Field initializers of every piece run before the static constructor,
+        /// so the method handles below ask the runtime for the class by name rather than reading
+        /// Il2CppClassPointerStore, which the constructor fills only afterwards.
+        /// </summary>
+        private static IntPtr NativeClass() => IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Unity.VisualScripting.Generated.Aot", "AotStubs");
+
+        /// <summary>
+        /// A parameterless static void stub of the native class, found by name: no metadata tokens
+        /// are known for these stubs.
+        /// </summary>
+        private static IntPtr StubMethod(string name) => IL2CPP.GetIl2CppMethod(NativeClass(), false, name, "System.Void");
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 438445, XrefRangeEnd = 438456, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

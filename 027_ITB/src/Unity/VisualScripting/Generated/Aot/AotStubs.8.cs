@@ -8,6 +8,46 @@ namespace  Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+    // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_StyleSheet_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_StyleSheet_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_ThemeStyleSheet_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_ThemeStyleSheet_op_Implicit");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_ThemeStyleSheet_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_ThemeStyleSheet_op_Equality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_ThemeStyleSheet_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_ThemeStyleSheet_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_PanelTextSettings_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_PanelTextSettings_op_Implicit");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_PanelTextSettings_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_PanelTextSettings_op_Equality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_PanelTextSettings_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_PanelTextSettings_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_VisualTreeAsset_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_VisualTreeAsset_op_Implicit");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_VisualTreeAsset_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_VisualTreeAsset_op_Equality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_VisualTreeAsset_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_VisualTreeAsset_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_VectorImage_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_VectorImage_op_Implicit");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_VectorImage_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_VectorImage_op_Equality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_UIElements_VectorImage_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_UIElements_VectorImage_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_WheelCollider_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_WheelCollider_op_Implicit");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_WheelCollider_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_WheelCollider_op_Equality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_WheelCollider_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_WheelCollider_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_Video_VideoClip_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Video_VideoClip_op_Implicit");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_Video_VideoClip_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Video_VideoClip_op_Equality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_Video_VideoClip_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Video_VideoClip_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_Video_VideoPlayer_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Video_VideoPlayer_op_Implicit");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_Video_VideoPlayer_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Video_VideoPlayer_op_Equality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_Video_VideoPlayer_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Video_VideoPlayer_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_WindZone_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_WindZone_op_Implicit");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_WindZone_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_WindZone_op_Equality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnityEngine_WindZone_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_WindZone_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_Baker_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Baker_op_Implicit");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_Baker_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Baker_op_Equality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_Baker_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Baker_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_GenericBaker_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_GenericBaker_op_Implicit");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_GenericBaker_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_GenericBaker_op_Equality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_GenericBaker_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_GenericBaker_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_HumanoidBaker_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_HumanoidBaker_op_Implicit");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_HumanoidBaker_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_HumanoidBaker_op_Equality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_HumanoidBaker_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_HumanoidBaker_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_CameraController_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_CameraController_op_Implicit");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_CameraController_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_CameraController_op_Equality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_CameraController_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_CameraController_op_Inequality");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RootMotion_CameraControllerFPS_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_CameraControllerFPS_op_Implicit");
+
     /// <summary>
     /// The cross-reference ranges follow one another with no gaps. Each stub spans 11 entries, so
     /// this one covers 377035 up to 377046 and the next one starts at 377046. Keep that pattern if

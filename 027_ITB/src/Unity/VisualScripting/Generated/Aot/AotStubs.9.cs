@@ -6,6 +6,45 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_CameraControllerFPS_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_CameraControllerFPS_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_CameraControllerFPS_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_CameraControllerFPS_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Comments_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_Comments_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Comments_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_Comments_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_Comments_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_Comments_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_DemoGUIMessage_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_DemoGUIMessage_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_DemoGUIMessage_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_DemoGUIMessage_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_DemoGUIMessage_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_DemoGUIMessage_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_SolverManager_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_SolverManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_SolverManager_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_SolverManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_SolverManager_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_SolverManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_TriggerEventBroadcaster_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_TriggerEventBroadcaster_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_TriggerEventBroadcaster_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_TriggerEventBroadcaster_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_TriggerEventBroadcaster_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_TriggerEventBroadcaster_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_BipedIK_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_BipedIK_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_BipedIK_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_BipedIK_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_BipedIK_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_BipedIK_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_FingerRig_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_FingerRig_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_FingerRig_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_FingerRig_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_FingerRig_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_FingerRig_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_Grounder_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_Grounder_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_Grounder_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_Grounder_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_Grounder_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_Grounder_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GrounderBipedIK_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GrounderBipedIK_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GrounderBipedIK_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GrounderBipedIK_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GrounderBipedIK_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GrounderBipedIK_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GrounderFBBIK_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GrounderFBBIK_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GrounderFBBIK_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GrounderFBBIK_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GrounderFBBIK_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GrounderFBBIK_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GrounderIK_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GrounderIK_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GrounderIK_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GrounderIK_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GrounderIK_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GrounderIK_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GrounderQuadruped_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GrounderQuadruped_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GrounderQuadruped_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GrounderQuadruped_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_GrounderQuadruped_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_GrounderQuadruped_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_AimIK_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_AimIK_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_AimIK_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_AimIK_op_Equality");
+
         /// <summary>
         /// Each stub has the same four steps: declare the exception slot, pass a null argument
         /// array, invoke the native method through its cached method-info pointer, then rethrow any

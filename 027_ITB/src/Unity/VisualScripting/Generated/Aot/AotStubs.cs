@@ -6,6 +6,45 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AvatarMask_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AvatarMask_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AvatarMask_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AvatarMask_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AvatarMask_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AvatarMask_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Motion_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Motion_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Motion_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Motion_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Motion_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Motion_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RuntimeAnimatorController_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_RuntimeAnimatorController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RuntimeAnimatorController_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_RuntimeAnimatorController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_RuntimeAnimatorController_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_RuntimeAnimatorController_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_AimConstraint_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_AimConstraint_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_AimConstraint_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_AimConstraint_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_AimConstraint_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_AimConstraint_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_PositionConstraint_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_PositionConstraint_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_PositionConstraint_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_PositionConstraint_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_PositionConstraint_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_PositionConstraint_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_RotationConstraint_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_RotationConstraint_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_RotationConstraint_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_RotationConstraint_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_RotationConstraint_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_RotationConstraint_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_ScaleConstraint_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_ScaleConstraint_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_ScaleConstraint_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_ScaleConstraint_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_ScaleConstraint_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_ScaleConstraint_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_LookAtConstraint_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_LookAtConstraint_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_LookAtConstraint_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_LookAtConstraint_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_LookAtConstraint_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_LookAtConstraint_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_ParentConstraint_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_ParentConstraint_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_ParentConstraint_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_ParentConstraint_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Animations_ParentConstraint_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Animations_ParentConstraint_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AssetBundle_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AssetBundle_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AssetBundle_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AssetBundle_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AssetBundle_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AssetBundle_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AssetBundleManifest_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AssetBundleManifest_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AssetBundleManifest_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AssetBundleManifest_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AssetBundleManifest_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AssetBundleManifest_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioSource_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AudioSource_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioSource_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioSource_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioSource_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_AudioSource_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_AudioLowPassFilter_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_AudioLowPassFilter_op_Implicit");
+
         /// <summary>
         /// The xref ranges of neighbouring stubs are contiguous, each eleven entries wide. This one
         /// covers 371229 to 371240, and the next starts at 371240. Ref ranges and metadata RVAs are

@@ -6,6 +6,46 @@ namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+    // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Rigidbody_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Rigidbody_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Rigidbody_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Rigidbody_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Rigidbody_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Rigidbody_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Collider_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Collider_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Collider_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Collider_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Collider_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Collider_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CharacterController_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_CharacterController_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CharacterController_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_CharacterController_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CharacterController_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_CharacterController_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_MeshCollider_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_MeshCollider_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_MeshCollider_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_MeshCollider_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_MeshCollider_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_MeshCollider_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CapsuleCollider_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_CapsuleCollider_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CapsuleCollider_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_CapsuleCollider_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CapsuleCollider_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_CapsuleCollider_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_BoxCollider_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_BoxCollider_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_BoxCollider_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_BoxCollider_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_BoxCollider_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_BoxCollider_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SphereCollider_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_SphereCollider_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SphereCollider_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_SphereCollider_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SphereCollider_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_SphereCollider_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ConstantForce_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_ConstantForce_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ConstantForce_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_ConstantForce_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_ConstantForce_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_ConstantForce_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Joint_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_Joint_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Joint_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_Joint_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_Joint_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_Joint_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_HingeJoint_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_HingeJoint_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_HingeJoint_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_HingeJoint_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_HingeJoint_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_HingeJoint_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SpringJoint_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_SpringJoint_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SpringJoint_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_SpringJoint_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_SpringJoint_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_SpringJoint_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_FixedJoint_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_FixedJoint_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_FixedJoint_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_FixedJoint_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_FixedJoint_op_Inequality_Public_Static_Void_0 = StubMethod("UnityEngine_FixedJoint_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CharacterJoint_op_Implicit_Public_Static_Void_0 = StubMethod("UnityEngine_CharacterJoint_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_CharacterJoint_op_Equality_Public_Static_Void_0 = StubMethod("UnityEngine_CharacterJoint_op_Equality");
+
     /// <summary>
     /// These stubs take no operands and return nothing, so calling one only runs the matching
     /// native method. It never performs a real conversion or comparison for the caller. Every stub

@@ -7,9 +7,47 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Microsoft.CodeAnalysis;
 namespace Unity.VisualScripting.Generated.Aot {
     public partial class AotStubs : Il2CppSystem.Object {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_SelectOriginal_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_SelectOriginal_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_SelectOriginal_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_SelectOriginal_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_DisabledLODGroup_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_DisabledLODGroup_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_DisabledLODGroup_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_DisabledLODGroup_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_DisabledLODGroup_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_DisabledLODGroup_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_FindLodGroups_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_FindLodGroups_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_FindLodGroups_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_FindLodGroups_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_FindLodGroups_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_FindLodGroups_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_LODGroupSetup_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_LODGroupSetup_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_LODGroupSetup_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_LODGroupSetup_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_LODGroupSetup_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_LODGroupSetup_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_CamGeometryCapture_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_CamGeometryCapture_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_CamGeometryCapture_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_CamGeometryCapture_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_CamGeometryCapture_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_CamGeometryCapture_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_CombinedLODManager_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_CombinedLODManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_CombinedLODManager_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_CombinedLODManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_CombinedLODManager_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_CombinedLODManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_MCSDynamicObject_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_MCSDynamicObject_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_MCSDynamicObject_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_MCSDynamicObject_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_MCSDynamicObject_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_MCSDynamicObject_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_MeshCombineJobManager_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_MeshCombineJobManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_MeshCombineJobManager_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_MeshCombineJobManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_MeshCombineJobManager_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_MeshCombineJobManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_MeshCombiner_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_MeshCombiner_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_MeshCombiner_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_MeshCombiner_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_MeshCombiner_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_MeshCombiner_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_MeshCombinerData_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_MeshCombinerData_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_MeshCombinerData_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_MeshCombinerData_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_MeshCombinerData_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_MeshCombinerData_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_ObjectSpawner_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_ObjectSpawner_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_ObjectSpawner_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_ObjectSpawner_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_ObjectSpawner_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_ObjectSpawner_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_RemoveGeometryBelowTerrain_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_RemoveGeometryBelowTerrain_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_RemoveGeometryBelowTerrain_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_RemoveGeometryBelowTerrain_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_RemoveGeometryBelowTerrain_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_RemoveGeometryBelowTerrain_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_SwapCombineKey_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_SwapCombineKey_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_SwapCombineKey_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_SwapCombineKey_op_Equality");
+
         /// <summary>
         /// The cross-reference range is 11 entries wide, from 413258 to 413269. Each following stub
         /// starts where the previous one ends, so the ranges tile a single contiguous block.

@@ -9,6 +9,47 @@ using System;
 
 namespace Unity.VisualScripting.Generated.Aot {
     public partial class AotStubs : Il2CppSystem.Object {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_BackroomsLevelSwapTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("BackroomsLevelSwapTrigger_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BackroomsLevelSwapTrigger_op_Equality_Public_Static_Void_0 = StubMethod("BackroomsLevelSwapTrigger_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BackroomsLevelSwapTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("BackroomsLevelSwapTrigger_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BasicInterruptor_op_Implicit_Public_Static_Void_0 = StubMethod("BasicInterruptor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BasicInterruptor_op_Equality_Public_Static_Void_0 = StubMethod("BasicInterruptor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BasicInterruptor_op_Inequality_Public_Static_Void_0 = StubMethod("BasicInterruptor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_Bathtub_op_Implicit_Public_Static_Void_0 = StubMethod("Bathtub_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_Bathtub_op_Equality_Public_Static_Void_0 = StubMethod("Bathtub_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_Bathtub_op_Inequality_Public_Static_Void_0 = StubMethod("Bathtub_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BauReportDocument_op_Implicit_Public_Static_Void_0 = StubMethod("BauReportDocument_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BauReportDocument_op_Equality_Public_Static_Void_0 = StubMethod("BauReportDocument_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BauReportDocument_op_Inequality_Public_Static_Void_0 = StubMethod("BauReportDocument_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BeginerControllerDisplayer_op_Implicit_Public_Static_Void_0 = StubMethod("BeginerControllerDisplayer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BeginerControllerDisplayer_op_Equality_Public_Static_Void_0 = StubMethod("BeginerControllerDisplayer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BeginerControllerDisplayer_op_Inequality_Public_Static_Void_0 = StubMethod("BeginerControllerDisplayer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BloodCensorSwitcher_op_Implicit_Public_Static_Void_0 = StubMethod("BloodCensorSwitcher_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BloodCensorSwitcher_op_Equality_Public_Static_Void_0 = StubMethod("BloodCensorSwitcher_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BloodCensorSwitcher_op_Inequality_Public_Static_Void_0 = StubMethod("BloodCensorSwitcher_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BloodScreenFX_op_Implicit_Public_Static_Void_0 = StubMethod("BloodScreenFX_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BloodScreenFX_op_Equality_Public_Static_Void_0 = StubMethod("BloodScreenFX_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BloodScreenFX_op_Inequality_Public_Static_Void_0 = StubMethod("BloodScreenFX_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BoilersInterruptor_op_Implicit_Public_Static_Void_0 = StubMethod("BoilersInterruptor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BoilersInterruptor_op_Equality_Public_Static_Void_0 = StubMethod("BoilersInterruptor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BoilersInterruptor_op_Inequality_Public_Static_Void_0 = StubMethod("BoilersInterruptor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BoilerTemperatureNote_op_Implicit_Public_Static_Void_0 = StubMethod("BoilerTemperatureNote_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BoilerTemperatureNote_op_Equality_Public_Static_Void_0 = StubMethod("BoilerTemperatureNote_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BoilerTemperatureNote_op_Inequality_Public_Static_Void_0 = StubMethod("BoilerTemperatureNote_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BoxCap_op_Implicit_Public_Static_Void_0 = StubMethod("BoxCap_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BoxCap_op_Equality_Public_Static_Void_0 = StubMethod("BoxCap_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BoxCap_op_Inequality_Public_Static_Void_0 = StubMethod("BoxCap_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BreakableLock_op_Implicit_Public_Static_Void_0 = StubMethod("BreakableLock_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BreakableLock_op_Equality_Public_Static_Void_0 = StubMethod("BreakableLock_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BreakableLock_op_Inequality_Public_Static_Void_0 = StubMethod("BreakableLock_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_BreakableTable_op_Implicit_Public_Static_Void_0 = StubMethod("BreakableTable_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_BreakableTable_op_Equality_Public_Static_Void_0 = StubMethod("BreakableTable_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_BreakableTable_op_Inequality_Public_Static_Void_0 = StubMethod("BreakableTable_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonInteractable_op_Implicit_Public_Static_Void_0 = StubMethod("ButtonInteractable_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonInteractable_op_Equality_Public_Static_Void_0 = StubMethod("ButtonInteractable_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ButtonInteractable_op_Inequality_Public_Static_Void_0 = StubMethod("ButtonInteractable_op_Inequality");
+
         
         /// <summary>
         /// CallerCount(0) and the cached scan ranges are interop metadata, not runtime logic. Each

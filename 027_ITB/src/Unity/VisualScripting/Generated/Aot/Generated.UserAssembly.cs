@@ -5,6 +5,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_ClumpsAI_op_Implicit_Public_Static_Void_0 = StubMethod("ClumpsAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ClumpsAI_op_Equality_Public_Static_Void_0 = StubMethod("ClumpsAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ClumpsAI_op_Inequality_Public_Static_Void_0 = StubMethod("ClumpsAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DeathRatAI_op_Implicit_Public_Static_Void_0 = StubMethod("DeathRatAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DeathRatAI_op_Equality_Public_Static_Void_0 = StubMethod("DeathRatAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DeathRatAI_op_Inequality_Public_Static_Void_0 = StubMethod("DeathRatAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DeathRatAIEditor_op_Implicit_Public_Static_Void_0 = StubMethod("DeathRatAIEditor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DeathRatAIEditor_op_Equality_Public_Static_Void_0 = StubMethod("DeathRatAIEditor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DeathRatAIEditor_op_Inequality_Public_Static_Void_0 = StubMethod("DeathRatAIEditor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DeathRatBabyAI_op_Implicit_Public_Static_Void_0 = StubMethod("DeathRatBabyAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DeathRatBabyAI_op_Equality_Public_Static_Void_0 = StubMethod("DeathRatBabyAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DeathRatBabyAI_op_Inequality_Public_Static_Void_0 = StubMethod("DeathRatBabyAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_DrownedAI_op_Implicit_Public_Static_Void_0 = StubMethod("DrownedAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_DrownedAI_op_Equality_Public_Static_Void_0 = StubMethod("DrownedAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_DrownedAI_op_Inequality_Public_Static_Void_0 = StubMethod("DrownedAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_EntitiesManager_op_Implicit_Public_Static_Void_0 = StubMethod("EntitiesManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_EntitiesManager_op_Equality_Public_Static_Void_0 = StubMethod("EntitiesManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_EntitiesManager_op_Inequality_Public_Static_Void_0 = StubMethod("EntitiesManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_EyeballsObserverAI_op_Implicit_Public_Static_Void_0 = StubMethod("EyeballsObserverAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_EyeballsObserverAI_op_Equality_Public_Static_Void_0 = StubMethod("EyeballsObserverAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_EyeballsObserverAI_op_Inequality_Public_Static_Void_0 = StubMethod("EyeballsObserverAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_FlytrapHeadAI_op_Implicit_Public_Static_Void_0 = StubMethod("FlytrapHeadAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_FlytrapHeadAI_op_Equality_Public_Static_Void_0 = StubMethod("FlytrapHeadAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_FlytrapHeadAI_op_Inequality_Public_Static_Void_0 = StubMethod("FlytrapHeadAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_HumanDogAI_op_Implicit_Public_Static_Void_0 = StubMethod("HumanDogAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_HumanDogAI_op_Equality_Public_Static_Void_0 = StubMethod("HumanDogAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_HumanDogAI_op_Inequality_Public_Static_Void_0 = StubMethod("HumanDogAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_HumanNPC_op_Implicit_Public_Static_Void_0 = StubMethod("HumanNPC_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_HumanNPC_op_Equality_Public_Static_Void_0 = StubMethod("HumanNPC_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_HumanNPC_op_Inequality_Public_Static_Void_0 = StubMethod("HumanNPC_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_LifeformAI_op_Implicit_Public_Static_Void_0 = StubMethod("LifeformAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_LifeformAI_op_Equality_Public_Static_Void_0 = StubMethod("LifeformAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_LifeformAI_op_Inequality_Public_Static_Void_0 = StubMethod("LifeformAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_LurkerAI_op_Implicit_Public_Static_Void_0 = StubMethod("LurkerAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_LurkerAI_op_Equality_Public_Static_Void_0 = StubMethod("LurkerAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_LurkerAI_op_Inequality_Public_Static_Void_0 = StubMethod("LurkerAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MothAI_op_Implicit_Public_Static_Void_0 = StubMethod("MothAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MothAI_op_Equality_Public_Static_Void_0 = StubMethod("MothAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MothAI_op_Inequality_Public_Static_Void_0 = StubMethod("MothAI_op_Inequality");
+
         /// <summary>
         /// Runs a parameterless static native method through the IL2CPP runtime and turns any
         /// native exception into a managed one. The instance pointer is IntPtr.Zero because every

@@ -7,6 +7,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+		// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+		private static readonly IntPtr NativeMethodInfoPtr_FunLevelRoom_op_Implicit_Public_Static_Void_0 = StubMethod("FunLevelRoom_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_FunLevelRoom_op_Equality_Public_Static_Void_0 = StubMethod("FunLevelRoom_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_FunLevelRoom_op_Inequality_Public_Static_Void_0 = StubMethod("FunLevelRoom_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_GearPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("GearPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_GearPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("GearPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_GearPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("GearPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_GridButtonPadlock_op_Implicit_Public_Static_Void_0 = StubMethod("GridButtonPadlock_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_GridButtonPadlock_op_Equality_Public_Static_Void_0 = StubMethod("GridButtonPadlock_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_GridButtonPadlock_op_Inequality_Public_Static_Void_0 = StubMethod("GridButtonPadlock_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_GridLabrynthPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("GridLabrynthPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_GridLabrynthPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("GridLabrynthPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_GridLabrynthPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("GridLabrynthPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LaptopPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("LaptopPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LaptopPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("LaptopPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LaptopPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("LaptopPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LetterLock_op_Implicit_Public_Static_Void_0 = StubMethod("LetterLock_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LetterLock_op_Equality_Public_Static_Void_0 = StubMethod("LetterLock_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LetterLock_op_Inequality_Public_Static_Void_0 = StubMethod("LetterLock_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LibraryPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("LibraryPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LibraryPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("LibraryPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LibraryPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("LibraryPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightRayReflectPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("LightRayReflectPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightRayReflectPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("LightRayReflectPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightRayReflectPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("LightRayReflectPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsPitfallGridPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("LightsPitfallGridPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsPitfallGridPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("LightsPitfallGridPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LightsPitfallGridPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("LightsPitfallGridPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_LostPersonsPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("LostPersonsPuzzle_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_LostPersonsPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("LostPersonsPuzzle_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_LostPersonsPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("LostPersonsPuzzle_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_BackroomsManager_op_Implicit_Public_Static_Void_0 = StubMethod("BackroomsManager_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_BackroomsManager_op_Equality_Public_Static_Void_0 = StubMethod("BackroomsManager_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_BackroomsManager_op_Inequality_Public_Static_Void_0 = StubMethod("BackroomsManager_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_RespawnDoorManager_op_Implicit_Public_Static_Void_0 = StubMethod("RespawnDoorManager_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_RespawnDoorManager_op_Equality_Public_Static_Void_0 = StubMethod("RespawnDoorManager_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_RespawnDoorManager_op_Inequality_Public_Static_Void_0 = StubMethod("RespawnDoorManager_op_Inequality");
+		private static readonly IntPtr NativeMethodInfoPtr_MedallionsSpawner_op_Implicit_Public_Static_Void_0 = StubMethod("MedallionsSpawner_op_Implicit");
+		private static readonly IntPtr NativeMethodInfoPtr_MedallionsSpawner_op_Equality_Public_Static_Void_0 = StubMethod("MedallionsSpawner_op_Equality");
+		private static readonly IntPtr NativeMethodInfoPtr_MedallionsSpawner_op_Inequality_Public_Static_Void_0 = StubMethod("MedallionsSpawner_op_Inequality");
+
 		/// <summary>
 		/// No managed code calls this stub. It exists so the visual scripting graph can reach the
 		/// FunLevelRoom implicit conversion through its compiled entry point. The cross-reference

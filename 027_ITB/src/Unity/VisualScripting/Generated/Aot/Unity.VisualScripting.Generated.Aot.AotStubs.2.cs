@@ -9,6 +9,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_TriggerColliderDisabler_op_Equality_Public_Static_Void_0 = StubMethod("TriggerColliderDisabler_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TriggerColliderDisabler_op_Inequality_Public_Static_Void_0 = StubMethod("TriggerColliderDisabler_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TriggerLightZoneEnabler_op_Implicit_Public_Static_Void_0 = StubMethod("TriggerLightZoneEnabler_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TriggerLightZoneEnabler_op_Equality_Public_Static_Void_0 = StubMethod("TriggerLightZoneEnabler_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TriggerLightZoneEnabler_op_Inequality_Public_Static_Void_0 = StubMethod("TriggerLightZoneEnabler_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TriggerSpawner_op_Implicit_Public_Static_Void_0 = StubMethod("TriggerSpawner_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TriggerSpawner_op_Equality_Public_Static_Void_0 = StubMethod("TriggerSpawner_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TriggerSpawner_op_Inequality_Public_Static_Void_0 = StubMethod("TriggerSpawner_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_TvPlayer_op_Implicit_Public_Static_Void_0 = StubMethod("TvPlayer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_TvPlayer_op_Equality_Public_Static_Void_0 = StubMethod("TvPlayer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_TvPlayer_op_Inequality_Public_Static_Void_0 = StubMethod("TvPlayer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnderwaterFX_op_Implicit_Public_Static_Void_0 = StubMethod("UnderwaterFX_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnderwaterFX_op_Equality_Public_Static_Void_0 = StubMethod("UnderwaterFX_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnderwaterFX_op_Inequality_Public_Static_Void_0 = StubMethod("UnderwaterFX_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnrespawneableZone_op_Implicit_Public_Static_Void_0 = StubMethod("UnrespawneableZone_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_UnrespawneableZone_op_Equality_Public_Static_Void_0 = StubMethod("UnrespawneableZone_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_UnrespawneableZone_op_Inequality_Public_Static_Void_0 = StubMethod("UnrespawneableZone_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_VendingMachine_op_Implicit_Public_Static_Void_0 = StubMethod("VendingMachine_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_VendingMachine_op_Equality_Public_Static_Void_0 = StubMethod("VendingMachine_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_VendingMachine_op_Inequality_Public_Static_Void_0 = StubMethod("VendingMachine_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_VentDoorConnector_op_Implicit_Public_Static_Void_0 = StubMethod("VentDoorConnector_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_VentDoorConnector_op_Equality_Public_Static_Void_0 = StubMethod("VentDoorConnector_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_VentDoorConnector_op_Inequality_Public_Static_Void_0 = StubMethod("VentDoorConnector_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_VentSmoke_op_Implicit_Public_Static_Void_0 = StubMethod("VentSmoke_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_VentSmoke_op_Equality_Public_Static_Void_0 = StubMethod("VentSmoke_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_VentSmoke_op_Inequality_Public_Static_Void_0 = StubMethod("VentSmoke_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_VentSmokeSpawner_op_Implicit_Public_Static_Void_0 = StubMethod("VentSmokeSpawner_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_VentSmokeSpawner_op_Equality_Public_Static_Void_0 = StubMethod("VentSmokeSpawner_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_VentSmokeSpawner_op_Inequality_Public_Static_Void_0 = StubMethod("VentSmokeSpawner_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_VideoProjectorProp_op_Implicit_Public_Static_Void_0 = StubMethod("VideoProjectorProp_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_VideoProjectorProp_op_Equality_Public_Static_Void_0 = StubMethod("VideoProjectorProp_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_VideoProjectorProp_op_Inequality_Public_Static_Void_0 = StubMethod("VideoProjectorProp_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_VomitFx_op_Implicit_Public_Static_Void_0 = StubMethod("VomitFx_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_VomitFx_op_Equality_Public_Static_Void_0 = StubMethod("VomitFx_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_VomitFx_op_Inequality_Public_Static_Void_0 = StubMethod("VomitFx_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_WaterZone_op_Implicit_Public_Static_Void_0 = StubMethod("WaterZone_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_WaterZone_op_Equality_Public_Static_Void_0 = StubMethod("WaterZone_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_WaterZone_op_Inequality_Public_Static_Void_0 = StubMethod("WaterZone_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_WaypointList_op_Implicit_Public_Static_Void_0 = StubMethod("WaypointList_op_Implicit");
+
 
         /// <summary>
         /// Stub that invokes the native TriggerColliderDisabler_op_Equality. CallerCount(0) records

@@ -8,6 +8,47 @@ namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+    // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+    private static readonly IntPtr NativeMethodInfoPtr_StalkPoint_op_Implicit_Public_Static_Void_0 = StubMethod("StalkPoint_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_StalkPoint_op_Equality_Public_Static_Void_0 = StubMethod("StalkPoint_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_StalkPoint_op_Inequality_Public_Static_Void_0 = StubMethod("StalkPoint_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_TrainstationStalkerAI_op_Implicit_Public_Static_Void_0 = StubMethod("TrainstationStalkerAI_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_TrainstationStalkerAI_op_Equality_Public_Static_Void_0 = StubMethod("TrainstationStalkerAI_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_TrainstationStalkerAI_op_Inequality_Public_Static_Void_0 = StubMethod("TrainstationStalkerAI_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_WanderGhostAI_op_Implicit_Public_Static_Void_0 = StubMethod("WanderGhostAI_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_WanderGhostAI_op_Equality_Public_Static_Void_0 = StubMethod("WanderGhostAI_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_WanderGhostAI_op_Inequality_Public_Static_Void_0 = StubMethod("WanderGhostAI_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_AudioZone_op_Implicit_Public_Static_Void_0 = StubMethod("AudioZone_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_AudioZone_op_Equality_Public_Static_Void_0 = StubMethod("AudioZone_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_AudioZone_op_Inequality_Public_Static_Void_0 = StubMethod("AudioZone_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_AudioZoneDebugUI_op_Implicit_Public_Static_Void_0 = StubMethod("AudioZoneDebugUI_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_AudioZoneDebugUI_op_Equality_Public_Static_Void_0 = StubMethod("AudioZoneDebugUI_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_AudioZoneDebugUI_op_Inequality_Public_Static_Void_0 = StubMethod("AudioZoneDebugUI_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_AudioZoneManager_op_Implicit_Public_Static_Void_0 = StubMethod("AudioZoneManager_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_AudioZoneManager_op_Equality_Public_Static_Void_0 = StubMethod("AudioZoneManager_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_AudioZoneManager_op_Inequality_Public_Static_Void_0 = StubMethod("AudioZoneManager_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_GroupPlayer_op_Implicit_Public_Static_Void_0 = StubMethod("GroupPlayer_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_GroupPlayer_op_Equality_Public_Static_Void_0 = StubMethod("GroupPlayer_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_GroupPlayer_op_Inequality_Public_Static_Void_0 = StubMethod("GroupPlayer_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_SoundGroup_op_Implicit_Public_Static_Void_0 = StubMethod("SoundGroup_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_SoundGroup_op_Equality_Public_Static_Void_0 = StubMethod("SoundGroup_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_SoundGroup_op_Inequality_Public_Static_Void_0 = StubMethod("SoundGroup_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_ArtRoomPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("ArtRoomPuzzle_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_ArtRoomPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("ArtRoomPuzzle_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_ArtRoomPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("ArtRoomPuzzle_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_BackroomsExitZone_op_Implicit_Public_Static_Void_0 = StubMethod("BackroomsExitZone_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_BackroomsExitZone_op_Equality_Public_Static_Void_0 = StubMethod("BackroomsExitZone_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_BackroomsExitZone_op_Inequality_Public_Static_Void_0 = StubMethod("BackroomsExitZone_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_BarrelsPuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("BarrelsPuzzle_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_BarrelsPuzzle_op_Equality_Public_Static_Void_0 = StubMethod("BarrelsPuzzle_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_BarrelsPuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("BarrelsPuzzle_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_CaseCodePuzzle_op_Implicit_Public_Static_Void_0 = StubMethod("CaseCodePuzzle_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_CaseCodePuzzle_op_Equality_Public_Static_Void_0 = StubMethod("CaseCodePuzzle_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_CaseCodePuzzle_op_Inequality_Public_Static_Void_0 = StubMethod("CaseCodePuzzle_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_CassetePlayer_op_Implicit_Public_Static_Void_0 = StubMethod("CassetePlayer_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_CassetePlayer_op_Equality_Public_Static_Void_0 = StubMethod("CassetePlayer_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_CassetePlayer_op_Inequality_Public_Static_Void_0 = StubMethod("CassetePlayer_op_Inequality");
+
     /// <summary>
     /// Stub forwarding StalkPoint_op_Implicit to the native runtime. CallerCount(0) records that no
     /// managed callers were found. The Xref range 385329 to 385340 spans 11 entries, and each

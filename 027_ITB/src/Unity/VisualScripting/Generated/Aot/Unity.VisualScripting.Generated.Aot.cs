@@ -9,6 +9,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_MothBodyPart_op_Implicit_Public_Static_Void_0 = StubMethod("MothBodyPart_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MothBodyPart_op_Equality_Public_Static_Void_0 = StubMethod("MothBodyPart_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MothBodyPart_op_Inequality_Public_Static_Void_0 = StubMethod("MothBodyPart_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_MouthMonster_op_Implicit_Public_Static_Void_0 = StubMethod("MouthMonster_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_MouthMonster_op_Equality_Public_Static_Void_0 = StubMethod("MouthMonster_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_MouthMonster_op_Inequality_Public_Static_Void_0 = StubMethod("MouthMonster_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerAI_op_Implicit_Public_Static_Void_0 = StubMethod("PartygoerAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerAI_op_Equality_Public_Static_Void_0 = StubMethod("PartygoerAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerAI_op_Inequality_Public_Static_Void_0 = StubMethod("PartygoerAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerBalloon_op_Implicit_Public_Static_Void_0 = StubMethod("PartygoerBalloon_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerBalloon_op_Equality_Public_Static_Void_0 = StubMethod("PartygoerBalloon_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_PartygoerBalloon_op_Inequality_Public_Static_Void_0 = StubMethod("PartygoerBalloon_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_RecepcionistAI_op_Implicit_Public_Static_Void_0 = StubMethod("RecepcionistAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_RecepcionistAI_op_Equality_Public_Static_Void_0 = StubMethod("RecepcionistAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_RecepcionistAI_op_Inequality_Public_Static_Void_0 = StubMethod("RecepcionistAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleRunEnemy_op_Implicit_Public_Static_Void_0 = StubMethod("SimpleRunEnemy_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleRunEnemy_op_Equality_Public_Static_Void_0 = StubMethod("SimpleRunEnemy_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleRunEnemy_op_Inequality_Public_Static_Void_0 = StubMethod("SimpleRunEnemy_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleWaderer_op_Implicit_Public_Static_Void_0 = StubMethod("SimpleWaderer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleWaderer_op_Equality_Public_Static_Void_0 = StubMethod("SimpleWaderer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SimpleWaderer_op_Inequality_Public_Static_Void_0 = StubMethod("SimpleWaderer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SkinStealerAI_op_Implicit_Public_Static_Void_0 = StubMethod("SkinStealerAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SkinStealerAI_op_Equality_Public_Static_Void_0 = StubMethod("SkinStealerAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SkinStealerAI_op_Inequality_Public_Static_Void_0 = StubMethod("SkinStealerAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SkullEntityAI_op_Implicit_Public_Static_Void_0 = StubMethod("SkullEntityAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SkullEntityAI_op_Equality_Public_Static_Void_0 = StubMethod("SkullEntityAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SkullEntityAI_op_Inequality_Public_Static_Void_0 = StubMethod("SkullEntityAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SkullEntityAIEditor_op_Implicit_Public_Static_Void_0 = StubMethod("SkullEntityAIEditor_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SkullEntityAIEditor_op_Equality_Public_Static_Void_0 = StubMethod("SkullEntityAIEditor_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SkullEntityAIEditor_op_Inequality_Public_Static_Void_0 = StubMethod("SkullEntityAIEditor_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SmilerAI_op_Implicit_Public_Static_Void_0 = StubMethod("SmilerAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SmilerAI_op_Equality_Public_Static_Void_0 = StubMethod("SmilerAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SmilerAI_op_Inequality_Public_Static_Void_0 = StubMethod("SmilerAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_SmileySpiderAI_op_Implicit_Public_Static_Void_0 = StubMethod("SmileySpiderAI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_SmileySpiderAI_op_Equality_Public_Static_Void_0 = StubMethod("SmileySpiderAI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_SmileySpiderAI_op_Inequality_Public_Static_Void_0 = StubMethod("SmileySpiderAI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_StalkerMovePoint_op_Implicit_Public_Static_Void_0 = StubMethod("StalkerMovePoint_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_StalkerMovePoint_op_Equality_Public_Static_Void_0 = StubMethod("StalkerMovePoint_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_StalkerMovePoint_op_Inequality_Public_Static_Void_0 = StubMethod("StalkerMovePoint_op_Inequality");
+
         /// <summary>
         /// Keeps the native operator stubs in the build so visual scripting can reach them at
         /// runtime. CallerCount(0) records that the scan found no managed caller, so do not delete

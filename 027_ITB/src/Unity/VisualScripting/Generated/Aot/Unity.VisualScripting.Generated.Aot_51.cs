@@ -15,6 +15,47 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        private static readonly IntPtr NativeMethodInfoPtr_WaypointList_op_Equality_Public_Static_Void_0 = StubMethod("WaypointList_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_WaypointList_op_Inequality_Public_Static_Void_0 = StubMethod("WaypointList_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_WaypointTransformRoute_op_Implicit_Public_Static_Void_0 = StubMethod("WaypointTransformRoute_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_WaypointTransformRoute_op_Equality_Public_Static_Void_0 = StubMethod("WaypointTransformRoute_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_WaypointTransformRoute_op_Inequality_Public_Static_Void_0 = StubMethod("WaypointTransformRoute_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_WeightPadButton_op_Implicit_Public_Static_Void_0 = StubMethod("WeightPadButton_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_WeightPadButton_op_Equality_Public_Static_Void_0 = StubMethod("WeightPadButton_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_WeightPadButton_op_Inequality_Public_Static_Void_0 = StubMethod("WeightPadButton_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_ZoneReachStatTrigger_op_Implicit_Public_Static_Void_0 = StubMethod("ZoneReachStatTrigger_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_ZoneReachStatTrigger_op_Equality_Public_Static_Void_0 = StubMethod("ZoneReachStatTrigger_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_ZoneReachStatTrigger_op_Inequality_Public_Static_Void_0 = StubMethod("ZoneReachStatTrigger_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_WorkshopManager_op_Implicit_Public_Static_Void_0 = StubMethod("WorkshopManager_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_WorkshopManager_op_Equality_Public_Static_Void_0 = StubMethod("WorkshopManager_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_WorkshopManager_op_Inequality_Public_Static_Void_0 = StubMethod("WorkshopManager_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_WorkshopMenu_op_Implicit_Public_Static_Void_0 = StubMethod("WorkshopMenu_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_WorkshopMenu_op_Equality_Public_Static_Void_0 = StubMethod("WorkshopMenu_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_WorkshopMenu_op_Inequality_Public_Static_Void_0 = StubMethod("WorkshopMenu_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_WorkshopSlotUI_op_Implicit_Public_Static_Void_0 = StubMethod("WorkshopSlotUI_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_WorkshopSlotUI_op_Equality_Public_Static_Void_0 = StubMethod("WorkshopSlotUI_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_WorkshopSlotUI_op_Inequality_Public_Static_Void_0 = StubMethod("WorkshopSlotUI_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinematicXRCam_op_Implicit_Public_Static_Void_0 = StubMethod("CinematicXRCam_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_CinematicXRCam_op_Equality_Public_Static_Void_0 = StubMethod("CinematicXRCam_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_CinematicXRCam_op_Inequality_Public_Static_Void_0 = StubMethod("CinematicXRCam_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_InteractPoint_op_Implicit_Public_Static_Void_0 = StubMethod("InteractPoint_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_InteractPoint_op_Equality_Public_Static_Void_0 = StubMethod("InteractPoint_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_InteractPoint_op_Inequality_Public_Static_Void_0 = StubMethod("InteractPoint_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_VRPropCustomPosition_op_Implicit_Public_Static_Void_0 = StubMethod("VRPropCustomPosition_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_VRPropCustomPosition_op_Equality_Public_Static_Void_0 = StubMethod("VRPropCustomPosition_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_VRPropCustomPosition_op_Inequality_Public_Static_Void_0 = StubMethod("VRPropCustomPosition_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_XRCamFollowFixer_op_Implicit_Public_Static_Void_0 = StubMethod("XRCamFollowFixer_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_XRCamFollowFixer_op_Equality_Public_Static_Void_0 = StubMethod("XRCamFollowFixer_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_XRCamFollowFixer_op_Inequality_Public_Static_Void_0 = StubMethod("XRCamFollowFixer_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_VRAnimatorController_op_Implicit_Public_Static_Void_0 = StubMethod("VRAnimatorController_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_VRAnimatorController_op_Equality_Public_Static_Void_0 = StubMethod("VRAnimatorController_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_VRAnimatorController_op_Inequality_Public_Static_Void_0 = StubMethod("VRAnimatorController_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_VRAutoSetupTest_op_Implicit_Public_Static_Void_0 = StubMethod("VRAutoSetupTest_op_Implicit");
+        private static readonly IntPtr NativeMethodInfoPtr_VRAutoSetupTest_op_Equality_Public_Static_Void_0 = StubMethod("VRAutoSetupTest_op_Equality");
+        private static readonly IntPtr NativeMethodInfoPtr_VRAutoSetupTest_op_Inequality_Public_Static_Void_0 = StubMethod("VRAutoSetupTest_op_Inequality");
+        private static readonly IntPtr NativeMethodInfoPtr_VRInteractionCameraController_op_Implicit_Public_Static_Void_0 = StubMethod("VRInteractionCameraController_op_Implicit");
+
         /// <summary>
         /// Each stub forwards one static, parameterless, void member of the native runtime. The
         /// managed side passes no arguments and reads no result. Everything the call does happens

@@ -7,6 +7,46 @@ using Il2CppInterop.Runtime.Injection;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
+    // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+    private static readonly IntPtr NativeMethodInfoPtr_CustomTexture_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("CustomTexture_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_CustomTexture_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("CustomTexture_RLPRO_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_EdgeNoise_RLPRO_op_Implicit_Public_Static_Void_0 = StubMethod("EdgeNoise_RLPRO_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_EdgeNoise_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("EdgeNoise_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_EdgeNoise_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("EdgeNoise_RLPRO_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_EdgeStretch_RLPRO_op_Implicit_Public_Static_Void_0 = StubMethod("EdgeStretch_RLPRO_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_EdgeStretch_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("EdgeStretch_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_EdgeStretch_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("EdgeStretch_RLPRO_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Fisheye_RLPRO_op_Implicit_Public_Static_Void_0 = StubMethod("Fisheye_RLPRO_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Fisheye_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("Fisheye_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Fisheye_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("Fisheye_RLPRO_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Glitch1_RLPRO_op_Implicit_Public_Static_Void_0 = StubMethod("Glitch1_RLPRO_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Glitch1_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("Glitch1_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Glitch1_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("Glitch1_RLPRO_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Glitch2_RLPRO_op_Implicit_Public_Static_Void_0 = StubMethod("Glitch2_RLPRO_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Glitch2_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("Glitch2_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Glitch2_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("Glitch2_RLPRO_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Glitch3_RLPRO_op_Implicit_Public_Static_Void_0 = StubMethod("Glitch3_RLPRO_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Glitch3_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("Glitch3_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Glitch3_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("Glitch3_RLPRO_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Jitter_RLPRO_op_Implicit_Public_Static_Void_0 = StubMethod("Jitter_RLPRO_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Jitter_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("Jitter_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Jitter_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("Jitter_RLPRO_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_LowRes_RLPRO_op_Implicit_Public_Static_Void_0 = StubMethod("LowRes_RLPRO_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_LowRes_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("LowRes_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_LowRes_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("LowRes_RLPRO_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Negative_RLPRO_op_Implicit_Public_Static_Void_0 = StubMethod("Negative_RLPRO_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Negative_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("Negative_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Negative_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("Negative_RLPRO_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_Noise_RLPRO_op_Implicit_Public_Static_Void_0 = StubMethod("Noise_RLPRO_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_Noise_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("Noise_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_Noise_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("Noise_RLPRO_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_NTSCEncode_RLPRO_op_Implicit_Public_Static_Void_0 = StubMethod("NTSCEncode_RLPRO_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_NTSCEncode_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("NTSCEncode_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_NTSCEncode_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("NTSCEncode_RLPRO_op_Inequality");
+    private static readonly IntPtr NativeMethodInfoPtr_OldFilm_RLPRO_op_Implicit_Public_Static_Void_0 = StubMethod("OldFilm_RLPRO_op_Implicit");
+    private static readonly IntPtr NativeMethodInfoPtr_OldFilm_RLPRO_op_Equality_Public_Static_Void_0 = StubMethod("OldFilm_RLPRO_op_Equality");
+    private static readonly IntPtr NativeMethodInfoPtr_OldFilm_RLPRO_op_Inequality_Public_Static_Void_0 = StubMethod("OldFilm_RLPRO_op_Inequality");
+
     /// <summary>
     /// Each stub in this class has the same shape: a static, parameterless, void method that hands
     /// one native method pointer to the runtime and then surfaces any exception it reports. The
