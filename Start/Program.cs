@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
+using UnityEngine;
+using UnityEngine.SceneManagement;
 
 namespace Start
 {
@@ -26,7 +28,29 @@ namespace Start
             ("025", "WallGenerator.Runtime"), ("026", "Assembly-CSharp-firstpass"), ("027", "Assembly-CSharp"),
         };
 
+        /// <summary>The menu scene's boot objects, each a GameObject of that name with that component.</summary>
+        public static readonly string[] BootClasses =
+        {
+            "GameManager", "GameNetworkManager", "UIManager", "MainMenu", "AchievmentManager", "SupabaseClient",
+            "ScreenEffectsManager", "AudioManager",
+        };
+
+        /// <summary>Scene objects the boot classes look up by name.</summary>
+        public static readonly string[] SceneObjects = { "Canvas", "CanvasCamera", "VRCanvas", "GameBootstrap" };
+
+        /// <summary>Loads and binds the parts, boots the menu scene and runs frames (all, or the count given).</summary>
         public static int Main(string[] args)
+        {
+            int frames = args.Length > 0 && int.TryParse(args[0], out int n) ? n : -1;
+            LoadParts();
+            BootMenuScene();
+            int ran = Engine.Run(frames);
+            Console.WriteLine($"ran {ran} frames" + (Engine.QuitRequested ? ", quit" : ""));
+            return 0;
+        }
+
+        /// <summary>Loads every part in the build and binds its classes, printing how many bound.</summary>
+        public static void LoadParts()
         {
             foreach (var (part, name) in Parts)
             {
@@ -36,7 +60,33 @@ namespace Start
                 var (bound, failed) = BindClasses(assembly);
                 Console.WriteLine($"part {part} {name}: {bound} classes bound" + (failed > 0 ? $", {failed} failed" : ""));
             }
-            return 0;
+        }
+
+        /// <summary>
+        /// What loading the menu scene would do, as scenes are not written: the scene objects the
+        /// boot classes find, then one object per boot class in the build, with its component.
+        /// </summary>
+        public static List<GameObject> BootMenuScene()
+        {
+            SceneManager.LoadScene("Menu");
+            Engine.RunFrame();
+            foreach (string name in SceneObjects)
+                new GameObject(name);
+            var created = new List<GameObject>();
+            Assembly game = LoadPart("Assembly-CSharp");
+            foreach (string name in BootClasses)
+            {
+                Type type = game?.GetType(name);
+                if (type == null || !typeof(Component).IsAssignableFrom(type))
+                {
+                    Console.WriteLine($"boot: {name} is not in the build");
+                    continue;
+                }
+                var obj = new GameObject(name);
+                obj.AddComponent(type);
+                created.Add(obj);
+            }
+            return created;
         }
 
         /// <summary>The part's assembly, where it is in the build.</summary>
