@@ -24,7 +24,7 @@ namespace FIMSpace.FOptimizing
             IntPtr exception = IntPtr.Zero;
             IntPtr* arguments = null;
             // The native constructor takes no arguments, so a null argument array is passed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             // A managed exception is raised if the native constructor reported one through the
             // exception pointer.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using FIMSpace.Generating.Corridors;
 using UnityEngine;
 using Random = UnityEngine.Random;
 
@@ -13,7 +12,7 @@ namespace FIMSpace.Generating
     /// It's graph derivative helping with operaions on graph grid and allowing to generate it from scratch again
     /// </summary>
     [System.Serializable]
-    public partial class FGenGraph<T1, T2> where T1 : FGenCell, new() where T2 : FGenPoint, new()
+    public partial class FGenGraph<T1, T2> : Il2CppSystem.Object where T1 : FGenCell, new() where T2 : FGenPoint, new()
     {
         /// <summary> All created cells in scene </summary>
         public List<T1> AllCells = new List<T1>();
@@ -127,7 +126,7 @@ namespace FIMSpace.Generating
                         if (count > 2)
                         {
                             var dif = neight.Points[0].Position.GetPlanar(neight.Points[0].Position.y) - cell.Points[0].Position.GetPlanar(cell.Points[0].Position.y);
-                            if (dif != planarDir) continue;
+                            if (new Vector2(dif.x, dif.z) != planarDir) continue;
                             return true;
                         }
                     }
@@ -1082,7 +1081,7 @@ namespace FIMSpace.Generating
                 if (checkingNeightbours[i] != null)
                 {
                     if (checkingNeightbours[i].Points[0].Position.y != cell.Points[0].Position.y)
-                        if (Vector2.Distance(checkingNeightbours[i].Points[0].Position.GetPlanar(0), cell.Points[0].Position.GetPlanar(0)) >= 2f) continue;
+                        if (Vector3.Distance(checkingNeightbours[i].Points[0].Position.GetPlanar(0), cell.Points[0].Position.GetPlanar(0)) >= 2f) continue;
                     list.Add(checkingNeightbours[i]);
                 }
 
@@ -1105,7 +1104,7 @@ namespace FIMSpace.Generating
 
                 if (compareHeights)
                     if (cell.Points[0].Position.y != a.Points[0].Position.y)
-                        if (Vector2.Distance(cell.Points[0].Position.GetPlanar(0), a.Points[0].Position.GetPlanar(0)) <= 1.2f) continue;
+                        if (Vector3.Distance(cell.Points[0].Position.GetPlanar(0), a.Points[0].Position.GetPlanar(0)) <= 1.2f) continue;
 
                 cells.Add(a);
             }

@@ -4,7 +4,7 @@ namespace FIMSpace.Generating;
 /// Managed wrapper over a native generic grid object; every member reads or writes the native
 /// instance through runtime field offsets and method handles resolved once per closed type T.
 /// </summary>
-public class FGenGrid<T> : Il2CppSystem.Object where T : class, new()
+public partial class FGenGrid<T> : Il2CppSystem.Object where T : class, new()
 {
 	private static readonly nint NativeFieldInfoPtr_Cells;
 
@@ -71,18 +71,6 @@ public class FGenGrid<T> : Il2CppSystem.Object where T : class, new()
 		nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FIMSpace.Generating.FGenGrid<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)parms, out val);
 		// Native exceptions come back through the out value and are rethrown here as managed
 		// exceptions; skipping this would silently ignore constructor failures.
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
-	}
-
-	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 488885, XrefRangeEnd = 488887, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Clear()
-	{
-		// Throws early if this wrapper has no native object, before any invoke is attempted.
-		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-		nint val = default(nint);
-		nint* parms = null;
-		nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FIMSpace.Generating.FGenGrid<T>.NativeMethodInfoPtr_Clear_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)parms, out val);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -57,4 +57,11 @@ public class FGenPoint : Il2CppSystem.Object
 			*(UnityEngine.Vector3Int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FIMSpace.Generating.FGenPoint.NativeFieldInfoPtr_Pos)) = value;
 		}
 	}
+
+	/// <summary>The point's position as the graph code names it (the same native field as Pos).</summary>
+	public UnityEngine.Vector3Int Position
+	{
+		get => Pos;
+		set => Pos = value;
+	}
 }

@@ -248,7 +248,7 @@ namespace FIMSpace.Generating
 
         public void RunMainInstructions(FGenGraph<FieldCell, FGenPoint> grid, List<SpawnInstruction> instructions = null, Matrix4x4? worldOrigin = null)
         {
-            if (instructions == null) instructions = grid.MainInstruction.Commands.MainInstructions;
+            if (instructions == null) instructions = grid.MainInstructions;
 
             for(int i = 0; i < instructions.Count; i++)
             {
@@ -336,7 +336,7 @@ namespace FIMSpace.Generating
         public List<CustomPostEventHelper> CustomPostEvents = new List<CustomPostEventHelper>();
 
         [System.Serializable]
-        public class CustomPostEventHelper : System.Object
+        public class CustomPostEventHelper : Il2CppSystem.Object
         {
             public bool Enabled = true;
             public bool Foldout = true;

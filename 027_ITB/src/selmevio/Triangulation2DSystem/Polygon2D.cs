@@ -60,7 +60,7 @@ public class Polygon2D : Il2CppSystem.Object
 		{
 			IntPtr val = default(IntPtr);
 			// Runs the native parameterless constructor on the object allocated just above.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -73,7 +73,7 @@ public class Polygon2D : Il2CppSystem.Object
 			IntPtr val = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(s);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DrawGizmos_b__11_0_Internal_Void_Segment2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DrawGizmos_b__11_0_Internal_Void_Segment2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -177,7 +177,7 @@ public class Polygon2D : Il2CppSystem.Object
 			IntPtr val = default(IntPtr);
 			// The exception slot is checked before the result is used. On a native throw, val3 is
 			// not meaningful.
-			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Vertices_Public_get_Il2CppReferenceArray_1_Vertex2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Vertices_Public_get_Il2CppReferenceArray_1_Vertex2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// A null native array maps to null, not to an empty array.
 			if (val3 == IntPtr.Zero)
@@ -197,7 +197,7 @@ public class Polygon2D : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			// Same order as Vertices: raise any native exception first, then map zero to null.
-			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Segments_Public_get_Il2CppReferenceArray_1_Segment2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Segments_Public_get_Il2CppReferenceArray_1_Segment2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			if (val3 == IntPtr.Zero)
 			{
@@ -299,7 +299,7 @@ public class Polygon2D : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(points);
-		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvexHull_Public_Static_Polygon2D_Il2CppStructArray_1_Vector2_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvexHull_Public_Static_Polygon2D_Il2CppStructArray_1_Vector2_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// A zero result from the native side comes back as null, so callers must check for it.
 		if (!(val3 == IntPtr.Zero))
@@ -316,7 +316,7 @@ public class Polygon2D : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(points);
-		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contour_Public_Static_Polygon2D_Il2CppStructArray_1_Vector2_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contour_Public_Static_Polygon2D_Il2CppStructArray_1_Vector2_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		if (!(val3 == IntPtr.Zero))
 		{
@@ -332,7 +332,7 @@ public class Polygon2D : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(edges);
-		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitEdges_Private_Static_List_1_HalfEdge2D_List_1_HalfEdge2D_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitEdges_Private_Static_List_1_HalfEdge2D_List_1_HalfEdge2D_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		if (!(val3 == IntPtr.Zero))
 		{
@@ -351,7 +351,7 @@ public class Polygon2D : Il2CppSystem.Object
 		*args = IL2CPP.Il2CppObjectBaseToPtr(contour);
 		// A native exception here leaves an allocated object whose native constructor did not
 		// complete.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -363,7 +363,7 @@ public class Polygon2D : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
 		// Takes no arguments, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawGizmos_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawGizmos_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -26,6 +26,8 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr Pointer => pointer;
 
+        public IntPtr PointerNotNull => IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+
         public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(pointer);
 
         public bool WasCollected => false;

@@ -1,3 +1,4 @@
+using MinMax = FGeneratingUtilities.MinMax;
 using FIMSpace.Generating.Checker;
 using FIMSpace.Generating.PathFind;
 using FIMSpace.Generating.Planning;

@@ -8,6 +8,7 @@ namespace FIMSpace.Generating.Rules
 		Tag,
 		SpawnStigma,
 		CellData,
-		Name
+		Name,
+		SpawnOnlyNearPosition
 	}
 }

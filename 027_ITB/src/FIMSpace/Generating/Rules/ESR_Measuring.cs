@@ -6,6 +6,8 @@ namespace FIMSpace.Generating.Rules
 	public enum ESR_Measuring
 	{
 		Units,
-		Cells
+		Cells,
+		ToOtherPosition = 2,
+		FromOtherPosition = 4
 	}
 }

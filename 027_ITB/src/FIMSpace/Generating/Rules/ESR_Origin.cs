@@ -7,6 +7,7 @@ namespace FIMSpace.Generating.Rules
 	{
 		SpawnPosition,
 		BoundsCenter,
-		RendererCenter
+		RendererCenter,
+		FieldSetup
 	}
 }

@@ -138,7 +138,7 @@ public class SR_RoofPlaneGenerator : SR_RoofGenerator_TileDes_Base
 		IntPtr exc = default(IntPtr);
 		// The method is looked up virtually on the actual native object, so an override in a
 		// derived native class is the one that runs.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TitleName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TitleName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception raised during the call is rethrown here as a managed exception before
 		// the string is converted.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -155,7 +155,7 @@ public class SR_RoofPlaneGenerator : SR_RoofGenerator_TileDes_Base
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SR_RoofPlaneGenerator>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -1,6 +1,4 @@
 using System;
-using FIMSpace.FEditor;
-using FIMSpace.FGenerating;
 using UnityEngine;
 
 namespace FIMSpace.Generating.Rules.QuickSolutions

@@ -108,7 +108,7 @@ public abstract class textSpawner : Il2CppSystem.Object
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 		void** args = (void**)ptr;
 		IntPtr exception = default(IntPtr);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_spawn_Public_Static_Task_Transform_values_0, IntPtr.Zero, args, ref exception);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_spawn_Public_Static_Task_Transform_values_0, IntPtr.Zero, args, out exception);
 		// A managed exception thrown inside the native call is rethrown here before the return
 		// value is used.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+
+namespace FIMSpace.Generating.Checker;
+
+/// <summary>
+/// A 3D field of checker cells.
+/// </summary>
+public class CheckerField3D : Il2CppSystem.Object
+{
+
+    static CheckerField3D()
+    {
+        Il2CppClassPointerStore<CheckerField3D>.NativeClassPtr = ProxyMembers.Class("FIMSpace.Generating.Checker", "CheckerField3D");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CheckerField3D>.NativeClassPtr);
+    }
+
+    public CheckerField3D(IntPtr pointer) : base(pointer) { }
+
+    public CheckerField3D() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CheckerField3D>.NativeClassPtr)) { }
+
+}
