@@ -65,7 +65,7 @@ public sealed class ArchetypeChunkDebugView : Il2CppSystem.Object
         }
     }
 
-    public unsafe Il2CppReferenceArray<Entity_> Entities
+    public unsafe Il2CppStructArray<Entity> Entities
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 653943, XrefRangeEnd = 653952, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -79,7 +79,7 @@ public sealed class ArchetypeChunkDebugView : Il2CppSystem.Object
             IntPtr intPtr2 = intPtr;
             // Returns null when the native array pointer is zero. Otherwise it returns a pooled
             // wrapper around the native array, not a managed copy of it.
-            return ((intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Entity_>>(intPtr2));
+            return ((intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<Entity>>(intPtr2));
         }
     }
 
@@ -101,7 +101,7 @@ public sealed class ArchetypeChunkDebugView : Il2CppSystem.Object
         }
     }
 
-    public unsafe Entity_ ChunkComponent
+    public unsafe Entity ChunkComponent
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 653967, XrefRangeEnd = 653971, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -114,7 +114,7 @@ public sealed class ArchetypeChunkDebugView : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unlike the other getters, the returned pointer is wrapped directly without a zero
             // check. A zero pointer still yields a wrapper object.
-            return new Entity_(ptr2);
+            return *(Entity*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
     }
 

@@ -29,6 +29,13 @@ namespace Unity.Entities
 
         private static readonly IntPtr NativeMethodInfoPtr_AllocateString_Public_Static_Void_byref_BlobBuilder_byref_BlobString_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_AllocateString_Public_Static_Void_byref_BlobBuilder_byref_BlobString_byref_T_0;
+        static BlobStringExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "BlobStringExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_AllocateString_Public_Static_Void_byref_BlobBuilder_byref_BlobString_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AllocateString", "System.Void", "BlobBuilder&", "BlobString&", "System.String");
+            NativeMethodInfoPtr_AllocateString_Public_Static_Void_byref_BlobBuilder_byref_BlobString_byref_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AllocateString", "System.Void", "BlobBuilder&", "BlobString&", "T&");
+        }
 
         /// <summary>
         /// Each closed generic type T gets its own static Pointer, so every instantiation keeps its
@@ -65,6 +72,13 @@ namespace Unity.Entities
 
         private static readonly IntPtr NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_BlobAssetReference_1_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_Read_Public_Static_BlobAssetReference_1_T_BinaryReader_0;
+        static BlobAssetSerializeExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "BlobAssetSerializeExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_Read_Public_Static_BlobAssetReference_1_T_BinaryReader_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Read", "BlobAssetReference<T>", "BinaryReader");
+            NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_BlobAssetReference_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Write", "System.Void", "BinaryWriter", "BlobAssetReference<T>");
+        }
 
         private static class MethodInfoStoreGeneric_Write_Public_Static_Void_BinaryWriter_BlobAssetReference_1_T_0<T> { public static IntPtr Pointer; }
         private static class MethodInfoStoreGeneric_Read_Public_Static_BlobAssetReference_1_T_BinaryReader_0<T> { public static IntPtr Pointer; }

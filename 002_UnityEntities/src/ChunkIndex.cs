@@ -88,31 +88,31 @@ public struct ChunkIndex
     ChunkIndex.NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, nameof (Value));
     // Methods are bound by metadata token, not by name, so these numbers must match the loaded
     // Unity.Entities assembly; they run consecutively in declaration order.
-    ChunkIndex.NativeMethodInfoPtr_get_Null_Public_Static_get_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668467U);
-    ChunkIndex.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668468U);
-    ChunkIndex.NativeMethodInfoPtr_op_Implicit_Public_Static_Int32_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668469U);
-    ChunkIndex.NativeMethodInfoPtr_GetPtr_Internal_ptr_Chunk_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668470U);
-    ChunkIndex.NativeMethodInfoPtr_MatchesFilter_Public_Boolean_ptr_MatchingArchetype_byref_EntityQueryFilter_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668471U);
-    ChunkIndex.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_ChunkIndex_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668472U);
-    ChunkIndex.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_ChunkIndex_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668473U);
-    ChunkIndex.NativeMethodInfoPtr_op_LessThan_Public_Static_Boolean_ChunkIndex_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668474U);
-    ChunkIndex.NativeMethodInfoPtr_op_GreaterThan_Public_Static_Boolean_ChunkIndex_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668475U);
-    ChunkIndex.NativeMethodInfoPtr_Equals_Public_Boolean_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668476U);
-    ChunkIndex.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668477U);
-    ChunkIndex.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668478U);
-    ChunkIndex.NativeMethodInfoPtr_get_SequenceNumber_Internal_get_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668479U);
-    ChunkIndex.NativeMethodInfoPtr_set_SequenceNumber_Internal_set_Void_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668480U);
-    ChunkIndex.NativeMethodInfoPtr_get_ListIndex_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668481U);
-    ChunkIndex.NativeMethodInfoPtr_set_ListIndex_Internal_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668482U);
-    ChunkIndex.NativeMethodInfoPtr_get_Count_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668483U);
-    ChunkIndex.NativeMethodInfoPtr_set_Count_Internal_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668484U);
-    ChunkIndex.NativeMethodInfoPtr_get_ListWithEmptySlotsIndex_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668485U);
-    ChunkIndex.NativeMethodInfoPtr_set_ListWithEmptySlotsIndex_Internal_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668486U);
-    ChunkIndex.NativeMethodInfoPtr_get_MetaChunkEntity_Internal_get_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668487U);
-    ChunkIndex.NativeMethodInfoPtr_set_MetaChunkEntity_Internal_set_Void_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668488U);
-    ChunkIndex.NativeMethodInfoPtr_get_Buffer_Internal_get_ptr_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668489U);
-    ChunkIndex.NativeMethodInfoPtr_get_Flags_Internal_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668490U);
-    ChunkIndex.NativeMethodInfoPtr_set_Flags_Internal_set_Void_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668491U);
-    ChunkIndex.NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668492U);
+    ChunkIndex.NativeMethodInfoPtr_get_Null_Public_Static_get_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668467);
+    ChunkIndex.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668468);
+    ChunkIndex.NativeMethodInfoPtr_op_Implicit_Public_Static_Int32_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668469);
+    ChunkIndex.NativeMethodInfoPtr_GetPtr_Internal_ptr_Chunk_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668470);
+    ChunkIndex.NativeMethodInfoPtr_MatchesFilter_Public_Boolean_ptr_MatchingArchetype_byref_EntityQueryFilter_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668471);
+    ChunkIndex.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_ChunkIndex_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668472);
+    ChunkIndex.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_ChunkIndex_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668473);
+    ChunkIndex.NativeMethodInfoPtr_op_LessThan_Public_Static_Boolean_ChunkIndex_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668474);
+    ChunkIndex.NativeMethodInfoPtr_op_GreaterThan_Public_Static_Boolean_ChunkIndex_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668475);
+    ChunkIndex.NativeMethodInfoPtr_Equals_Public_Boolean_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668476);
+    ChunkIndex.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668477);
+    ChunkIndex.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668478);
+    ChunkIndex.NativeMethodInfoPtr_get_SequenceNumber_Internal_get_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668479);
+    ChunkIndex.NativeMethodInfoPtr_set_SequenceNumber_Internal_set_Void_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668480);
+    ChunkIndex.NativeMethodInfoPtr_get_ListIndex_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668481);
+    ChunkIndex.NativeMethodInfoPtr_set_ListIndex_Internal_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668482);
+    ChunkIndex.NativeMethodInfoPtr_get_Count_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668483);
+    ChunkIndex.NativeMethodInfoPtr_set_Count_Internal_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668484);
+    ChunkIndex.NativeMethodInfoPtr_get_ListWithEmptySlotsIndex_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668485);
+    ChunkIndex.NativeMethodInfoPtr_set_ListWithEmptySlotsIndex_Internal_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668486);
+    ChunkIndex.NativeMethodInfoPtr_get_MetaChunkEntity_Internal_get_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668487);
+    ChunkIndex.NativeMethodInfoPtr_set_MetaChunkEntity_Internal_set_Void_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668488);
+    ChunkIndex.NativeMethodInfoPtr_get_Buffer_Internal_get_ptr_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668489);
+    ChunkIndex.NativeMethodInfoPtr_get_Flags_Internal_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668490);
+    ChunkIndex.NativeMethodInfoPtr_set_Flags_Internal_set_Void_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668491);
+    ChunkIndex.NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndex>.NativeClassPtr, 100668492);
   }
 }

@@ -73,7 +73,7 @@ public class ChunkIndexDebugProxy : Il2CppSystem.Object
     Il2CppClassPointerStore<ChunkIndexDebugProxy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", nameof (ChunkIndexDebugProxy));
     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChunkIndexDebugProxy>.NativeClassPtr);
     ChunkIndexDebugProxy.NativeFieldInfoPtr_m_ChunkIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChunkIndexDebugProxy>.NativeClassPtr, nameof (m_ChunkIndex));
-    ChunkIndexDebugProxy.NativeMethodInfoPtr__ctor_Private_Void_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndexDebugProxy>.NativeClassPtr, 100668493U);
-    ChunkIndexDebugProxy.NativeMethodInfoPtr_get_Entities_Public_get_Il2CppStructArray_1_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndexDebugProxy>.NativeClassPtr, 100668494U);
+    ChunkIndexDebugProxy.NativeMethodInfoPtr__ctor_Private_Void_ChunkIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndexDebugProxy>.NativeClassPtr, 100668493);
+    ChunkIndexDebugProxy.NativeMethodInfoPtr_get_Entities_Public_get_Il2CppStructArray_1_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkIndexDebugProxy>.NativeClassPtr, 100668494);
   }
 }

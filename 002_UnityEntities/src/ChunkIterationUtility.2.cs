@@ -12,8 +12,38 @@ namespace Unity.Entities;
 
 public partial struct ChunkIterationUtility
 {
+        private static readonly IntPtr NativeMethodInfoPtr_CopyFromComponentDataArrayAsync_Public_Static_Void_UnsafeMatchingArchetypePtrList_NativeArray_1_T_byref_ComponentTypeHandle_1_T_EntityQuery_byref_EntityQueryFilter_byref_JobHandle_JobHandle_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CopyFromComponentDataArray_Public_Static_Void_NativeArray_1_T_byref_ComponentTypeHandle_1_T_EntityQuery_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CopyFromComponentDataListAsync_Public_Static_Void_NativeList_1_T_byref_DynamicComponentTypeHandle_EntityQuery_JobHandle_byref_JobHandle_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateComponentDataArrayAsync_Public_Static_NativeArray_1_T_AllocatorHandle_byref_ComponentTypeHandle_1_T_Int32_EntityQuery_byref_JobHandle_JobHandle_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateComponentDataArray_Public_Static_NativeArray_1_T_AllocatorHandle_byref_ComponentTypeHandle_1_T_Int32_EntityQuery_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateComponentDataListAsync_Public_Static_NativeList_1_T_AllocatorHandle_byref_DynamicComponentTypeHandle_Int32_EntityQuery_JobHandle_byref_JobHandle_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetChunkBufferAccessor_Internal_Static_BufferAccessor_1_T_ptr_Archetype_ChunkIndex_Boolean_Int32_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToChunkList_Private_Static_Void_byref_UnsafeCachedChunkList_byref_UnsafeMatchingArchetypePtrList_byref_EntityQueryFilter_Int32_byref_TGatherer_0;
+        static ChunkIterationUtility()
+        {
+            Il2CppClassPointerStore<ChunkIterationUtility>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "ChunkIterationUtility");
+            IntPtr classPtr = Il2CppClassPointerStore<ChunkIterationUtility>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_CopyFromComponentDataArrayAsync_Public_Static_Void_UnsafeMatchingArchetypePtrList_NativeArray_1_T_byref_ComponentTypeHandle_1_T_EntityQuery_byref_EntityQueryFilter_byref_JobHandle_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "CopyFromComponentDataArrayAsync", "System.Void", "UnsafeMatchingArchetypePtrList", "NativeArray<T>", "ComponentTypeHandle<T>&", "EntityQuery", "EntityQueryFilter&", "JobHandle&", "JobHandle");
+            NativeMethodInfoPtr_CopyFromComponentDataArray_Public_Static_Void_NativeArray_1_T_byref_ComponentTypeHandle_1_T_EntityQuery_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "CopyFromComponentDataArray", "System.Void", "NativeArray<T>", "ComponentTypeHandle<T>&", "EntityQuery");
+            NativeMethodInfoPtr_CopyFromComponentDataListAsync_Public_Static_Void_NativeList_1_T_byref_DynamicComponentTypeHandle_EntityQuery_JobHandle_byref_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "CopyFromComponentDataListAsync", "System.Void", "NativeList<T>", "DynamicComponentTypeHandle&", "EntityQuery", "JobHandle", "JobHandle&");
+            NativeMethodInfoPtr_CreateComponentDataArrayAsync_Public_Static_NativeArray_1_T_AllocatorHandle_byref_ComponentTypeHandle_1_T_Int32_EntityQuery_byref_JobHandle_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "CreateComponentDataArrayAsync", "NativeArray<T>", "AllocatorHandle", "ComponentTypeHandle<T>&", "System.Int32", "EntityQuery", "JobHandle&", "JobHandle");
+            NativeMethodInfoPtr_CreateComponentDataArray_Public_Static_NativeArray_1_T_AllocatorHandle_byref_ComponentTypeHandle_1_T_Int32_EntityQuery_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "CreateComponentDataArray", "NativeArray<T>", "AllocatorHandle", "ComponentTypeHandle<T>&", "System.Int32", "EntityQuery");
+            NativeMethodInfoPtr_CreateComponentDataListAsync_Public_Static_NativeList_1_T_AllocatorHandle_byref_DynamicComponentTypeHandle_Int32_EntityQuery_JobHandle_byref_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "CreateComponentDataListAsync", "NativeList<T>", "AllocatorHandle", "DynamicComponentTypeHandle&", "System.Int32", "EntityQuery", "JobHandle", "JobHandle&");
+            NativeMethodInfoPtr_GetChunkBufferAccessor_Internal_Static_BufferAccessor_1_T_ptr_Archetype_ChunkIndex_Boolean_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetChunkBufferAccessor", "BufferAccessor<T>", "Archetype*", "ChunkIndex", "System.Boolean", "System.Int32", "System.UInt32");
+            NativeMethodInfoPtr_ToChunkList_Private_Static_Void_byref_UnsafeCachedChunkList_byref_UnsafeMatchingArchetypePtrList_byref_EntityQueryFilter_Int32_byref_TGatherer_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ToChunkList", "System.Void", "UnsafeCachedChunkList&", "UnsafeMatchingArchetypePtrList&", "EntityQueryFilter&", "System.Int32", "TGatherer&");
+        }
     public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe3 : Il2CppSystem.Object
     {
+            private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
+            static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe3()
+            {
+                Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ChunkIterationUtility>.NativeClassPtr, "ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe3");
+                IntPtr classPtr = Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe3>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(classPtr, "DeferredCompilation");
+            }
             /// <summary>
             /// Reads the native static field into a local through the runtime; the managed property
             /// has no field of its own, so each access reads the current native value.
@@ -346,5 +376,15 @@ public partial struct ChunkIterationUtility
         private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_Byte_TypeIndex_byref_UnsafeMatchingArchetypePtrList_byref_EntityQueryFilter_byref_UnsafeCachedChunkList_UInt32_0;
         private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ptr_Byte_TypeIndex_byref_UnsafeMatchingArchetypePtrList_byref_EntityQueryFilter_byref_UnsafeCachedChunkList_UInt32_AsyncCallback_Object_0;
         private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+        static MulticastDelegateNInternalSealedVoObTyUIObObObUnique()
+        {
+            Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObTyUIObObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ChunkIterationUtility>.NativeClassPtr, "MulticastDelegateNInternalSealedVoObTyUIObObObUnique");
+            IntPtr classPtr = Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObTyUIObObObUnique>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ptr_Byte_TypeIndex_byref_UnsafeMatchingArchetypePtrList_byref_EntityQueryFilter_byref_UnsafeCachedChunkList_UInt32_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BeginInvoke", "IAsyncResult", "System.Byte*", "TypeIndex", "UnsafeMatchingArchetypePtrList&", "EntityQueryFilter&", "UnsafeCachedChunkList&", "System.UInt32", "AsyncCallback", "System.Object");
+            NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EndInvoke", "System.Void", "IAsyncResult");
+            NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_Byte_TypeIndex_byref_UnsafeMatchingArchetypePtrList_byref_EntityQueryFilter_byref_UnsafeCachedChunkList_UInt32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Invoke", "System.Void", "System.Byte*", "TypeIndex", "UnsafeMatchingArchetypePtrList&", "EntityQueryFilter&", "UnsafeCachedChunkList&", "System.UInt32");
+            NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+        }
     }
 }

@@ -16,6 +16,14 @@ public static class ComponentSystemBaseManagedComponentExtensions
   private static readonly IntPtr NativeMethodInfoPtr_GetSingleton_Public_Static_T_ComponentSystemBase_0;
   private static readonly IntPtr NativeMethodInfoPtr_GetSingletonRW_Public_Static_T_ComponentSystemBase_0;
   private static readonly IntPtr NativeMethodInfoPtr_SetSingleton_Public_Static_Void_ComponentSystemBase_T_0;
+  static ComponentSystemBaseManagedComponentExtensions()
+  {
+      IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "ComponentSystemBaseManagedComponentExtensions");
+      IL2CPP.il2cpp_runtime_class_init(classPtr);
+      NativeMethodInfoPtr_GetSingletonRW_Public_Static_T_ComponentSystemBase_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetSingletonRW", "T", "ComponentSystemBase");
+      NativeMethodInfoPtr_GetSingleton_Public_Static_T_ComponentSystemBase_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetSingleton", "T", "ComponentSystemBase");
+      NativeMethodInfoPtr_SetSingleton_Public_Static_Void_ComponentSystemBase_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "SetSingleton", "System.Void", "ComponentSystemBase", "T");
+  }
 
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 652273, XrefRangeEnd = 652290, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -248,7 +248,7 @@ namespace Unity.Entities
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 654636, XrefRangeEnd = 654646, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static void AddSystemsToRootLevelSystemGroups(World world, [Optional] Il2CppReferenceArray<Il2CppSystem.Type> systemTypes)
+        public static void AddSystemsToRootLevelSystemGroups(World world, [System.Runtime.InteropServices.Optional] Il2CppReferenceArray<Il2CppSystem.Type> systemTypes)
         {
             // A missing array is replaced by an empty one before the call, so the native method
             // never receives a null collection through this overload; with zero elements it is

@@ -43,6 +43,22 @@ namespace Unity.Entities
         /// </summary>
         unsafe public partial class MultipleEntitiesComponentCommandView : MultipleEntitiesCommandView
         {
+            private static readonly IntPtr NativeFieldInfoPtr_ComponentSize;
+            private static readonly IntPtr NativeFieldInfoPtr_ComponentTypeIndex;
+            private static readonly IntPtr NativeFieldInfoPtr_ComponentValue;
+            private static readonly IntPtr NativeFieldInfoPtr_ValueRequiresEntityFixup;
+            private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+            static MultipleEntitiesComponentCommandView()
+            {
+                Il2CppClassPointerStore<MultipleEntitiesComponentCommandView>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EntityCommandBuffer>.NativeClassPtr, "MultipleEntitiesComponentCommandView");
+                IntPtr classPtr = Il2CppClassPointerStore<MultipleEntitiesComponentCommandView>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr_ComponentSize = IL2CPP.GetIl2CppField(classPtr, "ComponentSize");
+                NativeFieldInfoPtr_ComponentTypeIndex = IL2CPP.GetIl2CppField(classPtr, "ComponentTypeIndex");
+                NativeFieldInfoPtr_ComponentValue = IL2CPP.GetIl2CppField(classPtr, "ComponentValue");
+                NativeFieldInfoPtr_ValueRequiresEntityFixup = IL2CPP.GetIl2CppField(classPtr, "ValueRequiresEntityFixup");
+                NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToString", "System.String");
+            }
             /// <summary>
             /// Wrap an existing native MultipleEntitiesComponentCommandView object.
             /// </summary>

@@ -27,28 +27,6 @@ namespace Unity.Entities
     public partial struct EntityCommandBuffer
     {
         /// <summary>
-        /// Resolves a native generic method definition into its instantiation for T, using the
-        /// runtime's own reflection. It only works when the native runtime already holds code for
-        /// that instantiation.
-        /// </summary>
-        private static nint GetGenericMethodPointer<T>(nint methodInfoPointer)
-        {
-            // Wraps the native method info in a reflection object so that MakeGenericMethod can be
-            // called on it.
-            var methodObject = IL2CPP.il2cpp_method_get_object(methodInfoPointer, Il2CppClassPointerStore<EntityCommandBuffer>.NativeClassPtr);
-            // Holds exactly one type argument, so this only fits methods with a single generic
-            // parameter.
-            var typeArguments = new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
-            {
-                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
-            });
-            var genericMethod = new Il2CppSystem.Reflection.MethodInfo(methodObject).MakeGenericMethod(typeArguments);
-            // Converts the reflected generic method back into a native method info pointer that
-            // can be passed to runtime invoke.
-            return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(genericMethod));
-        }
-
-        /// <summary>
         /// Each generic holder class resolves its pointer once per T, when the static field is
         /// first touched. After that the pointer stays cached for the life of the process. If
         /// resolution fails, the type initializer throws, and later uses of that T fail as well.

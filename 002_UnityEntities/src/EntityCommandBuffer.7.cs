@@ -31,7 +31,6 @@ namespace Unity.Entities
     /// or a direct <see cref="EntityCommandBuffer"/>, you can call Playback from anywhere (after the ECB has been
     /// recorded). You must call <see cref="EntityCommandBuffer.Dispose()"/> to dispose of an ECB created directly.
     /// </remarks>
-    [StructLayout(LayoutKind.Sequential)]
     public unsafe partial struct EntityCommandBuffer
     {
         /// <summary>
@@ -50,7 +49,6 @@ namespace Unity.Entities
         /// </remarks>
         [SuppressMessage("Microsoft.Performance", "CS0660")]
         [SuppressMessage("Microsoft.Performance", "CS0661")]
-        [StructLayout(LayoutKind.Sequential)]
         public partial struct ParallelWriter
         {
             /// <summary>

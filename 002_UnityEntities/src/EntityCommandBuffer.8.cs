@@ -20,7 +20,7 @@ namespace Unity.Entities
         /// The Playback processor is used to playback commands in a given order.
         /// </summary>
         [StructLayout(LayoutKind.Explicit)]
-        public struct PlaybackWithTraceProcessor
+        public partial struct PlaybackWithTraceProcessor
         {
             /// <summary>
             /// Free all held resources.

@@ -4,7 +4,6 @@ using Unity.Entities;
 
 namespace Unity.Entities
 {
-    [StructLayout(LayoutKind.Explicit)]
     public unsafe partial struct EntityCommandBuffer
     {
         /// <summary>

@@ -22,6 +22,10 @@ namespace Unity.Entities
     {
         public sealed unsafe partial class MulticastDelegateNInternalSealedVoObBoObObObObUnique : Il2CppSystem.MulticastDelegate
         {
+            private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ptr_EntityComponentStore_byref_NativeList_1_Int32_byref_NativeList_1_Entity_byref_NativeList_1_Entity_byref_JobHandle_Boolean_AsyncCallback_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_EntityComponentStore_byref_NativeList_1_Int32_byref_NativeList_1_Entity_byref_NativeList_1_Entity_byref_JobHandle_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
             /// <summary>
             /// Static constructor binds this wrapper to a nested native delegate type. Every lookup
             /// below resolves against NativeClassPtr, so the nested-type lookup has to run first.

@@ -5,7 +5,7 @@ using Unity.Collections.LowLevel.Unsafe;
 
 namespace Unity.Entities
 {
-    public unsafe partial struct EntityComponentStore
+    public unsafe partial class EntityComponentStore
     {
         public ulong WorldSequenceNumber => m_WorldSequenceNumber;
 

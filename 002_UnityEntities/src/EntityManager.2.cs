@@ -422,5 +422,16 @@ public partial struct EntityManager
         private static readonly IntPtr NativeFieldInfoPtr_chunks;
 
         private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0;
+        static MoveChunksJob()
+        {
+            Il2CppClassPointerStore<MoveChunksJob>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EntityManager>.NativeClassPtr, "MoveChunksJob");
+            IntPtr classPtr = Il2CppClassPointerStore<MoveChunksJob>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_chunks = IL2CPP.GetIl2CppField(classPtr, "chunks");
+            NativeFieldInfoPtr_dstEntityComponentStore = IL2CPP.GetIl2CppField(classPtr, "dstEntityComponentStore");
+            NativeFieldInfoPtr_entityRemapping = IL2CPP.GetIl2CppField(classPtr, "entityRemapping");
+            NativeFieldInfoPtr_srcEntityComponentStore = IL2CPP.GetIl2CppField(classPtr, "srcEntityComponentStore");
+            NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Execute", "System.Void");
+        }
     }
 }

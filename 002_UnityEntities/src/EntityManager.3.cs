@@ -287,6 +287,16 @@ namespace Unity.Entities
 
         public sealed partial class RemapChunksFilteredJob : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr_chunkHeaderType;
+            private static readonly IntPtr NativeFieldInfoPtr_dstEntityComponentStore;
+            static RemapChunksFilteredJob()
+            {
+                Il2CppClassPointerStore<RemapChunksFilteredJob>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EntityManager>.NativeClassPtr, "RemapChunksFilteredJob");
+                IntPtr classPtr = Il2CppClassPointerStore<RemapChunksFilteredJob>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr_chunkHeaderType = IL2CPP.GetIl2CppField(classPtr, "chunkHeaderType");
+                NativeFieldInfoPtr_dstEntityComponentStore = IL2CPP.GetIl2CppField(classPtr, "dstEntityComponentStore");
+            }
             /// <summary>
             /// These accessors read the same static field handles as the other jobs, relying on
             /// them being resolved for this type before first use.

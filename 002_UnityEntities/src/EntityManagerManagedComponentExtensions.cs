@@ -34,6 +34,27 @@ public static class EntityManagerManagedComponentExtensions
     static readonly nint NativeMethodInfoPtr_AddChunkComponentData_Public_Static_Void_EntityManager_Entity_0;
     static readonly nint NativeMethodInfoPtr_AddChunkComponentData_Public_Static_Void_EntityManager_EntityQuery_T_0;
     static readonly nint NativeMethodInfoPtr_SetChunkComponent_Private_Static_Void_EntityManager_NativeArray_1_ArchetypeChunk_T_0;
+    static EntityManagerManagedComponentExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "EntityManagerManagedComponentExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_AddChunkComponentData_Public_Static_Void_EntityManager_EntityQuery_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddChunkComponentData", "System.Void", "EntityManager", "EntityQuery", "T");
+        NativeMethodInfoPtr_AddChunkComponentData_Public_Static_Void_EntityManager_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddChunkComponentData", "System.Void", "EntityManager", "Entity");
+        NativeMethodInfoPtr_AddComponentData_Public_Static_Void_EntityManager_Entity_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddComponentData", "System.Void", "EntityManager", "Entity", "T");
+        NativeMethodInfoPtr_AddComponentData_Public_Static_Void_EntityManager_SystemHandle_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddComponentData", "System.Void", "EntityManager", "SystemHandle", "T");
+        NativeMethodInfoPtr_CreateSingletonEntityInternal_Private_Static_Entity_EntityManager_FixedString64Bytes_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "CreateSingletonEntityInternal", "Entity", "EntityManager", "FixedString64Bytes");
+        NativeMethodInfoPtr_CreateSingleton_Public_Static_Entity_EntityManager_FixedString64Bytes_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "CreateSingleton", "Entity", "EntityManager", "FixedString64Bytes");
+        NativeMethodInfoPtr_CreateSingleton_Public_Static_Entity_EntityManager_T_FixedString64Bytes_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "CreateSingleton", "Entity", "EntityManager", "T", "FixedString64Bytes");
+        NativeMethodInfoPtr_GetChunkComponentData_Public_Static_T_EntityManager_ArchetypeChunk_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetChunkComponentData", "T", "EntityManager", "ArchetypeChunk");
+        NativeMethodInfoPtr_GetChunkComponentData_Public_Static_T_EntityManager_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetChunkComponentData", "T", "EntityManager", "Entity");
+        NativeMethodInfoPtr_GetComponentData_Public_Static_T_EntityManager_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetComponentData", "T", "EntityManager", "Entity");
+        NativeMethodInfoPtr_GetComponentData_Public_Static_T_EntityManager_SystemHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetComponentData", "T", "EntityManager", "SystemHandle");
+        NativeMethodInfoPtr_MoveComponent_Public_Static_Void_EntityManager_Entity_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "MoveComponent", "System.Void", "EntityManager", "Entity", "Entity");
+        NativeMethodInfoPtr_SetChunkComponentData_Public_Static_Void_EntityManager_ArchetypeChunk_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "SetChunkComponentData", "System.Void", "EntityManager", "ArchetypeChunk", "T");
+        NativeMethodInfoPtr_SetChunkComponent_Private_Static_Void_EntityManager_NativeArray_1_ArchetypeChunk_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "SetChunkComponent", "System.Void", "EntityManager", "NativeArray<ArchetypeChunk>", "T");
+        NativeMethodInfoPtr_SetComponentData_Public_Static_Void_EntityManager_Entity_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "SetComponentData", "System.Void", "EntityManager", "Entity", "T");
+        NativeMethodInfoPtr_SetComponentData_Public_Static_Void_EntityManager_SystemHandle_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "SetComponentData", "System.Void", "EntityManager", "SystemHandle", "T");
+    }
 
     /// <summary>
     /// Holder classes give one static Pointer per closed type argument. For example,

@@ -169,13 +169,8 @@ namespace Unity.Entities
         /// <summary>
         /// Property visitor for patching Entity references held by managed objects.
         /// </summary>
-        public class ManagedObjectEntityReferencePatcher : PropertyVisitor
+        public partial class ManagedObjectEntityReferencePatcher : PropertyVisitor
         {
-            /// <summary>
-            /// The patches to be applied.
-            /// </summary>
-            public unsafe NativeParallelMultiHashMap<EntityComponentPair, ManagedObjectEntityReferencePatch>.Enumerator Patches { get; }
-
             /// <summary>
             /// The constructor does nothing, and the Patches property has only a getter, so it
             /// keeps its default enumerator value.

@@ -62,7 +62,7 @@ public sealed class EntityQueryDebugView : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe Il2CppReferenceArray<Entity_> MatchingEntities
+	public unsafe Il2CppStructArray<Entity> MatchingEntities
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 654071, XrefRangeEnd = 654087, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -73,14 +73,14 @@ public sealed class EntityQueryDebugView : Il2CppSystem.Object
 			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MatchingEntities_Public_get_Il2CppReferenceArray_1_Entity__0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num3 = num2;
-			Il2CppReferenceArray<Entity_> result;
+			Il2CppStructArray<Entity> result;
 			if (num2 == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppReferenceArray<Entity_>>(num3);
+				result = Il2CppObjectPool.Get<Il2CppStructArray<Entity>>(num3);
 			}
 			return result;
 		}

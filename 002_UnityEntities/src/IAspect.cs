@@ -6,7 +6,7 @@ namespace Unity.Entities
     /// Wraps a native interface; it has no methods here and is only constructed from an existing
     /// native pointer.
     /// </summary>
-    public unsafe class IAspect : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    public unsafe interface IAspect
     {
         /// <summary>
         /// Stores the class pointer only; unlike the classes above, no class_init call is made.
@@ -14,9 +14,6 @@ namespace Unity.Entities
         static IAspect()
         {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<IAspect>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "IAspect");
-        }
-        public IAspect(System.IntPtr pointer) : base(pointer)
-        {
         }
     }
 }

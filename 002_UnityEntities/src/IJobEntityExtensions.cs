@@ -42,6 +42,31 @@ public static class IJobEntityExtensions
     private static readonly global::System.IntPtr NativeMethodInfoPtr_RunByRef_Public_Static_Void_byref_T_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Run_Public_Static_Void_T_EntityQuery_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_RunByRef_Public_Static_Void_byref_T_EntityQuery_0;
+    static IJobEntityExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "IJobEntityExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_RunByRef_Public_Static_Void_byref_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RunByRef", "System.Void", "T&");
+        NativeMethodInfoPtr_RunByRef_Public_Static_Void_byref_T_EntityQuery_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RunByRef", "System.Void", "T&", "EntityQuery");
+        NativeMethodInfoPtr_Run_Public_Static_Void_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Run", "System.Void", "T");
+        NativeMethodInfoPtr_Run_Public_Static_Void_T_EntityQuery_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Run", "System.Void", "T", "EntityQuery");
+        NativeMethodInfoPtr_ScheduleByRef_Public_Static_JobHandle_byref_T_EntityQuery_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleByRef", "JobHandle", "T&", "EntityQuery", "JobHandle");
+        NativeMethodInfoPtr_ScheduleByRef_Public_Static_JobHandle_byref_T_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleByRef", "JobHandle", "T&", "JobHandle");
+        NativeMethodInfoPtr_ScheduleByRef_Public_Static_Void_byref_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleByRef", "System.Void", "T&");
+        NativeMethodInfoPtr_ScheduleByRef_Public_Static_Void_byref_T_EntityQuery_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleByRef", "System.Void", "T&", "EntityQuery");
+        NativeMethodInfoPtr_ScheduleParallelByRef_Public_Static_JobHandle_byref_T_EntityQuery_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleParallelByRef", "JobHandle", "T&", "EntityQuery", "JobHandle");
+        NativeMethodInfoPtr_ScheduleParallelByRef_Public_Static_JobHandle_byref_T_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleParallelByRef", "JobHandle", "T&", "JobHandle");
+        NativeMethodInfoPtr_ScheduleParallelByRef_Public_Static_Void_byref_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleParallelByRef", "System.Void", "T&");
+        NativeMethodInfoPtr_ScheduleParallelByRef_Public_Static_Void_byref_T_EntityQuery_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleParallelByRef", "System.Void", "T&", "EntityQuery");
+        NativeMethodInfoPtr_ScheduleParallel_Public_Static_JobHandle_T_EntityQuery_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleParallel", "JobHandle", "T", "EntityQuery", "JobHandle");
+        NativeMethodInfoPtr_ScheduleParallel_Public_Static_JobHandle_T_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleParallel", "JobHandle", "T", "JobHandle");
+        NativeMethodInfoPtr_ScheduleParallel_Public_Static_Void_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleParallel", "System.Void", "T");
+        NativeMethodInfoPtr_ScheduleParallel_Public_Static_Void_T_EntityQuery_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleParallel", "System.Void", "T", "EntityQuery");
+        NativeMethodInfoPtr_Schedule_Public_Static_JobHandle_T_EntityQuery_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Schedule", "JobHandle", "T", "EntityQuery", "JobHandle");
+        NativeMethodInfoPtr_Schedule_Public_Static_JobHandle_T_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Schedule", "JobHandle", "T", "JobHandle");
+        NativeMethodInfoPtr_Schedule_Public_Static_Void_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Schedule", "System.Void", "T");
+        NativeMethodInfoPtr_Schedule_Public_Static_Void_T_EntityQuery_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Schedule", "System.Void", "T", "EntityQuery");
+    }
 
     /// <summary>
     /// Generic store classes give one static Pointer per closed type argument. A method pointer for

@@ -15,7 +15,7 @@ namespace Unity.Entities;
 /// Proxy for the native ISystem interface, exposed as a class that wraps a native object pointer.
 /// Each callback looks up the override on the actual native object and invokes it.
 /// </summary>
-public class ISystem : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+public interface ISystem
 {
     private static readonly global::System.IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_New_Void_byref_SystemState_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_OnDestroy_Public_Virtual_New_Void_byref_SystemState_0;
@@ -83,11 +83,4 @@ public class ISystem : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBa
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    /// <summary>
-    /// Wraps an existing native object; the pointer must refer to an object that implements the
-    /// native ISystem.
-    /// </summary>
-    public ISystem(global::System.IntPtr pointer) : base(pointer)
-    {
-    }
 }

@@ -25,6 +25,21 @@ public sealed class JobChunkExtensions : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_RunByRef_Public_Static_Void_byref_T_EntityQuery_0;
     private static readonly IntPtr NativeMethodInfoPtr_RunByRefWithoutJobs_Internal_Static_Void_byref_T_EntityQuery_0;
     private static readonly IntPtr NativeMethodInfoPtr_ScheduleInternal_Internal_Static_JobHandle_byref_T_EntityQuery_JobHandle_ScheduleMode_NativeArray_1_Int32_0;
+    static JobChunkExtensions()
+    {
+        Il2CppClassPointerStore<JobChunkExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "JobChunkExtensions");
+        IntPtr classPtr = Il2CppClassPointerStore<JobChunkExtensions>.NativeClassPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_EarlyJobInit_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "EarlyJobInit", "System.Void");
+        NativeMethodInfoPtr_RunByRefWithoutJobs_Internal_Static_Void_byref_T_EntityQuery_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RunByRefWithoutJobs", "System.Void", "T&", "EntityQuery");
+        NativeMethodInfoPtr_RunByRef_Public_Static_Void_byref_T_EntityQuery_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RunByRef", "System.Void", "T&", "EntityQuery");
+        NativeMethodInfoPtr_Run_Public_Static_Void_T_EntityQuery_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Run", "System.Void", "T", "EntityQuery");
+        NativeMethodInfoPtr_ScheduleByRef_Public_Static_JobHandle_byref_T_EntityQuery_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleByRef", "JobHandle", "T&", "EntityQuery", "JobHandle");
+        NativeMethodInfoPtr_ScheduleInternal_Internal_Static_JobHandle_byref_T_EntityQuery_JobHandle_ScheduleMode_NativeArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleInternal", "JobHandle", "T&", "EntityQuery", "JobHandle", "ScheduleMode", "NativeArray<System.Int32>");
+        NativeMethodInfoPtr_ScheduleParallelByRef_Public_Static_JobHandle_byref_T_EntityQuery_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleParallelByRef", "JobHandle", "T&", "EntityQuery", "JobHandle");
+        NativeMethodInfoPtr_ScheduleParallel_Public_Static_JobHandle_T_EntityQuery_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleParallel", "JobHandle", "T", "EntityQuery", "JobHandle");
+        NativeMethodInfoPtr_Schedule_Public_Static_JobHandle_T_EntityQuery_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Schedule", "JobHandle", "T", "EntityQuery", "JobHandle");
+    }
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 678840, RefRangeEnd = 678841, XrefRangeStart = 678583, XrefRangeEnd = 678840, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static void EarlyJobInit<T>() where T : new()

@@ -34,6 +34,20 @@ public static class LambdaJobDescriptionConstructionMethods
 	private static readonly IntPtr NativeMethodInfoPtr_WithNativeDisableUnsafePtrRestriction_Public_Static_TDescription_TDescription_ptr_TCapturedVariableType_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_WithNativeDisableParallelForRestriction_Public_Static_TDescription_TDescription_TCapturedVariableType_0;
+	static LambdaJobDescriptionConstructionMethods()
+	{
+	    IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "LambdaJobDescriptionConstructionMethods");
+	    IL2CPP.il2cpp_runtime_class_init(classPtr);
+	    NativeMethodInfoPtr_WithBurst_Public_Static_TDescription_TDescription_FloatMode_FloatPrecision_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithBurst", "TDescription", "TDescription", "FloatMode", "FloatPrecision", "System.Boolean");
+	    NativeMethodInfoPtr_WithDisposeOnCompletion_Public_Static_TDescription_TDescription_TCapturedVariableType_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithDisposeOnCompletion", "TDescription", "TDescription", "TCapturedVariableType");
+	    NativeMethodInfoPtr_WithName_Public_Static_TDescription_TDescription_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithName", "TDescription", "TDescription", "System.String");
+	    NativeMethodInfoPtr_WithNativeDisableContainerSafetyRestriction_Public_Static_TDescription_TDescription_TCapturedVariableType_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithNativeDisableContainerSafetyRestriction", "TDescription", "TDescription", "TCapturedVariableType");
+	    NativeMethodInfoPtr_WithNativeDisableParallelForRestriction_Public_Static_TDescription_TDescription_TCapturedVariableType_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithNativeDisableParallelForRestriction", "TDescription", "TDescription", "TCapturedVariableType");
+	    NativeMethodInfoPtr_WithNativeDisableUnsafePtrRestriction_Public_Static_TDescription_TDescription_ptr_TCapturedVariableType_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithNativeDisableUnsafePtrRestriction", "TDescription", "TDescription", "TCapturedVariableType*");
+	    NativeMethodInfoPtr_WithReadOnly_Public_Static_TDescription_TDescription_TCapturedVariableType_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithReadOnly", "TDescription", "TDescription", "TCapturedVariableType");
+	    NativeMethodInfoPtr_WithStructuralChanges_Public_Static_TDescription_TDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithStructuralChanges", "TDescription", "TDescription");
+	    NativeMethodInfoPtr_WithoutBurst_Public_Static_TDescription_TDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithoutBurst", "TDescription", "TDescription");
+	}
 
 	/// <summary>
 	/// Managed proxy for the native attribute type; each instance wraps a native object.
@@ -41,6 +55,13 @@ public static class LambdaJobDescriptionConstructionMethods
 	public class AllowMultipleInvocationsAttribute : Il2CppSystem.Attribute
 	{
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		static AllowMultipleInvocationsAttribute()
+		{
+		    Il2CppClassPointerStore<AllowMultipleInvocationsAttribute>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "LambdaJobDescriptionConstructionMethods"), "AllowMultipleInvocationsAttribute");
+		    IntPtr classPtr = Il2CppClassPointerStore<AllowMultipleInvocationsAttribute>.NativeClassPtr;
+		    IL2CPP.il2cpp_runtime_class_init(classPtr);
+		    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+		}
 
 		[CallerCount(275)]
 		[CachedScanResults(RefRangeStart = 162213, RefRangeEnd = 162488, XrefRangeStart = 162213, XrefRangeEnd = 162488, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -27,6 +27,17 @@ public static class LambdaJobDescriptionExecutionMethods
 	private static readonly IntPtr NativeMethodInfoPtr_Run_Public_Static_Void_TDescription_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_ThrowCodeGenException_Private_Static_JobHandle_0;
+	static LambdaJobDescriptionExecutionMethods()
+	{
+	    IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "LambdaJobDescriptionExecutionMethods");
+	    IL2CPP.il2cpp_runtime_class_init(classPtr);
+	    NativeMethodInfoPtr_Run_Public_Static_Void_TDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Run", "System.Void", "TDescription");
+	    NativeMethodInfoPtr_ScheduleParallel_Public_Static_JobHandle_TDescription_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleParallel", "JobHandle", "TDescription", "JobHandle");
+	    NativeMethodInfoPtr_ScheduleParallel_Public_Static_Void_TDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ScheduleParallel", "System.Void", "TDescription");
+	    NativeMethodInfoPtr_Schedule_Public_Static_JobHandle_TDescription_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Schedule", "JobHandle", "TDescription", "JobHandle");
+	    NativeMethodInfoPtr_Schedule_Public_Static_Void_TDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Schedule", "System.Void", "TDescription");
+	    NativeMethodInfoPtr_ThrowCodeGenException_Private_Static_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ThrowCodeGenException", "JobHandle");
+	}
 
 	/// <summary>
 	/// Takes no instance, so IntPtr.Zero is passed as the target and null as the argument array.

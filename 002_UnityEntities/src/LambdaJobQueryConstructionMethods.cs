@@ -282,6 +282,49 @@ namespace Unity.Entities
         /// This is the only handle in the class with a wrapper method below.
         /// </summary>
         private static readonly System.IntPtr NativeMethodInfoPtr_ThrowCodeGenException_ForEachLambdaJobDescription_Private_Static_Void_0;
+        static LambdaJobQueryConstructionMethods()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "LambdaJobQueryConstructionMethods");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_AddChunkComponentData_Public_Static_Void_ForEachLambdaJobDescription_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddChunkComponentData", "System.Void", "ForEachLambdaJobDescription", "T");
+            NativeMethodInfoPtr_AddComponentData_Public_Static_Void_ForEachLambdaJobDescription_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddComponentData", "System.Void", "ForEachLambdaJobDescription", "NativeArray<T>");
+            NativeMethodInfoPtr_AddComponent_Public_Static_Void_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddComponent", "System.Void", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_AddComponent_Public_Static_Void_ForEachLambdaJobDescription_ComponentType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddComponent", "System.Void", "ForEachLambdaJobDescription", "ComponentType");
+            NativeMethodInfoPtr_AddComponent_Public_Static_Void_ForEachLambdaJobDescription_byref_ComponentTypeSet_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddComponent", "System.Void", "ForEachLambdaJobDescription", "ComponentTypeSet&");
+            NativeMethodInfoPtr_AddSharedComponent_Public_Static_Void_ForEachLambdaJobDescription_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddSharedComponent", "System.Void", "ForEachLambdaJobDescription", "T");
+            NativeMethodInfoPtr_DestroyEntity_Public_Static_Void_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DestroyEntity", "System.Void", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_RemoveChunkComponentData_Public_Static_Void_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RemoveChunkComponentData", "System.Void", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_RemoveComponent_Public_Static_Void_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RemoveComponent", "System.Void", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_RemoveComponent_Public_Static_Void_ForEachLambdaJobDescription_ComponentType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveComponent", "System.Void", "ForEachLambdaJobDescription", "ComponentType");
+            NativeMethodInfoPtr_RemoveComponent_Public_Static_Void_ForEachLambdaJobDescription_byref_ComponentTypeSet_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveComponent", "System.Void", "ForEachLambdaJobDescription", "ComponentTypeSet&");
+            NativeMethodInfoPtr_SetSharedComponent_Public_Static_Void_ForEachLambdaJobDescription_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "SetSharedComponent", "System.Void", "ForEachLambdaJobDescription", "T");
+            NativeMethodInfoPtr_ThrowCodeGenException_ForEachLambdaJobDescription_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ThrowCodeGenException_ForEachLambdaJobDescription", "System.Void");
+            NativeMethodInfoPtr_ToQuery_Public_Static_EntityQuery_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToQuery", "EntityQuery", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithAbsent_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithAbsent", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithAbsent_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithAbsent", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithAll_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithAll", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithAll_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithAll", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithAll_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_2 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithAll", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithAny_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithAny", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithAny_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithAny", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithAny_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_2 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithAny", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithChangeFilter_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithChangeFilter", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithChangeFilter_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithChangeFilter", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithDeferredPlaybackSystem_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithDeferredPlaybackSystem", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithDisabled_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithDisabled", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithDisabled_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithDisabled", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithEntityQueryOptions_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_EntityQueryOptions_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithEntityQueryOptions", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription", "EntityQueryOptions");
+            NativeMethodInfoPtr_WithImmediatePlayback_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithImmediatePlayback", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithNone_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithNone", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithNone_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithNone", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithNone_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_2 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithNone", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithPresent_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithPresent", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithPresent_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPresent", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithPresent_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_2 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPresent", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription");
+            NativeMethodInfoPtr_WithSharedComponentFilter_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_T1_T2_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithSharedComponentFilter", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription", "T1", "T2");
+            NativeMethodInfoPtr_WithSharedComponentFilter_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithSharedComponentFilter", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription", "T");
+            NativeMethodInfoPtr_WithStoreEntityQueryInField_Public_Static_ForEachLambdaJobDescription_ForEachLambdaJobDescription_byref_EntityQuery_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithStoreEntityQueryInField", "ForEachLambdaJobDescription", "ForEachLambdaJobDescription", "EntityQuery&");
+        }
 
         /// <summary>
         /// Static and parameterless, so it is invoked with no instance and no argument array.

@@ -20,6 +20,12 @@ namespace Unity.Entities;
 public static class LambdaSingleJobDescriptionConstructionMethods
 {
 	private static readonly IntPtr NativeMethodInfoPtr_WithCode_Public_Static_TDescription_TDescription_WithCodeAction_0;
+	static LambdaSingleJobDescriptionConstructionMethods()
+	{
+	    IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "LambdaSingleJobDescriptionConstructionMethods");
+	    IL2CPP.il2cpp_runtime_class_init(classPtr);
+	    NativeMethodInfoPtr_WithCode_Public_Static_TDescription_TDescription_WithCodeAction_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WithCode", "TDescription", "TDescription", "WithCodeAction");
+	}
 
 	/// <summary>
 	/// Managed proxy for the native delegate; instances come from wrapping a native pointer or
@@ -34,6 +40,16 @@ public static class LambdaSingleJobDescriptionConstructionMethods
 		private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+		static WithCodeAction()
+		{
+		    Il2CppClassPointerStore<WithCodeAction>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "LambdaSingleJobDescriptionConstructionMethods"), "WithCodeAction");
+		    IntPtr classPtr = Il2CppClassPointerStore<WithCodeAction>.NativeClassPtr;
+		    IL2CPP.il2cpp_runtime_class_init(classPtr);
+		    NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BeginInvoke", "IAsyncResult", "AsyncCallback", "System.Object");
+		    NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EndInvoke", "System.Void", "IAsyncResult");
+		    NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Invoke", "System.Void");
+		    NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+		}
 
 		[CallerCount(0)]
 		public unsafe void Invoke()

@@ -23,6 +23,15 @@ public static class LambdaSingleJobDescriptionExecutionMethods
 	private static readonly IntPtr NativeMethodInfoPtr_Run_Public_Static_Void_TDescription_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_ThrowCodeGenException_Private_Static_JobHandle_0;
+	static LambdaSingleJobDescriptionExecutionMethods()
+	{
+	    IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "LambdaSingleJobDescriptionExecutionMethods");
+	    IL2CPP.il2cpp_runtime_class_init(classPtr);
+	    NativeMethodInfoPtr_Run_Public_Static_Void_TDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Run", "System.Void", "TDescription");
+	    NativeMethodInfoPtr_Schedule_Public_Static_JobHandle_TDescription_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Schedule", "JobHandle", "TDescription", "JobHandle");
+	    NativeMethodInfoPtr_Schedule_Public_Static_Void_TDescription_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Schedule", "System.Void", "TDescription");
+	    NativeMethodInfoPtr_ThrowCodeGenException_Private_Static_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ThrowCodeGenException", "JobHandle");
+	}
 
 	/// <summary>
 	/// Static call: null target and no arguments; a native exception is raised before the boxed

@@ -125,10 +125,10 @@ public class SystemDebugView : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Unlike ChangedFilter in the query view, SystemState_ is returned as a pooled object, so a
+	/// Unlike ChangedFilter in the query view, SystemState is returned as a pooled object, so a
 	/// zero pointer maps to null instead of being unboxed.
 	/// </summary>
-	public unsafe SystemState_ SystemState
+	public unsafe SystemState SystemState
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 654160, XrefRangeEnd = 654165, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -139,14 +139,14 @@ public class SystemDebugView : Il2CppSystem.Object
 			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemState_Public_get_SystemState__0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num3 = num2;
-			SystemState_ result;
+			SystemState result;
 			if (num2 == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<SystemState_>(num3);
+				result = Il2CppObjectPool.Get<SystemState>(num3);
 			}
 			return result;
 		}

@@ -473,7 +473,7 @@ namespace Unity.Entities
 
 		[CallerCount(10)]
 		[CachedScanResults(RefRangeStart = 696951, RefRangeEnd = 696961, XrefRangeStart = 696949, XrefRangeEnd = 696951, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe EntityQuery GetEntityQuery([Optional] Il2CppStructArray<ComponentType> componentTypes)
+		public unsafe EntityQuery GetEntityQuery([System.Runtime.InteropServices.Optional] Il2CppStructArray<ComponentType> componentTypes)
 		{
 			// A missing array is replaced by an empty one, so the native method always receives an
 			// array object, with zero entries when none were given.
@@ -508,7 +508,7 @@ namespace Unity.Entities
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 696972, RefRangeEnd = 696973, XrefRangeStart = 696967, XrefRangeEnd = 696972, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe EntityQuery GetEntityQuery([Optional] Il2CppReferenceArray<EntityQueryDesc> queryDesc)
+		public unsafe EntityQuery GetEntityQuery([System.Runtime.InteropServices.Optional] Il2CppReferenceArray<EntityQueryDesc> queryDesc)
 		{
 			// Null is turned into an empty description array so the native side never receives a
 			// null array.
@@ -584,7 +584,7 @@ namespace Unity.Entities
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 697310, XrefRangeEnd = 697314, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void RequireAnyForUpdate([Optional] Il2CppStructArray<EntityQuery> queries)
+		public unsafe void RequireAnyForUpdate([System.Runtime.InteropServices.Optional] Il2CppStructArray<EntityQuery> queries)
 		{
 			// Null becomes an empty query array, so calling with no queries passes zero entries
 			// rather than null.

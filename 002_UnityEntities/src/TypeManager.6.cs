@@ -4,6 +4,40 @@ namespace Unity.Entities
     {
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___9__111_0;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___9__111_1;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___9__162_0;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___9__176_0;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___9__181_0;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___9__198_0;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___9__213_0;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___9__213_1;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___9__239_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr__GetSystemTypeFlags_b__239_0_Internal_Boolean_ConstructorInfo_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr__InitializeAspects_b__213_0_Internal_Boolean_Type_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr__InitializeAspects_b__213_1_Internal_Boolean_Type_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr__RegisterStaticAssemblyTypes_b__198_0_Internal_Boolean_AssemblyName_0;
+            static __c()
+            {
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TypeManager>.NativeClassPtr, "<>c");
+                IntPtr classPtr = Il2CppClassPointerStore<__c>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(classPtr, "<>9");
+                NativeFieldInfoPtr___9__111_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__111_0");
+                NativeFieldInfoPtr___9__111_1 = IL2CPP.GetIl2CppField(classPtr, "<>9__111_1");
+                NativeFieldInfoPtr___9__162_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__162_0");
+                NativeFieldInfoPtr___9__176_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__176_0");
+                NativeFieldInfoPtr___9__181_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__181_0");
+                NativeFieldInfoPtr___9__198_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__198_0");
+                NativeFieldInfoPtr___9__213_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__213_0");
+                NativeFieldInfoPtr___9__213_1 = IL2CPP.GetIl2CppField(classPtr, "<>9__213_1");
+                NativeFieldInfoPtr___9__239_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__239_0");
+                NativeMethodInfoPtr__GetSystemTypeFlags_b__239_0_Internal_Boolean_ConstructorInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<GetSystemTypeFlags>b__239_0", "System.Boolean", "ConstructorInfo");
+                NativeMethodInfoPtr__InitializeAspects_b__213_0_Internal_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<InitializeAspects>b__213_0", "System.Boolean", "System.Type");
+                NativeMethodInfoPtr__InitializeAspects_b__213_1_Internal_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<InitializeAspects>b__213_1", "System.Boolean", "System.Type");
+                NativeMethodInfoPtr__RegisterStaticAssemblyTypes_b__198_0_Internal_Boolean_AssemblyName_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<RegisterStaticAssemblyTypes>b__198_0", "System.Boolean", "AssemblyName");
+            }
             public __c(nint pointer) : base(pointer)
             {
             }

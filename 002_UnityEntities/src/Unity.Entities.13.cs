@@ -53,6 +53,16 @@ namespace Unity.Entities
         private static readonly nint NativeMethodInfoPtr_GetComponentObject_Public_Static_T_byref_EntityDataAccess_Entity_ComponentType_0;
         private static readonly nint NativeMethodInfoPtr_SetComponentObject_Public_Static_Void_byref_EntityDataAccess_Entity_ComponentType_Object_byref_SystemHandle_0;
         private static readonly nint NativeMethodInfoPtr_MoveComponentObjectDuringStructuralChange_Public_Static_Void_byref_EntityDataAccess_Entity_Entity_ComponentType_byref_SystemHandle_0;
+        static EntityDataAccessManagedComponentExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "EntityDataAccessManagedComponentExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_GetComponentData_Public_Static_T_byref_EntityDataAccess_Entity_ManagedComponentStore_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetComponentData", "T", "EntityDataAccess&", "Entity", "ManagedComponentStore");
+            NativeMethodInfoPtr_GetComponentObject_Public_Static_T_byref_EntityDataAccess_Entity_ComponentType_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetComponentObject", "T", "EntityDataAccess&", "Entity", "ComponentType");
+            NativeMethodInfoPtr_GetManagedComponentIndex_Internal_Static_ptr_Int32_byref_EntityDataAccess_Entity_TypeIndex_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetManagedComponentIndex", "System.Int32*", "EntityDataAccess&", "Entity", "TypeIndex");
+            NativeMethodInfoPtr_MoveComponentObjectDuringStructuralChange_Public_Static_Void_byref_EntityDataAccess_Entity_Entity_ComponentType_byref_SystemHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveComponentObjectDuringStructuralChange", "System.Void", "EntityDataAccess&", "Entity", "Entity", "ComponentType", "SystemHandle&");
+            NativeMethodInfoPtr_SetComponentObject_Public_Static_Void_byref_EntityDataAccess_Entity_ComponentType_Object_byref_SystemHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetComponentObject", "System.Void", "EntityDataAccess&", "Entity", "ComponentType", "System.Object", "SystemHandle&");
+        }
 
         private sealed class MethodInfoStoreGeneric_GetComponentData_Public_Static_T_byref_EntityDataAccess_Entity_ManagedComponentStore_0<T> {
             internal static nint Pointer;

@@ -147,7 +147,7 @@ namespace Unity.Entities
             return InvokeStatic(ImplicitFromTypeMethod, type);
         }
 
-        public static unsafe Il2CppStructArray<ComponentType> Combine([Optional] Il2CppReferenceArray<Il2CppStructArray<ComponentType>> componentTypes)
+        public static unsafe Il2CppStructArray<ComponentType> Combine([System.Runtime.InteropServices.Optional] Il2CppReferenceArray<Il2CppStructArray<ComponentType>> componentTypes)
         {
             // A missing argument becomes an empty array, so the native call always receives a
             // non-null array.

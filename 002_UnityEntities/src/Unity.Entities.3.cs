@@ -31,6 +31,17 @@ public static class EntityChangeSetFormatter
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Int32_Int32_AllocatorHandle_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Internal_Void_0;
+		static NameInfoSet()
+		{
+		    Il2CppClassPointerStore<NameInfoSet>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "EntityChangeSetFormatter"), "NameInfoSet");
+		    IntPtr classPtr = Il2CppClassPointerStore<NameInfoSet>.NativeClassPtr;
+		    IL2CPP.il2cpp_runtime_class_init(classPtr);
+		    NativeFieldInfoPtr_IsCreated = IL2CPP.GetIl2CppField(classPtr, "IsCreated");
+		    NativeFieldInfoPtr_NameChangedEntities = IL2CPP.GetIl2CppField(classPtr, "NameChangedEntities");
+		    NativeFieldInfoPtr_Names = IL2CPP.GetIl2CppField(classPtr, "Names");
+		    NativeMethodInfoPtr_Dispose_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Dispose", "System.Void");
+		    NativeMethodInfoPtr__ctor_Internal_Void_Int32_Int32_AllocatorHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.Int32", "System.Int32", "AllocatorHandle");
+		}
 
 		public unsafe Unity.Collections.NativeArray<Unity.Collections.FixedString64Bytes> Names
 		{
@@ -117,6 +128,17 @@ public static class EntityChangeSetFormatter
 		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Unity_Entities_IJobChunk_Execute_Private_Virtual_Final_New_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;
+		static BuildEntityGuidToEntityHashMap()
+		{
+		    Il2CppClassPointerStore<BuildEntityGuidToEntityHashMap>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "EntityChangeSetFormatter"), "BuildEntityGuidToEntityHashMap");
+		    IntPtr classPtr = Il2CppClassPointerStore<BuildEntityGuidToEntityHashMap>.NativeClassPtr;
+		    IL2CPP.il2cpp_runtime_class_init(classPtr);
+		    NativeFieldInfoPtr_ComponentTypeHandle = IL2CPP.GetIl2CppField(classPtr, "ComponentTypeHandle");
+		    NativeFieldInfoPtr_EntityGuidToEntity = IL2CPP.GetIl2CppField(classPtr, "EntityGuidToEntity");
+		    NativeFieldInfoPtr_EntityTypeHandle = IL2CPP.GetIl2CppField(classPtr, "EntityTypeHandle");
+		    NativeMethodInfoPtr_Execute_Public_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Execute", "System.Void", "ArchetypeChunk&", "System.Int32", "System.Boolean", "v128&");
+		    NativeMethodInfoPtr_Unity_Entities_IJobChunk_Execute_Private_Virtual_Final_New_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Unity_Entities_IJobChunk_Execute", "System.Void", "ArchetypeChunk&", "System.Int32", "System.Boolean", "v128&");
+		}
 
 		public unsafe ComponentTypeHandle<EntityGuid> ComponentTypeHandle
 		{
@@ -182,6 +204,17 @@ public static class EntityChangeSetFormatter
 		private static readonly IntPtr NativeFieldInfoPtr_Names;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
+		static GatherNamesForComponentChanges()
+		{
+		    Il2CppClassPointerStore<GatherNamesForComponentChanges>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "EntityChangeSetFormatter"), "GatherNamesForComponentChanges");
+		    IntPtr classPtr = Il2CppClassPointerStore<GatherNamesForComponentChanges>.NativeClassPtr;
+		    IL2CPP.il2cpp_runtime_class_init(classPtr);
+		    NativeFieldInfoPtr_Entities = IL2CPP.GetIl2CppField(classPtr, "Entities");
+		    NativeFieldInfoPtr_EntityComponentStore = IL2CPP.GetIl2CppField(classPtr, "EntityComponentStore");
+		    NativeFieldInfoPtr_EntityGuidToEntity = IL2CPP.GetIl2CppField(classPtr, "EntityGuidToEntity");
+		    NativeFieldInfoPtr_Names = IL2CPP.GetIl2CppField(classPtr, "Names");
+		    NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Execute", "System.Void", "System.Int32");
+		}
 
 		public unsafe Unity.Collections.NativeParallelMultiHashMap<EntityGuid, Entity> EntityGuidToEntity
 		{
@@ -253,6 +286,16 @@ public static class EntityChangeSetFormatter
 		private static readonly IntPtr NativeFieldInfoPtr_NameChangedEntities;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
+		static GatherNamesChangedEntities()
+		{
+		    Il2CppClassPointerStore<GatherNamesChangedEntities>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "EntityChangeSetFormatter"), "GatherNamesChangedEntities");
+		    IntPtr classPtr = Il2CppClassPointerStore<GatherNamesChangedEntities>.NativeClassPtr;
+		    IL2CPP.il2cpp_runtime_class_init(classPtr);
+		    NativeFieldInfoPtr_EntityGuidToEntity = IL2CPP.GetIl2CppField(classPtr, "EntityGuidToEntity");
+		    NativeFieldInfoPtr_NameChangedEntities = IL2CPP.GetIl2CppField(classPtr, "NameChangedEntities");
+		    NativeFieldInfoPtr_NameChangedEntityGuids = IL2CPP.GetIl2CppField(classPtr, "NameChangedEntityGuids");
+		    NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Execute", "System.Void", "System.Int32");
+		}
 
 		public unsafe Unity.Collections.NativeParallelMultiHashMap<EntityGuid, Entity> EntityGuidToEntity
 		{
@@ -305,6 +348,18 @@ public static class EntityChangeSetFormatter
 	private static readonly IntPtr NativeMethodInfoPtr_PrintSummary_Internal_Static_Void_EntityChangeSet_EntityManager_StringBuilder_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_FormatComponentChange_Private_Static_Void_byref_EntityChangeSet_PackedComponent_NameInfoSet_StringBuilder_0;
+	static EntityChangeSetFormatter()
+	{
+	    IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "EntityChangeSetFormatter");
+	    IL2CPP.il2cpp_runtime_class_init(classPtr);
+	    NativeFieldInfoPtr__EntityGuidQueryDesc_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "_EntityGuidQueryDesc_k__BackingField");
+	    NativeMethodInfoPtr_BuildEntityNames_Private_Static_NameInfoSet_EntityManager_EntityChangeSet_AllocatorHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BuildEntityNames", "NameInfoSet", "EntityManager", "EntityChangeSet", "AllocatorHandle");
+	    NativeMethodInfoPtr_FormatComponentChange_Private_Static_Void_byref_EntityChangeSet_PackedComponent_NameInfoSet_StringBuilder_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FormatComponentChange", "System.Void", "EntityChangeSet&", "PackedComponent", "NameInfoSet", "StringBuilder");
+	    NativeMethodInfoPtr_GetComponentNameChanges_Private_Static_Void_EntityManager_EntityChangeSet_NameInfoSet_AllocatorHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetComponentNameChanges", "System.Void", "EntityManager", "EntityChangeSet", "NameInfoSet", "AllocatorHandle");
+	    NativeMethodInfoPtr_PrintSummary_Internal_Static_String_EntityChangeSet_EntityManager_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PrintSummary", "System.String", "EntityChangeSet", "EntityManager");
+	    NativeMethodInfoPtr_PrintSummary_Internal_Static_Void_EntityChangeSet_EntityManager_StringBuilder_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PrintSummary", "System.Void", "EntityChangeSet", "EntityManager", "StringBuilder");
+	    NativeMethodInfoPtr_get_EntityGuidQueryDesc_Private_Static_get_EntityQueryDesc_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_EntityGuidQueryDesc", "EntityQueryDesc");
+	}
 
 	/// <summary>
 	/// Calls the native static getter. The runtime invoke takes IntPtr.Zero as the instance because

@@ -5,6 +5,11 @@ using Il2CppInterop.Runtime;
 namespace Unity.Entities {
     public partial struct EntityCommandBuffer {
         public partial class BasicCommandView : Il2CppSystem.Object {
+            private static readonly IntPtr NativeFieldInfoPtr_CommandType;
+            private static readonly IntPtr NativeFieldInfoPtr_SortKey;
+            private static readonly IntPtr NativeFieldInfoPtr_TotalSizeInBytes;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ECBCommand_Int32_Int32_0;
             static BasicCommandView() {
                 // The class handle must be stored before any field or method lookup below, because
                 // every later lookup reads it back from the store.
@@ -311,6 +316,16 @@ namespace Unity.Entities {
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityQueryComponentCommand_0;
 
             private static readonly nint NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+            static EntityQueryComponentCommandView()
+            {
+                Il2CppClassPointerStore<EntityQueryComponentCommandView>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EntityCommandBuffer>.NativeClassPtr, "EntityQueryComponentCommandView");
+                IntPtr classPtr = Il2CppClassPointerStore<EntityQueryComponentCommandView>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr_ComponentTypeIndex = IL2CPP.GetIl2CppField(classPtr, "ComponentTypeIndex");
+                NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToString", "System.String");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityQueryComponentCommand_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "EntityQueryComponentCommand*");
+            }
         }
     }
 }

@@ -91,9 +91,9 @@ namespace Unity.Entities
 				NativeFieldInfoPtr_ValueRequiresEntityFixup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityComponentCommandView>.NativeClassPtr, "ValueRequiresEntityFixup");
 				// These metadata tokens must match the loaded game assembly. If they do not match,
 				// the lookup resolves the wrong method or none.
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityComponentCommandView>.NativeClassPtr, 100664855u);
-				NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityComponentCommand_ptr_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityComponentCommandView>.NativeClassPtr, 100664856u);
-				NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityComponentCommandView>.NativeClassPtr, 100664857u);
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityComponentCommandView>.NativeClassPtr, 100664855);
+				NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityComponentCommand_ptr_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityComponentCommandView>.NativeClassPtr, 100664856);
+				NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityComponentCommandView>.NativeClassPtr, 100664857);
 			}
 
 			[CallerCount(0)]
@@ -248,9 +248,9 @@ namespace Unity.Entities
 				Il2CppClassPointerStore<EntityQueryMaskCommandView>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EntityCommandBuffer>.NativeClassPtr, "EntityQueryMaskCommandView");
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntityQueryMaskCommandView>.NativeClassPtr);
 				NativeFieldInfoPtr_Mask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityQueryMaskCommandView>.NativeClassPtr, "Mask");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryMaskCommandView>.NativeClassPtr, 100664858u);
-				NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityQueryMaskCommand_ptr_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryMaskCommandView>.NativeClassPtr, 100664859u);
-				NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryMaskCommandView>.NativeClassPtr, 100664860u);
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryMaskCommandView>.NativeClassPtr, 100664858);
+				NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityQueryMaskCommand_ptr_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryMaskCommandView>.NativeClassPtr, 100664859);
+				NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryMaskCommandView>.NativeClassPtr, 100664860);
 			}
 
 			[CallerCount(0)]
@@ -338,8 +338,8 @@ namespace Unity.Entities
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntityEnabledCommandView>.NativeClassPtr);
 				NativeFieldInfoPtr_ComponentTypeIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityEnabledCommandView>.NativeClassPtr, "ComponentTypeIndex");
 				NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityEnabledCommandView>.NativeClassPtr, "IsEnabled");
-				NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityEnabledCommand_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityEnabledCommandView>.NativeClassPtr, 100664861u);
-				NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityEnabledCommandView>.NativeClassPtr, 100664862u);
+				NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityEnabledCommand_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityEnabledCommandView>.NativeClassPtr, 100664861);
+				NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityEnabledCommandView>.NativeClassPtr, 100664862);
 			}
 
 			[CallerCount(0)]

@@ -54,7 +54,7 @@ public sealed class EntityManagerDebugView : Il2CppSystem.Object {
     /// Calls the native getter with no arguments; any native exception is raised as a managed one
     /// before the result is used.
     /// </summary>
-    public unsafe Il2CppReferenceArray<Entity_> Entities {
+    public unsafe Il2CppStructArray<Entity> Entities {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 653763, XrefRangeEnd = 653782, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get {
@@ -62,7 +62,7 @@ public sealed class EntityManagerDebugView : Il2CppSystem.Object {
             var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entities_Public_get_Il2CppReferenceArray_1_Entity__0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___ret_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___ret_exception);
             var value = nativeMethodPointer;
-            Il2CppReferenceArray<Entity_> @object;
+            Il2CppStructArray<Entity> @object;
             // A zero result becomes null; callers must handle a null array.
             if (nativeMethodPointer == IntPtr.Zero)
             {
@@ -70,9 +70,9 @@ public sealed class EntityManagerDebugView : Il2CppSystem.Object {
             }
             else
             {
-                  @object = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<Entity_>>(value);
+                  @object = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStructArray<Entity>>(value);
             }
-            return (Il2CppReferenceArray<Entity_>)@object;
+            return (Il2CppStructArray<Entity>)@object;
         }
     }
     

@@ -32,7 +32,7 @@ namespace Unity.Entities {
         /// <summary>
         /// Returns null when the native getter yields a zero pointer.
         /// </summary>
-        public unsafe Unity.Entities.SystemState_ SystemState {
+        public unsafe Unity.Entities.SystemState SystemState {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 651659, XrefRangeEnd = 651660, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
@@ -45,7 +45,7 @@ namespace Unity.Entities {
                 var __result = ret;
                 // A zero return is mapped to null. Any other pointer goes through the object pool,
                 // so repeated reads of the same native object can yield a shared wrapper.
-                return (__result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Unity.Entities.SystemState_>(__result));
+                return (__result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Unity.Entities.SystemState>(__result));
             }
         }
     
@@ -482,7 +482,7 @@ namespace Unity.Entities {
         private static readonly IntPtr NativeMethodInfoPtr_RequireAnyForUpdate_Public_Void_Il2CppStructArray_1_EntityQuery_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 652133, XrefRangeEnd = 652143, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void RequireAnyForUpdate([Optional] Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Unity.Entities.EntityQuery> queries) {
+        public unsafe void RequireAnyForUpdate([System.Runtime.InteropServices.Optional] Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Unity.Entities.EntityQuery> queries) {
             // A null argument is replaced by an empty array, so the native side always receives a
             // real array object, never a null one.
             if (queries == null)
@@ -608,7 +608,7 @@ namespace Unity.Entities {
         private static readonly IntPtr NativeMethodInfoPtr_GetEntityQuery_FamOrAssem_EntityQuery_Il2CppStructArray_1_ComponentType_0;
         [CallerCount(8)]
         [CachedScanResults(RefRangeStart = 652228, RefRangeEnd = 652236, XrefRangeStart = 652228, XrefRangeEnd = 652236, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe Unity.Entities.EntityQuery GetEntityQuery([Optional] Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Unity.Entities.ComponentType> componentTypes) {
+        public unsafe Unity.Entities.EntityQuery GetEntityQuery([System.Runtime.InteropServices.Optional] Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Unity.Entities.ComponentType> componentTypes) {
             // A null argument becomes an empty component list. The native query is then built from
             // zero types rather than receiving null.
             if (componentTypes == null)
@@ -638,7 +638,7 @@ namespace Unity.Entities {
         private static readonly IntPtr NativeMethodInfoPtr_GetEntityQuery_FamOrAssem_EntityQuery_Il2CppReferenceArray_1_EntityQueryDesc_0;
         [CallerCount(30)]
         [CachedScanResults(RefRangeStart = 652237, RefRangeEnd = 652267, XrefRangeStart = 652237, XrefRangeEnd = 652267, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe Unity.Entities.EntityQuery GetEntityQuery([Optional] Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Unity.Entities.EntityQueryDesc> queryDesc) {
+        public unsafe Unity.Entities.EntityQuery GetEntityQuery([System.Runtime.InteropServices.Optional] Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Unity.Entities.EntityQueryDesc> queryDesc) {
             // A null descriptor list is replaced by an empty array before the call.
             if (queryDesc == null)
                 queryDesc = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Unity.Entities.EntityQueryDesc>(0);

@@ -31,6 +31,19 @@ public static class WorldExtensions
 	private static readonly IntPtr NativeMethodInfoPtr_GetOrCreateUnmanagedSystem_Public_Static_SystemHandle_World_Type_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_DestroyUnmanagedSystem_Public_Static_Void_World_SystemHandle_0;
+	static WorldExtensions()
+	{
+	    IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "WorldExtensions");
+	    IL2CPP.il2cpp_runtime_class_init(classPtr);
+	    NativeMethodInfoPtr_AddSystem_Public_Static_SystemHandle_World_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddSystem", "SystemHandle", "World");
+	    NativeMethodInfoPtr_CreateSystem_Public_Static_SystemHandle_World_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "CreateSystem", "SystemHandle", "World");
+	    NativeMethodInfoPtr_DestroySystem_Public_Static_Void_World_SystemHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DestroySystem", "System.Void", "World", "SystemHandle");
+	    NativeMethodInfoPtr_DestroyUnmanagedSystem_Public_Static_Void_World_SystemHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DestroyUnmanagedSystem", "System.Void", "World", "SystemHandle");
+	    NativeMethodInfoPtr_GetExistingSystem_Public_Static_SystemHandle_World_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetExistingSystem", "SystemHandle", "World");
+	    NativeMethodInfoPtr_GetOrCreateSystem_Public_Static_SystemHandle_World_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetOrCreateSystem", "SystemHandle", "World");
+	    NativeMethodInfoPtr_GetOrCreateSystem_Public_Static_SystemHandle_World_Type_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetOrCreateSystem", "SystemHandle", "World", "System.Type");
+	    NativeMethodInfoPtr_GetOrCreateUnmanagedSystem_Public_Static_SystemHandle_World_Type_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetOrCreateUnmanagedSystem", "SystemHandle", "World", "System.Type");
+	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 706642, XrefRangeEnd = 706646, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -11,6 +11,16 @@ public unsafe abstract partial class EntityPatcher : Il2CppSystem.Object
 {
 	public unsafe partial class ManagedObjectEntityReferencePatcher : Unity.Properties.PropertyVisitor
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Patches;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Unity_Properties_IVisitPropertyAdapter_Unity_Entities_Entity__Visit_Private_Virtual_Final_New_Void_byref_VisitContext_2_TContainer_Entity_byref_TContainer_byref_Entity_0;
+		static ManagedObjectEntityReferencePatcher()
+		{
+		    Il2CppClassPointerStore<ManagedObjectEntityReferencePatcher>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EntityPatcher>.NativeClassPtr, "ManagedObjectEntityReferencePatcher");
+		    IntPtr classPtr = Il2CppClassPointerStore<ManagedObjectEntityReferencePatcher>.NativeClassPtr;
+		    IL2CPP.il2cpp_runtime_class_init(classPtr);
+		    NativeFieldInfoPtr_Patches = IL2CPP.GetIl2CppField(classPtr, "Patches");
+		    NativeMethodInfoPtr_Unity_Properties_IVisitPropertyAdapter_Unity_Entities_Entity__Visit_Private_Virtual_Final_New_Void_byref_VisitContext_2_TContainer_Entity_byref_TContainer_byref_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Unity_Properties_IVisitPropertyAdapter_Unity_Entities_Entity__Visit", "System.Void", "VisitContext<TContainer,Entity>&", "TContainer&", "Entity&");
+		}
 		public NativeParallelMultiHashMap<EntityComponentPair,EntityPatcher.ManagedObjectEntityReferencePatch>.Enumerator Patches
 		{
 			get

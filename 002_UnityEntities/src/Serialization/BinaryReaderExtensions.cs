@@ -18,6 +18,16 @@ namespace Unity.Entities.Serialization
         private static readonly IntPtr NativeMethodInfoPtr_ReadULong_Public_Static_UInt64_BinaryReader_0;
         private static readonly IntPtr NativeMethodInfoPtr_ReadBytes_Public_Static_Void_BinaryReader_NativeArray_1_Byte_Int32_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_ReadArray_Public_Static_Void_BinaryReader_NativeArray_1_T_Int32_0;
+        static BinaryReaderExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities.Serialization", "BinaryReaderExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_ReadArray_Public_Static_Void_BinaryReader_NativeArray_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ReadArray", "System.Void", "BinaryReader", "NativeArray<T>", "System.Int32");
+            NativeMethodInfoPtr_ReadByte_Public_Static_Byte_BinaryReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadByte", "System.Byte", "BinaryReader");
+            NativeMethodInfoPtr_ReadBytes_Public_Static_Void_BinaryReader_NativeArray_1_Byte_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadBytes", "System.Void", "BinaryReader", "NativeArray<System.Byte>", "System.Int32", "System.Int32");
+            NativeMethodInfoPtr_ReadInt_Public_Static_Int32_BinaryReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadInt", "System.Int32", "BinaryReader");
+            NativeMethodInfoPtr_ReadULong_Public_Static_UInt64_BinaryReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadULong", "System.UInt64", "BinaryReader");
+        }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 707742, XrefRangeEnd = 707745, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]

@@ -17,6 +17,18 @@ namespace Unity.Entities.Serialization
         private static readonly IntPtr NativeMethodInfoPtr_WriteArray_Public_Static_Void_BinaryWriter_NativeArray_1_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_WriteList_Public_Static_Void_BinaryWriter_NativeList_1_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_WriteList_Public_Static_Void_BinaryWriter_NativeList_1_T_Int32_Int32_0;
+        static BinaryWriterExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities.Serialization", "BinaryWriterExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_WriteArray_Public_Static_Void_BinaryWriter_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WriteArray", "System.Void", "BinaryWriter", "NativeArray<T>");
+            NativeMethodInfoPtr_WriteList_Public_Static_Void_BinaryWriter_NativeList_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WriteList", "System.Void", "BinaryWriter", "NativeList<T>");
+            NativeMethodInfoPtr_WriteList_Public_Static_Void_BinaryWriter_NativeList_1_T_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "WriteList", "System.Void", "BinaryWriter", "NativeList<T>", "System.Int32", "System.Int32");
+            NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_Byte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Write", "System.Void", "BinaryWriter", "System.Byte");
+            NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Write", "System.Void", "BinaryWriter", "Il2CppStructArray<System.Byte>");
+            NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Write", "System.Void", "BinaryWriter", "System.Int32");
+            NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_UInt64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Write", "System.Void", "BinaryWriter", "System.UInt64");
+        }
 
         /// <summary>
         /// Passes both arguments as object pointers; a null writer or array becomes a zero pointer

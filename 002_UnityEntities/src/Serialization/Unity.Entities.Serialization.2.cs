@@ -56,6 +56,13 @@ namespace Unity.Entities.Serialization {
 
         private static readonly nint NativeMethodInfoPtr_CreateStringTableNode_Public_Static_StringTableWriterHandle_DotsSerializationWriter_Hash128_0;
         private static readonly nint NativeMethodInfoPtr_OpenStringTableNode_Public_Static_StringTableReaderHandle_DotsSerializationReader_NodeHandle_0;
+        static DotsSerializationHelpers()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities.Serialization", "DotsSerializationHelpers");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_CreateStringTableNode_Public_Static_StringTableWriterHandle_DotsSerializationWriter_Hash128_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateStringTableNode", "StringTableWriterHandle", "DotsSerializationWriter", "Hash128");
+            NativeMethodInfoPtr_OpenStringTableNode_Public_Static_StringTableReaderHandle_DotsSerializationReader_NodeHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OpenStringTableNode", "StringTableReaderHandle", "DotsSerializationReader", "NodeHandle");
+        }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708341, XrefRangeEnd = 708342, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -8,40 +8,6 @@ using Il2CppType = Il2CppSystem.Type;
 namespace Unity.Entities.UniversalDelegates
 {
     /// <summary>
-    /// Shared lookup used by every delegate wrapper below so the type-construction steps are
-    /// written once.
-    /// </summary>
-    internal static class UniversalDelegateClasses
-    {
-        /// <summary>
-        /// Builds the native constructed generic class for a universal delegate definition from the
-        /// class pointers of its type arguments and returns that class pointer.
-        /// </summary>
-        public static IntPtr Resolve(string typeName, params IntPtr[] argumentClasses)
-        {
-            // The generic definition is found by assembly, namespace and arity-suffixed name, so
-            // typeName must carry the backtick count, as in "VVVVIIII`8", to match the
-            // eight-parameter definition.
-            var definition = Il2CppType.internal_from_handle(IL2CPP.il2cpp_class_get_type(
-                IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities.UniversalDelegates", typeName)));
-
-            // The order of arguments must match the order of the definition's type parameters,
-            // since MakeGenericType binds them by position; eight classes are needed for the `8
-            // definitions.
-            var arguments = new Il2CppType[argumentClasses.Length];
-            for (int i = 0; i < argumentClasses.Length; i++)
-            {
-                arguments[i] = Il2CppType.internal_from_handle(IL2CPP.il2cpp_class_get_type(argumentClasses[i]));
-            }
-
-            // Each distinct argument set produces a different constructed native class, so the
-            // returned pointer belongs only to this combination of type arguments.
-            var constructed = definition.MakeGenericType(new Il2CppReferenceArray<Il2CppType>(arguments));
-            return IL2CPP.il2cpp_class_from_type(constructed.TypeHandle.value);
-        }
-    }
-
-    /// <summary>
     /// Wrapper for a delegate whose Invoke takes T0 to T3 by value and T4 to T7 by reference, as
     /// the field names show; EndInvoke hands back the four by-reference arguments.
     /// </summary>
@@ -56,7 +22,7 @@ namespace Unity.Entities.UniversalDelegates
         {
             // Static constructors run once per closed generic type, so each distinct set of T0..T7
             // resolves and caches its own native class and method pointers.
-            IntPtr classPtr = UniversalDelegateClasses.Resolve("VVVVIIII`8",
+            IntPtr classPtr = UniversalDelegateClasses.MakeGenericClass("VVVVIIII`8",
                 Il2CppClassPointerStore<T0>.NativeClassPtr, Il2CppClassPointerStore<T1>.NativeClassPtr,
                 Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr,
                 Il2CppClassPointerStore<T4>.NativeClassPtr, Il2CppClassPointerStore<T5>.NativeClassPtr,
@@ -96,7 +62,7 @@ namespace Unity.Entities.UniversalDelegates
 
         static VVVVRIII()
         {
-            IntPtr classPtr = UniversalDelegateClasses.Resolve("VVVVRIII`8",
+            IntPtr classPtr = UniversalDelegateClasses.MakeGenericClass("VVVVRIII`8",
                 Il2CppClassPointerStore<T0>.NativeClassPtr, Il2CppClassPointerStore<T1>.NativeClassPtr,
                 Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr,
                 Il2CppClassPointerStore<T4>.NativeClassPtr, Il2CppClassPointerStore<T5>.NativeClassPtr,
@@ -126,7 +92,7 @@ namespace Unity.Entities.UniversalDelegates
 
         static VVVVRRII()
         {
-            IntPtr classPtr = UniversalDelegateClasses.Resolve("VVVVRRII`8",
+            IntPtr classPtr = UniversalDelegateClasses.MakeGenericClass("VVVVRRII`8",
                 Il2CppClassPointerStore<T0>.NativeClassPtr, Il2CppClassPointerStore<T1>.NativeClassPtr,
                 Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr,
                 Il2CppClassPointerStore<T4>.NativeClassPtr, Il2CppClassPointerStore<T5>.NativeClassPtr,
@@ -156,7 +122,7 @@ namespace Unity.Entities.UniversalDelegates
 
         static VVVVRRRI()
         {
-            IntPtr classPtr = UniversalDelegateClasses.Resolve("VVVVRRRI`8",
+            IntPtr classPtr = UniversalDelegateClasses.MakeGenericClass("VVVVRRRI`8",
                 Il2CppClassPointerStore<T0>.NativeClassPtr, Il2CppClassPointerStore<T1>.NativeClassPtr,
                 Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr,
                 Il2CppClassPointerStore<T4>.NativeClassPtr, Il2CppClassPointerStore<T5>.NativeClassPtr,
@@ -186,7 +152,7 @@ namespace Unity.Entities.UniversalDelegates
 
         static VVVVRRRR()
         {
-            IntPtr classPtr = UniversalDelegateClasses.Resolve("VVVVRRRR`8",
+            IntPtr classPtr = UniversalDelegateClasses.MakeGenericClass("VVVVRRRR`8",
                 Il2CppClassPointerStore<T0>.NativeClassPtr, Il2CppClassPointerStore<T1>.NativeClassPtr,
                 Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr,
                 Il2CppClassPointerStore<T4>.NativeClassPtr, Il2CppClassPointerStore<T5>.NativeClassPtr,
