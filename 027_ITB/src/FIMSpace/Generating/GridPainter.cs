@@ -21,4 +21,7 @@ public class GridPainter : PGGGeneratorBase
 
     public GridPainter() { }
 
+
+    /// <summary>In which space painted cells are placed.</summary>
+    public enum EPaintSpaceMode { }
 }

@@ -21,4 +21,15 @@ public class OStamperSet : ScriptableObject
 
     public OStamperSet() { }
 
+
+    /// <summary>Overrides of a stamper set for one emitter.</summary>
+    public class StamperSetOverrider : Il2CppSystem.Object
+    {
+        static StamperSetOverrider()
+        {
+            Il2CppClassPointerStore<StamperSetOverrider>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<OStamperSet>.NativeClassPtr, "StamperSetOverrider");
+        }
+
+        public StamperSetOverrider(IntPtr pointer) : base(pointer) { }
+    }
 }

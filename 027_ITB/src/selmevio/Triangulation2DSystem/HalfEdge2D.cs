@@ -83,11 +83,11 @@ public class HalfEdge2D : Il2CppSystem.Object
 	/// </summary>
 	static HalfEdge2D()
 	{
-		Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll"u8, "selmevio.Triangulation2DSystem"u8, "HalfEdge2D"u8);
+		Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "selmevio.Triangulation2DSystem", "HalfEdge2D");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr);
-		NativeFieldInfoPtr_p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, "p"u8);
-		NativeFieldInfoPtr_from = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, "from"u8);
-		NativeFieldInfoPtr_to = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, "to"u8);
+		NativeFieldInfoPtr_p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, "p");
+		NativeFieldInfoPtr_from = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, "from");
+		NativeFieldInfoPtr_to = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, "to");
 		NativeMethodInfoPtr__ctor_Public_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, 100694564);
 		NativeMethodInfoPtr_Invert_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, 100694565);
 		NativeMethodInfoPtr_Split_Public_HalfEdge2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HalfEdge2D>.NativeClassPtr, 100694566);

@@ -21,4 +21,18 @@ public class CheckerField3D : Il2CppSystem.Object
 
     public CheckerField3D() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CheckerField3D>.NativeClassPtr)) { }
 
+
+    /// <summary>Parameters of a path search between checker fields.</summary>
+    public class PathFindParams : Il2CppSystem.Object
+    {
+        static PathFindParams()
+        {
+            Il2CppClassPointerStore<PathFindParams>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CheckerField3D>.NativeClassPtr, "PathFindParams");
+        }
+
+        public PathFindParams(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>How far a path search goes.</summary>
+    public enum EPathFindFocusLevel { ToFoundAllPath }
 }

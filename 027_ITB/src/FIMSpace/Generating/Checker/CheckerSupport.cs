@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using FIMSpace.Generating.Planning.PlannerHelpers;
 
 namespace FIMSpace.Generating.Checker
 {

@@ -9,6 +9,7 @@ namespace FIMSpace.Generating.Rules
 		SpawnStigma,
 		CellData,
 		Name,
-		SpawnOnlyNearPosition
+		SpawnOnlyNearPosition,
+		TransformPosition
 	}
 }
