@@ -78,12 +78,5 @@ namespace Unity.Rendering
         public static readonly uint BatchAllocationAlignment = EntitiesGraphicsUtils.kMinBatchAlignment;
 
         public static readonly int kMaxBytesPerBatchRawBuffer;
-
-        internal partial struct SetBatchChunkDataArgs
-        {
-            public int ChunkMetadataBegin;
-            public int ChunkOffsetInBatch;
-            public NativeArray<BatchCreateInfo> BatchChunks;
-        }
     }
 }

@@ -12,6 +12,11 @@ namespace UnityEngine
 
 		public bool enabled { get; set; } = true;
 		public Transform probeAnchor { get; set; }
+		public Rendering.ShadowCastingMode shadowCastingMode { get; set; } = Rendering.ShadowCastingMode.On;
+		public bool receiveShadows { get; set; } = true;
+		public MotionVectorGenerationMode motionVectorGenerationMode { get; set; } = MotionVectorGenerationMode.Object;
+		public uint renderingLayerMask { get; set; } = 1;
+		public Rendering.LightProbeUsage lightProbeUsage { get; set; } = Rendering.LightProbeUsage.BlendProbes;
 
 		public Material[] materials { get => (Material[])m_Materials.Clone(); set => m_Materials = (Material[])value.Clone(); }
 
