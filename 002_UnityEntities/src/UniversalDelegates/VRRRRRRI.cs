@@ -34,7 +34,7 @@ using static Unity.Burst.Intrinsics.X86.Sse4_1;
 using static Unity.Burst.Intrinsics.X86.Sse4_2;
 using static Unity.Burst.Intrinsics.X86.Ssse3;
 using static Unity.Burst.Intrinsics.Arm.Neon;
-using il2cpp = Unity.Entities.LowLevel.Unsafe.IL2CPP;
+using il2cpp = Il2CppInterop.Runtime.IL2CPP;
 namespace Unity.Entities.UniversalDelegates
 {
     /// <summary>
