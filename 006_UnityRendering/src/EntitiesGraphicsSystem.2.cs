@@ -15,6 +15,44 @@ namespace Unity.Rendering
 {
     public partial class EntitiesGraphicsSystem : SystemBase
     {
+        // Field handles, bound by name in the static constructor (EntitiesGraphicsSystem.cs).
+        private static readonly IntPtr NativeFieldInfoPtr_kGPUBufferSizeInitial;
+        private static readonly IntPtr NativeFieldInfoPtr_kGPUBufferSizeMax;
+        private static readonly IntPtr NativeFieldInfoPtr_kGPUUploaderChunkSize;
+        private static readonly IntPtr NativeFieldInfoPtr_kInitialMaxBatchCount;
+        private static readonly IntPtr NativeFieldInfoPtr_kMaxBatchGrowFactor;
+        private static readonly IntPtr NativeFieldInfoPtr_kMaxChunkMetadata;
+        private static readonly IntPtr NativeFieldInfoPtr_kMaxCullingPassesWithoutAllocatorRewind;
+        private static readonly IntPtr NativeFieldInfoPtr_kMaxGPUAllocatorMemory;
+        private static readonly IntPtr NativeFieldInfoPtr_kNumNewChunksPerThread;
+        private static readonly IntPtr NativeFieldInfoPtr_kNumScatteredIndicesPerThread;
+        private static readonly IntPtr NativeFieldInfoPtr_m_BatchInfos;
+        private static readonly IntPtr NativeFieldInfoPtr_m_BatchRendererGroup;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ChangedTransformQuery;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ChunkMetadataAllocator;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ChunkProperties;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ComponentTypeCache;
+        private static readonly IntPtr NativeFieldInfoPtr_m_CullingJobDependency;
+        private static readonly IntPtr NativeFieldInfoPtr_m_CullingJobDependencyGroup;
+        private static readonly IntPtr NativeFieldInfoPtr_m_CullingJobReleaseDependency;
+        private static readonly IntPtr NativeFieldInfoPtr_m_EntitiesGraphicsRenderedQuery;
+        private static readonly IntPtr NativeFieldInfoPtr_m_EntitiesGraphicsRenderedQueryRO;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ExistingBatchIndices;
+        private static readonly IntPtr NativeFieldInfoPtr_m_GPUPersistentAllocator;
+        private static readonly IntPtr NativeFieldInfoPtr_m_GPUPersistentInstanceBufferHandle;
+        private static readonly IntPtr NativeFieldInfoPtr_m_GPUPersistentInstanceData;
+        private static readonly IntPtr NativeFieldInfoPtr_m_GPUUploader;
+        private static readonly IntPtr NativeFieldInfoPtr_m_LODDependency;
+        private static readonly IntPtr NativeFieldInfoPtr_m_LastSystemVersionAtLastUpdate;
+        private static readonly IntPtr NativeFieldInfoPtr_m_LodSelectGroup;
+        private static readonly IntPtr NativeFieldInfoPtr_m_MetaEntitiesForHybridRenderableChunksQuery;
+        private static readonly IntPtr NativeFieldInfoPtr_m_PersistentInstanceDataSize;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ReleaseDependency;
+        private static readonly IntPtr NativeFieldInfoPtr_m_SharedZeroAllocation;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ThreadedBatchContext;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ThreadedGPUUploader;
+        private static readonly IntPtr NativeFieldInfoPtr_m_UpdateJobDependency;
+
         /// <summary>
         /// Forwards to the native routine that applies archetype property overrides to the batch
         /// chunk data described by args. Both parameters are by-ref, and the native code may read

@@ -10,6 +10,33 @@ namespace Unity.Rendering
     {
         public sealed unsafe partial class SetBatchChunkDataArgs : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr_BatchIndex;
+            private static readonly IntPtr NativeFieldInfoPtr_NumProperties;
+            private static readonly IntPtr NativeFieldInfoPtr_TypeHandles;
+            private static readonly IntPtr NativeFieldInfoPtr_EntityManager;
+            private static readonly IntPtr NativeFieldInfoPtr_ChunkProperties;
+            private static readonly IntPtr NativeFieldInfoPtr_OverrideStreamBegin;
+
+            /// <summary>
+            /// The nested native struct is found under EntitiesGraphicsSystem's class pointer; its
+            /// fields are found by name.
+            /// </summary>
+            static SetBatchChunkDataArgs()
+            {
+                Il2CppClassPointerStore<SetBatchChunkDataArgs>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EntitiesGraphicsSystem>.NativeClassPtr, "SetBatchChunkDataArgs");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetBatchChunkDataArgs>.NativeClassPtr);
+                NativeFieldInfoPtr_BatchIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetBatchChunkDataArgs>.NativeClassPtr, "BatchIndex");
+                NativeFieldInfoPtr_NumProperties = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetBatchChunkDataArgs>.NativeClassPtr, "NumProperties");
+                NativeFieldInfoPtr_TypeHandles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetBatchChunkDataArgs>.NativeClassPtr, "TypeHandles");
+                NativeFieldInfoPtr_EntityManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetBatchChunkDataArgs>.NativeClassPtr, "EntityManager");
+                NativeFieldInfoPtr_ChunkProperties = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetBatchChunkDataArgs>.NativeClassPtr, "ChunkProperties");
+                NativeFieldInfoPtr_OverrideStreamBegin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetBatchChunkDataArgs>.NativeClassPtr, "OverrideStreamBegin");
+            }
+
+            public SetBatchChunkDataArgs(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public int BatchIndex
             {
                 // Field offsets are looked up from the runtime on every access instead of being

@@ -25,6 +25,110 @@ namespace Unity.Rendering
 {
     public unsafe partial class EntitiesGraphicsSystem : Unity.Entities.SystemBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_AddNewChunks_Private_Int32_NativeArray_1_ArchetypeChunk_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_EndUpdate_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_EnsureHaveSpaceForNewBatch_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GarbageCollectUnreferencedBatches_Private_Int32_NativeArray_1_Int64_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InitializeMaterialProperties_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_byref_SetBatchChunkDataArgs_byref_UnsafeList_1_ArchetypePropertyOverride_PDM_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnFirstFrame_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterMaterial_Public_BatchMaterialID_Material_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterMesh_Public_BatchMeshID_Mesh_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ResetIds_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ResetLod_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RewindThreadLocalAllocator_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetBatchChunkData_Private_Static_Void_byref_SetBatchChunkDataArgs_byref_UnsafeList_1_ArchetypePropertyOverride_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateBatchBufferHandles_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateGlobalAABB_Private_Void_NativeArray_1_ThreadLocalAABB_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UploadAllBlits_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BatchIndexRange_Private_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_EntitiesGraphicsEnabled_Public_Static_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ErrorShaderEnabled_Private_Static_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_LoadingShaderEnabled_Private_Static_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_MaxBytesPerBatch_Public_Static_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NewNativeListResized_Internal_Static_NativeList_1_T_Int32_Allocator_NativeArrayOptions_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterMaterialPropertyType_Public_Static_Void_String_Int16_0;
+
+        /// <summary>
+        /// Binds the native class first, then its field handles (declared in EntitiesGraphicsSystem.2.cs) and
+        /// its methods; no metadata tokens are known for these, so the methods are found by name and signature.
+        /// </summary>
+        static EntitiesGraphicsSystem()
+        {
+            Il2CppClassPointerStore<EntitiesGraphicsSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.Graphics.dll", "Unity.Rendering", "EntitiesGraphicsSystem");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntitiesGraphicsSystem>.NativeClassPtr);
+            IntPtr klass = Il2CppClassPointerStore<EntitiesGraphicsSystem>.NativeClassPtr;
+            NativeFieldInfoPtr_kGPUBufferSizeInitial = IL2CPP.GetIl2CppField(klass, "kGPUBufferSizeInitial");
+            NativeFieldInfoPtr_kGPUBufferSizeMax = IL2CPP.GetIl2CppField(klass, "kGPUBufferSizeMax");
+            NativeFieldInfoPtr_kGPUUploaderChunkSize = IL2CPP.GetIl2CppField(klass, "kGPUUploaderChunkSize");
+            NativeFieldInfoPtr_kInitialMaxBatchCount = IL2CPP.GetIl2CppField(klass, "kInitialMaxBatchCount");
+            NativeFieldInfoPtr_kMaxBatchGrowFactor = IL2CPP.GetIl2CppField(klass, "kMaxBatchGrowFactor");
+            NativeFieldInfoPtr_kMaxChunkMetadata = IL2CPP.GetIl2CppField(klass, "kMaxChunkMetadata");
+            NativeFieldInfoPtr_kMaxCullingPassesWithoutAllocatorRewind = IL2CPP.GetIl2CppField(klass, "kMaxCullingPassesWithoutAllocatorRewind");
+            NativeFieldInfoPtr_kMaxGPUAllocatorMemory = IL2CPP.GetIl2CppField(klass, "kMaxGPUAllocatorMemory");
+            NativeFieldInfoPtr_kNumNewChunksPerThread = IL2CPP.GetIl2CppField(klass, "kNumNewChunksPerThread");
+            NativeFieldInfoPtr_kNumScatteredIndicesPerThread = IL2CPP.GetIl2CppField(klass, "kNumScatteredIndicesPerThread");
+            NativeFieldInfoPtr_m_BatchInfos = IL2CPP.GetIl2CppField(klass, "m_BatchInfos");
+            NativeFieldInfoPtr_m_BatchRendererGroup = IL2CPP.GetIl2CppField(klass, "m_BatchRendererGroup");
+            NativeFieldInfoPtr_m_ChangedTransformQuery = IL2CPP.GetIl2CppField(klass, "m_ChangedTransformQuery");
+            NativeFieldInfoPtr_m_ChunkMetadataAllocator = IL2CPP.GetIl2CppField(klass, "m_ChunkMetadataAllocator");
+            NativeFieldInfoPtr_m_ChunkProperties = IL2CPP.GetIl2CppField(klass, "m_ChunkProperties");
+            NativeFieldInfoPtr_m_ComponentTypeCache = IL2CPP.GetIl2CppField(klass, "m_ComponentTypeCache");
+            NativeFieldInfoPtr_m_CullingJobDependency = IL2CPP.GetIl2CppField(klass, "m_CullingJobDependency");
+            NativeFieldInfoPtr_m_CullingJobDependencyGroup = IL2CPP.GetIl2CppField(klass, "m_CullingJobDependencyGroup");
+            NativeFieldInfoPtr_m_CullingJobReleaseDependency = IL2CPP.GetIl2CppField(klass, "m_CullingJobReleaseDependency");
+            NativeFieldInfoPtr_m_EntitiesGraphicsRenderedQuery = IL2CPP.GetIl2CppField(klass, "m_EntitiesGraphicsRenderedQuery");
+            NativeFieldInfoPtr_m_EntitiesGraphicsRenderedQueryRO = IL2CPP.GetIl2CppField(klass, "m_EntitiesGraphicsRenderedQueryRO");
+            NativeFieldInfoPtr_m_ExistingBatchIndices = IL2CPP.GetIl2CppField(klass, "m_ExistingBatchIndices");
+            NativeFieldInfoPtr_m_GPUPersistentAllocator = IL2CPP.GetIl2CppField(klass, "m_GPUPersistentAllocator");
+            NativeFieldInfoPtr_m_GPUPersistentInstanceBufferHandle = IL2CPP.GetIl2CppField(klass, "m_GPUPersistentInstanceBufferHandle");
+            NativeFieldInfoPtr_m_GPUPersistentInstanceData = IL2CPP.GetIl2CppField(klass, "m_GPUPersistentInstanceData");
+            NativeFieldInfoPtr_m_GPUUploader = IL2CPP.GetIl2CppField(klass, "m_GPUUploader");
+            NativeFieldInfoPtr_m_LODDependency = IL2CPP.GetIl2CppField(klass, "m_LODDependency");
+            NativeFieldInfoPtr_m_LastSystemVersionAtLastUpdate = IL2CPP.GetIl2CppField(klass, "m_LastSystemVersionAtLastUpdate");
+            NativeFieldInfoPtr_m_LodSelectGroup = IL2CPP.GetIl2CppField(klass, "m_LodSelectGroup");
+            NativeFieldInfoPtr_m_MetaEntitiesForHybridRenderableChunksQuery = IL2CPP.GetIl2CppField(klass, "m_MetaEntitiesForHybridRenderableChunksQuery");
+            NativeFieldInfoPtr_m_PersistentInstanceDataSize = IL2CPP.GetIl2CppField(klass, "m_PersistentInstanceDataSize");
+            NativeFieldInfoPtr_m_ReleaseDependency = IL2CPP.GetIl2CppField(klass, "m_ReleaseDependency");
+            NativeFieldInfoPtr_m_SharedZeroAllocation = IL2CPP.GetIl2CppField(klass, "m_SharedZeroAllocation");
+            NativeFieldInfoPtr_m_ThreadedBatchContext = IL2CPP.GetIl2CppField(klass, "m_ThreadedBatchContext");
+            NativeFieldInfoPtr_m_ThreadedGPUUploader = IL2CPP.GetIl2CppField(klass, "m_ThreadedGPUUploader");
+            NativeFieldInfoPtr_m_UpdateJobDependency = IL2CPP.GetIl2CppField(klass, "m_UpdateJobDependency");
+            NativeMethodInfoPtr_AddNewChunks_Private_Int32_NativeArray_1_ArchetypeChunk_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddNewChunks", "System.Int32", "NativeArray<ArchetypeChunk>");
+            NativeMethodInfoPtr_Dispose_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Dispose", "System.Void");
+            NativeMethodInfoPtr_EndUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "EndUpdate", "System.Void");
+            NativeMethodInfoPtr_EnsureHaveSpaceForNewBatch_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "EnsureHaveSpaceForNewBatch", "System.Void");
+            NativeMethodInfoPtr_GarbageCollectUnreferencedBatches_Private_Int32_NativeArray_1_Int64_0 = IL2CPP.GetIl2CppMethod(klass, false, "GarbageCollectUnreferencedBatches", "System.Int32", "NativeArray<System.Int64>");
+            NativeMethodInfoPtr_InitializeMaterialProperties_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "InitializeMaterialProperties", "System.Void");
+            NativeMethodInfoPtr_Method_Internal_Static_Void_byref_SetBatchChunkDataArgs_byref_UnsafeList_1_ArchetypePropertyOverride_PDM_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetBatchChunkData$BurstManaged", "System.Void", "SetBatchChunkDataArgs&", "UnsafeList<ArchetypePropertyOverride>&");
+            NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnCreate", "System.Void");
+            NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnDestroy", "System.Void");
+            NativeMethodInfoPtr_OnFirstFrame_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnFirstFrame", "System.Void");
+            NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnUpdate", "System.Void");
+            NativeMethodInfoPtr_RegisterMaterial_Public_BatchMaterialID_Material_0 = IL2CPP.GetIl2CppMethod(klass, false, "RegisterMaterial", "UnityEngine.Rendering.BatchMaterialID", "UnityEngine.Material");
+            NativeMethodInfoPtr_RegisterMesh_Public_BatchMeshID_Mesh_0 = IL2CPP.GetIl2CppMethod(klass, false, "RegisterMesh", "UnityEngine.Rendering.BatchMeshID", "UnityEngine.Mesh");
+            NativeMethodInfoPtr_ResetIds_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "ResetIds", "System.Void");
+            NativeMethodInfoPtr_ResetLod_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "ResetLod", "System.Void");
+            NativeMethodInfoPtr_RewindThreadLocalAllocator_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "RewindThreadLocalAllocator", "System.Void");
+            NativeMethodInfoPtr_SetBatchChunkData_Private_Static_Void_byref_SetBatchChunkDataArgs_byref_UnsafeList_1_ArchetypePropertyOverride_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetBatchChunkData", "System.Void", "SetBatchChunkDataArgs&", "UnsafeList<ArchetypePropertyOverride>&");
+            NativeMethodInfoPtr_UpdateBatchBufferHandles_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "UpdateBatchBufferHandles", "System.Void");
+            NativeMethodInfoPtr_UpdateGlobalAABB_Private_Void_NativeArray_1_ThreadLocalAABB_0 = IL2CPP.GetIl2CppMethod(klass, false, "UpdateGlobalAABB", "System.Void", "NativeArray<ThreadLocalAABB>");
+            NativeMethodInfoPtr_UploadAllBlits_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "UploadAllBlits", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr_get_BatchIndexRange_Private_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_BatchIndexRange", "System.Int32");
+            NativeMethodInfoPtr_get_EntitiesGraphicsEnabled_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_EntitiesGraphicsEnabled", "System.Boolean");
+            NativeMethodInfoPtr_get_ErrorShaderEnabled_Private_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_ErrorShaderEnabled", "System.Boolean");
+            NativeMethodInfoPtr_get_LoadingShaderEnabled_Private_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_LoadingShaderEnabled", "System.Boolean");
+            NativeMethodInfoPtr_get_MaxBytesPerBatch_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MaxBytesPerBatch", "System.Int32");
+            NativeMethodInfoPtr_NewNativeListResized_Internal_Static_NativeList_1_T_Int32_Allocator_NativeArrayOptions_0 = IL2CPP.GetIl2CppMethod(klass, true, "NewNativeListResized", "NativeList<T>", "System.Int32", "Unity.Collections.Allocator", "Unity.Collections.NativeArrayOptions");
+            NativeMethodInfoPtr_RegisterMaterialPropertyType_Public_Static_Void_String_Int16_0 = IL2CPP.GetIl2CppMethod(klass, true, "RegisterMaterialPropertyType", "System.Void", "System.String", "System.Int16");
+        }
+
         public static bool EntitiesGraphicsEnabled
         {
             [CallerCount(3)]
