@@ -328,6 +328,12 @@ namespace UnityEngine
         private static GameObject CopyTree(GameObject source, Dictionary<Object, Object> map)
         {
             var copy = new GameObject(source.name) { m_ActiveSelf = source.m_ActiveSelf, m_Tag = source.m_Tag, layer = source.layer };
+            if (source.transform is RectTransform srt)
+            {
+                var rt = (RectTransform)copy.AddComponent(typeof(RectTransform));
+                rt.anchoredPosition = srt.anchoredPosition;
+                rt.sizeDelta = srt.sizeDelta;
+            }
             map[source] = copy;
             map[source.transform] = copy.transform;
             copy.transform.localPosition = source.transform.localPosition;
