@@ -36,6 +36,8 @@ public class BasePlayerUI : MonoBehaviour
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_ShowingMessage;
 
+	private static readonly IntPtr NativeFieldInfoPtr_felixMapMarker;
+
 	private static readonly IntPtr NativeMethodInfoPtr_UpdateInteractInterface_Protected_Virtual_New_Void_Vector3_Boolean_Boolean_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_HideInteractText_Public_Virtual_New_Void_0;
@@ -86,6 +88,7 @@ public class BasePlayerUI : MonoBehaviour
 		BasePlayerUI.NativeFieldInfoPtr_inventoryHint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BasePlayerUI>.NativeClassPtr, "inventoryHint");
 		BasePlayerUI.NativeFieldInfoPtr_m_ShowingPuzzleInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BasePlayerUI>.NativeClassPtr, "m_ShowingPuzzleInfo");
 		BasePlayerUI.NativeFieldInfoPtr_m_ShowingMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BasePlayerUI>.NativeClassPtr, "m_ShowingMessage");
+		BasePlayerUI.NativeFieldInfoPtr_felixMapMarker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BasePlayerUI>.NativeClassPtr, "felixMapMarker");
 		// Methods are found by metadata token rather than by name. The tokens only hold for the
 		// native assembly they were read from, so they must be kept in step with it.
 		BasePlayerUI.NativeMethodInfoPtr_UpdateInteractInterface_Protected_Virtual_New_Void_Vector3_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BasePlayerUI>.NativeClassPtr, 100670977);
@@ -857,6 +860,16 @@ public class BasePlayerUI : MonoBehaviour
 					*(Color*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(BasePlayerUI.__c__DisplayClass20_0.ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCoObObUnique.NativeFieldInfoPtr__textColor_5__2)) = value;
 				}
 			}
+		}
+	}
+
+	/// <summary>The player's marker on the map, a native field (UIManager moves it onto the ghost map).</summary>
+	public unsafe RectTransform felixMapMarker
+	{
+		get
+		{
+			IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BasePlayerUI.NativeFieldInfoPtr_felixMapMarker));
+			return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<RectTransform>(ptr) : null;
 		}
 	}
 }

@@ -19,6 +19,10 @@ public class GameManager : MonoBehaviour
     public OnConfigurationChanged onConfigurationChanged;
     public static ConfigData currentConfig { get; private set; }
     public bool lockCursorOnStart = true;
+    /// <summary>The platforms the game runs on: a desktop screen, or a VR headset.</summary>
+    public enum Platform { Desktop, VR }
+    /// <summary>The platform this run is on; UIManager picks its canvas and menus by it.</summary>
+    public static Platform platform;
 
     void Awake()
     {

@@ -126,7 +126,7 @@ public class SawAnimationEventHandler : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native constructor on the object allocated in the base call; any native
 		// exception is reported through the out pointer rather than thrown.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SawAnimationEventHandler.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SawAnimationEventHandler.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Turns a non-zero exception pointer into a managed exception, so a failed native
 		// constructor surfaces here.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

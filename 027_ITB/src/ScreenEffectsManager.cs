@@ -48,4 +48,22 @@ public partial class ScreenEffectsManager : MonoBehaviour {
             customPass.enabled = false;
         }
     }
+
+    /// <summary>
+    /// Eases a level back toward zero at decay units per second, and keeps it within 0..max.
+    /// </summary>
+    private static float AdjustValue(float value, float max, float decay) {
+        return Mathf.Clamp(value - decay * Time.deltaTime, 0f, max);
+    }
+
+    private void SetBleedEffectAmmount(float value) => SetEffectAmount("_Bleeding", value);
+    private void SetPoisonEffectAmmount(float value) => SetEffectAmount("_Poison", value);
+    private void SetUnderwaterEffectAmount(float value) => SetEffectAmount("_Underwater", value);
+    private void SetDizzyEffectAmount(float value) => SetEffectAmount("_Dizzy", value);
+
+    /// <summary>Writes a level to the effect material, when one is assigned.</summary>
+    private void SetEffectAmount(string property, float value) {
+        if (m_EffectMaterial != null)
+            m_EffectMaterial.SetFloat(property, value);
+    }
 }

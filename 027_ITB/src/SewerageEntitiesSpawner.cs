@@ -145,7 +145,7 @@ public class SewerageEntitiesSpawner : NetworkBehaviour
 		// The method is resolved virtually on the actual native object, so an override in a native
 		// subclass still runs. Any native exception comes back through zero and is rethrown as a
 		// managed exception on the next line.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), SewerageEntitiesSpawner.NativeMethodInfoPtr_OnStartServer_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), SewerageEntitiesSpawner.NativeMethodInfoPtr_OnStartServer_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -157,7 +157,7 @@ public class SewerageEntitiesSpawner : NetworkBehaviour
 		IntPtr zero = IntPtr.Zero;
 		// Spawn is private on the native side, so it is invoked directly through its method handle
 		// with no virtual lookup. It takes no arguments, so the argument array is null.
-		IL2CPP.il2cpp_runtime_invoke(SewerageEntitiesSpawner.NativeMethodInfoPtr_Spawn_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(SewerageEntitiesSpawner.NativeMethodInfoPtr_Spawn_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -166,7 +166,7 @@ public class SewerageEntitiesSpawner : NetworkBehaviour
 	public unsafe SewerageEntitiesSpawner() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SewerageEntitiesSpawner>.NativeClassPtr))
 	{
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(SewerageEntitiesSpawner.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(SewerageEntitiesSpawner.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -176,7 +176,7 @@ public class SewerageEntitiesSpawner : NetworkBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), SewerageEntitiesSpawner.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), SewerageEntitiesSpawner.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The native call returns a boxed bool, which is unboxed and read directly.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -292,7 +292,7 @@ public class SewerageEntitiesSpawner : NetworkBehaviour
 		public unsafe SewerPetrolClumpSpawn() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SewerageEntitiesSpawner.SewerPetrolClumpSpawn>.NativeClassPtr))
 		{
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SewerageEntitiesSpawner.SewerPetrolClumpSpawn.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(SewerageEntitiesSpawner.SewerPetrolClumpSpawn.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

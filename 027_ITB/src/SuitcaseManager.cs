@@ -46,7 +46,7 @@ public abstract class SuitcaseManager : Il2CppSystem.Object
 			void** intPtr = null;
 			// Static method, so the instance pointer is IntPtr.Zero. A null argument array is
 			// passed because the getter takes no parameters.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SuitcaseManager.NativeMethodInfoPtr_get_PlayerSuitcase_Public_Static_get_SuitcaseType_0, IntPtr.Zero, intPtr, ref intPtr2);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SuitcaseManager.NativeMethodInfoPtr_get_PlayerSuitcase_Public_Static_get_SuitcaseType_0, IntPtr.Zero, intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// The exception check above must come first. When the native call throws, the returned
 			// pointer is not a boxed value and must not be unboxed.
@@ -62,7 +62,7 @@ public abstract class SuitcaseManager : Il2CppSystem.Object
 		{
 			IntPtr intPtr2 = default(IntPtr);
 			void** intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SuitcaseManager.NativeMethodInfoPtr_get_Initialized_Public_Static_get_Boolean_0, IntPtr.Zero, intPtr, ref intPtr2);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SuitcaseManager.NativeMethodInfoPtr_get_Initialized_Public_Static_get_Boolean_0, IntPtr.Zero, intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// A native bool is one byte, so only that byte is read. Any non-zero value counts as
 			// true.
@@ -107,7 +107,7 @@ public abstract class SuitcaseManager : Il2CppSystem.Object
 		void** intPtr2 = null;
 		// The native exception is captured into intPtr rather than thrown across the boundary.
 		// RaiseExceptionIfNecessary rethrows it as a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(SuitcaseManager.NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(SuitcaseManager.NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -117,7 +117,7 @@ public abstract class SuitcaseManager : Il2CppSystem.Object
 	{
 		IntPtr intPtr2 = default(IntPtr);
 		void** intPtr = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SuitcaseManager.NativeMethodInfoPtr_GetActiveSuitcaseName_Public_Static_String_0, IntPtr.Zero, intPtr, ref intPtr2);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SuitcaseManager.NativeMethodInfoPtr_GetActiveSuitcaseName_Public_Static_String_0, IntPtr.Zero, intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// The native string is converted into a new managed string. The native string pointer is
 		// not kept.
@@ -130,7 +130,7 @@ public abstract class SuitcaseManager : Il2CppSystem.Object
 	{
 		IntPtr intPtr2 = default(IntPtr);
 		void** intPtr = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SuitcaseManager.NativeMethodInfoPtr_GetUnlockedSuitcases_Public_Static_Il2CppStructArray_1_SuitcaseType_0, IntPtr.Zero, intPtr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SuitcaseManager.NativeMethodInfoPtr_GetUnlockedSuitcases_Public_Static_Il2CppStructArray_1_SuitcaseType_0, IntPtr.Zero, intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// Keeps a copy of the returned pointer for the wrapper lookup. The null test is made on
 		// the original pointer.

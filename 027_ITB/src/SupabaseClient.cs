@@ -185,8 +185,8 @@ public class SupabaseClient : MonoBehaviour
         Action<string> onError,
         bool isRetry = false)
     {
-        var req = new UnityWebRequest(SupabaseConstants.SUPABASE_REST_ENDPOINT + url, method);
-        req.SetRequestHeader("apikey", SupabaseConstants.ANON_KEY);
+        var req = new UnityWebRequest(SupabaseConfig.Url + "/rest/v1/" + url, method);
+        req.SetRequestHeader("apikey", SupabaseConfig.AnonKey);
         req.SetRequestHeader("Content-Type", "application/json");
 
         // Attach access token if available: use it as the bearer.
@@ -199,7 +199,7 @@ public class SupabaseClient : MonoBehaviour
         {
             // With no access token the anon key doubles as the bearer, so requests run with
             // anonymous rights.
-            req.SetRequestHeader("Authorization", "Bearer " + SupabaseConstants.ANON_KEY);
+            req.SetRequestHeader("Authorization", "Bearer " + SupabaseConfig.AnonKey);
         }
 
         if (prefer != null)

@@ -35,7 +35,7 @@ public abstract class SupabaseConfig : Il2CppSystem.Object
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		// IntPtr.Zero is the instance argument because the native method is static; the single
 		// stackalloc slot holds the one string argument.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SupabaseConfig.NativeMethodInfoPtr_Functions_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SupabaseConfig.NativeMethodInfoPtr_Functions_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Rethrows a native exception as a managed one before the return pointer is read, since
 		// that pointer is not a valid string when the call failed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -49,7 +49,7 @@ public abstract class SupabaseConfig : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(table);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SupabaseConfig.NativeMethodInfoPtr_Rest_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SupabaseConfig.NativeMethodInfoPtr_Rest_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}

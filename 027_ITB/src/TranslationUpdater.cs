@@ -36,7 +36,7 @@ public class TranslationUpdater : MonoBehaviour
 	{
 		nint exception = 0;
 		// Native code handles enabling; any native exception is raised here as a managed one.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -46,7 +46,7 @@ public class TranslationUpdater : MonoBehaviour
 	{
 		nint exception = 0;
 		// Forwarded like OnEnable, so disable-time behavior is defined entirely in native code.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -57,7 +57,7 @@ public class TranslationUpdater : MonoBehaviour
 		nint exception = 0;
 		// Private in native code but exposed here; calling it directly runs the same refresh that
 		// the lifecycle methods rely on.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUITexts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUITexts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -69,7 +69,7 @@ public class TranslationUpdater : MonoBehaviour
 		// The native constructor runs on the freshly allocated object; an exception thrown there
 		// is rethrown, leaving the allocated object unused.
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

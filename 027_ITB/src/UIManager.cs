@@ -11,7 +11,7 @@ public class UIManager : MonoBehaviour
 {
     public Canvas MainCanvas;
     public GameObject eventSystem;
-    public PauseMenuUI pauseMenu;
+    public PauseManager pauseMenu;
     public UI_SettingsMenu settingsMenu;
     public GhostPlayerUI ghostPlayerUI;
     public BasePlayerUI playerUI;
@@ -20,13 +20,13 @@ public class UIManager : MonoBehaviour
     public FolderNoteUI noteUI;
     public LobbyUI lobbyUI;
     public PlayersConnectedMenuUI playersMenuUI;
-    public GameOverUI gameOverUI;
+    public EndGameManager gameOverUI;
     public WinUI winUI;
     public LevelEscapeUI levelEscapeUI;
-    public SubtitlesUI subtitlesUI;
+    public SubtitlesSystem.Subtitles subtitlesUI;
     public CheckpointLogUI checkpointUI;
     public RectTransform startingScreen;
-    public DWindow devWindow;
+    public DebugWindow devWindow;
     public bool enablePersistentUI;
 
     public Canvas WorldCanvas;
@@ -78,7 +78,7 @@ public class UIManager : MonoBehaviour
 
     private void Start()
     {
-        gameObject.AddComponent<Cursors>();
+        gameObject.AddComponent<CursorLocker>();
         // Copies the game-over prefab under the world canvas just to get its "Map" child, which
         // then hosts the player marker and a GhostMap.
         RectTransform inventoryMap = Instantiate(gameOverUI.gameObject, WorldCanvas.transform).FindObject("Map").GetComponent<RectTransform>();
@@ -133,7 +133,7 @@ public class UIManager : MonoBehaviour
 
             if(GameManager.platform == GameManager.Platform.VR)
             {
-                playersMenuUI.SetVisible(!playersMenuUI.isActiveAndEnabled);
+                if (playersMenuUI.isActiveAndEnabled) playersMenuUI.CloseUI(); else playersMenuUI.OpenUI();
                 PlayersMenuAction_performed(new InputAction.CallbackContext());
                 xRPlayerUI._escMenu.SetActive(false);
             }
@@ -175,7 +175,7 @@ public class UIManager : MonoBehaviour
             }
             // While the players menu is visible, the computed point is thrown away and the pointer
             // stays where it was.
-            if (m_UsingGamepadPointer && !playersMenuUI.isVisible)
+            if (m_UsingGamepadPointer && !playersMenuUI.isOpen)
             {
                 GamepadScreenPoint = vector;
             }
@@ -250,7 +250,7 @@ public class UIManager : MonoBehaviour
             return;
 
         windowOpenned = false;
-        singleton.playersMenuUI.Close();
+        singleton.playersMenuUI.CloseUI();
 
         if (singleton.m_CurrentActiveUI != null)
         {
@@ -306,7 +306,7 @@ public class UIManager : MonoBehaviour
     /// </summary>
     public static void RefreshCanvasScale(int width, int height)
     {
-        if (NetworkManager.singleton is NetworkManagerGame)
+        if (NetworkManager.singleton is GameNetworkManager)
             return;
 
         // Looks the canvas up by name on every call, so this works even before DoPersistentUI has

@@ -595,7 +595,7 @@ public class UI_SettingsMenu : MonoBehaviour
 			// Native exceptions are not thrown across this boundary. They come back through the
 			// out pointer and are rethrown below as managed exceptions, so any native failure
 			// surfaces after the call returns.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result;
 		}

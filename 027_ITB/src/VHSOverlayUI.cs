@@ -323,7 +323,7 @@ public class VHSOverlayUI : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Fails before the call if this wrapper has no native pointer. No arguments are passed, so
 		// the argument array is null.
-		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		// Rethrows a native exception as a managed one, so failures surface here rather than being
 		// lost.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -336,7 +336,7 @@ public class VHSOverlayUI : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Same invoke-and-rethrow pattern as Awake. The native OnEnable body runs entirely in game
 		// code.
-		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -345,7 +345,7 @@ public class VHSOverlayUI : MonoBehaviour
 	public unsafe void OnDisable()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -356,7 +356,7 @@ public class VHSOverlayUI : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Per-frame native update. The timer, blink and date display are driven from the native
 		// side.
-		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -366,7 +366,7 @@ public class VHSOverlayUI : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		// Renders the clock text according to timeMode. Its single caller is on the native side.
-		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_UpdateTimer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_UpdateTimer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -376,7 +376,7 @@ public class VHSOverlayUI : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Switches between the two TimeMode values inside native code. The managed timeMode
 		// reflects the change only on its next read.
-		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_ToggleTimeMode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_ToggleTimeMode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -387,7 +387,7 @@ public class VHSOverlayUI : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Blinking is driven by m_RecBlinkTimer against recBlinkInterval in native code. This
 		// wrapper passes no elapsed time.
-		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_UpdateRecBlink_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_UpdateRecBlink_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -398,7 +398,7 @@ public class VHSOverlayUI : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Rebuilds the date stamp natively, which may replace m_DateString. Values read from that
 		// property before the call are stale copies afterwards.
-		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_RollDateStamp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr_RollDateStamp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -408,7 +408,7 @@ public class VHSOverlayUI : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VHSOverlayUI>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(VHSOverlayUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -33,6 +33,8 @@ public class XRPlayerUI : BasePlayerUI
 
     private static readonly IntPtr NativeFieldInfoPtr_m_ShowingPickMsg;
 
+    private static readonly IntPtr NativeFieldInfoPtr__escMenu;
+
     private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_ShowInteractInfo_Public_Virtual_Void_String_Vector3_0;
@@ -66,6 +68,7 @@ public class XRPlayerUI : BasePlayerUI
         NativeFieldInfoPtr_pickedItemIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XRPlayerUI>.NativeClassPtr, "pickedItemIcon");
         NativeFieldInfoPtr_m_BarOpacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XRPlayerUI>.NativeClassPtr, "m_BarOpacity");
         NativeFieldInfoPtr_m_ShowingPickMsg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XRPlayerUI>.NativeClassPtr, "m_ShowingPickMsg");
+        NativeFieldInfoPtr__escMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XRPlayerUI>.NativeClassPtr, "_escMenu");
         // Methods are resolved by metadata token rather than by name, so these numbers must match
         // the native assembly this wrapper was generated against.
         NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XRPlayerUI>.NativeClassPtr, 100671957);
@@ -81,7 +84,7 @@ public class XRPlayerUI : BasePlayerUI
     public unsafe XRPlayerUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XRPlayerUI>.NativeClassPtr))
     {
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Any exception raised inside the native call is turned into a managed exception here,
         // after the call returns.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -102,7 +105,7 @@ public class XRPlayerUI : BasePlayerUI
         // prepared.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -120,7 +123,7 @@ public class XRPlayerUI : BasePlayerUI
         // subclass implementation in the native game is honoured; invoking the cached base method
         // pointer directly would skip it.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowPuzzleText_Public_Virtual_Void_String_0);
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -133,7 +136,7 @@ public class XRPlayerUI : BasePlayerUI
         // Looked up through the object's virtual table for the same reason as ShowPuzzleText, so
         // an override on the native side runs instead of this class's own entry.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HideInteractText_Public_Virtual_Void_0);
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -378,7 +381,7 @@ public class XRPlayerUI : BasePlayerUI
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr))
         {
             nint exception = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -394,7 +397,7 @@ public class XRPlayerUI : BasePlayerUI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
             // Starts the message routine and returns its enumerator; a zero result maps to null.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_IEnumerator_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_IEnumerator_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
         }
@@ -505,7 +508,7 @@ public class XRPlayerUI : BasePlayerUI
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -515,7 +518,7 @@ public class XRPlayerUI : BasePlayerUI
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // MoveNext returns a boxed bool from the runtime, so the result is unboxed and
                 // read in place; a null result here would fault rather than return false.
@@ -530,7 +533,7 @@ public class XRPlayerUI : BasePlayerUI
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = 0;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }
@@ -542,7 +545,7 @@ public class XRPlayerUI : BasePlayerUI
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -554,7 +557,7 @@ public class XRPlayerUI : BasePlayerUI
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = 0;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }
@@ -614,6 +617,16 @@ public class XRPlayerUI : BasePlayerUI
                     IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+        }
+    }
+
+    /// <summary>The VR escape menu, a native field (UIManager shows and hides it).</summary>
+    public unsafe GameObject _escMenu
+    {
+        get
+        {
+            IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__escMenu));
+            return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<GameObject>(ptr) : null;
         }
     }
 }

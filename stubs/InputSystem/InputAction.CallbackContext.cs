@@ -10,6 +10,8 @@ namespace UnityEngine.InputSystem
 		{
 			public CallbackContext(IntPtr pointer) : base(pointer) { }
 
+			public CallbackContext() { }
+
 			public bool performed => false;
 
 			public bool canceled => false;

@@ -25,6 +25,11 @@ namespace UnityEngine
         public float width { get => m_Width; set => m_Width = value; }
         public float height { get => m_Height; set => m_Height = value; }
         public Vector2 size => new Vector2(m_Width, m_Height);
+        // Unity's old edge names: top is yMin and bottom yMax.
+        public float left => m_XMin;
+        public float right => m_XMin + m_Width;
+        public float top => m_YMin;
+        public float bottom => m_YMin + m_Height;
         public Vector2 center => new Vector2(m_XMin + m_Width / 2f, m_YMin + m_Height / 2f);
 
         public bool Contains(Vector2 p) => p.x >= m_XMin && p.x < m_XMin + m_Width && p.y >= m_YMin && p.y < m_YMin + m_Height;

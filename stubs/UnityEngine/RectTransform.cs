@@ -15,6 +15,9 @@ namespace UnityEngine
 		public Vector2 anchoredPosition { get; set; }
 		public Vector2 sizeDelta { get; set; }
 
+		/// <summary>The rectangle in local space: the size, placed so the pivot is at the origin.</summary>
+		public Rect rect => new Rect(-m_Pivot.x * sizeDelta.x, -m_Pivot.y * sizeDelta.y, sizeDelta.x, sizeDelta.y);
+
 		public Vector2 offsetMin
 		{
 			get => anchoredPosition - new Vector2(sizeDelta.x * m_Pivot.x, sizeDelta.y * m_Pivot.y);

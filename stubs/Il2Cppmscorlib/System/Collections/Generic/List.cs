@@ -12,6 +12,35 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
+        // The items, kept on the managed side of the object (the pool hands back this same object).
+        readonly System.Collections.Generic.List<T> m_Items = new System.Collections.Generic.List<T>();
+
+        public List()
+        {
+        }
+
+        public int Count => m_Items.Count;
+
+        public T this[int index] { get => m_Items[index]; set => m_Items[index] = value; }
+
+        public void Add(T item) => m_Items.Add(item);
+
+        public bool Remove(T item) => m_Items.Remove(item);
+
+        /// <summary>The list's enumerator, a boxed-struct proxy nested in the list's native class.</summary>
+        public sealed class Enumerator : ValueType
+        {
+            public Enumerator(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "Enumerator");
+            }
+        }
+
         static List()
         {
             Il2CppClassPointerStore<List<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1"))).MakeGenericType(new Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
