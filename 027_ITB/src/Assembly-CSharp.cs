@@ -18,7 +18,7 @@ public class ProposalScore : Il2CppSystem.Object
 			void** intPtr = null;
 			// The getter takes no arguments, so a null argument array is passed; the native method
 			// computes the percentage from the object's own fields.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PositivePercent_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PositivePercent_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 			// Any exception thrown on the native side comes back through the out parameter rather
 			// than unwinding, so it must be checked here before the result is touched.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -75,7 +75,7 @@ public class ProposalScore : Il2CppSystem.Object
 	{
 		IntPtr exception = IntPtr.Zero;
 		void** intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 		// A constructor that throws natively surfaces here as a managed exception, after the
 		// wrapper already holds the allocated pointer.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -221,7 +221,7 @@ public class FeedbackVote : Il2CppSystem.Object
 	{
 		IntPtr exception = IntPtr.Zero;
 		void** intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -288,7 +288,7 @@ public class ReportInsert : Il2CppSystem.Object
 	{
 		IntPtr exception = IntPtr.Zero;
 		void** intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -370,7 +370,7 @@ public class ProposalInsert : Il2CppSystem.Object
 	{
 		IntPtr exception = IntPtr.Zero;
 		void** intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -13,7 +13,7 @@ public class AutoLODMeshUtility : Il2CppSystem.Object
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(mesh);
 		// The mesh pointer is passed with no instance. Whether the native method changes the mesh
 		// in place is up to the game's code, because nothing is returned.
-		IL2CPP.il2cpp_runtime_invoke(AutoLODMeshUtility.NativeMethodInfoPtr_Smooth2FlatShading_Public_Static_Void_Mesh_0, IntPtr.Zero, (void**)(&intPtr), ref ex);
+		IL2CPP.il2cpp_runtime_invoke(AutoLODMeshUtility.NativeMethodInfoPtr_Smooth2FlatShading_Public_Static_Void_Mesh_0, IntPtr.Zero, (void**)(&intPtr), out ex);
 		// A runtime error inside the native method is raised again here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
@@ -23,7 +23,7 @@ public class AutoLODMeshUtility : Il2CppSystem.Object
 	public unsafe AutoLODMeshUtility() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AutoLODMeshUtility>.NativeClassPtr))
 	{
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AutoLODMeshUtility.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(AutoLODMeshUtility.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -108,7 +108,7 @@ public class BackroomsManager : MonoBehaviour
 			// Called once on its own so a dead wrapper fails here, before the invoke is built.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_get_CurrentBackroomsLevel_Public_get_BackroomsLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_get_CurrentBackroomsLevel_Public_get_BackroomsLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// A non-zero exception pointer from the runtime is rethrown here as a managed
 			// exception. The result is not used in that case.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -127,7 +127,7 @@ public class BackroomsManager : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_get_RespawnDoorSpawnType_Public_Static_get_RespawnDoorSpawnType_0, IntPtr.Zero, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_get_RespawnDoorSpawnType_Public_Static_get_RespawnDoorSpawnType_0, IntPtr.Zero, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(RespawnDoorManager.RespawnDoorSpawnType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -141,7 +141,7 @@ public class BackroomsManager : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_get_GlobalSeeker_Public_get_Seeker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_get_GlobalSeeker_Public_get_Seeker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Seeker result;
@@ -166,7 +166,7 @@ public class BackroomsManager : MonoBehaviour
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr2 = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_set_GlobalSeeker_Private_set_Void_Seeker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_set_GlobalSeeker_Private_set_Void_Seeker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 	}
@@ -179,7 +179,7 @@ public class BackroomsManager : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_get_CurrentLevelInfo_Public_get_BackroomLevelParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_get_CurrentLevelInfo_Public_get_BackroomLevelParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			BackroomLevelParameters result;
@@ -202,7 +202,7 @@ public class BackroomsManager : MonoBehaviour
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr2 = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_set_CurrentLevelInfo_Private_set_Void_BackroomLevelParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_set_CurrentLevelInfo_Private_set_Void_BackroomLevelParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 	}
@@ -246,7 +246,7 @@ public class BackroomsManager : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_get_Singleton_Public_Static_get_BackroomsManager_0, IntPtr.Zero, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_get_Singleton_Public_Static_get_BackroomsManager_0, IntPtr.Zero, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			BackroomsManager result;
@@ -269,7 +269,7 @@ public class BackroomsManager : MonoBehaviour
 			IntPtr* value2 = stackalloc IntPtr[1];
 			*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_set_Singleton_Private_Static_set_Void_BackroomsManager_0, IntPtr.Zero, (void**)value2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_set_Singleton_Private_Static_set_Void_BackroomsManager_0, IntPtr.Zero, (void**)value2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -284,7 +284,7 @@ public class BackroomsManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -298,7 +298,7 @@ public class BackroomsManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -312,7 +312,7 @@ public class BackroomsManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_GetLevelParameters_Public_BackroomLevelParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr_GetLevelParameters_Public_BackroomLevelParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		BackroomLevelParameters result;
@@ -336,7 +336,7 @@ public class BackroomsManager : MonoBehaviour
 	public unsafe BackroomsManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BackroomsManager>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BackroomsManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -9,6 +9,21 @@ public partial class BasicEnemyAI : BaseAIEntity
     {
         public sealed partial class ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObBoObObUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr__waitingToFinish_5__2;
+
+            static ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObBoObObUnique()
+            {
+                // The native nested name of this iterator is not known; it is bound under its
+                // generated name beside its siblings of the display class.
+                IntPtr classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BasicEnemyAI.__c__DisplayClass27_0>.NativeClassPtr, "ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObBoObObUnique");
+                Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObBoObObUnique>.NativeClassPtr = classPtr;
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(classPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(classPtr, "<>4__this");
+                NativeFieldInfoPtr__waitingToFinish_5__2 = IL2CPP.GetIl2CppField(classPtr, "<waitingToFinish>5__2");
+            }
+
             public unsafe Il2CppSystem.Object __2__current
             {
                 get
@@ -131,7 +146,7 @@ public partial class BasicEnemyAI : BaseAIEntity
                 // Dispose takes no arguments, so the argument array is null. Any native exception
                 // comes back through the exception slot instead of unwinding through native
                 // frames.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // Turns a non-zero native exception pointer into a managed exception. Without
                 // this, a native failure would pass unnoticed.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -144,7 +159,7 @@ public partial class BasicEnemyAI : BaseAIEntity
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 // The native call returns a boxed bool as an object pointer, not a raw bool.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The result is unboxed and its first byte is read as the bool. True means the
                 // routine produced another value in Current; false means it has finished.
@@ -159,7 +174,7 @@ public partial class BasicEnemyAI : BaseAIEntity
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // A zero pointer means the routine has no current value and maps to null. Any
                     // other pointer is wrapped through the object pool.
@@ -175,7 +190,7 @@ public partial class BasicEnemyAI : BaseAIEntity
                 IntPtr exception = IntPtr.Zero;
                 // Forwards to the native Reset. Whatever the native routine does there, including
                 // throwing, reaches the caller through the exception check below.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -187,7 +202,7 @@ public partial class BasicEnemyAI : BaseAIEntity
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Same null mapping as the generic Current getter: zero becomes null.
                     return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(result) : null;

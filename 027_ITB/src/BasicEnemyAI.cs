@@ -221,7 +221,7 @@ public partial class BasicEnemyAI : BaseAIEntity
 		IntPtr exception = IntPtr.Zero;
 		// Awake takes no arguments, hence the null argument array; the instance pointer is
 		// converted again because the earlier result was not kept.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		// Turns a non-zero exception pointer into a managed exception; skipping this would let a
 		// native failure in Awake pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -237,7 +237,7 @@ public partial class BasicEnemyAI : BaseAIEntity
 		IntPtr exception = IntPtr.Zero;
 		// Start also takes no arguments; the method handle must come from the static constructor,
 		// which has always run by the time an instance method is reachable.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		// Any error raised by the native Start surfaces here as a managed exception to the caller.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -257,7 +257,7 @@ public partial class BasicEnemyAI : BaseAIEntity
 		IntPtr exception = IntPtr.Zero;
 		// Forwards teardown to the native OnDestroy with no arguments; the managed wrapper itself
 		// is not released by this call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		// A failure during native teardown is rethrown rather than swallowed, so callers
 		// destroying many enemies in a loop stop at the first error unless they catch it.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -274,7 +274,7 @@ public partial class BasicEnemyAI : BaseAIEntity
 		IntPtr exception = IntPtr.Zero;
 		// The per-frame AI logic runs entirely on the native side; this wrapper adds no state of
 		// its own between frames.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		// A native error in the frame update propagates to the managed caller each time it occurs.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

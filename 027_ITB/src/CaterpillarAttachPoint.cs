@@ -66,7 +66,7 @@ public class CaterpillarAttachPoint : MonoBehaviour
 			// Starts at zero so that a call reporting no exception leaves it zero, which the check
 			// below treats as success.
 			IntPtr exc = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PointType_Public_get_AttachPointType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PointType_Public_get_AttachPointType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Turns a native exception reported through exc into a managed throw. It must run
 			// before the result is used, because the result is not meaningful after a failure.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -88,7 +88,7 @@ public class CaterpillarAttachPoint : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOcupped_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOcupped_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -100,7 +100,7 @@ public class CaterpillarAttachPoint : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedCaterpillar_Public_get_CaterpillarHumanoid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedCaterpillar_Public_get_CaterpillarHumanoid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero handle maps to null. Any other handle is resolved through the object pool,
 			// which supplies the managed wrapper for that native object.
@@ -118,7 +118,7 @@ public class CaterpillarAttachPoint : MonoBehaviour
 			// Goes through the native setter rather than writing the attachedCaterpillar field, so
 			// any logic inside that setter runs. The field property below writes the raw slot and
 			// skips it.
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AttachedCaterpillar_Public_set_Void_CaterpillarHumanoid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AttachedCaterpillar_Public_set_Void_CaterpillarHumanoid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -130,7 +130,7 @@ public class CaterpillarAttachPoint : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachPosition_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachPosition_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -143,7 +143,7 @@ public class CaterpillarAttachPoint : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachRotation_Public_get_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachRotation_Public_get_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Quaternion*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -318,7 +318,7 @@ public class CaterpillarAttachPoint : MonoBehaviour
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
 		IntPtr exc = default(IntPtr);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -327,7 +327,7 @@ public class CaterpillarAttachPoint : MonoBehaviour
 	public unsafe void TriggerAnimation()
 	{
 		IntPtr exc = default(IntPtr);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerAnimation_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerAnimation_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -337,7 +337,7 @@ public class CaterpillarAttachPoint : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CaterpillarAttachPoint>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

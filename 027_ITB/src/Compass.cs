@@ -54,7 +54,7 @@ public class Compass : MonoBehaviour
             var exception = IntPtr.Zero;
             // Invoked through the runtime rather than called directly, so the game's own getter
             // logic runs, not just a field read.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PointerAngle_Public_get_Single_0, objectPointer, null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PointerAngle_Public_get_Single_0, objectPointer, null, out exception);
             // Converts a native exception raised inside the game method into a managed throw, so
             // callers see failures instead of a silent default.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -70,7 +70,7 @@ public class Compass : MonoBehaviour
     {
         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, objectPointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, objectPointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -80,7 +80,7 @@ public class Compass : MonoBehaviour
     {
         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, objectPointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, objectPointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -90,7 +90,7 @@ public class Compass : MonoBehaviour
     {
         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckZones_Private_Void_0, objectPointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckZones_Private_Void_0, objectPointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -100,7 +100,7 @@ public class Compass : MonoBehaviour
     {
         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, objectPointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, objectPointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -16,6 +16,24 @@ public partial class DeathRatAI : BaseAIEntity
 {
 	public sealed partial class _HideAtPoint_d__104 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_point;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _HideAtPoint_d__104()
+		{
+			Il2CppClassPointerStore<_HideAtPoint_d__104>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DeathRatAI>.NativeClassPtr, "<HideAtPoint>d__104");
+			IntPtr klass = Il2CppClassPointerStore<_HideAtPoint_d__104>.NativeClassPtr;
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(klass, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(klass, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(klass, "<>4__this");
+			NativeFieldInfoPtr_point = IL2CPP.GetIl2CppField(klass, "point");
+			// No metadata tokens are known for this class, so its methods are bound by name.
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
+
 		/// <summary>
 		/// Wraps an existing native object; the pointer must refer to a live instance of the
 		/// matching native type.

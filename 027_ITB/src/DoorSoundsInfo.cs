@@ -90,7 +90,7 @@ public class DoorSoundsInfo : ScriptableObject
 	{
 		IntPtr* arguments = null;
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(DoorSoundsInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(DoorSoundsInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		// Rethrows any exception raised by the native constructor as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

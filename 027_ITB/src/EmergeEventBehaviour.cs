@@ -101,7 +101,7 @@ public class EmergeEventBehaviour : EmergeBehaviour
         IntPtr intPtr = IntPtr.Zero;
         // Native exceptions do not unwind into managed code; they come back through intPtr and
         // must be checked right after the call.
-        IL2CPP.il2cpp_runtime_invoke(methodPtr, num, (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(methodPtr, num, (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -117,7 +117,7 @@ public class EmergeEventBehaviour : EmergeBehaviour
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(ai);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(point);
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(methodPtr, num, (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(methodPtr, num, (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -129,7 +129,7 @@ public class EmergeEventBehaviour : EmergeBehaviour
         // The native constructor takes no arguments, so a null argument array is passed.
         IntPtr* ptr = null;
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(EmergeEventBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, num, (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(EmergeEventBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, num, (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -54,7 +54,7 @@ public class EmergencyOpenButton : ButtonInteractable
         nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IntPtr.Zero;
         // The native constructor takes no arguments, so null stands in for the argument array.
-        IL2CPP.il2cpp_runtime_invoke(EmergencyOpenButton.NativeMethodInfoPtr__ctor_Public_Void_0, num, (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(EmergencyOpenButton.NativeMethodInfoPtr__ctor_Public_Void_0, num, (void**)null, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -66,7 +66,7 @@ public class EmergencyOpenButton : ButtonInteractable
         IntPtr intPtr = IntPtr.Zero;
         // Virtual lookup on the runtime class lets a native override answer instead of this
         // class's method.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmergencyOpenButton.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0), num, (void**)null, ref intPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmergencyOpenButton.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0), num, (void**)null, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native bool comes back boxed; it is unboxed and read as a managed bool. Reading it
         // before the exception check could dereference an invalid result.

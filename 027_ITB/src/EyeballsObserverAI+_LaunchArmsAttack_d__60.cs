@@ -52,7 +52,7 @@ public partial class EyeballsObserverAI
 			// The native method takes no arguments, so a null argument array is passed.
 			IntPtr* param = null;
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LaunchArmsAttack_d__60.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LaunchArmsAttack_d__60.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// Turns a native exception captured in exc into a managed throw, so a failure inside
 			// the game code surfaces here instead of being lost.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -85,7 +85,7 @@ public partial class EyeballsObserverAI
 			IntPtr* param = null;
 			IntPtr exc = IntPtr.Zero;
 			// Each step runs the game's own routine logic natively; the result comes back boxed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LaunchArmsAttack_d__60.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LaunchArmsAttack_d__60.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxes the native bool; true means the routine yielded and has more steps, false
 			// means it finished.
@@ -101,7 +101,7 @@ public partial class EyeballsObserverAI
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* param = null;
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LaunchArmsAttack_d__60.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LaunchArmsAttack_d__60.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				Il2CppSystem.Object result;
 				// A zero native pointer maps to null rather than to a wrapper around nothing.
@@ -128,7 +128,7 @@ public partial class EyeballsObserverAI
 			IntPtr exc = IntPtr.Zero;
 			// Reset is forwarded to the native routine as is; whatever it does, including
 			// throwing, is reported through exc.
-			IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LaunchArmsAttack_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LaunchArmsAttack_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -141,7 +141,7 @@ public partial class EyeballsObserverAI
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* param = null;
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LaunchArmsAttack_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LaunchArmsAttack_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				Il2CppSystem.Object result;
 				if (intPtr == IntPtr.Zero)

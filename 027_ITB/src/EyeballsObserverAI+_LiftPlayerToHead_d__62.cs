@@ -46,7 +46,7 @@ public partial class EyeballsObserverAI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LiftPlayerToHead_d__62.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LiftPlayerToHead_d__62.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// Rethrows any native exception raised while disposing the routine.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -60,7 +60,7 @@ public partial class EyeballsObserverAI
 			IntPtr exc = IntPtr.Zero;
 			// Steps the lift routine natively; any exception it raises is captured in exc and
 			// rethrown on the next line.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LiftPlayerToHead_d__62.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EyeballsObserverAI._LiftPlayerToHead_d__62.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// True while the lift routine still has steps to run, false once it has finished.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);

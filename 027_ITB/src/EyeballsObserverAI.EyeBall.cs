@@ -12,6 +12,26 @@ public partial class EyeballsObserverAI : BaseAIEntity
 {
 	public partial class EyeBall : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_eyeTransform;
+		private static readonly IntPtr NativeFieldInfoPtr__CurrentIdleDirection_k__BackingField;
+		private static readonly IntPtr NativeMethodInfoPtr_get_CurrentIdleDirection_Public_get_Vector3_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_HasNoIdleTarget_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Setup_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static EyeBall()
+		{
+			Il2CppClassPointerStore<EyeBall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EyeballsObserverAI>.NativeClassPtr, "EyeBall");
+			IntPtr klass = Il2CppClassPointerStore<EyeBall>.NativeClassPtr;
+			NativeFieldInfoPtr_eyeTransform = IL2CPP.GetIl2CppField(klass, "eyeTransform");
+			NativeFieldInfoPtr__CurrentIdleDirection_k__BackingField = IL2CPP.GetIl2CppField(klass, "<CurrentIdleDirection>k__BackingField");
+			// No metadata tokens are known for this class, so its methods are bound by name.
+			NativeMethodInfoPtr_get_CurrentIdleDirection_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_CurrentIdleDirection", "UnityEngine.Vector3");
+			NativeMethodInfoPtr_get_HasNoIdleTarget_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_HasNoIdleTarget", "System.Boolean");
+			NativeMethodInfoPtr_Setup_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Setup", "System.Void");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void");
+		}
+
 		public unsafe Vector3 CurrentIdleDirection
 		{
 			[CallerCount(0)]

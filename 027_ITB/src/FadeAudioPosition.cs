@@ -90,7 +90,7 @@ public class FadeAudioPosition : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // No arguments are passed, so the parameter array stays null. Any native exception is
         // written back through the reference rather than thrown.
-        IL2CPP.il2cpp_runtime_invoke(FadeAudioPosition.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(FadeAudioPosition.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
         // Turns a native exception reported by the call into a managed one, so failures in native
         // code are not silently lost.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -103,7 +103,7 @@ public class FadeAudioPosition : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* parameters = null;
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(FadeAudioPosition.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(FadeAudioPosition.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -114,7 +114,7 @@ public class FadeAudioPosition : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* parameters = null;
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(FadeAudioPosition.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(FadeAudioPosition.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -124,7 +124,7 @@ public class FadeAudioPosition : MonoBehaviour
     {
         IntPtr* parameters = null;
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(FadeAudioPosition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(FadeAudioPosition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
