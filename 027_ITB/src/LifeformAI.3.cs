@@ -15,6 +15,29 @@ using UnityEngine.Serialization;
 
 public partial class LifeformAI : BaseAIEntity
 {
+	// Field and method handles this piece reads, bound in the static constructor.
+	private static readonly System.IntPtr NativeFieldInfoPtr_Hash_Attack;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Hash_Speed;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_SyncActive;
+	private static readonly System.IntPtr NativeFieldInfoPtr_animator;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_ActiveUntilTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_CurrentSpeed;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_IdleSearchUntilTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_IdleUntilTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_NextApparitionTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_NextAttackTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_NextTargetSwitchTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_PreservePursuitTracking;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_RecoveryEarliestCheckTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_TargetLastKnownPosition;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_TargetLostSightTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_TargetRecoveredAtTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_TargetSpeed;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_WaitingForTargetRecovery;
+	private static readonly System.IntPtr NativeFieldInfoPtr_networkTransform;
+	private static readonly System.IntPtr NativeFieldInfoPtr_nextPursuitSound;
+	private static readonly System.IntPtr NativeFieldInfoPtr_pathfinder;
+
 	/// <summary>
 	/// Reads and writes the native field in place; nothing is cached on the managed side, so every
 	/// get wraps whatever the native object holds at that moment.

@@ -7,6 +7,23 @@ using UnityEngine;
 
 public partial class LurkerAI : BaseAIEntity
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_ActiveBlinkEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_ActiveBlinkEnabled");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_AimEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_AimEnabled");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_BehindPerceptionTimers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_BehindPerceptionTimers");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_CurrentAimWeight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_CurrentAimWeight");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_FlashlightHitTimes = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_FlashlightHitTimes");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_ServerAimTargetOverride = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_ServerAimTargetOverride");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_ZoneActiveEndTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_ZoneActiveEndTime");
+
+	/// <summary>The native class, by name: field initializers of every piece run before the static constructor.</summary>
+	private static System.IntPtr NativeClass() => Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LurkerAI");
+
+	static LurkerAI()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<LurkerAI>.NativeClassPtr = NativeClass();
+	}
+
 	[Serializable]
 	public class PoseAnimEntry : Il2CppSystem.Object
 	{

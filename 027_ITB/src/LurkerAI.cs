@@ -10,6 +10,36 @@ using UnityEngine.Animations.Rigging;
 
 public partial class LurkerAI : BaseAIEntity
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_aimFrontAngleLimit = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "aimFrontAngleLimit");
+	private static readonly System.IntPtr NativeFieldInfoPtr_aimTarget = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "aimTarget");
+	private static readonly System.IntPtr NativeFieldInfoPtr_animator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "animator");
+	private static readonly System.IntPtr NativeFieldInfoPtr_apparitionZones = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "apparitionZones");
+	private static readonly System.IntPtr NativeFieldInfoPtr_autoFindZonesOnStart = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "autoFindZonesOnStart");
+	private static readonly System.IntPtr NativeFieldInfoPtr_blinkDarkDuration = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "blinkDarkDuration");
+	private static readonly System.IntPtr NativeFieldInfoPtr_blinkVisibilityFovAngle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "blinkVisibilityFovAngle");
+	private static readonly System.IntPtr NativeFieldInfoPtr_blinkVisibilityHeightOffset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "blinkVisibilityHeightOffset");
+	private static readonly System.IntPtr NativeFieldInfoPtr_enableBlinkEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "enableBlinkEffect");
+	private static readonly System.IntPtr NativeFieldInfoPtr_flashlightHitMemoryTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "flashlightHitMemoryTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_inactiveModePoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "inactiveModePoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_killReachDistance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "killReachDistance");
+	private static readonly System.IntPtr NativeFieldInfoPtr_killStateName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "killStateName");
+	private static readonly System.IntPtr NativeFieldInfoPtr_maxActivateTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "maxActivateTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_minActivateTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "minActivateTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_minPlayerDistanceForStalkInZone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "minPlayerDistanceForStalkInZone");
+	private static readonly System.IntPtr NativeFieldInfoPtr_multiAimRig = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "multiAimRig");
+	private static readonly System.IntPtr NativeFieldInfoPtr_poseAnimations = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "poseAnimations");
+	private static readonly System.IntPtr NativeFieldInfoPtr_stalkPoints = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "stalkPoints");
+	private static readonly System.IntPtr NativeFieldInfoPtr_stalkReachDistance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "stalkReachDistance");
+	private static readonly System.IntPtr NativeFieldInfoPtr_stareAngleThreshold = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "stareAngleThreshold");
+	private static readonly System.IntPtr NativeFieldInfoPtr_stareTriggerTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "stareTriggerTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_unlitVisionDistanceMultiplier = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "unlitVisionDistanceMultiplier");
+	private static readonly System.IntPtr NativeFieldInfoPtr_unreachableWaitTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "unreachableWaitTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_zoneActiveDuration = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "zoneActiveDuration");
+	private static readonly System.IntPtr NativeFieldInfoPtr_zoneCheckInterval = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "zoneCheckInterval");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcReturnToStalk__Vector3__Quaternion__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcReturnToStalk__Vector3__Quaternion__Int32", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcSetStalkPoint__Vector3__Quaternion__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcSetStalkPoint__Vector3__Quaternion__Int32", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+
 	/// <summary>
 	/// Wraps an existing native object. The pointer must refer to a live native LurkerAI, because
 	/// every accessor reads at an offset from it.

@@ -34,7 +34,7 @@ public class MeshDecimatorUnityEngineAPI : Il2CppSystem.Object
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(mesh);
 		// The method is static, so the instance argument is zero and the argument array is just
 		// the address of the single pointer local.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MeshDecimatorUnityEngineAPI.NativeMethodInfoPtr_Mesh2DecMesh_Public_Static_Mesh_Mesh_0, IntPtr.Zero, (void**)(&intPtr), ref ex);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MeshDecimatorUnityEngineAPI.NativeMethodInfoPtr_Mesh2DecMesh_Public_Static_Mesh_Mesh_0, IntPtr.Zero, (void**)(&intPtr), out ex);
 		// This check runs before the result is read. A failing call then surfaces as a managed
 		// exception rather than as a zero or garbage result.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -48,7 +48,7 @@ public class MeshDecimatorUnityEngineAPI : Il2CppSystem.Object
 	public unsafe MeshDecimatorUnityEngineAPI() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MeshDecimatorUnityEngineAPI>.NativeClassPtr))
 	{
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(MeshDecimatorUnityEngineAPI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(MeshDecimatorUnityEngineAPI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -313,7 +313,7 @@ public class MeshDecimatorUnityEngineAPI : Il2CppSystem.Object
 		public unsafe __c() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MeshDecimatorUnityEngineAPI.__c>.NativeClassPtr))
 		{
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MeshDecimatorUnityEngineAPI.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(MeshDecimatorUnityEngineAPI.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 

@@ -7,6 +7,43 @@ using UnityEngine;
 
 public partial class MothAI : BaseAIEntity
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_DiveInFlySpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "DiveInFlySpeed");
+	private static readonly System.IntPtr NativeFieldInfoPtr_animator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "animator");
+	private static readonly System.IntPtr NativeFieldInfoPtr_attackArea = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "attackArea");
+	private static readonly System.IntPtr NativeFieldInfoPtr_attackDistance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "attackDistance");
+	private static readonly System.IntPtr NativeFieldInfoPtr_behaviourType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "behaviourType");
+	private static readonly System.IntPtr NativeFieldInfoPtr_chestJoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "chestJoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_damage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "damage");
+	private static readonly System.IntPtr NativeFieldInfoPtr_flyingRoute = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "flyingRoute");
+	private static readonly System.IntPtr NativeFieldInfoPtr_landingWaypoints = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "landingWaypoints");
+	private static readonly System.IntPtr NativeFieldInfoPtr_maxActionIdleTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "maxActionIdleTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_maxDistractionTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "maxDistractionTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_maxIdleTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "maxIdleTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_minActionIdleTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "minActionIdleTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_minDistractionTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "minDistractionTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_minIdleTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "minIdleTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_mothBody = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "mothBody");
+	private static readonly System.IntPtr NativeFieldInfoPtr_searchHoverTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "searchHoverTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_startState = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "startState");
+	private static readonly System.IntPtr NativeFieldInfoPtr_stuntTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "stuntTime");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcAttackRecepcionist_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcAttackRecepcionist", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcAttack_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcAttack", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcMoth_F_Attack_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcMoth_F_Attack", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcPerformDistraction_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcPerformDistraction", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcPlayIdleAnim__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcPlayIdleAnim__Int32", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_RpcAttackRecepcionist_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_RpcAttackRecepcionist", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_RpcAttack_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_RpcAttack", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_RpcMoth_F_Attack_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_RpcMoth_F_Attack", "System.Void");
+
+	/// <summary>The native class, by name: field initializers of every piece run before the static constructor.</summary>
+	private static System.IntPtr NativeClass() => Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MothAI");
+
+	static MothAI()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<MothAI>.NativeClassPtr = NativeClass();
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 245827, XrefRangeEnd = 245842, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void InvokeUserCode_RpcPerformDistraction(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
@@ -20,7 +57,7 @@ public partial class MothAI : BaseAIEntity
 		IntPtr exception = IntPtr.Zero;
 		// Static native method, so the instance argument is IntPtr.Zero; any managed exception
 		// surfaces only through the exception out-pointer, not as a thrown error.
-		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_InvokeUserCode_RpcPerformDistraction_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_InvokeUserCode_RpcPerformDistraction_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)arguments, out exception);
 		// Rethrows a native exception as a managed one; skipping this would let a failed RPC
 		// handler pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -35,7 +72,7 @@ public partial class MothAI : BaseAIEntity
 		// Parameterless instance call: the argument array is null and the instance pointer must be
 		// non-null, so calling this on a collected or null wrapper throws before reaching native
 		// code.
-		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_UserCode_RpcMoth_F_Attack_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_UserCode_RpcMoth_F_Attack_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -50,7 +87,7 @@ public partial class MothAI : BaseAIEntity
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
 		arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_InvokeUserCode_RpcMoth_F_Attack_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_InvokeUserCode_RpcMoth_F_Attack_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -65,7 +102,7 @@ public partial class MothAI : BaseAIEntity
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
 		arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_InvokeUserCode_RpcPlayIdleAnim__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_InvokeUserCode_RpcPlayIdleAnim__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -75,7 +112,7 @@ public partial class MothAI : BaseAIEntity
 	{
 		// Instance call with no arguments, same exception handling as the other UserCode wrappers.
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_UserCode_RpcAttack_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_UserCode_RpcAttack_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -89,7 +126,7 @@ public partial class MothAI : BaseAIEntity
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
 		arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_InvokeUserCode_RpcAttack_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_InvokeUserCode_RpcAttack_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -100,7 +137,7 @@ public partial class MothAI : BaseAIEntity
 		// Instance call with no arguments; a null this fails in Il2CppObjectBaseToPtrNotNull
 		// before the native invoke.
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_UserCode_RpcAttackRecepcionist_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_UserCode_RpcAttackRecepcionist_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -114,7 +151,7 @@ public partial class MothAI : BaseAIEntity
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
 		arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_InvokeUserCode_RpcAttackRecepcionist_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MothAI.NativeMethodInfoPtr_InvokeUserCode_RpcAttackRecepcionist_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -12,6 +12,36 @@ using UnityEngine;
 using UnityEngine.Events;
 
 public partial class MothAI : BaseAIEntity {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_alwaysFlying = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "alwaysFlying");
+	private static readonly System.IntPtr NativeFieldInfoPtr_alwaysWarnPlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "alwaysWarnPlayer");
+	private static readonly System.IntPtr NativeFieldInfoPtr_attackAreaCenter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "attackAreaCenter");
+	private static readonly System.IntPtr NativeFieldInfoPtr_attackSound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "attackSound");
+	private static readonly System.IntPtr NativeFieldInfoPtr_audioPlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "audioPlayer");
+	private static readonly System.IntPtr NativeFieldInfoPtr_canAttackRecepcionist = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "canAttackRecepcionist");
+	private static readonly System.IntPtr NativeFieldInfoPtr_distractionSound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "distractionSound");
+	private static readonly System.IntPtr NativeFieldInfoPtr_diveAttackDistance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "diveAttackDistance");
+	private static readonly System.IntPtr NativeFieldInfoPtr_fastAttackDisabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "fastAttackDisabled");
+	private static readonly System.IntPtr NativeFieldInfoPtr_fastAttackSound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "fastAttackSound");
+	private static readonly System.IntPtr NativeFieldInfoPtr_flapVolume = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "flapVolume");
+	private static readonly System.IntPtr NativeFieldInfoPtr_flyHeight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "flyHeight");
+	private static readonly System.IntPtr NativeFieldInfoPtr_flySfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "flySfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_idleSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "idleSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_AnimSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_AnimSpeed");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_IdleActionTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_IdleActionTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_IdleTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_IdleTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_Landed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_Landed");
+	private static readonly System.IntPtr NativeFieldInfoPtr_networkAnimator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "networkAnimator");
+	private static readonly System.IntPtr NativeFieldInfoPtr_pathfinder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "pathfinder");
+	private static readonly System.IntPtr NativeFieldInfoPtr_playerCollisions = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "playerCollisions");
+	private static readonly System.IntPtr NativeFieldInfoPtr_playersInContact = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "playersInContact");
+	private static readonly System.IntPtr NativeFieldInfoPtr_recepcionistPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "recepcionistPoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_stuntSound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "stuntSound");
+	private static readonly System.IntPtr NativeFieldInfoPtr_targetRecepcionist = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "targetRecepcionist");
+	private static readonly System.IntPtr NativeFieldInfoPtr_useRandomLandingPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "useRandomLandingPoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_verticalFly = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "verticalFly");
+	private static readonly System.IntPtr NativeFieldInfoPtr_warnSound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "warnSound");
+
 	/// <summary>
 	/// The vector is read and written by value. Changing a component of the returned copy does not
 	/// change the native field, so assign the whole vector back.

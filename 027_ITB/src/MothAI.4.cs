@@ -6,6 +6,26 @@ using UnityEngine;
 
 public partial class MothAI : BaseAIEntity
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_BlindingAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "BlindingAction");
+	private static readonly System.IntPtr NativeFieldInfoPtr_DistractionAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "DistractionAction");
+	private static readonly System.IntPtr NativeFieldInfoPtr_FastAttackAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "FastAttackAction");
+	private static readonly System.IntPtr NativeFieldInfoPtr_KillAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "KillAction");
+	private static readonly System.IntPtr NativeFieldInfoPtr_LandingAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "LandingAction");
+	private static readonly System.IntPtr NativeFieldInfoPtr_PerformingBlind = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "PerformingBlind");
+	private static readonly System.IntPtr NativeFieldInfoPtr_PerformingDistraction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "PerformingDistraction");
+	private static readonly System.IntPtr NativeFieldInfoPtr_PerformingFastAttack = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "PerformingFastAttack");
+	private static readonly System.IntPtr NativeFieldInfoPtr_PerformingKill = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "PerformingKill");
+	private static readonly System.IntPtr NativeFieldInfoPtr_PerformingLand = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "PerformingLand");
+	private static readonly System.IntPtr NativeFieldInfoPtr_PerformingRecepcionistAttackAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "PerformingRecepcionistAttackAction");
+	private static readonly System.IntPtr NativeFieldInfoPtr_PerformingWarn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "PerformingWarn");
+	private static readonly System.IntPtr NativeFieldInfoPtr_RecepcionistAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "RecepcionistAction");
+	private static readonly System.IntPtr NativeFieldInfoPtr_WarnAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "WarnAction");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_BlindThreshold = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_BlindThreshold");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_DistractionThreshold = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_DistractionThreshold");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_FlyingRouteWaypointIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_FlyingRouteWaypointIndex");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_SearchHoverTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_SearchHoverTime");
+
     public unsafe float m_BlindThreshold
     {
         // Each access looks up the field offset at runtime and reads straight from native object

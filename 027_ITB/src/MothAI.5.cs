@@ -20,6 +20,22 @@ public partial class MothAI : BaseAIEntity
     {
         public sealed partial class ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiVeSiObObUnique : Il2CppSystem.Object
         {
+        	// Field and method handles this piece reads, bound by name on the native class.
+        	private static readonly System.IntPtr NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<>1__state");
+        	private static readonly System.IntPtr NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<>2__current");
+        	private static readonly System.IntPtr NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<>4__this");
+        	private static readonly System.IntPtr NativeFieldInfoPtr__distractionTime_5__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<distractionTime>5__3");
+        	private static readonly System.IntPtr NativeFieldInfoPtr__originalPosition_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<originalPosition>5__4");
+        	private static readonly System.IntPtr NativeFieldInfoPtr__t_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<t>5__2");
+
+        	/// <summary>The native class, by name: field initializers of every piece run before the static constructor.</summary>
+        	private static System.IntPtr NativeClass() => Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::MothAI.__c__DisplayClass86_0>.NativeClassPtr, "ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiVeSiObObUnique");
+
+        	static ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiVeSiObObUnique()
+        	{
+        		Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiVeSiObObUnique>.NativeClassPtr = NativeClass();
+        	}
+
             /// <summary>
             /// Iterator state of the generated enumerator, stored in the native object at the
             /// offset looked up from its field info, so every read and write goes straight to

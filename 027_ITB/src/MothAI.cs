@@ -5,6 +5,35 @@ using UnityEngine;
 
 public partial class MothAI : BaseAIEntity
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeMethodInfoPtr_ControlCaveBehaviourState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ControlCaveBehaviourState", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_ControlState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ControlState", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_ForceStopBlind_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ForceStopBlind", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_ForceStopDistraction_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ForceStopDistraction", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_ForceStopFastAttack_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ForceStopFastAttack", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_ForceStopLanding_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ForceStopLanding", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_ForceStopWarn_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ForceStopWarn", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_KillPlayer_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "KillPlayer", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Land_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Land", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_PerformBlindAction_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "PerformBlindAction", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_PerformDistraction_Public_Void_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "PerformDistraction", "System.Void", "Transform");
+	private static readonly System.IntPtr NativeMethodInfoPtr_PerformFlyTurbulence_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "PerformFlyTurbulence", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_PerformInDiveAttack_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "PerformInDiveAttack", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_PostDistractionCheck_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "PostDistractionCheck", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcAttack_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcAttack", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcMoth_F_Attack_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcMoth_F_Attack", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcPerformBlindAction_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcPerformBlindAction", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcPerformDistraction_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcPerformDistraction", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcWarnPlayer_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcWarnPlayer", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetFlyRoute_Public_Void_WaypointTransformRoute_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "SetFlyRoute", "System.Void", "WaypointTransformRoute");
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetTargetRecepcionist_Public_Void_RecepcionistAI_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "SetTargetRecepcionist", "System.Void", "RecepcionistAI", "Transform");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Start", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateAnimations_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UpdateAnimations", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Update", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_WarnPlayer_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "WarnPlayer", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_CanPursuitRecepcionist_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_CanPursuitRecepcionist", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_HasRecepcionistTarget_Private_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_HasRecepcionistTarget", "System.Boolean");
+
 	/// <summary>
 	/// This property is read-only and is evaluated fresh in native code on every access. Nothing is
 	/// cached on the managed side.

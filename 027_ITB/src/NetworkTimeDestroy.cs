@@ -79,7 +79,7 @@ public class NetworkTimeDestroy : NetworkBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// The method takes no arguments, so the argument array is null. Any native exception comes
 		// back through the out pointer instead of being thrown here.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, target, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, target, null, out exception);
 		// Turns a non-zero native exception into a managed throw, so callers never receive a
 		// result from a failed call.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

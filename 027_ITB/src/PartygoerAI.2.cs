@@ -13,6 +13,87 @@ using String = Il2CppSystem.String;
 
 public partial class PartygoerAI : BaseAIEntity
 {
+	// Field and method handles this piece reads, bound in the static constructor.
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_IsHidden;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_PartygoerType;
+	private static readonly System.IntPtr NativeFieldInfoPtr_animator;
+	private static readonly System.IntPtr NativeFieldInfoPtr_attackDistance;
+	private static readonly System.IntPtr NativeFieldInfoPtr_attackSound;
+	private static readonly System.IntPtr NativeFieldInfoPtr_balloonEnemyPrefab;
+	private static readonly System.IntPtr NativeFieldInfoPtr_balloonsGroup;
+	private static readonly System.IntPtr NativeFieldInfoPtr_canParalizePlayer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_candle;
+	private static readonly System.IntPtr NativeFieldInfoPtr_fadeMaterial;
+	private static readonly System.IntPtr NativeFieldInfoPtr_fadeSpeed;
+	private static readonly System.IntPtr NativeFieldInfoPtr_footstepsSource;
+	private static readonly System.IntPtr NativeFieldInfoPtr_idleTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_Audio;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_Breathing;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_Collider;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_IdleTimer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_IsHidden;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_PartygoerType;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_PursuitToAttack;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_Sleeping;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_SpawnedBalloon;
+	private static readonly System.IntPtr NativeFieldInfoPtr_mesh;
+	private static readonly System.IntPtr NativeFieldInfoPtr_opaqueMaterial;
+	private static readonly System.IntPtr NativeFieldInfoPtr_pathfinder;
+	private static readonly System.IntPtr NativeFieldInfoPtr_pursuitSfx;
+	private static readonly System.IntPtr NativeFieldInfoPtr_route;
+	private static readonly System.IntPtr NativeFieldInfoPtr_stalkDistance;
+	private static readonly System.IntPtr NativeFieldInfoPtr_stopDistance;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Appear_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ControlFunnyState_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ControlInvisibleState_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ControlState_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Dissapear_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcAttack_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcStartPursuit_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_TargetParalize__NetworkConnection_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LookForTarget_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_3;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDestinationUpdate_Protected_Virtual_Void_Vector3_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnTypeChange_Private_Void_PartygoerType_PartygoerType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnVisibilityChanged_Private_Void_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ParalizeTarget_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PerformStartPursuitSignal_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Pursuit_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcAttack_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcStartPursuit_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetSpeed_Private_Void_SpeedMode_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetToSleep_Public_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetType_Public_Void_PartygoerType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SpawnBalloon_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SwitchVisibility_Public_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TargetParalize_Private_Void_NetworkConnection_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_RpcAttack_Protected_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_RpcStartPursuit_Protected_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_TargetParalize__NetworkConnection_Protected_Void_NetworkConnection_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__Attack_b__39_1_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__Attack_b__39_2_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__Attack_b__39_3_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsHidden_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_Breathing_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_IsHidden_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_PartygoerType_Public_get_PartygoerType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_Sleeping_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Networkm_Breathing_Public_set_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Networkm_IsHidden_Public_set_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Networkm_PartygoerType_Public_set_Void_PartygoerType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Networkm_Sleeping_Public_set_Void_Boolean_0;
+
 	/// <summary>
 	/// Calls the native getter instead of reading m_IsHidden directly, so any logic inside the
 	/// getter still runs. A native exception surfaces as a managed exception before the result is

@@ -15,6 +15,18 @@ public partial class PartygoerAI : BaseAIEntity
 {
     public sealed partial class ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPaCoVoObMoInVoBo0 : Il2CppSystem.Object
     {
+    	// Field and method handles this piece reads, bound by name on the native class.
+    	private static readonly System.IntPtr NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<>4__this");
+    	private static readonly System.IntPtr NativeFieldInfoPtr__fadeColor_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<fadeColor>5__2");
+
+    	/// <summary>The native class, by name: field initializers of every piece run before the static constructor.</summary>
+    	private static System.IntPtr NativeClass() => Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::PartygoerAI>.NativeClassPtr, "ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPaCoVoObMoInVoBo0");
+
+    	static ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPaCoVoObMoInVoBo0()
+    	{
+    		Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPaCoVoObMoInVoBo0>.NativeClassPtr = NativeClass();
+    	}
+
         /// <summary>
         /// Reference to the owning PartygoerAI, held in the native field named "&lt;&gt;4__this".
         /// </summary>

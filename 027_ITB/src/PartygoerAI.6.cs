@@ -13,6 +13,17 @@ public partial class PartygoerAI : BaseAIEntity
 
     public sealed partial class ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPaVoObMoInVoBoOb1 : Il2CppSystem.Object
     {
+    	// Field and method handles this piece reads, bound by name on the native class.
+    	private static readonly System.IntPtr NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<>4__this");
+
+    	/// <summary>The native class, by name: field initializers of every piece run before the static constructor.</summary>
+    	private static System.IntPtr NativeClass() => Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::PartygoerAI>.NativeClassPtr, "ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPaVoObMoInVoBoOb1");
+
+    	static ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPaVoObMoInVoBoOb1()
+    	{
+    		Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPaVoObMoInVoBoOb1>.NativeClassPtr = NativeClass();
+    	}
+
         public unsafe PartygoerAI __4__this
         {
             get

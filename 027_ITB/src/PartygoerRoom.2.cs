@@ -5,6 +5,43 @@ using Mirror;
 
 public partial class PartygoerRoom : NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeMethodInfoPtr_ClearSpawnedButtons_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ClearSpawnedButtons", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_DestroyAllCandles_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "DestroyAllCandles", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_DestroyAllGifts_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "DestroyAllGifts", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_DestroyButtons_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "DestroyButtons", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_EndPartyGames_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "EndPartyGames", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_FadeDecal_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "FadeDecal", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Method", "IEnumerator", "PDM");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Method", "IEnumerator", "PDM");
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "OnDrawGizmosSelected", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "OnDrawGizmos", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnGiftOpen_Public_Void_Giftbox_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "OnGiftOpen", "System.Void", "Giftbox");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcDestroyButtons_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcDestroyButtons", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcEndGameSfx_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcEndGameSfx", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcSpawnBalloons_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcSpawnBalloons", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcStartParty_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcStartParty", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcStartSeekSfx_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcStartSeekSfx", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_ServerOnCakeExplode_Public_Void_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ServerOnCakeExplode", "System.Void", "GameObject");
+	private static readonly System.IntPtr NativeMethodInfoPtr_ServerSpawnCandles_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ServerSpawnCandles", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_SpawnBalloons_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "SpawnBalloons", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_SpawnButtons_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "SpawnButtons", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_SpawnGifts_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "SpawnGifts", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_SpawnHideLockers_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "SpawnHideLockers", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_SpawnPartygoer_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "SpawnPartygoer", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_StartBlowCandlesGame_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "StartBlowCandlesGame", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_StartHideSeekGame_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "StartHideSeekGame", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_StartPartyGames_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "StartPartyGames", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, ".ctor", "System.Void");
+
+	/// <summary>The native class, by name: field initializers of every piece run before the static constructor.</summary>
+	private static System.IntPtr NativeClass() => Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PartygoerRoom");
+
+	static PartygoerRoom()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<PartygoerRoom>.NativeClassPtr = NativeClass();
+	}
+
     /// <summary>
     /// Native methods that take no arguments pass null for the argument array; the returned pointer
     /// is unused because the native method returns void.

@@ -8,6 +8,31 @@ using UnityEngine;
 
 public partial class PartygoerRoom : NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcDestroyButtons_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcDestroyButtons", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcEndGameSfx_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcEndGameSfx", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcRingGift__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcRingGift__Vector3", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcSpawnBalloons_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcSpawnBalloons", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcStartSeekSfx_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcStartSeekSfx", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Method", "IEnumerator", "PDM");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Method", "IEnumerator", "PDM");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Method", "IEnumerator", "PDM");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_RpcDestroyButtons_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_RpcDestroyButtons", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_RpcEndGameSfx_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_RpcEndGameSfx", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_RpcSpawnBalloons_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_RpcSpawnBalloons", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_RpcStartSeekSfx_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_RpcStartSeekSfx", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Weaved", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr__StartHideSeekGame_b__159_1_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "<StartHideSeekGame>b__159_1", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_CurrentGame_Public_get_PartygoerGame_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_Networkm_CurrentGame", "PartygoerGame");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_EntraceClosed_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_Networkm_EntraceClosed", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_HideWallsActive_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_Networkm_HideWallsActive", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_InvisibleWallsActive_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_Networkm_InvisibleWallsActive", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_LightsRed_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_Networkm_LightsRed", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_RoomLightsOff_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_Networkm_RoomLightsOff", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_ShowExit_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_Networkm_ShowExit", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_WaitingToPlayersZone_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_Networkm_WaitingToPlayersZone", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworktimeStatus_Public_get_PartyGameTimeStatus_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_NetworktimeStatus", "PartyGameTimeStatus");
+
 	/// <summary>
 	/// Starts or returns a native coroutine; the caller must drive it, for example with
 	/// StartCoroutine.

@@ -9,6 +9,32 @@ using UnityEngine.Rendering.HighDefinition;
 
 public partial class PartygoerRoom : NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_balloonPrefab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "balloonPrefab");
+	private static readonly System.IntPtr NativeFieldInfoPtr_balloonSessions = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "balloonSessions");
+	private static readonly System.IntPtr NativeFieldInfoPtr_balloonSpawnTreshold = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "balloonSpawnTreshold");
+	private static readonly System.IntPtr NativeFieldInfoPtr_balloonsTextOffset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "balloonsTextOffset");
+	private static readonly System.IntPtr NativeFieldInfoPtr_buttonPrefab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "buttonPrefab");
+	private static readonly System.IntPtr NativeFieldInfoPtr_buttonsPositions = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "buttonsPositions");
+	private static readonly System.IntPtr NativeFieldInfoPtr_decalFadeSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "decalFadeSpeed");
+	private static readonly System.IntPtr NativeFieldInfoPtr_firstGame = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "firstGame");
+	private static readonly System.IntPtr NativeFieldInfoPtr_gameDecal = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "gameDecal");
+	private static readonly System.IntPtr NativeFieldInfoPtr_hideTextOffset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "hideTextOffset");
+	private static readonly System.IntPtr NativeFieldInfoPtr_labrynthTextOffset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "labrynthTextOffset");
+	private static readonly System.IntPtr NativeFieldInfoPtr_letsPlayDecal = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "letsPlayDecal");
+	private static readonly System.IntPtr NativeFieldInfoPtr_partygoeRoute = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "partygoeRoute");
+	private static readonly System.IntPtr NativeFieldInfoPtr_partygoerPrefab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "partygoerPrefab");
+	private static readonly System.IntPtr NativeFieldInfoPtr_playRadioOnDanger = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "playRadioOnDanger");
+	private static readonly System.IntPtr NativeFieldInfoPtr_roomCenter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "roomCenter");
+	private static readonly System.IntPtr NativeFieldInfoPtr_roomReflection = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "roomReflection");
+	private static readonly System.IntPtr NativeFieldInfoPtr_roomSize = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "roomSize");
+	private static readonly System.IntPtr NativeFieldInfoPtr_turnOffLightsOnStart = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "turnOffLightsOnStart");
+	private static readonly System.IntPtr NativeFieldInfoPtr_wallEntrace = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "wallEntrace");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcShowGiftsCount__Int32__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcShowGiftsCount__Int32__Int32", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcSpawnLocker__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcSpawnLocker__Vector3", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcStartParty_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcStartParty", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_RpcStartParty_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_RpcStartParty", "System.Void");
+
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 261856, XrefRangeStart = 261839, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_RpcSpawnLocker__Vector3(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)

@@ -10,6 +10,33 @@ using UnityEngine.Events;
 
 public partial class PartygoerRoom : NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_balloonTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "balloonTimer");
+	private static readonly System.IntPtr NativeFieldInfoPtr_balloonsSpawnSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "balloonsSpawnSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_blowCakeTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "blowCakeTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_cakeArrowDecals = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "cakeArrowDecals");
+	private static readonly System.IntPtr NativeFieldInfoPtr_candle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "candle");
+	private static readonly System.IntPtr NativeFieldInfoPtr_candleSpawnTreshold = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "candleSpawnTreshold");
+	private static readonly System.IntPtr NativeFieldInfoPtr_candlesStateMusic = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "candlesStateMusic");
+	private static readonly System.IntPtr NativeFieldInfoPtr_clockRing = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "clockRing");
+	private static readonly System.IntPtr NativeFieldInfoPtr_clockTimeAudio = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "clockTimeAudio");
+	private static readonly System.IntPtr NativeFieldInfoPtr_cornerSpawnpoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "cornerSpawnpoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_exitSearchTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "exitSearchTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_fastTictoc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "fastTictoc");
+	private static readonly System.IntPtr NativeFieldInfoPtr_gameStartSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "gameStartSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_giftRingSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "giftRingSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_lightsChangeSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "lightsChangeSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_lightsOffSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "lightsOffSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_BallonsGoingToDamage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_BallonsGoingToDamage");
+	private static readonly System.IntPtr NativeFieldInfoPtr_mazeStateMusic = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "mazeStateMusic");
+	private static readonly System.IntPtr NativeFieldInfoPtr_nextBallonSpawnTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "nextBallonSpawnTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_onPuzzleFinished = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "onPuzzleFinished");
+	private static readonly System.IntPtr NativeFieldInfoPtr_partygoerWakeTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "partygoerWakeTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_radioMusic = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "radioMusic");
+	private static readonly System.IntPtr NativeFieldInfoPtr_secretDoor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "secretDoor");
+	private static readonly System.IntPtr NativeFieldInfoPtr_slowTictoc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "slowTictoc");
+	private static readonly System.IntPtr NativeFieldInfoPtr_startSeekSound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "startSeekSound");
+
 	/// <summary>
 	/// Every property in this class has the same shape. Reference types use the pooled getter and
 	/// the barrier setter, floats use a direct store, and the bool uses a byte store. A new field

@@ -7,6 +7,42 @@ using UnityEngine;
 
 public unsafe partial class PartygoerRoom : NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_DroppedCakeKey = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "DroppedCakeKey");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_BlowGameStarted = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_BlowGameStarted");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_BlowTimeCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_BlowTimeCounter");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_CakeExploded = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_CakeExploded");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_CandleSpawnTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_CandleSpawnTimer");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_CurrentBalloonSession = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_CurrentBalloonSession");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_CurrentBlowCandleSession = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_CurrentBlowCandleSession");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_CurrentGame = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_CurrentGame");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_CurrentGiftSession = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_CurrentGiftSession");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_CurrentHideRound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_CurrentHideRound");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_DecalFading = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_DecalFading");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_DestroyingLockers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_DestroyingLockers");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_EntraceClosed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_EntraceClosed");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_GiftRingTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_GiftRingTimer");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_GiftsSearchTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_GiftsSearchTimer");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_GiftsSpawnTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_GiftsSpawnTimer");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_HideSeekStarted = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_HideSeekStarted");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_HideTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_HideTimer");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_HideWallsActive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_HideWallsActive");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_InvisibleWallsActive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_InvisibleWallsActive");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_LightsRed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_LightsRed");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_NextGiftRingTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_NextGiftRingTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_PartygoerSearching = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_PartygoerSearching");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_PartygoerTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_PartygoerTimer");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_RoomBounds = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_RoomBounds");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_RoomLightsOff = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_RoomLightsOff");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_ShowExit = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_ShowExit");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_WaitingToCakeCandles = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_WaitingToCakeCandles");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_WaitingToGameStart = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_WaitingToGameStart");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_WaitingToNextBalloonsRound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_WaitingToNextBalloonsRound");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_WaitingToPlayersZone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_WaitingToPlayersZone");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_WaitingToWalls = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_WaitingToWalls");
+	private static readonly System.IntPtr NativeFieldInfoPtr_partygoerWaked = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "partygoerWaked");
+	private static readonly System.IntPtr NativeFieldInfoPtr_timeStatus = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "timeStatus");
+
 	/// <summary>
 	/// Every accessor here finds the native field by adding the field's offset to the object's
 	/// native base address on each call. Each access therefore needs the object to still be alive

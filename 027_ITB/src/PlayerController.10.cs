@@ -6,6 +6,19 @@ public partial class PlayerController : BasePlayerController
 {
 	public sealed partial class __c__DisplayClass145_0 : Il2CppSystem.Object
 	{
+		// Field and method handles this piece reads, bound by name on the native class.
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<>4__this");
+		private static readonly System.IntPtr NativeFieldInfoPtr_hidePlace = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "hidePlace");
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnHideInObject_b__2_Internal_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "<OnHideInObject>b__2", "System.Boolean");
+
+		/// <summary>The native class, by name: field initializers of every piece run before the static constructor.</summary>
+		private static System.IntPtr NativeClass() => Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::PlayerController>.NativeClassPtr, "<>c__DisplayClass145_0");
+
+		static __c__DisplayClass145_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass145_0>.NativeClassPtr = NativeClass();
+		}
+
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289935, XrefRangeEnd = 289937, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _OnHideInObject_b__2()

@@ -8,6 +8,28 @@ public partial class PlayerController : BasePlayerController
 {
     public sealed partial class __HoundStareCleanupRoutine_d__220 : global::Il2CppSystem.Object
     {
+    	// Field and method handles this piece reads, bound by name on the native class.
+    	private static readonly System.IntPtr NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<>1__state");
+    	private static readonly System.IntPtr NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<>2__current");
+    	private static readonly System.IntPtr NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<>4__this");
+    	private static readonly System.IntPtr NativeFieldInfoPtr__baseFov_5__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<baseFov>5__3");
+    	private static readonly System.IntPtr NativeFieldInfoPtr__cam_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<cam>5__2");
+    	private static readonly System.IntPtr NativeFieldInfoPtr__startFov_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<startFov>5__4");
+    	private static readonly System.IntPtr NativeFieldInfoPtr__t_5__5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<t>5__5");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_fadeOutTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "fadeOutTime");
+    	private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "MoveNext", "System.Boolean");
+    	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "System_Collections_Generic_IEnumerator_System_Object__get_Current", "System.Object");
+    	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "System_Collections_IEnumerator_Reset", "System.Void");
+    	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "System_Collections_IEnumerator_get_Current", "System.Object");
+
+    	/// <summary>The native class, by name: field initializers of every piece run before the static constructor.</summary>
+    	private static System.IntPtr NativeClass() => Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::PlayerController>.NativeClassPtr, "<_HoundStareCleanupRoutine>d__220");
+
+    	static __HoundStareCleanupRoutine_d__220()
+    	{
+    		Il2CppInterop.Runtime.Il2CppClassPointerStore<__HoundStareCleanupRoutine_d__220>.NativeClassPtr = NativeClass();
+    	}
+
         /// <summary>
         /// Bridges the compiled routine that eases the camera's field of view back after a
         /// stare-down; every member forwards to the native object, so no easing logic runs on the

@@ -18,6 +18,41 @@ using UnityEngine;
 
 public partial class PlayerController : BasePlayerController
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeMethodInfoPtr_ApplyGravity_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ApplyGravity", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckForWrongRotation_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "CheckForWrongRotation", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_ClimbRope_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ClimbRope", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_CmdPlayInstantAnim_Private_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "CmdPlayInstantAnim", "System.Void", "System.String");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Dive_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Dive", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetFinalMoveDirection_Private_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "GetFinalMoveDirection", "Vector3");
+	private static readonly System.IntPtr NativeMethodInfoPtr_JumpCheck_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "JumpCheck", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_MoveArms_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "MoveArms", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_MoveInZipline_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "MoveInZipline", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnHideInObject_Protected_Virtual_Void_PlayerHiderProp_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "OnHideInObject", "System.Void", "PlayerHiderProp");
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnInteractWithObject_Protected_Virtual_Void_InteractableProp_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "OnInteractWithObject", "System.Void", "InteractableProp");
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnStopHidding_Protected_Virtual_Void_PlayerHiderProp_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "OnStopHidding", "System.Void", "PlayerHiderProp");
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnStopInteracting_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "OnStopInteracting", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_PlayBreathingSound_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "PlayBreathingSound", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_PlayLoopFootstepSfx_Private_Void_AudioClip_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "PlayLoopFootstepSfx", "System.Void", "AudioClip");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcPlayInstantAnim_Private_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcPlayInstantAnim", "System.Void", "System.String");
+	private static readonly System.IntPtr NativeMethodInfoPtr_StairsClimbMove_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "StairsClimbMove", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_StartDiving_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "StartDiving", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_StopAnimationEmote_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "StopAnimationEmote", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_StopBreathingSound_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "StopBreathingSound", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_StopDiving_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "StopDiving", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_StopLoopFootstepSound_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "StopLoopFootstepSound", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Swim_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Swim", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateLookRotation_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UpdateLookRotation", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateMoveDirection_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UpdateMoveDirection", "System.Void");
+
+	/// <summary>The native class, by name: field initializers of every piece run before the static constructor.</summary>
+	private static System.IntPtr NativeClass() => Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerController");
+
+	static PlayerController()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr = NativeClass();
+	}
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 291147, XrefRangeEnd = 291184, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void StairsClimbMove()

@@ -5,6 +5,30 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
 public partial class PlayerController : BasePlayerController {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdJump_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_CmdJump", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayInstantAnim__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_CmdPlayInstantAnim__String", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcJump_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcJump", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcPlayInstantAnim__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_RpcPlayInstantAnim__String", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_TargetPerformCameraFollow__NetworkConnection__NetworkIdentity__Single_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_TargetPerformCameraFollow__NetworkConnection__NetworkIdentity__Single", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_CrouchState_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Method", "CrouchState");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Method", "IEnumerator", "PDM");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Method", "IEnumerator", "PDM");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Method", "IEnumerator", "PDM");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Method", "IEnumerator", "PDM");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Method", "IEnumerator", "System.String");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_CmdJump_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_CmdJump", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_CmdPlayInstantAnim__String_Protected_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_CmdPlayInstantAnim__String", "System.Void", "System.String");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_RpcJump_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_RpcJump", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_RpcPlayInstantAnim__String_Protected_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_RpcPlayInstantAnim__String", "System.Void", "System.String");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Weaved", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr__PerformReviveAnimation_b__167_1_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "<PerformReviveAnimation>b__167_1", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr__PerformReviveAnimation_b__167_2_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "<PerformReviveAnimation>b__167_2", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr__RpcPerformVomitAction_b__200_1_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "<RpcPerformVomitAction>b__200_1", "System.Boolean");
+	private static readonly System.IntPtr NativeMethodInfoPtr__TryFadeForRespawn_b__166_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "<TryFadeForRespawn>b__166_0", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_SnowAmount_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_Networkm_SnowAmount", "System.Single");
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkm_SnowFreezed_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "get_Networkm_SnowFreezed", "System.Boolean");
+
 	public unsafe Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_PDM_0()
 	{
 		IntPtr intPtr;

@@ -7,6 +7,35 @@ using UnityEngine.InputSystem;
 
 public partial class PlayerController : BasePlayerController
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr__ControllerDisabled_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<ControllerDisabled>k__BackingField");
+	private static readonly System.IntPtr NativeFieldInfoPtr__FreezeReleaseTreshold_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<FreezeReleaseTreshold>k__BackingField");
+	private static readonly System.IntPtr NativeFieldInfoPtr__IsMoving_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<IsMoving>k__BackingField");
+	private static readonly System.IntPtr NativeFieldInfoPtr_breathingSoundSource = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "breathingSoundSource");
+	private static readonly System.IntPtr NativeFieldInfoPtr_cameraBodyAttachPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "cameraBodyAttachPoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_cameraDiePoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "cameraDiePoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_characterSoundSource = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "characterSoundSource");
+	private static readonly System.IntPtr NativeFieldInfoPtr_climbingStairsSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "climbingStairsSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_crawlingSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "crawlingSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_def_ControllerCenter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "def_ControllerCenter");
+	private static readonly System.IntPtr NativeFieldInfoPtr_def_ControllerHeight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "def_ControllerHeight");
+	private static readonly System.IntPtr NativeFieldInfoPtr_houndStareShakeFrequency = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "houndStareShakeFrequency");
+	private static readonly System.IntPtr NativeFieldInfoPtr_houndStareShakePitch = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "houndStareShakePitch");
+	private static readonly System.IntPtr NativeFieldInfoPtr_houndStareShakeYaw = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "houndStareShakeYaw");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_FullBodySnowMesh = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_FullBodySnowMesh");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_LMB_Action = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_LMB_Action");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_LastWaterSplashTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_LastWaterSplashTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_RMB_Action = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_RMB_Action");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_SnowAmount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_SnowAmount");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_SnowFreezed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_SnowFreezed");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_SnowMeshes = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_SnowMeshes");
+	private static readonly System.IntPtr NativeFieldInfoPtr_minLandAirTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "minLandAirTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_minSplashVerticalSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "minSplashVerticalSpeed");
+	private static readonly System.IntPtr NativeFieldInfoPtr_vomitPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "vomitPoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_vomitPrefab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "vomitPrefab");
+	private static readonly System.IntPtr NativeFieldInfoPtr_waterSplashCooldown = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "waterSplashCooldown");
+	private static readonly System.IntPtr NativeFieldInfoPtr_waterSplashSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "waterSplashSfx");
+
 	public Transform cameraBodyAttachPoint
 	{
 		get { return GetObjectField<Transform>(NativeFieldInfoPtr_cameraBodyAttachPoint); }

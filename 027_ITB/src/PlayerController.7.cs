@@ -6,6 +6,39 @@ using UnityEngine.InputSystem;
 
 public partial class PlayerController : BasePlayerController
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_CanMove = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "CanMove");
+	private static readonly System.IntPtr NativeFieldInfoPtr_Controller = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "Controller");
+	private static readonly System.IntPtr NativeFieldInfoPtr_InputLookDir = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "InputLookDir");
+	private static readonly System.IntPtr NativeFieldInfoPtr_InputMoveDir = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "InputMoveDir");
+	private static readonly System.IntPtr NativeFieldInfoPtr_InputRunningHold = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "InputRunningHold");
+	private static readonly System.IntPtr NativeFieldInfoPtr_lookDirection = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "lookDirection");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_AnimSpeedX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_AnimSpeedX");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_AnimSpeedY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_AnimSpeedY");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_ArmsPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_ArmsPosition");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_ArmsRotation = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_ArmsRotation");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_ArmsRotationTransform = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_ArmsRotationTransform");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_Cancel_Action = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_Cancel_Action");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_CurrentAdjustCoroutine = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_CurrentAdjustCoroutine");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_FixedControllerSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_FixedControllerSpeed");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_GravityForce = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_GravityForce");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_JumpAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_JumpAction");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_JumpDistance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_JumpDistance");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_LStick_Action = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_LStick_Action");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_NextRigidbodyHitCheckTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_NextRigidbodyHitCheckTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_NextScreamTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_NextScreamTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_NextSyncMoveStatusUpdate = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_NextSyncMoveStatusUpdate");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_PendingLand = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_PendingLand");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_ReviveValidationTimeout = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_ReviveValidationTimeout");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_RopeTurnAngle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_RopeTurnAngle");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_SlowMoveAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_SlowMoveAction");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_UngroundedTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_UngroundedTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_WaitingToJumpRelease = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_WaitingToJumpRelease");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_ZiplineProgress = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_ZiplineProgress");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_ZiplineVelocity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_ZiplineVelocity");
+	private static readonly System.IntPtr NativeFieldInfoPtr_moveDirection = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "moveDirection");
+	private static readonly System.IntPtr NativeFieldInfoPtr_slopeDirection = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "slopeDirection");
+
 	/// <summary>
 	/// Reference-typed fields follow one pattern: the getter reads a raw native pointer at the
 	/// field's offset, and the setter stores through the GC write barrier.

@@ -16,6 +16,32 @@ using UnityEngine;
 
     public partial class PlayerController : BasePlayerController
 	{
+    	// Field and method handles this piece reads, bound by name on the native class.
+    	private static readonly System.IntPtr NativeFieldInfoPtr_CameraAttachment = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "CameraAttachment");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_DeadAnimationPerformed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "DeadAnimationPerformed");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_DiedOnUnrespawnZone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "DiedOnUnrespawnZone");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_LastAnimationValues = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "LastAnimationValues");
+    	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_SnowAmount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "_Mirror_SyncVarHookDelegate_m_SnowAmount");
+    	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_SnowFreezed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "_Mirror_SyncVarHookDelegate_m_SnowFreezed");
+    	private static readonly System.IntPtr NativeFieldInfoPtr__PerformingKnockback_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<PerformingKnockback>k__BackingField");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_clothCollider = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "clothCollider");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_components = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "components");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_footsteps = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "footsteps");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_fpsArmsAnimator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "fpsArmsAnimator");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_m_CameraLocalBasePos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_CameraLocalBasePos");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_m_ControllerInitialized = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_ControllerInitialized");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_m_DefendingFromEntity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_DefendingFromEntity");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_m_HoundStareActive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_HoundStareActive");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_m_HoundStareCoroutine = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_HoundStareCoroutine");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_m_HoundStareDog = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_HoundStareDog");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_m_HoundStareLockPhase = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_HoundStareLockPhase");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_m_HoundStareShake = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_HoundStareShake");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_m_InputConfigSubscribed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_InputConfigSubscribed");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_m_PerformingCameraFollow = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_PerformingCameraFollow");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_m_VHSCamRotInit = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_VHSCamRotInit");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_m_VHSCamWorldRot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_VHSCamWorldRot");
+    	private static readonly System.IntPtr NativeFieldInfoPtr_meshHider = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "meshHider");
+
 		/// <summary>
 		/// Each reference property reads the native pointer stored at this field's offset inside
 		/// the native object, and turns it into a managed wrapper. The offset is looked up on every

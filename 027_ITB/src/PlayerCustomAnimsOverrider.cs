@@ -38,7 +38,7 @@ public class PlayerCustomAnimsOverrider : MonoBehaviour
 		IntPtr zero = IntPtr.Zero;
 		// Awake takes no arguments, so a null argument array is passed. Any managed exception
 		// thrown natively comes back in num2 and is rethrown by the next line.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)zero, ref num2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)zero, out num2);
 		Il2CppException.RaiseExceptionIfNecessary(num2);
 	}
 
@@ -49,7 +49,7 @@ public class PlayerCustomAnimsOverrider : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr num2 = default(System.IntPtr);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)zero, ref num2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)zero, out num2);
 		Il2CppException.RaiseExceptionIfNecessary(num2);
 	}
 
@@ -62,7 +62,7 @@ public class PlayerCustomAnimsOverrider : MonoBehaviour
 		IntPtr zero = IntPtr.Zero;
 		// This is the only method here with a recorded caller, so the native side invokes it
 		// itself, not just Unity's message loop.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckForAnimationsOverrideUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)zero, ref num2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckForAnimationsOverrideUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)zero, out num2);
 		Il2CppException.RaiseExceptionIfNecessary(num2);
 	}
 
@@ -73,7 +73,7 @@ public class PlayerCustomAnimsOverrider : MonoBehaviour
 	{
 		System.IntPtr num2 = default(System.IntPtr);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)zero, ref num2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)zero, out num2);
 		Il2CppException.RaiseExceptionIfNecessary(num2);
 	}
 

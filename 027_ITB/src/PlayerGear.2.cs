@@ -11,6 +11,37 @@ using UnityEngine;
 
 public partial class PlayerGear : NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_ActiveHand = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "ActiveHand");
+	private static readonly System.IntPtr NativeFieldInfoPtr_MovableAnchor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "MovableAnchor");
+	private static readonly System.IntPtr NativeFieldInfoPtr__CarriedFloater_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<CarriedFloater>k__BackingField");
+	private static readonly System.IntPtr NativeFieldInfoPtr_attackingLight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "attackingLight");
+	private static readonly System.IntPtr NativeFieldInfoPtr_carryObjects = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "carryObjects");
+	private static readonly System.IntPtr NativeFieldInfoPtr_carryingObjectPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "carryingObjectPoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_equipments = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "equipments");
+	private static readonly System.IntPtr NativeFieldInfoPtr_floaterAnchorPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "floaterAnchorPoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_fpsAnimator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "fpsAnimator");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_CurrentEquipedTool = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_CurrentEquipedTool");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_EquipmentGear = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_EquipmentGear");
+	private static readonly System.IntPtr NativeFieldInfoPtr_sfxPlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "sfxPlayer");
+	private static readonly System.IntPtr NativeFieldInfoPtr_thirdPersonAnimator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "thirdPersonAnimator");
+	private static readonly System.IntPtr NativeFieldInfoPtr_tools = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "tools");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdReleaseMovingObject_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_CmdReleaseMovingObject", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdSetPesticideState__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_CmdSetPesticideState__Boolean", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdStartMovingObject__NetworkIdentity_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_CmdStartMovingObject__NetworkIdentity", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdUnequipCurrentTool_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_CmdUnequipCurrentTool", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_CmdReleaseMovingObject_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_CmdReleaseMovingObject", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_CmdStartMovingObject__NetworkIdentity_Protected_Void_NetworkIdentity_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_CmdStartMovingObject__NetworkIdentity", "System.Void", "NetworkIdentity");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_CmdUnequipCurrentTool_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_CmdUnequipCurrentTool", "System.Void");
+
+	/// <summary>The native class, by name: field initializers of every piece run before the static constructor.</summary>
+	private static System.IntPtr NativeClass() => Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerGear");
+
+	static PlayerGear()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerGear>.NativeClassPtr = NativeClass();
+	}
+
 	/// <summary>
 	/// Static native method, so the instance pointer is IntPtr.Zero and the behaviour arrives as
 	/// the first argument instead. The argument slots must stay in the native order: obj, reader,

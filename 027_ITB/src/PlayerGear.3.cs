@@ -7,6 +7,33 @@ using UnityEngine;
 
 public unsafe partial class PlayerGear : NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_HeadAtachments = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "HeadAtachments");
+	private static readonly System.IntPtr NativeFieldInfoPtr_LeftHandAtachments = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "LeftHandAtachments");
+	private static readonly System.IntPtr NativeFieldInfoPtr_RightHandAtachments = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "RightHandAtachments");
+	private static readonly System.IntPtr NativeFieldInfoPtr_SpineAttachments = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "SpineAttachments");
+	private static readonly System.IntPtr NativeFieldInfoPtr_bandageMeshFPS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "bandageMeshFPS");
+	private static readonly System.IntPtr NativeFieldInfoPtr_bandageMeshThirdPerson = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "bandageMeshThirdPerson");
+	private static readonly System.IntPtr NativeFieldInfoPtr_bandageUseSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "bandageUseSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_collectionBottle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "collectionBottle");
+	private static readonly System.IntPtr NativeFieldInfoPtr_compass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "compass");
+	private static readonly System.IntPtr NativeFieldInfoPtr_defenseKnifeMeshes = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "defenseKnifeMeshes");
+	private static readonly System.IntPtr NativeFieldInfoPtr_extinguisher = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "extinguisher");
+	private static readonly System.IntPtr NativeFieldInfoPtr_flashlightCast = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "flashlightCast");
+	private static readonly System.IntPtr NativeFieldInfoPtr_flashlightLight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "flashlightLight");
+	private static readonly System.IntPtr NativeFieldInfoPtr_flashlightOn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "flashlightOn");
+	private static readonly System.IntPtr NativeFieldInfoPtr_flashlightSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "flashlightSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_fpsLight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "fpsLight");
+	private static readonly System.IntPtr NativeFieldInfoPtr_grafittiPreview = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "grafittiPreview");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_BottlePourRate = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_BottlePourRate");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_PourAccumulator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_PourAccumulator");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_PouringLiquid = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_PouringLiquid");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_SprayingSmoke = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_SprayingSmoke");
+	private static readonly System.IntPtr NativeFieldInfoPtr_maxFlashlightFlickeringTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "maxFlashlightFlickeringTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_miningLight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "miningLight");
+	private static readonly System.IntPtr NativeFieldInfoPtr_pesticideSmoke = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "pesticideSmoke");
+	private static readonly System.IntPtr NativeFieldInfoPtr_thermometer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "thermometer");
+
 	public bool flashlightCast
 	{
 		get

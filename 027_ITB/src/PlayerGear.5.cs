@@ -10,6 +10,34 @@ using UnityEngine;
 
 public partial class PlayerGear : NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_FlashlightFlickering = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "FlashlightFlickering");
+	private static readonly System.IntPtr NativeFieldInfoPtr__DoingAction_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<DoingAction>k__BackingField");
+	private static readonly System.IntPtr NativeFieldInfoPtr_bucketChunks = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "bucketChunks");
+	private static readonly System.IntPtr NativeFieldInfoPtr_bucketChunksFps = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "bucketChunksFps");
+	private static readonly System.IntPtr NativeFieldInfoPtr_christmasCandy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "christmasCandy");
+	private static readonly System.IntPtr NativeFieldInfoPtr_chunksPrefabs = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "chunksPrefabs");
+	private static readonly System.IntPtr NativeFieldInfoPtr_dartProjectile = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "dartProjectile");
+	private static readonly System.IntPtr NativeFieldInfoPtr_dartShootpoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "dartShootpoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_dropBucketPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "dropBucketPoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_dropChunkTreshold = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "dropChunkTreshold");
+	private static readonly System.IntPtr NativeFieldInfoPtr_dropFleshSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "dropFleshSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_flickeringTreshold = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "flickeringTreshold");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_AttachedMovingObject = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_AttachedMovingObject");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_BucketChunksCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_BucketChunksCount");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_FlareThrown = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_FlareThrown");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_FlashlightCastUpdate = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_FlashlightCastUpdate");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_FlashlightIntensity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_FlashlightIntensity");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_NextFlashlightUpdate = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_NextFlashlightUpdate");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_PesticideSmokeOn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_PesticideSmokeOn");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_SmokeOn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_SmokeOn");
+	private static readonly System.IntPtr NativeFieldInfoPtr_mainChunksParent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "mainChunksParent");
+	private static readonly System.IntPtr NativeFieldInfoPtr_snowballProjectile = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "snowballProjectile");
+	private static readonly System.IntPtr NativeFieldInfoPtr_snowballThrowpoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "snowballThrowpoint");
+	private static readonly System.IntPtr NativeFieldInfoPtr_takeFleshSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "takeFleshSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_throwDartSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "throwDartSfx");
+	private static readonly System.IntPtr NativeFieldInfoPtr_throwSfx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "throwSfx");
+
 	/// <summary>
 	/// Each accessor reads or writes the native object's field in place: the field offset comes
 	/// from the runtime through NativeFieldInfoPtr_m_FlareThrown, and the managed wrapper holds no

@@ -9,6 +9,30 @@ using static Il2CppInterop.Runtime.IL2CPP;
 
 public partial class PlayerGear : NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_Components = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "Components");
+	private static readonly System.IntPtr NativeFieldInfoPtr_DefenseAction_A = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "DefenseAction_A");
+	private static readonly System.IntPtr NativeFieldInfoPtr_DefenseAction_B = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "DefenseAction_B");
+	private static readonly System.IntPtr NativeFieldInfoPtr_FireAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "FireAction");
+	private static readonly System.IntPtr NativeFieldInfoPtr_Initialized = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "Initialized");
+	private static readonly System.IntPtr NativeFieldInfoPtr_LightsIntensityOverride = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "LightsIntensityOverride");
+	private static readonly System.IntPtr NativeFieldInfoPtr__ElectromagneticZonesActive_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<ElectromagneticZonesActive>k__BackingField");
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_flashlightOn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "_Mirror_SyncVarHookDelegate_flashlightOn");
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_BucketChunksCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "_Mirror_SyncVarHookDelegate_m_BucketChunksCount");
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_CurrentEquipedTool = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "_Mirror_SyncVarHookDelegate_m_CurrentEquipedTool");
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_EquipmentGear = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "_Mirror_SyncVarHookDelegate_m_EquipmentGear");
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_FlashlightIntensity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "_Mirror_SyncVarHookDelegate_m_FlashlightIntensity");
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_PouringLiquid = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "_Mirror_SyncVarHookDelegate_m_PouringLiquid");
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_UsingProtectionSuit = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "_Mirror_SyncVarHookDelegate_m_UsingProtectionSuit");
+	private static readonly System.IntPtr NativeFieldInfoPtr_currentFlashlight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "currentFlashlight");
+	private static readonly System.IntPtr NativeFieldInfoPtr_currentFlashlight_HD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "currentFlashlight_HD");
+	private static readonly System.IntPtr NativeFieldInfoPtr_flashlightAutoIntensity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "flashlightAutoIntensity");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_DefenseInputValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_DefenseInputValue");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_UsingProtectionSuit = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_UsingProtectionSuit");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_UsingVideoCamera = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_UsingVideoCamera");
+	private static readonly System.IntPtr NativeFieldInfoPtr_nextShootTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "nextShootTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_pressFirstKey = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "pressFirstKey");
+
 	// Properties
 	public unsafe bool m_UsingProtectionSuit
 	{

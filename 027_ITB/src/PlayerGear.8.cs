@@ -13,6 +13,17 @@ public partial class PlayerGear : NetworkBehaviour
 {
     public sealed partial class ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPlVoObMoInVoBoOb2 : Il2CppSystem.Object
     {
+    	// Field and method handles this piece reads, bound in the static constructor.
+    	private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+    	private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+    	private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
         static unsafe ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPlVoObMoInVoBoOb2()
         {
             // The class pointer must be resolved and the class initialized before any field or

@@ -14,6 +14,34 @@ using UnityEngine;
 
 public partial class PlayerStats : NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddStatsOverride_Public_Void_ITBPlayerStatsOverride_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "AddStatsOverride", "System.Void", "ITBPlayerStatsOverride");
+	private static readonly System.IntPtr NativeMethodInfoPtr_CmdElectrify_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "CmdElectrify", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_CmdIntoxic_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "CmdIntoxic", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_CmdRequestGhostPlayerSpawn_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "CmdRequestGhostPlayerSpawn", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_CmdRequestRespawn_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "CmdRequestRespawn", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_CmdSetGameFinished_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "CmdSetGameFinished", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_CmdStartSpectating_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "CmdStartSpectating", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_EnterInRadiationZone_Public_Void_RadiationZone_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "EnterInRadiationZone", "System.Void", "RadiationZone");
+	private static readonly System.IntPtr NativeMethodInfoPtr_ExitFromRadiationZone_Public_Void_RadiationZone_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ExitFromRadiationZone", "System.Void", "RadiationZone");
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnPlayerStartControl_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "OnPlayerStartControl", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnStopAuthority_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "OnStopAuthority", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Paralize_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Paralize", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RemoveStatOverride_Public_Void_ITBPlayerStatsOverride_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RemoveStatOverride", "System.Void", "ITBPlayerStatsOverride");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcElectrify_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcElectrify", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcIntoxic_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcIntoxic", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcPlayDieSound_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcPlayDieSound", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_RpcTakeDamage_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "RpcTakeDamage", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_ServerEnableBoost_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ServerEnableBoost", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_ServerRespawn_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "ServerRespawn", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Server_SetPermaDead_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Server_SetPermaDead", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetChasedMonster_Public_Void_BaseAIEntity_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "SetChasedMonster", "System.Void", "BaseAIEntity");
+	private static readonly System.IntPtr NativeMethodInfoPtr_StartSpectating_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "StartSpectating", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_StopBleed_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "StopBleed", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_TargetOnRespawn_Private_Void_NetworkConnection_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "TargetOnRespawn", "System.Void", "NetworkConnection");
+	private static readonly System.IntPtr NativeMethodInfoPtr_TargetRestoreEnergy_Private_Void_NetworkConnection_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "TargetRestoreEnergy", "System.Void", "NetworkConnection");
+	private static readonly System.IntPtr NativeMethodInfoPtr_TargetTakeDamage_Private_Void_NetworkConnection_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "TargetTakeDamage", "System.Void", "NetworkConnection");
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 300650, XrefRangeEnd = 300670, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void StartSpectating()

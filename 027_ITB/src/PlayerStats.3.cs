@@ -8,6 +8,36 @@ using UnityEngine;
 
 public partial class PlayerStats : NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr__ReloadingStamina_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "<ReloadingStamina>k__BackingField");
+	private static readonly System.IntPtr NativeFieldInfoPtr_anxiety = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "anxiety");
+	private static readonly System.IntPtr NativeFieldInfoPtr_health = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "health");
+	private static readonly System.IntPtr NativeFieldInfoPtr_isDead = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "isDead");
+	private static readonly System.IntPtr NativeFieldInfoPtr_isPermanentDead = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "isPermanentDead");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_AccumulatedDamage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_AccumulatedDamage");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_BleedStartTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_BleedStartTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_Bleeding = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_Bleeding");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_CurrentMonsterTargeted = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_CurrentMonsterTargeted");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_EnergyBoostTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_EnergyBoostTimer");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_HasEnergyBoost = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_HasEnergyBoost");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_HasInvulnerability = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_HasInvulnerability");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_InsideRadiationZone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_InsideRadiationZone");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_Oxygen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_Oxygen");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_Paralized = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_Paralized");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_PlayersDeathsCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_PlayersDeathsCount");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_Poisoned = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_Poisoned");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_Radiation = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_Radiation");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_RadiationTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_RadiationTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_Stamina = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_Stamina");
+	private static readonly System.IntPtr NativeFieldInfoPtr_playerSounds = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "playerSounds");
+	private static readonly System.IntPtr NativeFieldInfoPtr_soundPlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "soundPlayer");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdSetOverride_IH__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_CmdSetOverride_IH__Boolean", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdSetOverride_IO__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_CmdSetOverride_IO__Boolean", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdSetOverride_NA__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_CmdSetOverride_NA__Boolean", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_TargetRestoreEnergy__NetworkConnection_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_TargetRestoreEnergy__NetworkConnection", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_TargetTakeDamage__NetworkConnection_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_TargetTakeDamage__NetworkConnection", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_UserCode_TargetTakeDamage__NetworkConnection_Protected_Void_NetworkConnection_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "UserCode_TargetTakeDamage__NetworkConnection", "System.Void", "NetworkConnection");
+
     /// <summary>
     /// Static dispatcher for the TargetRestoreEnergy remote call. The native method takes the
     /// behaviour, the reader holding the serialized arguments and the sending connection, and those

@@ -5,6 +5,40 @@ using Mirror;
 
 public partial class PlayerStats : NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_ActiveOverrides = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "ActiveOverrides");
+	private static readonly System.IntPtr NativeFieldInfoPtr_DAMAGE_SCREAM_UMBRAL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "DAMAGE_SCREAM_UMBRAL");
+	private static readonly System.IntPtr NativeFieldInfoPtr_ElectrifyDamage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "ElectrifyDamage");
+	private static readonly System.IntPtr NativeFieldInfoPtr_IH = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "IH");
+	private static readonly System.IntPtr NativeFieldInfoPtr_IO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "IO");
+	private static readonly System.IntPtr NativeFieldInfoPtr_IS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "IS");
+	private static readonly System.IntPtr NativeFieldInfoPtr_IntoxicateDamage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "IntoxicateDamage");
+	private static readonly System.IntPtr NativeFieldInfoPtr_MaxBoostTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "MaxBoostTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_NA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "NA");
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_isDead = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "_Mirror_SyncVarHookDelegate_isDead");
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_isPermanentDead = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "_Mirror_SyncVarHookDelegate_isPermanentDead");
+	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_GameFinished = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "_Mirror_SyncVarHookDelegate_m_GameFinished");
+	private static readonly System.IntPtr NativeFieldInfoPtr____m_CurrentMonsterTargetedNetId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "___m_CurrentMonsterTargetedNetId");
+	private static readonly System.IntPtr NativeFieldInfoPtr_components = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "components");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_GameFinished = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_GameFinished");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_HurtSoundTreshold = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_HurtSoundTreshold");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_InsideRadiationZones = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_InsideRadiationZones");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_LastElectrifyTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_LastElectrifyTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_LastParalizeTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_LastParalizeTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_LastToxicTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_LastToxicTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_MusicTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_MusicTimer");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_NextUnparalizeTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_NextUnparalizeTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_NextVomitTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_NextVomitTime");
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_VulnerableTimeout = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "m_VulnerableTimeout");
+
+	/// <summary>The native class, by name: field initializers of every piece run before the static constructor.</summary>
+	private static System.IntPtr NativeClass() => Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerStats");
+
+	static PlayerStats()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerStats>.NativeClassPtr = NativeClass();
+	}
+
     /// <summary>
     /// Field offsets come from the runtime field info and are added to this object's native
     /// pointer; this wrapper must wrap a live native object, or the pointer conversion throws.

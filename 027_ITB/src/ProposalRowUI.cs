@@ -49,7 +49,7 @@ public class ProposalRowUI : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // FormatDate is static natively, so the instance argument is IntPtr.Zero. The single
         // argument slot holds the native copy of the managed string.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ProposalRowUI.NativeMethodInfoPtr_FormatDate_Private_Static_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ProposalRowUI.NativeMethodInfoPtr_FormatDate_Private_Static_String_String_0, IntPtr.Zero, (void**)args, out exception);
         // Any native exception is rethrown as a managed one before the result pointer is read.
         // Without this, a failed call would hand back an undefined result.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -63,7 +63,7 @@ public class ProposalRowUI : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // Throws if the wrapper has no native object. This only happens if allocation returned
         // zero.
-        IL2CPP.il2cpp_runtime_invoke(ProposalRowUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ProposalRowUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -416,7 +416,7 @@ public class ProposalRowUI : MonoBehaviour
         public unsafe SetDataClosure() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProposalRowUI.SetDataClosure>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ProposalRowUI.SetDataClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ProposalRowUI.SetDataClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -430,7 +430,7 @@ public class ProposalRowUI : MonoBehaviour
             IntPtr exception = IntPtr.Zero;
             // Invokes the first captured listener on this closure. Its behaviour depends on owner,
             // row and myVote having been set beforehand.
-            IL2CPP.il2cpp_runtime_invoke(ProposalRowUI.SetDataClosure.NativeMethodInfoPtr_SetDataListener0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ProposalRowUI.SetDataClosure.NativeMethodInfoPtr_SetDataListener0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -441,7 +441,7 @@ public class ProposalRowUI : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             // Same pattern as the first listener, bound to the second listener's method pointer.
-            IL2CPP.il2cpp_runtime_invoke(ProposalRowUI.SetDataClosure.NativeMethodInfoPtr_SetDataListener1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ProposalRowUI.SetDataClosure.NativeMethodInfoPtr_SetDataListener1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
