@@ -4,7 +4,7 @@ using System;
 /// Serializable lets Unity's serializer persist these public fields, including created_at as text.
 /// </summary>
 [Serializable]
-public class FeedbackReport
+public class FeedbackReport : Il2CppSystem.Object
 {
 	public string id;
 	public string category;

@@ -9,6 +9,22 @@ public partial class RecepcionistAI : BaseAIEntity
 	public sealed partial class ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObReSiVeObObUnique
 		: Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__basePos_5__3;
+		private static readonly IntPtr NativeFieldInfoPtr__t_5__2;
+
+		static ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObReSiVeObObUnique()
+		{
+			Il2CppClassPointerStore<RecepcionistAI.ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObReSiVeObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RecepcionistAI>.NativeClassPtr, "ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObReSiVeObObUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RecepcionistAI.ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObReSiVeObObUnique>.NativeClassPtr);
+			NativeFieldInfoPtr__basePos_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecepcionistAI.ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObReSiVeObObUnique>.NativeClassPtr, "<basePos>5__3");
+			NativeFieldInfoPtr__t_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecepcionistAI.ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObReSiVeObObUnique>.NativeClassPtr, "<t>5__2");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecepcionistAI.ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObReSiVeObObUnique>.NativeClassPtr, "__2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecepcionistAI.ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObReSiVeObObUnique>.NativeClassPtr, "__4__this");
+		}
+
 		public unsafe Il2CppSystem.Object __2__current
 		{
 			get

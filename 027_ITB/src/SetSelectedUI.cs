@@ -61,7 +61,6 @@ public class SetSelectedUI : UnityEngine.MonoBehaviour
 
     private static readonly System.IntPtr NativeFieldInfoPtr_selectElement;
 
-    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     public UnityEngine.UI.Selectable selectElement
     {
         get
@@ -90,7 +89,6 @@ public class SetSelectedUI : UnityEngine.MonoBehaviour
 
     private static readonly System.IntPtr NativeFieldInfoPtr_selectOnDisable;
 
-    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     public bool selectOnDisable
     {
         get

@@ -7,6 +7,30 @@ public partial class SkullEntityAI : BaseAIEntity
 {
 	public sealed partial class _CalibrateLegsWhenReady_d__103 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr__timeout_5__2;
+
+		static _CalibrateLegsWhenReady_d__103()
+		{
+			Il2CppClassPointerStore<SkullEntityAI._CalibrateLegsWhenReady_d__103>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, "_CalibrateLegsWhenReady_d__103");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SkullEntityAI._CalibrateLegsWhenReady_d__103>.NativeClassPtr);
+			NativeFieldInfoPtr__timeout_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkullEntityAI._CalibrateLegsWhenReady_d__103>.NativeClassPtr, "<timeout>5__2");
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkullEntityAI._CalibrateLegsWhenReady_d__103>.NativeClassPtr, "__1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkullEntityAI._CalibrateLegsWhenReady_d__103>.NativeClassPtr, "__2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkullEntityAI._CalibrateLegsWhenReady_d__103>.NativeClassPtr, "__4__this");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkullEntityAI._CalibrateLegsWhenReady_d__103>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkullEntityAI._CalibrateLegsWhenReady_d__103>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_System_Object__get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkullEntityAI._CalibrateLegsWhenReady_d__103>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkullEntityAI._CalibrateLegsWhenReady_d__103>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object");
+		}
+
 		/// <summary>
 		/// This steps the leg-calibration routine once on the native side.
 		/// </summary>

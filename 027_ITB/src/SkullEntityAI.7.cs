@@ -13,7 +13,6 @@ using UnityEngine.Animations.Rigging;
 using UnityEngine.Playables;
 using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.VFX;
-using UnityEngine.VFX.Utility;
 
 public partial class SkullEntityAI : BaseAIEntity
 {
@@ -197,7 +196,6 @@ public partial class SkullEntityAI : BaseAIEntity
 		}
 	}
 
-	[ObfuscatedName("SkullEntityAI+<_CeilingTransition>d__109")]
 	public sealed partial class __CeilingTransition_d__109 : Il2CppSystem.Object
 	{
 		/// <summary>

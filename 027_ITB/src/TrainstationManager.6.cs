@@ -8,6 +8,16 @@ public partial class TrainstationManager : NetworkBehaviour
 {
 	public partial class TrainstationKeyInfo : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_active;
+		private static readonly IntPtr NativeFieldInfoPtr_chosenFlickerNetId;
+		private static readonly IntPtr NativeFieldInfoPtr_flickerCount;
+		private static readonly IntPtr NativeFieldInfoPtr_prop;
+		private static readonly IntPtr NativeFieldInfoPtr_ticketIcon;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_TrainstationTicketIcon_TrainstationProp_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_TrainstationTicketIcon_TrainstationProp_Int32_UInt32_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_TrainstationTicketIcon_TrainstationProp_Int32_UInt32_Boolean_0;
+
 		static TrainstationKeyInfo()
 		{
 			// The nested type is resolved through the outer TrainstationManager class pointer, so
@@ -28,6 +38,15 @@ public partial class TrainstationManager : NetworkBehaviour
 			NativeMethodInfoPtr__ctor_Public_Void_TrainstationTicketIcon_TrainstationProp_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrainstationKeyInfo>.NativeClassPtr, 100670602);
 			NativeMethodInfoPtr__ctor_Public_Void_TrainstationTicketIcon_TrainstationProp_Int32_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrainstationKeyInfo>.NativeClassPtr, 100670603);
 			NativeMethodInfoPtr__ctor_Public_Void_TrainstationTicketIcon_TrainstationProp_Int32_UInt32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrainstationKeyInfo>.NativeClassPtr, 100670604);
+			NativeFieldInfoPtr_active = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager.TrainstationKeyInfo>.NativeClassPtr, "active");
+			NativeFieldInfoPtr_chosenFlickerNetId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager.TrainstationKeyInfo>.NativeClassPtr, "chosenFlickerNetId");
+			NativeFieldInfoPtr_flickerCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager.TrainstationKeyInfo>.NativeClassPtr, "flickerCount");
+			NativeFieldInfoPtr_prop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager.TrainstationKeyInfo>.NativeClassPtr, "prop");
+			NativeFieldInfoPtr_ticketIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager.TrainstationKeyInfo>.NativeClassPtr, "ticketIcon");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrainstationManager.TrainstationKeyInfo>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__ctor_Public_Void_TrainstationTicketIcon_TrainstationProp_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrainstationManager.TrainstationKeyInfo>.NativeClassPtr, false, ".ctor", "System.Void", "TrainstationTicketIcon", "TrainstationProp", "System.Int32");
+			NativeMethodInfoPtr__ctor_Public_Void_TrainstationTicketIcon_TrainstationProp_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrainstationManager.TrainstationKeyInfo>.NativeClassPtr, false, ".ctor", "System.Void", "TrainstationTicketIcon", "TrainstationProp", "System.Int32", "System.UInt32");
+			NativeMethodInfoPtr__ctor_Public_Void_TrainstationTicketIcon_TrainstationProp_Int32_UInt32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrainstationManager.TrainstationKeyInfo>.NativeClassPtr, false, ".ctor", "System.Void", "TrainstationTicketIcon", "TrainstationProp", "System.Int32", "System.UInt32", "System.Boolean");
 		}
 
 		[CallerCount(3940)]
@@ -38,7 +57,7 @@ public partial class TrainstationManager : NetworkBehaviour
 			IntPtr exception = IntPtr.Zero;
 			// The native parameterless constructor runs on the freshly allocated native object. A
 			// native exception is rethrown on the managed side.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -10,7 +10,6 @@ using UnityEngine.Events;
 
 public partial class XmasEvilElf : BaseAIEntity
 {
-	[Il2CppInterop.Common.Attributes.ObfuscatedName("XmasEvilElf+<<KillTarget>g____DoAttack|42_0>d")]
 	public sealed partial class ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObXmVoObMoInVoBoOb0 : Il2CppSystem.Object
 	{
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -292,7 +291,6 @@ public partial class XmasEvilElf : BaseAIEntity
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 	}
 
-	[Il2CppInterop.Common.Attributes.ObfuscatedName("XmasEvilElf+<<RpcShake>g___Shake|54_0>d")]
 	public sealed partial class ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObXmSiObObUnique : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;

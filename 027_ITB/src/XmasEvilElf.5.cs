@@ -237,7 +237,6 @@ public partial class XmasEvilElf : BaseAIEntity
 		}
 	}
 
-	[ObfuscatedName("XmasEvilElf+<<ServerSnowAdd>g___PerformFreeze|50_0>d")]
 	public sealed partial class ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObXmVoObMoInVoBoOb2 : Il2CppSystem.Object
 	{
 		/// <summary>

@@ -8,6 +8,17 @@ public partial class LurkerAI : BaseAIEntity
 {
 	public sealed partial class _DoLeaveSequence_d__85 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr__zone_5__2;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 		/// <summary>
 		/// Advances the leave sequence by one step in native code.
 		/// </summary>
@@ -90,6 +101,16 @@ public partial class LurkerAI : BaseAIEntity
 			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DoLeaveSequence_d__85>.NativeClassPtr, 100665008);
 			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DoLeaveSequence_d__85>.NativeClassPtr, 100665009);
 			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DoLeaveSequence_d__85>.NativeClassPtr, 100665010);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LurkerAI._DoLeaveSequence_d__85>.NativeClassPtr, "__1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LurkerAI._DoLeaveSequence_d__85>.NativeClassPtr, "__2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LurkerAI._DoLeaveSequence_d__85>.NativeClassPtr, "__4__this");
+			NativeFieldInfoPtr__zone_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LurkerAI._DoLeaveSequence_d__85>.NativeClassPtr, "<zone>5__2");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LurkerAI._DoLeaveSequence_d__85>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LurkerAI._DoLeaveSequence_d__85>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_System_Object__get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LurkerAI._DoLeaveSequence_d__85>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LurkerAI._DoLeaveSequence_d__85>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LurkerAI._DoLeaveSequence_d__85>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LurkerAI._DoLeaveSequence_d__85>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
 		}
 
 		/// <summary>

@@ -1,8 +1,8 @@
 // Stand-in for the Unity engine (a host not rebuilt here): UnityEngine.YieldInstruction, the base of the
-// values a coroutine yields to wait.
+// values a coroutine yields to wait (an Il2CppSystem.Object, so proxies keep one in a native field).
 namespace UnityEngine
 {
-    public class YieldInstruction
+    public class YieldInstruction : Il2CppSystem.Object
     {
     }
 }

@@ -2,7 +2,7 @@
 // commands; nothing is rendered, so it only stands where the code refers to one.
 namespace UnityEngine.Rendering
 {
-    public class CommandBuffer
+    public class CommandBuffer : Il2CppSystem.Object
     {
     }
 }
