@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppSystem.Linq;
 
 namespace FIMSpace.FOptimizing
 {

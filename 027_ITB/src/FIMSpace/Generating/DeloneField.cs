@@ -248,7 +248,7 @@ public class DeloneField : Il2CppSystem.Object
 				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Item_k__BackingField));
 				// The pointer is the field's own address, not a boxed object, hence isFieldPointer
 				// true and no unboxing.
-				return IL2CPP.PointerToValueGeneric<T>(value, isFieldPointer: true, valueTypeWasBoxed: false);
+				return IL2CPP.PointerToValueGeneric<T>(value, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 

@@ -34,6 +34,4 @@ public class PGGGeneratorBase : PGGGeneratorRoot
     {
         ProxyMembers.Invoke(M_GenerateObjects_0, this);
     }
-    public virtual FGenGraph<FieldCell, FGenPoint> PGG_Grid => null;
-    public virtual FieldSetup PGG_Setup => null;
 }

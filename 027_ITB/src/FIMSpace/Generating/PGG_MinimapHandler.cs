@@ -7,6 +7,19 @@ namespace FIMSpace.Generating;
 /// </summary>
 public class PGG_MinimapHandler : MonoBehaviour
 {
+	public PGG_MinimapHandler(System.IntPtr pointer) : base(pointer) { }
+
+	public PGG_MinimapHandler() { }
+
+	/// <summary>The shared handler: the one set as Instance, else the first in the scene.</summary>
+	public static PGG_MinimapHandler _Get => Instance != null ? Instance : (Instance = FindObjectOfType<PGG_MinimapHandler>());
+
+	/// <summary>True while the minimap is previewed in the editor, not generated in play.</summary>
+	public static bool IsEditorPreviewMode { get; set; }
+
+	/// <summary>The transform of the generated minimap (its local scale is the world size it shows).</summary>
+	public Transform MinimapGeneratedTransform;
+
 	public static PGG_MinimapHandler Instance { get; protected set; }
 
 	public RectTransform DisplayRect;

@@ -31,6 +31,21 @@ public class CheckerField3D : Il2CppSystem.Object
         }
 
         public PathFindParams(IntPtr pointer) : base(pointer) { }
+
+        public PathFindParams() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PathFindParams>.NativeClassPtr)) { }
+
+        // The search settings a Checker3DPathFindSetup hands over; they stay on the managed object
+        // (the pool gives the same object back for its pointer).
+        public bool activated, worldSpace, ignoreIfBlank, useLimits, useSphericalDistances, onAnyContact, prioritizeDepthDir, prioritizeTargetYLevel;
+        public bool forceSafeCellsOnDirection, tryEndCentered, singleStepMode, disallowFinishNormalizeDistance, adjustEndingCell, connectEvenDiscarded, ignoreSelfCollision, logWarnings, disallowStart, discardIfAligning;
+        public Vector3 limitMin, limitMax;
+        public Vector2 separateCollisionY;
+        public int additionalYCells, pathSearchStepsLimit, checkerPathFindSetupId;
+        public float snapToInstructionsOnDistance, disallowDistance, multiplyExistingCells, selfCellsExtraSearchRange;
+        /// <summary>The setup's list of path steps, held by reference.</summary>
+        public System.Collections.IList myCheckerModuleStepsList;
+        public Func<CheckerField3D, FieldCell, CheckerField3D, FieldCell, float> customModuleStepCost;
+        public EPathFindFocusLevel pathFindFocusLevel;
     }
 
     /// <summary>How far a path search goes.</summary>

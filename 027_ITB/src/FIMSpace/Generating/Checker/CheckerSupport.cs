@@ -4,8 +4,11 @@ using UnityEngine;
 namespace FIMSpace.Generating.Checker
 {
     [Serializable]
-    public class CheckerPos
+    public class CheckerPos : Il2CppSystem.Object
     {
+        static CheckerPos() { Il2CppInterop.Runtime.Il2CppClassPointerStore<CheckerPos>.NativeClassPtr = ProxyMembers.Class("FIMSpace.Generating.Checker", "CheckerPos"); }
+
+        public CheckerPos(IntPtr pointer) : base(pointer) { }
 
         public int x;
         public int y;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.VFX;
 using UnityEngine.Rendering;
 using SybeNor.Placer3.Profiles;
 using Unity.Entities;

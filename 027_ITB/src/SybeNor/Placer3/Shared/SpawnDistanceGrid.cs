@@ -175,6 +175,18 @@ public class SpawnDistanceGrid : Il2CppSystem.Object
 	/// Wraps an already existing native object; it does not construct one or run the native
 	/// constructor.
 	/// </summary>
+	/// <summary>The taken marks of a grid of width x height cells (what a noise spawner checks for clumping).</summary>
+	private int[,] cells;
+
+	public SpawnDistanceGrid(int width, int height) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpawnDistanceGrid>.NativeClassPtr))
+	{
+		cells = new int[width, height];
+		cellAmmount = new Vector2Int(width, height);
+	}
+
+	/// <summary>The mark of a cell (1 when taken); outside the grid throws IndexOutOfRangeException.</summary>
+	public int this[int x, int y] { get => cells[x, y]; set => cells[x, y] = value; }
+
 	public SpawnDistanceGrid(IntPtr pointer) : base(pointer)
 	{
 	}

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using SybeNor.Placer3.Shared;
+using BezierCurveValues = SybeNor.Placer3.Shared.BezierCurveValues;
 
 namespace SybeNor.Placer3.Systems.Main;
 

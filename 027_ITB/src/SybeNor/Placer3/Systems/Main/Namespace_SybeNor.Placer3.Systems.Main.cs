@@ -1,5 +1,6 @@
 using System;
 using SybeNor.Placer3.Shared;
+using TextSpawnerValues = SybeNor.Placer3.Shared.TextSpawnerValues;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,0 +1,23 @@
+// Stand-in for Il2Cppmscorlib (outside library): Il2CppSystem.Random, a proxy of the native random source.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public class Random : Object
+    {
+        public Random(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public Random()
+        {
+        }
+
+        static Random()
+        {
+            Il2CppClassPointerStore<Random>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Random");
+        }
+    }
+}
