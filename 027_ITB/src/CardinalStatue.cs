@@ -233,6 +233,18 @@ public class CardinalStatue : NetworkBehaviour
 	/// This is a raw field access. Assigning it changes only the local value and does not invoke
 	/// the native Networkm_ setter that the Networkm_CurrentDirection property pairs with.
 	/// </summary>
+	private static readonly IntPtr NativeFieldInfoPtr_anim;
+
+	/// <summary>The statue's animator, a native field (the lever sets its Ready flag).</summary>
+	public unsafe Animator anim
+	{
+		get
+		{
+			IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anim));
+			return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Animator>(ptr) : null;
+		}
+	}
+
 	public unsafe CardinalDirection m_CurrentDirection
 	{
 		get
@@ -418,6 +430,7 @@ public class CardinalStatue : NetworkBehaviour
 		NativeFieldInfoPtr_activeOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardinalStatue>.NativeClassPtr, "activeOffset");
 		NativeFieldInfoPtr_statueElement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardinalStatue>.NativeClassPtr, "statueElement");
 		NativeFieldInfoPtr_m_CurrentDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardinalStatue>.NativeClassPtr, "m_CurrentDirection");
+		NativeFieldInfoPtr_anim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardinalStatue>.NativeClassPtr, "anim");
 		NativeFieldInfoPtr_m_StatueActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardinalStatue>.NativeClassPtr, "m_StatueActive");
 		NativeFieldInfoPtr_rotateSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardinalStatue>.NativeClassPtr, "rotateSound");
 		NativeFieldInfoPtr_puzzle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardinalStatue>.NativeClassPtr, "puzzle");

@@ -46,4 +46,24 @@ public partial class RadiationPuzzle : NetworkBehaviour
 	public float m_NextUpdateTime;
 
 	public float ResetTime { get; private set; }
+
+	/// <summary>
+	/// SyncVar hook: opens the attached door with the unlock sound when the zone is unlocked, and
+	/// locks it again with the lock sound when it is locked.
+	/// </summary>
+	private void OnZoneUnlocked(bool oldValue, bool newValue)
+	{
+		if (oldValue == newValue)
+			return;
+		if (attachedDoor != null)
+		{
+			if (newValue)
+				attachedDoor.UnlockDoor();
+			else
+				attachedDoor.LockDoor();
+		}
+		AudioClip clip = newValue ? unlockAudio : lockAudio;
+		if (clip != null)
+			AudioSource.PlayClipAtPoint(clip, transform.position);
+	}
 }

@@ -3,6 +3,10 @@ using Il2CppInterop.Runtime;
 
 public partial class SkinStealerAI : BaseAIEntity
 {
+	private static readonly IntPtr NativeMethodInfoPtr_OnDrawGizmosSelected_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStateChange_Protected_Virtual_Void_AIState_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetPath_Public_Virtual_Void_WaypointList_0;
+
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	private static readonly IntPtr NativeFieldInfoPtr__ManualTarget_k__BackingField;
@@ -563,5 +567,8 @@ public partial class SkinStealerAI : BaseAIEntity
 		NativeMethodInfoPtr_set_Networkm_SearchingIdle_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkinStealerAI>.NativeClassPtr, false, "set_Networkm_SearchingIdle", "System.Void", "System.Boolean");
 		NativeMethodInfoPtr_set_Networkm_haveSkin_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkinStealerAI>.NativeClassPtr, false, "set_Networkm_haveSkin", "System.Void", "System.Boolean");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkinStealerAI>.NativeClassPtr, false, ".ctor", "System.Void");
+		NativeMethodInfoPtr_OnDrawGizmosSelected_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkinStealerAI>.NativeClassPtr, false, "OnDrawGizmosSelected", "System.Void");
+		NativeMethodInfoPtr_OnStateChange_Protected_Virtual_Void_AIState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkinStealerAI>.NativeClassPtr, false, "OnStateChange", "System.Void", "AIState");
+		NativeMethodInfoPtr_SetPath_Public_Virtual_Void_WaypointList_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkinStealerAI>.NativeClassPtr, false, "SetPath", "System.Void", "WaypointList");
 	}
 }

@@ -39,6 +39,11 @@ using UnityEngine.Audio;
 
 public partial class SkullEntityAI : BaseAIEntity
 {
+	private static readonly IntPtr NativeMethodInfoPtr_OnDrawGizmosSelected_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStateChange_Protected_Virtual_Void_AIState_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetPath_Public_Virtual_Void_WaypointList_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EntityId_Public_Virtual_get_EntityID_0;
+
 	private static readonly IntPtr NativeFieldInfoPtr_LegsIkDisabled;
 	private static readonly IntPtr NativeFieldInfoPtr_RoofPositionOffset;
 	private static readonly IntPtr NativeFieldInfoPtr_SpineIKDisabled;
@@ -716,5 +721,9 @@ public partial class SkullEntityAI : BaseAIEntity
 		NativeMethodInfoPtr_set_Networkm_IsIdleState_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, false, "set_Networkm_IsIdleState", "System.Void", "System.Boolean");
 		NativeMethodInfoPtr_set_Networkm_IsVisible_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, false, "set_Networkm_IsVisible", "System.Void", "System.Boolean");
 		NativeMethodInfoPtr_set_Networkm_OnCeiling_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, false, "set_Networkm_OnCeiling", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_OnDrawGizmosSelected_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, false, "OnDrawGizmosSelected", "System.Void");
+		NativeMethodInfoPtr_OnStateChange_Protected_Virtual_Void_AIState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, false, "OnStateChange", "System.Void", "AIState");
+		NativeMethodInfoPtr_SetPath_Public_Virtual_Void_WaypointList_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, false, "SetPath", "System.Void", "WaypointList");
+		NativeMethodInfoPtr_get_EntityId_Public_Virtual_get_EntityID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkullEntityAI>.NativeClassPtr, false, "get_EntityId", "EntityID");
 	}
 }

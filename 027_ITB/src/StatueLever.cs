@@ -19,7 +19,7 @@ public partial class StatueLever : NetworkSimpleInteractable
     public override void Interact()
     {
         // A statue already facing north ignores the lever, which also makes CanInteract false.
-        if (this.attachedStatue.state == CardinalDirection.North)
+        if (this.attachedStatue.m_CurrentDirection == CardinalDirection.NORTH)
         {
             return;
         }
@@ -33,7 +33,7 @@ public partial class StatueLever : NetworkSimpleInteractable
     public override bool CanInteract()
     {
         // playingAnim blocks a second pull while the lever animates.
-        return base.CanInteract() && this.attachedStatue.state != CardinalDirection.North && !this.playingAnim;
+        return base.CanInteract() && this.attachedStatue.m_CurrentDirection != CardinalDirection.NORTH && !this.playingAnim;
     }
 
     /// <summary>
@@ -45,6 +45,21 @@ public partial class StatueLever : NetworkSimpleInteractable
     {
         Debug.LogError("attio");
         base.StartCoroutine(this.InteractRoutine());
+    }
+
+    /// <summary>
+    /// Pulls the lever on every client, plays its sound, then turns the statue one step once the
+    /// pull is over; no second pull is taken meanwhile.
+    /// </summary>
+    private System.Collections.IEnumerator InteractRoutine()
+    {
+        this.playingAnim = true;
+        this.RpcPullLever();
+        if (this.handleSfx != null)
+            AudioSource.PlayClipAtPoint(this.handleSfx, base.transform.position);
+        yield return new WaitForSeconds(1f);
+        this.attachedStatue.MoveStatue();
+        this.playingAnim = false;
     }
 
     [ClientRpc]

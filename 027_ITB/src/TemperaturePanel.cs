@@ -35,4 +35,12 @@ public partial class TemperaturePanel : InteractableProp
 	public string m_Input;
 
 	public TemperatureRoomsPuzzle AttachedPuzzle { get; set; }
+
+	/// <summary>
+	/// SyncVar hook: every panel shows the entry the server holds (nothing while it is zero).
+	/// </summary>
+	private void OnTemperatureInputChanged(float oldValue, float newValue)
+	{
+		m_Input = newValue == 0f ? string.Empty : newValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
+	}
 }

@@ -22,93 +22,12 @@ public unsafe partial class XRPlayerController : BasePlayerController
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 369352, XrefRangeEnd = 369372, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void CmdPlayScream()
-    {
-        // Passing null for the argument array is valid here because the native method takes no
-        // parameters.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CmdPlayScream_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 369563, XrefRangeEnd = 369584, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void CmdPlayAnimation(string animClip)
-    {
-        // The managed string must be converted to a native string object before it can go in the
-        // argument array.
-        var __arg0_1 = IL2CPP.ManagedStringToIl2Cpp(animClip);
-        // The argument array lives on the stack and holds one pointer per native parameter, in
-        // declaration order.
-        var __args = stackalloc void*[1];
-        __args[0] = (void*) __arg0_1;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CmdPlayAnimation_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 369584, XrefRangeEnd = 369605, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void RpcPlayAnimation(string animClip)
-    {
-        // The string is converted exactly as in CmdPlayAnimation; only the target method pointer
-        // differs.
-        var __arg0_1 = IL2CPP.ManagedStringToIl2Cpp(animClip);
-        var __args = stackalloc void*[1];
-        __args[0] = (void*) __arg0_1;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RpcPlayAnimation_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
-    }
-
-    [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 369605, XrefRangeEnd = 369619, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public void Scream()
     {
         // Scream is invoked the same way as CmdScream and RpcScream. Each targets its own native
         // method pointer.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Scream_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 369619, XrefRangeEnd = 369639, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void CmdScream()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CmdScream_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 369639, XrefRangeEnd = 369659, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void RpcScream()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RpcScream_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 369659, XrefRangeEnd = 369873, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void WakeUp()
-    {
-        // Resolve the override through the native object's vtable so a subclass's native WakeUp
-        // runs. Calling the base method pointer directly would skip it. The same applies to
-        // OnPlayerDie, OnPlayerRespawn and Weaved.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WakeUp_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 369873, XrefRangeEnd = 369916, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void OnPlayerDie()
-    {
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPlayerDie_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 369916, XrefRangeEnd = 369936, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void OnPlayerRespawn()
-    {
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPlayerRespawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -122,31 +41,6 @@ public unsafe partial class XRPlayerController : BasePlayerController
         var __args = stackalloc void*[1];
         __args[0] = (void*) __arg0_1;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunInput_Public_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 369937, XrefRangeEnd = 369940, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void OnLookInput(InputAction.CallbackContext context)
-    {
-        // Same unboxing as RunInput: the native method receives a pointer to the struct's data,
-        // not to the wrapper object.
-        var __arg0_1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-        var __args = stackalloc void*[1];
-        __args[0] = (void*) __arg0_1;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookInput_Public_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 369940, XrefRangeEnd = 369955, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void OnScreamInput(InputAction.CallbackContext context)
-    {
-        // Same unboxing as RunInput; a null context throws before the native call is made.
-        var __arg0_1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-        var __args = stackalloc void*[1];
-        __args[0] = (void*) __arg0_1;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnScreamInput_Public_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
