@@ -16,6 +16,12 @@ namespace AlrimexEngineering.SteamworksIntegration
 
 		public static bool Initialized => Instance.initialized;
 
+		/// <summary>The folder the game is installed in: the one the program runs from.</summary>
+		public static string GameInstallationPath => System.AppContext.BaseDirectory;
+
+		/// <summary>The game's Steam app id, as the Steam client gives it to the game it starts (0 without one).</summary>
+		public static AppId_t ItbSteamID => new AppId_t(uint.TryParse(System.Environment.GetEnvironmentVariable("SteamAppId"), out uint id) ? id : 0);
+
 		void Awake()
 		{
 			if (instance != null && instance != this) { Destroy(gameObject); return; }

@@ -93,7 +93,7 @@
 			var exception = (IntPtr) 0;
 			// The game method is called with no arguments. A managed exception thrown on the
 			// native side comes back through the out pointer and is rethrown on the next line.
-			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
@@ -102,7 +102,7 @@
 		public unsafe void Update() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var exception = (IntPtr) 0;
-			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
@@ -111,7 +111,7 @@
 		public unsafe void OnDrawGizmos() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var exception = (IntPtr) 0;
-			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -144,7 +144,7 @@
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 280114, XrefRangeEnd = 280115, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe MoveBetweenPoints() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MoveBetweenPoints>.NativeClassPtr)) {
 			var exception = (IntPtr) 0;
-			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		private static readonly IntPtr NativeFieldInfoPtr_pointA;
@@ -178,7 +178,7 @@
 		[CachedScanResults(RefRangeStart = 225212, RefRangeEnd = 225280, XrefRangeStart = 225212, XrefRangeEnd = 225280, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe AutoServerStart() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AutoServerStart>.NativeClassPtr)) {
 			var exception = (IntPtr) 0;
-			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		public AutoServerStart(IntPtr pointer) : base(pointer) {}

@@ -47,7 +47,7 @@ public class LetterCharDecalDictionary : ScriptableObject
 		void* ptr = null;
 		// Runs the native constructor on the freshly allocated object; it takes no arguments, so a
 		// null argument array is passed.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// The native call reports failure through the out pointer rather than by throwing, so this
 		// check is what turns a native exception into a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -89,7 +89,7 @@ public class LetterCharDecalDictionary : ScriptableObject
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			void* ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

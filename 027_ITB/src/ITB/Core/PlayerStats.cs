@@ -8,6 +8,16 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class PlayerStats : Mirror.NetworkBehaviour
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Awake", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Electrify_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Electrify", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_IntoxicSmoke_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "IntoxicSmoke", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_LOCALPLAYER_UPDATE_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "LOCALPLAYER_UPDATE", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnStartLocalPlayer_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "OnStartLocalPlayer", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_SERVER_UPDATE_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "SERVER_UPDATE", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Start", "System.Void");
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "Update", "System.Void");
+
     /// <summary>
     /// Awake and Start are exposed as public here, so managed code can call them directly; each
     /// call runs the native lifecycle method again rather than being skipped after the first time.

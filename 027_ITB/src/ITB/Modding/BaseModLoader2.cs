@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using ITB.ModLoaderInterfaces;
+using AlrimexEngineering.SteamworksIntegration;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -14,6 +15,17 @@ namespace ITB.Modding
     [Serializable]
     public partial class ITBModLoader : MonoBehaviour
     {
+        public const string REPO_NAME = "Mods";
+
+        public static ITBModLoader Singleton { get => _Singleton_k__BackingField; private set => _Singleton_k__BackingField = value; }
+        public static bool Initialized { get => _Initialized_k__BackingField; private set => _Initialized_k__BackingField = value; }
+        public static bool LoadingMods { get => _LoadingMods_k__BackingField; private set => _LoadingMods_k__BackingField = value; }
+        public static bool LoadingBundleMods { get => _LoadingBundleMods_k__BackingField; private set => _LoadingBundleMods_k__BackingField = value; }
+        public static bool ModLoadFinished { get => _ModLoadFinished_k__BackingField; private set => _ModLoadFinished_k__BackingField = value; }
+        public static float LoadingProgress { get => _LoadingProgress_k__BackingField; private set => _LoadingProgress_k__BackingField = value; }
+        public static string CurrentLoadFile { get => _CurrentLoadFile_k__BackingField; private set => _CurrentLoadFile_k__BackingField = value; }
+        public SceneModInfo ActiveModLevel { get => _ActiveModLevel_k__BackingField; private set => _ActiveModLevel_k__BackingField = value; }
+
         public static bool IsAnyModdedLevelActive => Singleton?.ActiveModLevel != null;
 
         private void Awake()
@@ -30,6 +42,12 @@ namespace ITB.Modding
                 Destroy(this);
                 return;
             }
+
+            // The collections the native field initialisers would make.
+            ActiveEntitiesMods = new();
+            m_ActiveEntitiesOrder = new();
+            m_PackedModsLoaded = new();
+            m_PackedModdedLevels = new();
 
             if (!loadOnStart)
                 return;
@@ -63,6 +81,55 @@ namespace ITB.Modding
                 return;
             }
             Load();
+        }
+
+        /// <summary>Loads again: what the mods folders hold now is read and streamed in.</summary>
+        public void Reinitialize()
+        {
+            Initialized = false;
+            Initialize();
+        }
+
+        /// <summary>
+        /// Reads the info of every pack in the mods folders, then streams each pack in: its slices
+        /// are read (a file without the header is turned down), it is listed as loaded, and it
+        /// becomes an active entity mod or a loaded level.
+        /// </summary>
+        private async void Load()
+        {
+            LoadingMods = true;
+            ModLoadFinished = false;
+            try
+            {
+                await LoadAllModsInfoAsync();
+                foreach (BaseModInfo mod in PathfinderPaths.Singleton.AllMods)
+                {
+                    string path = mod?.GetITBMPath();
+                    if (path == null || CheckIfModIsLoaded(mod.manifest.ModName))
+                        continue;
+                    CurrentLoadFile = path;
+                    StreamingModData data = await LoadModFileStreaming(path);
+                    Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> slices = new();
+                    if (data == null || !await ReadBundleSlicesAsync(data, slices))
+                    {
+                        ITBLogger.LogWarning($"Rejected '{path}': it is not a mod pack.");
+                        continue;
+                    }
+                    IEnumerator loading = LoadStreamingMod(data);
+                    while (loading.MoveNext()) { }
+                    if (mod is EntityModInfo entityMod)
+                        AddActiveEntityMod(entityMod);
+                    else
+                        m_PackedModdedLevels.Add(data.manifest.ModName, new ITBCustomLevelData(data));
+                }
+                Initialized = true;
+            }
+            catch (Exception ex)
+            {
+                ITBLogger.LogError($"Exception while loading mods: {ex}");
+            }
+            LoadingMods = false;
+            ModLoadFinished = true;
         }
 
         /// <summary>
@@ -102,7 +169,8 @@ namespace ITB.Modding
 
             // Get all itb mods on workshop and local
             List<string> directories = Directory.GetDirectories(GetRootModsPath()).ToList();
-            directories.AddRange(InstalledWorkshopModsDirectories);
+            for (int w = 0; w < InstalledWorkshopModsDirectories.Count; w++)
+                directories.Add(InstalledWorkshopModsDirectories[w]);
             ITBLogger.LogInfo($"{directories.Count} mods to check");
             // The array is indexed by directory position. A directory without any .ITBM file, or
             // with an unknown type, leaves its slot null.
@@ -143,8 +211,8 @@ namespace ITB.Modding
                     switch (staticType)
                     {
                         case ModPackTypes.ENTITIES:
-                            EntityModInfo entityModData = new(fileInfo, true);
-                            entityModData.sourcePath = directoryModPath;
+                            EntityModInfo entityModData = new(null, null) { manifest = ModReleaseFactory.ReadManifest(fileInfo.FullName) };
+                            entityModData.baseModPath = directoryModPath;
                             pathfinder.AllMods[i] = entityModData;
 
                             ITBLogger.LogInfo($"Initial loading basic mod info from: {directoryModPath}");
@@ -152,8 +220,8 @@ namespace ITB.Modding
                             await Task.Yield();
                             break;
                         case ModPackTypes.LEVEL:
-                            LevelModInfo levelModData = new(fileInfo, true);
-                            levelModData.sourcePath = directoryModPath;
+                            SceneModInfo levelModData = new((ITBCustomLevelData)null) { manifest = ModReleaseFactory.ReadManifest(fileInfo.FullName) };
+                            levelModData.baseModPath = directoryModPath;
                             pathfinder.AllMods[i] = levelModData;
 
                             ITBLogger.LogInfo($"Initial loading basic level info from: {directoryModPath}");
@@ -197,10 +265,10 @@ namespace ITB.Modding
                         // hash as itself, so it never matches. A pair with the same name and
                         // different hashes is reported twice, once from each side, and both paths
                         // end up in the list.
-                        if (baseModData.modName == otherModData.modName && baseModData.modelHash != otherModData.modelHash)
+                        if (baseModData.manifest.ModName == otherModData.manifest.ModName && baseModData.manifest.Guid != otherModData.manifest.Guid)
                         {
-                            ITBLogger.LogWarning($"Conflicting {modType} mod model found in {baseModData.sourcePath} and {otherModData.sourcePath}. Assuming {baseModData.sourcePath}.");
-                            modsWithConflictingModels.Add(otherModData.sourcePath);
+                            ITBLogger.LogWarning($"Conflicting {modType} mod model found in {baseModData.baseModPath} and {otherModData.baseModPath}. Assuming {baseModData.baseModPath}.");
+                            modsWithConflictingModels.Add(otherModData.baseModPath);
                         }
                     }
                 }
@@ -250,7 +318,7 @@ namespace ITB.Modding
 
         private async Task<StreamingModData> LoadModFileStreaming(string filePath)
         {
-            StreamingModData result = new();
+            StreamingModData result = null;
 
             ITBLogger.LogInfo($"Detected .itbm file from {filePath} ... Loading.");
 
@@ -297,7 +365,7 @@ namespace ITB.Modding
 
             // Dictionary.Add throws if a pack with the same mod name is already loaded. In that
             // case onModLoaded is not raised.
-            m_PackedModsLoaded.Add(streamingModData.bundledMod.GetModName(), streamingModData);
+            m_PackedModsLoaded.Add(streamingModData.manifest.ModName, streamingModData);
             onModLoaded?.Invoke(streamingModData);
 
             yield return null;
@@ -309,22 +377,23 @@ namespace ITB.Modding
             // zeros in the tail of the buffer.
             byte[] assetBundleHeaderSig = new byte[32];
 
-            Stream fileStream = new FileStream(modPack.SourcePath, FileMode.Open, FileAccess.Read);
+            Stream fileStream = new FileStream(modPack.modFilePath, FileMode.Open, FileAccess.Read);
             BinaryReader binaryReader = new(fileStream, System.Text.Encoding.UTF8);
 
             // if the slice we're about to read has the assetbundle header.
             fileStream.Read(assetBundleHeaderSig, 0, assetBundleHeaderSig.Length);
-            // The position is rewound so that ReadBytes takes the whole file, header included.
-            fileStream.Position = 0;
-
-            // Move on to next slice
-            if (ByteArraysEqual(assetBundleHeaderSig, HEADER))
-                sliceBytes.Add(binaryReader.ReadBytes((int)fileStream.Length));
+            // A file without the header is turned down; a pack has each slice read at its byte position.
+            bool isPack = ByteArraysEqual(assetBundleHeaderSig, HEADER);
+            for (int i = 0; isPack && i < modPack.bundleInfos.Count; i++)
+            {
+                fileStream.Position = modPack.bundleInfos[i].bytePositionIndex;
+                sliceBytes.Add(binaryReader.ReadBytes(modPack.bundleInfos[i].bundleSize));
+            }
 
             fileStream.Close();
 
             await Task.Yield();
-            return true;
+            return isPack;
         }
 
         #endregion
@@ -335,8 +404,8 @@ namespace ITB.Modding
         {
             // Dictionary.Add throws if this runtimeGUID is already active, and the order list is
             // not touched in that case, so the two collections stay the same size.
-            ActiveEntitiesMods.Add(mod.runtimeGUID, mod);
-            m_ActiveEntitiesOrder.AddFirst(mod.runtimeGUID);
+            ActiveEntitiesMods.Add(mod.manifest.Guid, mod);
+            m_ActiveEntitiesOrder.AddFirst(mod.manifest.Guid);
 
             // Eviction only runs when the cap is not negative, so any value below zero turns the
             // cap off. With a cap of 3, adding a fourth mod drops the one added longest ago,
@@ -345,10 +414,10 @@ namespace ITB.Modding
             {
                 LinkedListNode<string> lastGUID = m_ActiveEntitiesOrder.Last;
 
-                // The back object is destroyed first and may be null. The mod itself is destroyed
-                // before its entry is removed, so the lookup by GUID still succeeds.
-                ActiveEntitiesMods[lastGUID.Value].back?.Destroy();
-                ActiveEntitiesMods[lastGUID.Value].Destroy();
+                // The evicted mod's entity prefab, if any, is destroyed before its entry is
+                // removed, so the lookup by GUID still succeeds.
+                if (ActiveEntitiesMods[lastGUID.Value].entityPrefab != null)
+                    Destroy(ActiveEntitiesMods[lastGUID.Value].entityPrefab);
                 ActiveEntitiesMods.Remove(lastGUID.Value);
 
                 m_ActiveEntitiesOrder.RemoveLast();
@@ -464,7 +533,7 @@ namespace ITB.Modding
             {
                 // The comparison uses the current culture, so case folding follows the user's
                 // locale.
-                if (string.Equals(pack.bundledMod.GetAuthorName(), authorName, ignoreCase ? StringComparison.CurrentCultureIgnoreCase : StringComparison.CurrentCulture))
+                if (string.Equals(pack.manifest.Author, authorName, ignoreCase ? StringComparison.CurrentCultureIgnoreCase : StringComparison.CurrentCulture))
                     modDatas.Add(pack);
             }
             
@@ -570,5 +639,205 @@ namespace ITB.Modding
         }
 
         #endregion
+    }
+}
+
+
+// What the loader rests on: the pack reader, the mods found in the mods folders, the pack file's
+// kind and the asset a pack's bundle carries.
+namespace ITB.ModLoaderInterfaces
+{
+    using ITB.Modding;
+    using Il2CppInterop.Runtime;
+    using System.Runtime.CompilerServices;
+    using System.Text;
+
+    /// <summary>
+    /// The asset a mod pack's bundle carries to say what it is: its kind, its name and the mod
+    /// info of an entity pack (ITBInfo) or of a custom level (ITBCLInfo).
+    /// </summary>
+    public class ITBMod : ScriptableObject
+    {
+        /// <summary>The file extension of a mod pack, upper case (paths are compared upper-cased).</summary>
+        public const string ITBM_EXTENSION = ".ITBM";
+
+        public string packType;
+        public string modName;
+        public EntityModInfo ITBInfo;
+        public SceneModInfo ITBCLInfo;
+
+        public string GetPackType() => packType;
+
+        public string GetModName() => modName;
+    }
+
+    /// <summary>
+    /// Reads mod packs (.itbm). A pack is laid out as:
+    /// the loader's HEADER bytes; the manifest (ModName, Author, Description, Version, Guid and
+    /// Type, each a length-prefixed UTF-8 string); the icon (width and height as 32-bit integers,
+    /// then width * height RGBA bytes; 0 x 0 for none); the slice table (a count, then for each
+    /// slice its byte position in the file and its size, 32-bit integers); the bundle slices.
+    /// </summary>
+    public class ModReleaseFactory
+    {
+        static ModReleaseFactory singleton;
+
+        public static ModReleaseFactory Singleton => singleton ??= new ModReleaseFactory();
+
+        /// <summary>
+        /// Reads a pack's manifest, icon and slice table. A file that does not start with the
+        /// header gives null. With discardEntities, an entity pack is read without its slices.
+        /// </summary>
+        public StreamingModData LoadModBundleFromItbmStreaming(string path, bool discardEntities)
+        {
+            using BinaryReader reader = new(File.OpenRead(path), Encoding.UTF8);
+            ModManifestInfo manifest = ReadManifest(reader);
+            if (manifest == null)
+                return null;
+
+            StreamingModData data = new(path) { modFilePath = path, manifest = manifest };
+            int width = reader.ReadInt32(), height = reader.ReadInt32();
+            if (width > 0 && height > 0)
+            {
+                byte[] rgba = reader.ReadBytes(width * height * 4);
+                Color32[] pixels = new Color32[width * height];
+                for (int i = 0; i < pixels.Length; i++)
+                    pixels[i] = new Color32(rgba[i * 4], rgba[i * 4 + 1], rgba[i * 4 + 2], rgba[i * 4 + 3]);
+                Texture2D icon = new(width, height);
+                icon.SetPixels32(pixels);
+                icon.Apply();
+                data.icon = icon;
+            }
+
+            data.bundleInfos = new Il2CppSystem.Collections.Generic.List<StreamedBundleInfo>();
+            int count = reader.ReadInt32();
+            if (discardEntities && manifest.Type == ModPackTypes.ENTITIES)
+                count = 0;
+            for (int i = 0; i < count; i++)
+                data.bundleInfos.Add(new StreamedBundleInfo { bytePositionIndex = reader.ReadInt32(), bundleSize = reader.ReadInt32() });
+            return data;
+        }
+
+        /// <summary>
+        /// Checks a pack: true when it has the header and every slice lies inside the file (with
+        /// ignoreBundlesAfter, the slices are not checked).
+        /// </summary>
+        public Task<bool> LoadModBundleFromItbmFiles(string path, bool ignoreBundlesAfter)
+        {
+            StreamingModData data = LoadModBundleFromItbmStreaming(path, false);
+            if (data == null)
+                return Task.FromResult(false);
+            long length = new FileInfo(path).Length;
+            for (int i = 0; !ignoreBundlesAfter && i < data.bundleInfos.Count; i++)
+                if (data.bundleInfos[i].bytePositionIndex < 0 || data.bundleInfos[i].bytePositionIndex + (long)data.bundleInfos[i].bundleSize > length)
+                    return Task.FromResult(false);
+            return Task.FromResult(true);
+        }
+
+        /// <summary>The manifest of the pack at path, or null when the file lacks the header.</summary>
+        public static ModManifestInfo ReadManifest(string path)
+        {
+            using BinaryReader reader = new(File.OpenRead(path), Encoding.UTF8);
+            return ReadManifest(reader);
+        }
+
+        static ModManifestInfo ReadManifest(BinaryReader reader)
+        {
+            var header = ITBModLoader.HEADER;
+            byte[] read = reader.ReadBytes(header.Length);
+            if (read.Length != header.Length)
+                return null;
+            for (int i = 0; i < read.Length; i++)
+                if (read[i] != header[i])
+                    return null;
+
+            return new ModManifestInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModManifestInfo>.NativeClassPtr))
+            {
+                ModName = reader.ReadString(),
+                Author = reader.ReadString(),
+                Description = reader.ReadString(),
+                Version = reader.ReadString(),
+                Guid = reader.ReadString(),
+                Type = reader.ReadString(),
+            };
+        }
+    }
+
+    /// <summary>
+    /// What the loader asks of a pack file: its kind (from its manifest) and the types noted on it
+    /// while the mods folders are scanned.
+    /// </summary>
+    public static class ModFileExtensions
+    {
+        static readonly ConditionalWeakTable<FileInfo, List<string>> staticTypes = new();
+
+        /// <summary>Notes a type (a folder or a pack kind) on the file.</summary>
+        public static void AppendStaticType(this FileInfo file, string type) => staticTypes.GetOrCreateValue(file).Add(type);
+
+        /// <summary>The last pack kind noted on the file, else the kind its manifest names.</summary>
+        public static string GetStaticType(this FileInfo file)
+        {
+            string noted = staticTypes.GetOrCreateValue(file).LastOrDefault(t => ModPackTypes.All.Contains(t));
+            return noted ?? file.GetPackType();
+        }
+
+        /// <summary>The kind the pack's manifest names, or null for a file that is no pack.</summary>
+        public static string GetPackType(this FileInfo file) => ModReleaseFactory.ReadManifest(file.FullName)?.Type;
+
+        /// <summary>The kind of mod info the file holds: that of its pack.</summary>
+        public static string GetFileInfoType(this FileInfo file) => file.GetPackType();
+
+        /// <summary>The pack file in the mod's folder, or null when it holds none.</summary>
+        public static string GetITBMPath(this BaseModInfo mod) => Directory.GetFiles(mod.baseModPath)
+            .FirstOrDefault(f => f.ToUpperInvariant().EndsWith(ITBMod.ITBM_EXTENSION));
+    }
+
+    /// <summary>
+    /// The mods found in the mods folders (one slot per folder, null where a folder holds no pack)
+    /// and which of their packs changed since they were last handed out for loading.
+    /// </summary>
+    public class PathfinderPaths
+    {
+        static PathfinderPaths singleton;
+
+        public static PathfinderPaths Singleton => singleton ??= new PathfinderPaths();
+
+        public BaseModInfo[] AllMods = new BaseModInfo[0];
+
+        public int AllModsRead;
+
+        readonly Dictionary<string, DateTime> handedOut = new();
+        readonly List<BaseModInfo> modified = new();
+
+        public void ForEachModType(Action<string> action)
+        {
+            foreach (string modType in ModPackTypes.All)
+                action(modType);
+        }
+
+        public List<BaseModInfo> GetAllMods(string modType) => AllMods.Where(m => m != null && m.manifest?.Type == modType).ToList();
+
+        /// <summary>Forgets what was handed out, so every mod found counts as changed.</summary>
+        public void Parse() => handedOut.Clear();
+
+        /// <summary>Keeps the mods whose pack changed since it was handed out; AllModsRead is their count.</summary>
+        public void DetectRecentlyModified()
+        {
+            modified.Clear();
+            foreach (BaseModInfo mod in AllMods)
+            {
+                string path = mod?.GetITBMPath();
+                if (path == null)
+                    continue;
+                DateTime written = File.GetLastWriteTimeUtc(path);
+                if (handedOut.TryGetValue(path, out DateTime known) && known == written)
+                    continue;
+                handedOut[path] = written;
+                modified.Add(mod);
+            }
+            AllModsRead = modified.Count;
+        }
+
+        public IEnumerable<BaseModInfo> GetFiles() => modified;
     }
 }

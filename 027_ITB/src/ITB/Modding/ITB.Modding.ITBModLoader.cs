@@ -10,7 +10,6 @@ using System.Collections;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Runtime.Serialization;
-using Il2CppSystem.Threading;
 using UnityEngine;
 using UnityEngine.Events;
 

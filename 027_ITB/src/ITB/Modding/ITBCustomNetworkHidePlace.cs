@@ -59,7 +59,7 @@ public class ITBCustomNetworkHidePlace : PlayerHiderProp
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = 0;
         // Setup takes no arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         // Rethrows any native exception as a managed one; without this, native failures would pass
         // silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -73,7 +73,7 @@ public class ITBCustomNetworkHidePlace : PlayerHiderProp
         // The native object was already allocated by the chained pointer constructor; this step
         // runs its native constructor on it.
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -86,7 +86,7 @@ public class ITBCustomNetworkHidePlace : PlayerHiderProp
         // Weaved is virtual, so the override for the object's runtime class is resolved first
         // rather than invoking the base method pointer directly.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0);
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed bool, which must be unboxed before it is read.
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -103,7 +103,7 @@ public class ITBCustomNetworkHidePlace : PlayerHiderProp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Networkm_HidingPlaceIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Networkm_HidingPlaceIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int comes back boxed; unboxing yields a pointer to the value.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);

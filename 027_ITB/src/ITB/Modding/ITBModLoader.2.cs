@@ -11,6 +11,100 @@ namespace ITB.Modding;
 
 public partial class ITBModLoader : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_networkEntityRootPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_loadOnStart;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ActiveEntitiesMods;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_ActiveEntitiesOrder;
+
+	private static readonly IntPtr NativeFieldInfoPtr__ActiveModLevel_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_PackedModsLoaded;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_PackedModdedLevels;
+
+	private static readonly IntPtr NativeFieldInfoPtr_InstalledWorkshopModsDirectories;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Initialized_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__LoadingMods_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__LoadingBundleMods_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__ModLoadFinished_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__LoadingProgress_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__LoadingBundlesProgress_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__CurrentLoadFile_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Singleton_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr_EntitiesModsPath;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LevelsModsPath;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OLD_WorkshopModsPath;
+
+	private static readonly IntPtr NativeFieldInfoPtr_MAX_ACTIVE_ENTITIES;
+
+	private static readonly IntPtr NativeFieldInfoPtr_MAX_FILES_PER_ITBM;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HEADER;
+
+	private static readonly IntPtr NativeFieldInfoPtr_onModLoaded;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LoadEntitiesModsBundles_Public_Static_Void_Il2CppStringArray_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	/// <summary>
+	/// The class is found by name and initialised before its field handles are resolved; its
+	/// methods have no known tokens here and are bound by name. The native class initialiser gives
+	/// the constants their values; as no native code runs here, they are given the same way below:
+	/// a 32-byte pack header (the ASCII "ITBMOD" tag, then zeros), at most 8 active entity mods,
+	/// and an empty list of workshop folders.
+	/// </summary>
+	static unsafe ITBModLoader()
+	{
+		Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "ITB.Modding", "ITBModLoader");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr);
+		NativeFieldInfoPtr_networkEntityRootPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "networkEntityRootPrefab");
+		NativeFieldInfoPtr_loadOnStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "loadOnStart");
+		NativeFieldInfoPtr_ActiveEntitiesMods = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "ActiveEntitiesMods");
+		NativeFieldInfoPtr_m_ActiveEntitiesOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "m_ActiveEntitiesOrder");
+		NativeFieldInfoPtr__ActiveModLevel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "<ActiveModLevel>k__BackingField");
+		NativeFieldInfoPtr_m_PackedModsLoaded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "m_PackedModsLoaded");
+		NativeFieldInfoPtr_m_PackedModdedLevels = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "m_PackedModdedLevels");
+		NativeFieldInfoPtr_InstalledWorkshopModsDirectories = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "InstalledWorkshopModsDirectories");
+		NativeFieldInfoPtr__Initialized_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "<Initialized>k__BackingField");
+		NativeFieldInfoPtr__LoadingMods_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "<LoadingMods>k__BackingField");
+		NativeFieldInfoPtr__LoadingBundleMods_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "<LoadingBundleMods>k__BackingField");
+		NativeFieldInfoPtr__ModLoadFinished_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "<ModLoadFinished>k__BackingField");
+		NativeFieldInfoPtr__LoadingProgress_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "<LoadingProgress>k__BackingField");
+		NativeFieldInfoPtr__LoadingBundlesProgress_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "<LoadingBundlesProgress>k__BackingField");
+		NativeFieldInfoPtr__CurrentLoadFile_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "<CurrentLoadFile>k__BackingField");
+		NativeFieldInfoPtr__Singleton_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "<Singleton>k__BackingField");
+		NativeFieldInfoPtr_EntitiesModsPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "EntitiesModsPath");
+		NativeFieldInfoPtr_LevelsModsPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "LevelsModsPath");
+		NativeFieldInfoPtr_OLD_WorkshopModsPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "OLD_WorkshopModsPath");
+		NativeFieldInfoPtr_MAX_ACTIVE_ENTITIES = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "MAX_ACTIVE_ENTITIES");
+		NativeFieldInfoPtr_MAX_FILES_PER_ITBM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "MAX_FILES_PER_ITBM");
+		NativeFieldInfoPtr_HEADER = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "HEADER");
+		NativeFieldInfoPtr_onModLoaded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "onModLoaded");
+		NativeMethodInfoPtr_LoadEntitiesModsBundles_Public_Static_Void_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, false, "LoadEntitiesModsBundles", "System.Void", "System.String[]");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, false, ".ctor", "System.Void");
+		byte[] header = new byte[32];
+		System.Text.Encoding.ASCII.GetBytes("ITBMOD").CopyTo(header, 0);
+		HEADER = header;
+		int maxActive = 8;
+		IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MAX_ACTIVE_ENTITIES, &maxActive);
+		InstalledWorkshopModsDirectories = new Il2CppSystem.Collections.Generic.List<string>();
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 445068, XrefRangeEnd = 445093, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void LoadEntitiesModsBundles(Il2CppStringArray modKeys)
@@ -171,6 +265,10 @@ public partial class ITBModLoader : MonoBehaviour
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Initialized_k__BackingField, (void*)(&value));
 			return value;
 		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Initialized_k__BackingField, (void*)(&value));
+		}
 	}
 
 	public static unsafe bool _LoadingMods_k__BackingField
@@ -180,6 +278,10 @@ public partial class ITBModLoader : MonoBehaviour
 			bool value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__LoadingMods_k__BackingField, (void*)(&value));
 			return value;
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__LoadingMods_k__BackingField, (void*)(&value));
 		}
 	}
 
@@ -191,6 +293,10 @@ public partial class ITBModLoader : MonoBehaviour
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__LoadingBundleMods_k__BackingField, (void*)(&value));
 			return value;
 		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__LoadingBundleMods_k__BackingField, (void*)(&value));
+		}
 	}
 
 	public static unsafe bool _ModLoadFinished_k__BackingField
@@ -200,6 +306,10 @@ public partial class ITBModLoader : MonoBehaviour
 			bool value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__ModLoadFinished_k__BackingField, (void*)(&value));
 			return value;
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__ModLoadFinished_k__BackingField, (void*)(&value));
 		}
 	}
 
@@ -215,6 +325,10 @@ public partial class ITBModLoader : MonoBehaviour
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__LoadingProgress_k__BackingField, (void*)(&value));
 			return value;
 		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__LoadingProgress_k__BackingField, (void*)(&value));
+		}
 	}
 
 	public static unsafe float _LoadingBundlesProgress_k__BackingField
@@ -224,6 +338,10 @@ public partial class ITBModLoader : MonoBehaviour
 			float value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__LoadingBundlesProgress_k__BackingField, (void*)(&value));
 			return value;
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__LoadingBundlesProgress_k__BackingField, (void*)(&value));
 		}
 	}
 

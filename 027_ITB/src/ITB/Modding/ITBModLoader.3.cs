@@ -89,6 +89,23 @@ public partial class ITBModLoader : MonoBehaviour
 	[ObfuscatedName("ITB.Modding.ITBModLoader+<LoadStreamingMod>d__61")]
 	public sealed partial class _LoadStreamingMod_d__61 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___7__wrap6;
+
+		private static readonly IntPtr NativeFieldInfoPtr__assetLoadRequest_5__8;
+
+		static _LoadStreamingMod_d__61()
+		{
+			Il2CppClassPointerStore<_LoadStreamingMod_d__61>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ITBModLoader>.NativeClassPtr, "<LoadStreamingMod>d__61");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_LoadStreamingMod_d__61>.NativeClassPtr);
+			NativeFieldInfoPtr___7__wrap6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LoadStreamingMod_d__61>.NativeClassPtr, "<>7__wrap6");
+			NativeFieldInfoPtr__assetLoadRequest_5__8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LoadStreamingMod_d__61>.NativeClassPtr, "<assetLoadRequest>5__8");
+		}
+
+		public _LoadStreamingMod_d__61(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public unsafe Il2CppSystem.Collections.Generic.List<AssetBundle>.Enumerator __7__wrap6
 		{
 			get

@@ -82,7 +82,7 @@ public sealed class MetadataAttribute(IntPtr pointer) : Il2CppSystem.ValueType(p
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(valueType);
 		// The constructor runs on the unboxed value data, because the native method works on the
 		// value itself and not on its box.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Type_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Type_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 		// A native exception is reported through the out pointer and raised here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -107,7 +107,7 @@ public sealed class WorkshopModMetadata(IntPtr pointer) : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(baseInfo);
 		// The constructor is invoked on the unboxed value data of the newly allocated object, not
 		// on the box.
-		IL2CPP.il2cpp_runtime_invoke(WorkshopModMetadata.NativeMethodInfoPtr__ctor_Public_Void_ModManifestInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(WorkshopModMetadata.NativeMethodInfoPtr__ctor_Public_Void_ModManifestInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -9,6 +9,11 @@ namespace ITB.Scenario;
 /// </summary>
 public class BasicLevelInfo : ScriptableObject
 {
+	public BasicLevelInfo() { }
+
+	/// <summary>Wraps a level asset the native side holds (a subclass's proxy, or one handed back by a call).</summary>
+	public BasicLevelInfo(System.IntPtr pointer) : base(pointer) { }
+
 	public BackroomsLevel ID => levelID;
 
 	public GameMode LevelGameMode => levelGamemode;

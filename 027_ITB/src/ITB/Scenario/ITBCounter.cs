@@ -46,7 +46,7 @@ public class ITBCounter : MonoBehaviour
             IntPtr* intPtr = null;
             // Goes through the native getter rather than reading _Count_k__BackingField directly,
             // so any logic inside that getter still runs.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ITBCounter.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ITBCounter.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(num);
         }
@@ -63,7 +63,7 @@ public class ITBCounter : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(ITBCounter.NativeMethodInfoPtr_AddOne_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ITBCounter.NativeMethodInfoPtr_AddOne_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -78,7 +78,7 @@ public class ITBCounter : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(ITBCounter.NativeMethodInfoPtr_RemoveOne_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ITBCounter.NativeMethodInfoPtr_RemoveOne_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -93,7 +93,7 @@ public class ITBCounter : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(ITBCounter.NativeMethodInfoPtr_CheckCount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ITBCounter.NativeMethodInfoPtr_CheckCount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -109,7 +109,7 @@ public class ITBCounter : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(ITBCounter.NativeMethodInfoPtr_ResetCount_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ITBCounter.NativeMethodInfoPtr_ResetCount_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -122,7 +122,7 @@ public class ITBCounter : MonoBehaviour
     {
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(ITBCounter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ITBCounter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -37,7 +37,7 @@ public class ITBInteractableValve : ITBInteractablePropBase
             IntPtr* intPtr = null;
             // The native getter returns a boxed enum; it is unboxed and copied out before
             // returning, so the result does not depend on the box afterwards.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITBInteractableValve.NativeMethodInfoPtr_get_PropName_Public_Virtual_get_InteractablePropName_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITBInteractableValve.NativeMethodInfoPtr_get_PropName_Public_Virtual_get_InteractablePropName_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(InteractablePropName*)IL2CPP.il2cpp_object_unbox(num);
         }
@@ -53,7 +53,7 @@ public class ITBInteractableValve : ITBInteractablePropBase
     {
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(ITBInteractableValve.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ITBInteractableValve.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

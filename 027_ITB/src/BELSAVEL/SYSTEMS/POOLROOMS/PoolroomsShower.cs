@@ -286,7 +286,7 @@ namespace BELSAVEL.SYSTEMS.POOLROOMS {
       IntPtr exc = default(IntPtr);
       // Start takes no arguments, so a null argument array is passed. Any managed exception raised
       // inside the native method comes back through exc and is not thrown directly.
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
       // Turns a native exception caught in exc into a managed exception so the caller sees the
       // failure.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -297,7 +297,7 @@ namespace BELSAVEL.SYSTEMS.POOLROOMS {
     public unsafe void Update() {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
       IntPtr exc = default(IntPtr);
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -310,7 +310,7 @@ namespace BELSAVEL.SYSTEMS.POOLROOMS {
     public unsafe bool IsActive() {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
       IntPtr exc = default(IntPtr);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The runtime returns the bool boxed as an object. Unboxing it gives a pointer to the value,
       // and that pointer is then read.
@@ -330,7 +330,7 @@ namespace BELSAVEL.SYSTEMS.POOLROOMS {
     public unsafe PoolroomsShower()
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PoolroomsShower>.NativeClassPtr)) {
       IntPtr exc = default(IntPtr);
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
   }
