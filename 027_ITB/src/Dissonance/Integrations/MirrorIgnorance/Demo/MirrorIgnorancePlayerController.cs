@@ -23,7 +23,7 @@ public class MirrorIgnorancePlayerController : NetworkBehaviour
 	/// </summary>
 	static MirrorIgnorancePlayerController()
 	{
-		Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll"u8, "Dissonance.Integrations.MirrorIgnorance.Demo"u8, "MirrorIgnorancePlayerController"u8);
+		Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Dissonance.Integrations.MirrorIgnorance.Demo", "MirrorIgnorancePlayerController");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr);
 		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr, 100694557);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MirrorIgnorancePlayerController>.NativeClassPtr, 100694558);
