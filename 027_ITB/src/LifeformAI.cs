@@ -3,6 +3,11 @@ using Il2CppInterop.Runtime;
 public partial class LifeformAI : BaseAIEntity
 {
 	// Field and method handles this piece reads, bound in the static constructor.
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDrawGizmosSelected_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnStateChange_Protected_Virtual_Void_AIState_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPath_Public_Virtual_Void_WaypointList_0;
+
+	// Field and method handles this piece reads, bound in the static constructor.
 	private static readonly System.IntPtr NativeFieldInfoPtr__IsActive_k__BackingField;
 	private static readonly System.IntPtr NativeFieldInfoPtr_acceleration;
 	private static readonly System.IntPtr NativeFieldInfoPtr_apparitionSound;

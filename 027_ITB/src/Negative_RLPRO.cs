@@ -13,7 +13,7 @@ public sealed class Negative_RLPRO : CustomPostProcessVolumeComponent, IPostProc
     public ClampedFloatParameter contrast = new ClampedFloatParameter(0f, 0f, 1f);
     public ClampedFloatParameter negative = new ClampedFloatParameter(0f, 0f, 1f);
     public TextureParameter mask = new TextureParameter(null);
-    public maskChannelModeParameter maskChannel = new maskChannelModeParameter(maskChannelMode.A);
+    public maskChannelModeParameter maskChannel = new maskChannelModeParameter(RetroLookPro.Enums.maskChannelMode.alphaChannel);
     
     public static readonly int _Mask = Shader.PropertyToID("_Mask");
     public static readonly int _FadeMultiplier = Shader.PropertyToID("_FadeMultiplier");

@@ -22,7 +22,7 @@ public sealed class OldFilm_RLPRO : CustomPostProcessVolumeComponent, IPostProce
     public ClampedFloatParameter sceneCut = new ClampedFloatParameter(1, 0f, 2, false);
     public ClampedFloatParameter fade = new ClampedFloatParameter(1, 0f, 2, false);
     public TextureParameter mask = new TextureParameter(null);
-    public maskChannelModeParameter maskChannel = new maskChannelModeParameter(maskChannelMode.red);
+    public maskChannelModeParameter maskChannel = new maskChannelModeParameter(RetroLookPro.Enums.maskChannelMode.redChannel);
     #endregion
     public static int _Mask = Shader.PropertyToID("_Mask");
     public static int _FadeMultiplier = Shader.PropertyToID("_FadeMultiplier");

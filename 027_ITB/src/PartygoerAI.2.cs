@@ -14,6 +14,10 @@ using String = Il2CppSystem.String;
 public partial class PartygoerAI : BaseAIEntity
 {
 	// Field and method handles this piece reads, bound in the static constructor.
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnStateChange_Protected_Virtual_Void_AIState_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPath_Public_Virtual_Void_WaypointList_0;
+
+	// Field and method handles this piece reads, bound in the static constructor.
 	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_IsHidden;
 	private static readonly System.IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_PartygoerType;
 	private static readonly System.IntPtr NativeFieldInfoPtr_animator;

@@ -5,10 +5,8 @@ using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Delegate;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.XrefScans;
-using Bitbebop;
 using Mirror;
 using Steamworks;
 using UnityEngine.EventSystems;
@@ -295,7 +293,7 @@ public partial class PlayerController : BasePlayerController
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 291720, XrefRangeEnd = 291725, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnInteractWithObject(InteractableProp interactable)
+    public virtual unsafe void OnInteractWithObject(InteractableProp interactable)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -311,7 +309,7 @@ public partial class PlayerController : BasePlayerController
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 291725, XrefRangeEnd = 291732, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnStopInteracting()
+    public virtual unsafe void OnStopInteracting()
     {
         // Same guard; the virtual lookup below also needs this object's native pointer.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -325,7 +323,7 @@ public partial class PlayerController : BasePlayerController
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 291732, XrefRangeEnd = 291739, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnHideInObject(PlayerHiderProp hidePlace)
+    public virtual unsafe void OnHideInObject(PlayerHiderProp hidePlace)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -369,7 +367,7 @@ public partial class PlayerController : BasePlayerController
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 291782, XrefRangeEnd = 291789, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnStopHidding(PlayerHiderProp lastHidePlace)
+    public virtual unsafe void OnStopHidding(PlayerHiderProp lastHidePlace)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;

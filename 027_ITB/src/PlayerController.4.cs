@@ -1,10 +1,14 @@
 using System;
-using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Mirror;
 
 public partial class PlayerController : BasePlayerController
 {
+	// Field and method handles this piece reads, bound by name on the native class.
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_TargetMonsterAttack__NetworkConnection__NetworkIdentity__EntityID__Int32__Single_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_TargetMonsterAttack__NetworkConnection__NetworkIdentity__EntityID__Int32__Single", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_TargetMonsterKill__NetworkConnection__NetworkIdentity__Int32__EntityID_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_TargetMonsterKill__NetworkConnection__NetworkIdentity__Int32__EntityID", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
+
 	// Field and method handles this piece reads, bound by name on the native class.
 	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdLand_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_CmdLand", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
 	private static readonly System.IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayAnimation__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClass(), false, "InvokeUserCode_CmdPlayAnimation__String", "System.Void", "NetworkBehaviour", "NetworkReader", "NetworkConnectionToClient");
@@ -27,8 +31,8 @@ public partial class PlayerController : BasePlayerController
 	/// <summary>
 	/// Runs the native server-side body of the land command on this player's object.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UserCode_CmdLand()
 	{
 		// The result is discarded; this call only throws if the managed wrapper has no native
@@ -47,8 +51,8 @@ public partial class PlayerController : BasePlayerController
 	/// Static entry point for Mirror's handler table: it passes the received message to the native
 	/// invoker, which reads any arguments from the reader itself.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293193, XrefRangeEnd = 293229, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293193, XrefRangeEnd = 293229, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_CmdLand(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -67,8 +71,8 @@ public partial class PlayerController : BasePlayerController
 	/// <summary>
 	/// Runs the native client-side body of the land broadcast on this player's object.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293229, XrefRangeEnd = 293232, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293229, XrefRangeEnd = 293232, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UserCode_RpcLand()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -77,8 +81,8 @@ public partial class PlayerController : BasePlayerController
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293232, XrefRangeEnd = 293248, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293232, XrefRangeEnd = 293248, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_RpcLand(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -93,8 +97,8 @@ public partial class PlayerController : BasePlayerController
 	/// <summary>
 	/// Runs the native server-side body of the water splash command.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293248, XrefRangeEnd = 293271, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293248, XrefRangeEnd = 293271, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UserCode_CmdWaterSplash()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -103,8 +107,8 @@ public partial class PlayerController : BasePlayerController
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293271, XrefRangeEnd = 293310, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293271, XrefRangeEnd = 293310, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_CmdWaterSplash(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -119,8 +123,8 @@ public partial class PlayerController : BasePlayerController
 	/// <summary>
 	/// Runs the native client-side body of the water splash broadcast.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293310, XrefRangeEnd = 293312, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293310, XrefRangeEnd = 293312, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UserCode_RpcWaterSplash()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -129,8 +133,8 @@ public partial class PlayerController : BasePlayerController
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293312, XrefRangeEnd = 293327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293312, XrefRangeEnd = 293327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_RpcWaterSplash(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -146,8 +150,8 @@ public partial class PlayerController : BasePlayerController
 	/// Static handler for a targeted monster-kill message; the connection, identity, integer and
 	/// entity id named in the method are all read from the reader by the native side.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293330, XrefRangeEnd = 293341, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293330, XrefRangeEnd = 293341, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_TargetMonsterKill__NetworkConnection__NetworkIdentity__Int32__EntityID(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -163,8 +167,8 @@ public partial class PlayerController : BasePlayerController
 	/// Static handler for a targeted monster-attack message; the entity id, integer and float
 	/// payload are decoded natively from the reader, not here.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293344, XrefRangeEnd = 293356, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293344, XrefRangeEnd = 293356, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_TargetMonsterAttack__NetworkConnection__NetworkIdentity__EntityID__Int32__Single(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -180,8 +184,8 @@ public partial class PlayerController : BasePlayerController
 	/// Static handler for a targeted knockback hit; the float, vector and float payload are decoded
 	/// natively, so this wrapper keeps the same three arguments as every other handler.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293369, XrefRangeEnd = 293394, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293369, XrefRangeEnd = 293394, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_TargetKnockbackHit__NetworkConnection__NetworkIdentity__Single__Vector3__Single(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -197,8 +201,8 @@ public partial class PlayerController : BasePlayerController
 	/// Passes the clip name to the native command body; the only argument slot holds the converted
 	/// string.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UserCode_CmdPlayAnimation__String(string animClip)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -213,8 +217,8 @@ public partial class PlayerController : BasePlayerController
 	/// Static handler for the play-animation command; the clip name is read from the reader on the
 	/// native side.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293394, XrefRangeEnd = 293432, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293394, XrefRangeEnd = 293432, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_CmdPlayAnimation__String(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -230,8 +234,8 @@ public partial class PlayerController : BasePlayerController
 	/// Passes the clip name to the native broadcast body, converted the same way as the command
 	/// version.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UserCode_RpcPlayAnimation__String(string animClip)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -245,8 +249,8 @@ public partial class PlayerController : BasePlayerController
 	/// <summary>
 	/// Static handler for the play-animation broadcast received on clients.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293432, XrefRangeEnd = 293442, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293432, XrefRangeEnd = 293442, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_RpcPlayAnimation__String(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -262,8 +266,8 @@ public partial class PlayerController : BasePlayerController
 	/// Runs the native server-side body of the scream command; this is the one method here with a
 	/// recorded caller.
 	/// </summary>
-	[Attributes.CallerCount(1)]
-	[Attributes.CachedScanResults(RefRangeStart = 293467, RefRangeEnd = 293468, XrefRangeStart = 293442, XrefRangeEnd = 293467, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 293467, RefRangeEnd = 293468, XrefRangeStart = 293442, XrefRangeEnd = 293467, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UserCode_CmdPlayScream()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -275,8 +279,8 @@ public partial class PlayerController : BasePlayerController
 	/// <summary>
 	/// Static handler for the scream command as received by the server.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293468, XrefRangeEnd = 293486, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293468, XrefRangeEnd = 293486, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_CmdPlayScream(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -292,8 +296,8 @@ public partial class PlayerController : BasePlayerController
 	/// Static handler for the scream broadcast; its integer argument is decoded natively from the
 	/// reader.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293489, XrefRangeEnd = 293506, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293489, XrefRangeEnd = 293506, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_RpcPlayScream__Int32(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -309,8 +313,8 @@ public partial class PlayerController : BasePlayerController
 	/// Static handler for the run-state command; the boolean is read from the reader on the native
 	/// side, so a missing or short payload surfaces as a rethrown native exception.
 	/// </summary>
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293507, XrefRangeEnd = 293526, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293507, XrefRangeEnd = 293526, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_CmdUpdateRunState__Boolean(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
 	{
 		IntPtr intPtr = default(IntPtr);

@@ -1,14 +1,6 @@
 #nullable enable
 using System;
 using System.Runtime.InteropServices;
-using FaceTheFear.Character;
-using FaceTheFear.Events;
-using FaceTheFear.Environment;
-using FaceTheFear.Environment.Interactables;
-using FaceTheFear.Npc.Girl;
-using FaceTheFear.Plot;
-using FaceTheFear.Utilities;
-using FaceTheFear.Utilities.Extensions;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;

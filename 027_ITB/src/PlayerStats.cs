@@ -1,6 +1,5 @@
 using Mirror;
-using ObriFen.ITB;
-using ObriFen.SoundSystem;
+using ITB.Core;
 using System.Collections.Generic;
 using UnityEngine;
 public partial class PlayerStats : NetworkBehaviour

@@ -356,6 +356,11 @@ public partial class PlayerController : BasePlayerController
 			NativeMethodInfoPtr__PerformMonsterKill_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass163_0>.NativeClassPtr, 100669470);
 		}
 
+		public __c__DisplayClass163_0(nint pointer)
+			: base(pointer)
+		{
+		}
+
 		[CallerCount(3940)]
 		[CachedScanResults(RefRangeStart = 278, RefRangeEnd = 4218, XrefRangeStart = 278, XrefRangeEnd = 4218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass163_0()
