@@ -78,7 +78,7 @@ public partial class AchievmentManager : MonoBehaviour
 			{
 				AchievementObject achievement = this.info.achievements[i];
 				AchievmentManager.Achievement num;
-				if (Enum.TryParse<AchievmentManager.Achievement>(achievement.nativeName, true, out num))
+				if (Enum.TryParse<AchievmentManager.Achievement>(achievement.achievementId, true, out num))
 				{
 					// Level achievements 1 to 4 are relocked on every load, even if the platform
 					// reports them unlocked; the IsUnlocked check below still runs for them.
@@ -86,12 +86,12 @@ public partial class AchievmentManager : MonoBehaviour
 					{
 						AchievmentManager.LockAchievement(num);
 					}
-					if (achievement.IsUnlocked)
+					if (achievement.IsAchieved)
 					{
 						// The platform's stat index is cast straight to Achievement, so this
 						// relies on each level's stat value matching an Achievement ordinal, not
 						// on nativeName.
-						AchievmentManager.MarkLevelAchievementEarned((AchievmentManager.Achievement)achievement.stat);
+						AchievmentManager.MarkLevelAchievementEarned(num);
 					}
 				}
 			}

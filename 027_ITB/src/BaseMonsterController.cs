@@ -59,11 +59,11 @@ public class BaseMonsterController : NetworkBehaviour
     /// </summary>
     public virtual void SetSpeed(SpeedMode speedMode)
     {
-        if (speedMode == SpeedMode.Walk)
+        if (speedMode == SpeedMode.WALK)
         {
             m_CurrentMoveSpeed = minSpeed;
         }
-        else if (speedMode == SpeedMode.Sprint)
+        else if (speedMode == SpeedMode.RUN)
         {
             m_CurrentMoveSpeed = maxSpeed;
         }

@@ -1,7 +1,6 @@
 using System;
 using ITB.Modding.Runtime;
 using ITB.Scenario;
-using ITB.Scripts;
 using Mirror;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

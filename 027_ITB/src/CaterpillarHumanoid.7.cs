@@ -1,5 +1,4 @@
 using System;
-using DistantLands.Cozy;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

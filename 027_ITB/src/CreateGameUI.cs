@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using BepInEx.Configuration;
-using BepInEx.Unity.IL2CPP.TypeConversions;
-using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -12,8 +9,6 @@ using Mirror;
 using Steamworks;
 using UnityEngine;
 using UnityEngine.UI;
-using static DamageObject;
-using static Il2CppSystem.Runtime.Remoting.Messaging.Header;
 
 /// <summary>
 /// Drives the create-match screen: the server name with its validation, the player, visibility and

@@ -9,7 +9,6 @@ using System.Reflection;
 using Mirror;
 using TMPro;
 using UnityEngine;
-using Unity.IO.LowLevel.Unsafe;
 using UnityEngine.Events;
 using UnityEngine.Rendering.HighDefinition;
 

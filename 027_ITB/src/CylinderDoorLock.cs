@@ -1,9 +1,6 @@
 using System;
-using Coffee.UIEffects;
 using Il2CppInterop.Runtime.Injection;
 using ITB.Modding.Runtime;
-using ITB.Modding.Runtime.Map;
-using ITB.Modding.Shared.Reflection;
 using Mirror;
 using UnityEngine;
 

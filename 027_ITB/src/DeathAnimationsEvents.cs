@@ -1,9 +1,7 @@
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
-using Il2Cpp;
 using Il2CppSystem;
-using GHSPACE;
 /// <summary>
 /// Holds the head bone and flesh-burst prefab that death animations use.
 /// </summary>

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Mirror;
 using UnityEngine;
-using MalbersAnimations.Controller;
-using MoreAI;
 using URand = UnityEngine.Random;
 
 public partial class DeathRatAI : BaseAIEntity

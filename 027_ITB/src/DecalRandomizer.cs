@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.Rendering.HighDefinition;
-using Il2Cpp;
-using GHSPACE;
 /// <summary>
 /// Keeps decal projectors with an active-count range and per-material tile grids.
 /// </summary>

@@ -12,9 +12,6 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
-using Wizards;
-using Wizards.Interfaces;
-using Wizards.Mp;
 
 public class DigitNumpad : InteractableProp
 {

@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Assembly;
-using Il2CppInterop.Runtime.XrefScans;
 #pragma warning disable CS0618
 
 

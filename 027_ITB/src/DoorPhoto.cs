@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using UiManager;
 using Mirror;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using PostDeathCompact;
 using UnityEngine;
 using UnityEngine.Events;
 using Unity.Entities.UniversalDelegates;
@@ -10,11 +9,8 @@ using Mirror;
 using UnityEngine.EventSystems;
 using UnityEngine.UIElements;
 using static UnityEngine.GraphicsBuffer;
-using Localization.Components;
 using static EnergyStatePanelManager;
-using LOT.Accessory;
 using System.Xml.Linq;
-using Localization.Event;
 
 public partial class EnergyStatePanelManager : NetworkBehaviour
 {

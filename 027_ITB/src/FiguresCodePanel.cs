@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AssetTools;
-using Items;
 using Mirror;
-using Mirror.Examples.Common;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;

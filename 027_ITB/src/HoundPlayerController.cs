@@ -2,7 +2,6 @@ using UnityEngine;
 using Mirror;
 using TMPro;
 using Dissonance;
-using Sons.Input;
 
 
 public partial class HoundPlayerController : BaseMonsterController
