@@ -3,9 +3,7 @@ using System.Runtime.CompilerServices;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using UI;
 using TMPro;
-using Localization;
 
 /// <summary>
 /// Unity component that only holds inspector references for the single-player setup tab; no

@@ -170,7 +170,7 @@ public class TrainstationAccessMachine : InteractableProp
         return isXInside && isYInside && isZInside;
     }
 
-    protected override void OnDrawGizmosSelected()
+    public override void OnDrawGizmosSelected()
     {
         Color boxColour = new Color(0.25f, 0.25f, 0.75f, 0.5f);
         Gizmos.color = boxColour;

@@ -63,7 +63,7 @@ public class VendingMachine : InteractableProp
     [SyncVar] [HideInInspector] public NetworkIdentity m_CurrentSpawnedItem;
     public bool HasSpawnedItem => m_CurrentSpawnedItem != null;
 
-    protected override void Awake()
+    public override void Awake()
     {
         foreach (var item in items)
         {
@@ -161,8 +161,8 @@ public class VendingMachine : InteractableProp
         }
     }
 
-    protected override void OnStartInteracting() { SetButtonsEnabled(true); }
-    protected override void OnEndInteracting() { SetButtonsEnabled(false); }
+    public override void OnStartInteracting() { SetButtonsEnabled(true); }
+    public override void OnEndInteracting() { SetButtonsEnabled(false); }
 
     private void SetButtonsEnabled(bool value)
     {
@@ -243,7 +243,7 @@ public class VendingMachine : InteractableProp
         if (m_InvalidMessageRoutine != null)
             StopCoroutine(m_InvalidMessageRoutine);
 
-        m_InvalidMessageRoutine = StartCoroutine((Il2CppSystem.Collections.IEnumerator)InvalidMessageRoutine());
+        m_InvalidMessageRoutine = StartCoroutine(InvalidMessageRoutine());
     }
 
     private System.Collections.IEnumerator InvalidMessageRoutine()
@@ -283,7 +283,7 @@ public class VendingMachine : InteractableProp
     {
         // Clients build their previews lazily on the first dispense they receive.
         InitializeDisplayers();
-        StartCoroutine((Il2CppSystem.Collections.IEnumerator)DispenseRoutine(itemIndex));
+        StartCoroutine(DispenseRoutine(itemIndex));
     }
 
     private System.Collections.IEnumerator DispenseRoutine(int itemIndex)

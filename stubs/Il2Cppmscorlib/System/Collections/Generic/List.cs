@@ -27,6 +27,16 @@ namespace Il2CppSystem.Collections.Generic
 
         public bool Remove(T item) => m_Items.Remove(item);
 
+        public void RemoveAt(int index) => m_Items.RemoveAt(index);
+
+        public int IndexOf(T item) => m_Items.IndexOf(item);
+
+        public void Clear() => m_Items.Clear();
+
+        public T Find(System.Predicate<T> match) => m_Items.Find(match);
+
+        public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => m_Items.GetEnumerator();
+
         /// <summary>The list's enumerator, a boxed-struct proxy nested in the list's native class.</summary>
         public sealed class Enumerator : ValueType
         {
