@@ -22,7 +22,8 @@ namespace UnityEngine.Rendering.HighDefinition
 
         public virtual void Setup() { }
 
-        public abstract void Render(CommandBuffer cmd, HDCamera camera, RTHandle source, RTHandle destination);
+        /// <summary>Draws the effect from source into destination; an effect that draws nothing keeps this empty one.</summary>
+        public virtual void Render(CommandBuffer cmd, HDCamera camera, RTHandle source, RTHandle destination) { }
 
         public virtual void Cleanup() { }
     }

@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.Rendering.HighDefinition.HDAdditionalCameraData (HDRP, part 018): a proxy of the native class, bound by name; no member of it is
-// called here but its binding.
+// Stand-in for UnityEngine.Rendering.HighDefinition.HDAdditionalCameraData (HDRP, part 018): a proxy of the native class, bound by name, with the
+// camera setting the code sets.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -14,5 +14,8 @@ namespace UnityEngine.Rendering.HighDefinition
         }
 
         public HDAdditionalCameraData(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The layers whose reflection probes this camera uses (all by default).</summary>
+        public LayerMask probeLayerMask = -1;
     }
 }

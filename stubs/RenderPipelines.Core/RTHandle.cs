@@ -14,5 +14,11 @@ namespace UnityEngine.Rendering
         }
 
         public RTHandle(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The render texture the pipeline allocated for this handle (none here: nothing renders).</summary>
+        internal RenderTexture m_RT;
+
+        /// <summary>A handle passes as its render texture (and so as a texture) to materials and blits.</summary>
+        public static implicit operator RenderTexture(RTHandle handle) => handle?.m_RT;
     }
 }

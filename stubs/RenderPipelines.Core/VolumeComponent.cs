@@ -16,5 +16,8 @@ namespace UnityEngine.Rendering
         public VolumeComponent(IntPtr pointer) : base(pointer) { }
 
         public VolumeComponent() { }
+
+        /// <summary>Whether the component takes part in the volume blend.</summary>
+        public bool active = true;
     }
 }

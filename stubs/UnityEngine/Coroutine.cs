@@ -16,6 +16,8 @@ namespace UnityEngine
         internal int WaitFixedStep;
         internal bool Done;
 
+        public Coroutine(System.IntPtr pointer) : base(pointer) { }
+
         internal Coroutine(MonoBehaviour owner, IEnumerator routine)
         {
             Owner = owner;

@@ -20,6 +20,9 @@ namespace UnityEngine
 
         public void StopCoroutine(IEnumerator routine) => Engine.StopCoroutines(this, c => c.Routine == routine);
 
+        /// <summary>Stops this script's coroutines running the named iterator method (the compiler names its class "&lt;Name&gt;d__N").</summary>
+        public void StopCoroutine(string methodName) => Engine.StopCoroutines(this, c => c.Routine.GetType().Name.StartsWith("<" + methodName + ">"));
+
         public void StopAllCoroutines() => Engine.StopCoroutines(this, c => true);
 
         /// <summary>Calls the named method of this script after time seconds.</summary>

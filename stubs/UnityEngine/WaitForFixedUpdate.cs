@@ -4,5 +4,8 @@ namespace UnityEngine
 {
     public sealed class WaitForFixedUpdate : YieldInstruction
     {
+        public WaitForFixedUpdate(System.IntPtr pointer) : base(pointer) { }
+
+        public WaitForFixedUpdate() { }
     }
 }

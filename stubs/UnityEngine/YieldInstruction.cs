@@ -4,5 +4,8 @@ namespace UnityEngine
 {
     public class YieldInstruction : Il2CppSystem.Object
     {
+        public YieldInstruction(System.IntPtr pointer) : base(pointer) { }
+
+        public YieldInstruction() { }
     }
 }

@@ -4,5 +4,7 @@ namespace UnityEngine.Rendering
 {
     public class CommandBuffer : Il2CppSystem.Object
     {
+        /// <summary>Copies source into dest through the material's pass; nothing is rendered here.</summary>
+        public void Blit(Texture source, RenderTexture dest, Material mat, int pass) { }
     }
 }

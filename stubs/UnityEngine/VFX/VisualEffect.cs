@@ -1,6 +1,7 @@
 // Stand-in for UnityEngine.VFX.VisualEffect (the engine's VFX module): a visual effect component, playing or
 // stopped (nothing is drawn here).
 using System;
+using System.Collections.Generic;
 
 namespace UnityEngine.VFX
 {
@@ -14,5 +15,10 @@ namespace UnityEngine.VFX
         public bool playing { get; private set; } = true;
 
         public void Stop() => playing = false;
+
+        /// <summary>The exposed bool properties set on the effect, by name.</summary>
+        readonly Dictionary<string, bool> m_Bools = new Dictionary<string, bool>();
+
+        public void SetBool(string name, bool b) => m_Bools[name] = b;
     }
 }
