@@ -105,6 +105,14 @@ public sealed partial class WithAbsentAttribute : global::Il2CppSystem.Attribute
     {
     }
 
+    public unsafe WithAbsentAttribute(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type> types) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WithAbsentAttribute>.NativeClassPtr))
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(types);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out global::System.IntPtr exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Pointer-wrapping constructor; the pointer must refer to a native WithAbsentAttribute
     /// instance.
@@ -131,6 +139,14 @@ public sealed partial class WithDisabledAttribute : global::Il2CppSystem.Attribu
     {
     }
 
+    public unsafe WithDisabledAttribute(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type> types) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WithDisabledAttribute>.NativeClassPtr))
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(types);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out global::System.IntPtr exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public WithDisabledAttribute(global::System.IntPtr pointer) : base(pointer)
     {
     }
@@ -151,6 +167,14 @@ public sealed partial class WithPresentAttribute : global::Il2CppSystem.Attribut
     /// </summary>
     public WithPresentAttribute(params global::Il2CppSystem.Type[] types) : this(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>((global::Il2CppSystem.Type[])types))
     {
+    }
+
+    public unsafe WithPresentAttribute(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type> types) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WithPresentAttribute>.NativeClassPtr))
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(types);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out global::System.IntPtr exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public WithPresentAttribute(global::System.IntPtr pointer) : base(pointer)
@@ -174,6 +198,14 @@ public sealed partial class WithAllAttribute : global::Il2CppSystem.Attribute
     {
     }
 
+    public unsafe WithAllAttribute(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type> types) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WithAllAttribute>.NativeClassPtr))
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(types);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out global::System.IntPtr exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public WithAllAttribute(global::System.IntPtr pointer) : base(pointer)
     {
     }
@@ -193,6 +225,14 @@ public sealed partial class WithNoneAttribute : global::Il2CppSystem.Attribute
     /// </summary>
     public WithNoneAttribute(params global::Il2CppSystem.Type[] types) : this(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>((global::Il2CppSystem.Type[])types))
     {
+    }
+
+    public unsafe WithNoneAttribute(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type> types) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WithNoneAttribute>.NativeClassPtr))
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(types);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out global::System.IntPtr exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public WithNoneAttribute(global::System.IntPtr pointer) : base(pointer)
@@ -216,6 +256,14 @@ public sealed partial class WithAnyAttribute : global::Il2CppSystem.Attribute
     {
     }
 
+    public unsafe WithAnyAttribute(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type> types) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WithAnyAttribute>.NativeClassPtr))
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(types);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out global::System.IntPtr exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public WithAnyAttribute(global::System.IntPtr pointer) : base(pointer)
     {
     }
@@ -235,6 +283,14 @@ public sealed partial class WithChangeFilterAttribute : global::Il2CppSystem.Att
     /// </summary>
     public WithChangeFilterAttribute(params global::Il2CppSystem.Type[] types) : this(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>((global::Il2CppSystem.Type[])types))
     {
+    }
+
+    public unsafe WithChangeFilterAttribute(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type> types) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WithChangeFilterAttribute>.NativeClassPtr))
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(types);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out global::System.IntPtr exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public WithChangeFilterAttribute(global::System.IntPtr pointer) : base(pointer)
@@ -265,6 +321,14 @@ public sealed partial class WithEntityQueryOptionsAttribute : global::Il2CppSyst
     {
     }
 
+    public unsafe WithEntityQueryOptionsAttribute(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<EntityQueryOptions> options) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WithEntityQueryOptionsAttribute>.NativeClassPtr))
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_EntityQueryOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out global::System.IntPtr exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public WithEntityQueryOptionsAttribute(global::System.IntPtr pointer) : base(pointer)
     {
     }
@@ -286,6 +350,14 @@ public sealed partial class WithOptionsAttribute : global::Il2CppSystem.Attribut
     /// </summary>
     public WithOptionsAttribute(params EntityQueryOptions[] options) : this(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<EntityQueryOptions>(options))
     {
+    }
+
+    public unsafe WithOptionsAttribute(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<EntityQueryOptions> options) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WithOptionsAttribute>.NativeClassPtr))
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_EntityQueryOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out global::System.IntPtr exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public WithOptionsAttribute(global::System.IntPtr pointer) : base(pointer)

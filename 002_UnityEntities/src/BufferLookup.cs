@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Burst;
-using Unity.Entities.Exposed;
 using Unity.Collections;
 using Unity.Jobs;
 using Unity.Jobs.LowLevel.Unsafe;
@@ -11,7 +10,6 @@ using Unity.Entities.LowLevel.Unsafe;
 using Debug = UnityEngine.Debug;
 using Unity.Entities.Content;
 using Unity.Burst.CompilerServices;
-using Unity.Scenes;
 using UnityEngine;
 
 namespace Unity.Entities

@@ -4,7 +4,6 @@ using Unity.Burst;
 using Unity.Collections;
 using Unity.Mathematics;
 using Unity.Entities.LowLevel.Unsafe;
-using Unity.Entities.Unsafe;
 using Unity.Burst.CompilerServices;
 using Unity.Burst.Intrinsics;
 using Unity.Collections.LowLevel.Unsafe;

@@ -14,5 +14,17 @@ namespace Unity.Entities
     {
         [FieldOffset(0)]
         public readonly TypeIndex TypeIndex;
+
+        public int Value => TypeIndex.Value;
+
+        public static bool operator ==(ComponentTypeInArchetype lhs, ComponentTypeInArchetype rhs) => lhs.TypeIndex.Value == rhs.TypeIndex.Value;
+
+        public static bool operator !=(ComponentTypeInArchetype lhs, ComponentTypeInArchetype rhs) => lhs.TypeIndex.Value != rhs.TypeIndex.Value;
+
+        public override bool Equals(object obj) => obj is ComponentTypeInArchetype other && other == this;
+
+        public override int GetHashCode() => TypeIndex.Value;
+
+        public ComponentType ToComponentType() => new ComponentType { TypeIndex = TypeIndex, AccessModeType = ComponentType.AccessMode.ReadWrite };
     }
 }

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.LowLevel;
-using UnityEngine.PlayerLoop;
 namespace Unity.Entities
 {
     /// <summary>
@@ -20,7 +19,7 @@ namespace Unity.Entities
 
         static DisableBootstrapOverridesAttribute()
         {
-            // The class pointer must be stored before any other lookup, since every field and
+            // The class pointer must be stored before any other lookup, since every @field and
             // method handle below is resolved against it.
             Il2CppClassPointerStore<DisableBootstrapOverridesAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "DisableBootstrapOverridesAttribute");
             // Runs the runtime static initializer now, so the first call through this wrapper does
@@ -49,7 +48,7 @@ namespace Unity.Entities
         }
     }
     /// <summary>
-    /// Component wrapper whose field and hooks all live in the runtime object; this class holds no
+    /// Component wrapper whose @field and hooks all live in the runtime object; this class holds no
     /// state of its own.
     /// </summary>
     public class DefaultWorldInitializationProxy : MonoBehaviour
@@ -74,7 +73,7 @@ namespace Unity.Entities
         }
 
         /// <summary>
-        /// Reads and writes the runtime field in place at the offset the runtime reports, so the
+        /// Reads and writes the runtime @field in place at the offset the runtime reports, so the
         /// value is shared with runtime code and is never copied.
         /// </summary>
         public unsafe bool IsActive
@@ -85,8 +84,8 @@ namespace Unity.Entities
             }
             get
             {
-                IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive));
-                return *(bool*)field;
+                IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive));
+                return *(bool*)@field;
             }
         }
 

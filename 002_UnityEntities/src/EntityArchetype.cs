@@ -173,6 +173,19 @@ namespace Unity.Entities
             CalculateDifference(otherArchetype.Archetype, archetype.Archetype, superfluousComponentTypes, ref superfluousComponentTypesCount);
         }
 
+        static void CalculateDifference(Archetype* archetype, Archetype* otherArchetype, TypeIndex* missingComponentTypes, ref int missingComponentTypesCount)
+        {
+            missingComponentTypesCount = 0;
+            for (int i = 0; i < archetype->TypesCount; ++i)
+            {
+                int j = 0;
+                while (j < otherArchetype->TypesCount && otherArchetype->Types[j] != archetype->Types[i])
+                    ++j;
+                if (j == otherArchetype->TypesCount)
+                    missingComponentTypes[missingComponentTypesCount++] = archetype->Types[i].TypeIndex;
+            }
+        }
+
         /// <summary>
         /// The number of different component types that are part of the archetype.
         /// </summary>

@@ -18,7 +18,6 @@ using Unity.Properties;
 using static Unity.Entities.ComponentType;
 using static Unity.Entities.EntityDataAccess;
 using Hash128 = Unity.Entities.Hash128;
-using TypeHashWrapper = Unity.Entities.EntityComponentStore.TypeHashWrapper;
 using UnityEngine;
 using Unity.Entities.UniversalDelegates;
 

@@ -90,7 +90,7 @@ namespace Unity.Entities
                     // is read, not the base declaration.
                     IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default(IntPtr);
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objectPtr, NativeMethodInfoPtr_get_ProcessorType_Public_Abstract_Virtual_New_get_ECBProcessorType_0), objectPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objectPtr, NativeMethodInfoPtr_get_ProcessorType_Public_Abstract_Virtual_New_get_ECBProcessorType_0), objectPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The runtime returns the enum boxed, so the value is read through the unboxed
                     // pointer.
@@ -116,7 +116,7 @@ namespace Unity.Entities
                 void** args = stackalloc void*[1];
                 args[0] = header;
                 IntPtr exception = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objectPtr, methodInfo), objectPtr, args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objectPtr, methodInfo), objectPtr, args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -151,7 +151,7 @@ namespace Unity.Entities
                 *ptr = header;
                 // The walker is a value type, so the method gets the unboxed data pointer as its
                 // instance. The method info is called directly, with no virtual lookup.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessUnmanagedCommand_Private_Boolean_ptr_BasicCommand_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull), ptr, ref arg);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessUnmanagedCommand_Private_Boolean_ptr_BasicCommand_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull), ptr, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 // The bool result comes back boxed and is read through its unboxed pointer.
                 return *(bool*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr);

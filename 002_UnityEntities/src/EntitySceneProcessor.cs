@@ -48,7 +48,7 @@ namespace Unity.Entities
         }
     }
 
-    internal struct FilteredArchetype
+    public struct FilteredArchetype
     {
         /// Initially the number of indices used by the archetype. Gets reset to 0 before iterating over the chunks
         public int EntityCount;
@@ -64,7 +64,7 @@ namespace Unity.Entities
     /// changes the record's byte layout.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
-    struct PackedComponent
+    public struct PackedComponent
     {
         [FieldOffset(0)]
         public int PackedEntityIndex;
@@ -74,7 +74,7 @@ namespace Unity.Entities
     }
 
     [StructLayout(LayoutKind.Explicit)]
-    struct PackedComponentDataChange
+    public struct PackedComponentDataChange
     {
         [FieldOffset(0)]
         public PackedComponent Component;
@@ -90,7 +90,7 @@ namespace Unity.Entities
     };
 
     [StructLayout(LayoutKind.Explicit)]
-    struct EntityReferenceChange
+    public struct EntityReferenceChange
     {
         [FieldOffset(0)]
         public PackedComponent Component;
@@ -107,7 +107,7 @@ namespace Unity.Entities
     };
 
     [StructLayout(LayoutKind.Explicit)]
-    struct BlobAssetReferenceChange
+    public struct BlobAssetReferenceChange
     {
         [FieldOffset(0)]
         public PackedComponent Component;
@@ -124,7 +124,7 @@ namespace Unity.Entities
     };
 
     [StructLayout(LayoutKind.Explicit)]
-    struct BlobAssetChange
+    public struct BlobAssetChange
     {
         [FieldOffset(0)]
         public int Length;

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;

@@ -10,7 +10,6 @@ using System.Diagnostics;
 using Unity.Burst;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
-using Unity.Entities.Exposed;
 using Debug = UnityEngine.Debug;
 using UnityEngine.LowLevel;
 using UnityEngine.Scripting;

@@ -1,3 +1,5 @@
+using System;
+using Il2CppInterop.Runtime;
 namespace Unity.Entities
 {
     /// <summary>

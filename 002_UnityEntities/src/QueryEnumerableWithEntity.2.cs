@@ -193,7 +193,7 @@ public sealed class QueryEnumerableWithEntity<T1, T2> : Il2CppSystem.ValueType
 			nint valuePointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item1);
 			// PointerToValueGeneric handles both blittable and reference-like T1, because the
 			// field layout depends on the type argument.
-			return IL2CPP.PointerToValueGeneric<T1>(valuePointer, isFieldPointer: true, valueTypeWrapperType: false);
+			return IL2CPP.PointerToValueGeneric<T1>(valuePointer, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 
@@ -202,7 +202,7 @@ public sealed class QueryEnumerableWithEntity<T1, T2> : Il2CppSystem.ValueType
 		get
 		{
 			nint valuePointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item2);
-			return IL2CPP.PointerToValueGeneric<T2>(valuePointer, isFieldPointer: true, valueTypeWrapperType: false);
+			return IL2CPP.PointerToValueGeneric<T2>(valuePointer, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 

@@ -5,7 +5,6 @@ using System;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.Events;
-using Is=Il2CppInterop.Runtime.Il2CppType;
 using Object = Il2CppSystem.Object;
 using IntPtr = System.IntPtr;
 

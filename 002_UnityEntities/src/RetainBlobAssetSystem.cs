@@ -74,7 +74,7 @@ public class RetainBlobAssetSystem : SystemBase
 			// One slot is reserved because the native method takes exactly one argument, the
 			// system state pointer.
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state);
 			// The native method is an instance method on a value type, so it receives the unboxed
 			// data pointer, not the box header. Passing the box itself would shift every field
 			// access by the object header size.
@@ -211,7 +211,7 @@ public class RetainBlobAssetSystem : SystemBase
 				// RaiseExceptionIfNecessary a no-op.
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = stackalloc void*[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)systemState);
+				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)systemState);
 				// The chained constructor only allocates zeroed native memory. This call runs the
 				// native constructor on the unboxed data, and that is what fills the handles from
 				// the system state.
@@ -225,7 +225,7 @@ public class RetainBlobAssetSystem : SystemBase
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				void** ptr = stackalloc void*[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)systemState);
+				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)systemState);
 				// Update refreshes the handles in place inside the native struct. Copies
 				// previously taken through the property getters keep their old values.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out var exc);
@@ -472,7 +472,7 @@ public class RetainBlobAssetSystem : SystemBase
 			// The exception slot starts at zero so that a successful call raises nothing.
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state);
 			// This is a static native method, so the instance pointer is IntPtr.Zero and the
 			// system state is the only argument.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompleteDependencies_Public_Static_Void_byref_SystemState_0, IntPtr.Zero, (void**)ptr, out exc);
@@ -544,7 +544,7 @@ public class RetainBlobAssetSystem : SystemBase
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = stackalloc void*[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)systemState);
+				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)systemState);
 				// This runs the native constructor on the freshly allocated, unboxed data. Without
 				// it the component handle stays zeroed.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out intPtr);
@@ -557,7 +557,7 @@ public class RetainBlobAssetSystem : SystemBase
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				void** ptr = stackalloc void*[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)systemState);
+				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)systemState);
 				// The handle is refreshed inside the native struct. Copies taken earlier are stale
 				// afterwards.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out var exc);
@@ -779,7 +779,7 @@ public class RetainBlobAssetSystem : SystemBase
 		{
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state);
 			// A static call, so no instance pointer is passed.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompleteDependencies_Public_Static_Void_byref_SystemState_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -848,7 +848,7 @@ public class RetainBlobAssetSystem : SystemBase
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = stackalloc void*[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)systemState);
+				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)systemState);
 				// The native constructor fills the handle from the system state. Skipping it
 				// leaves the handle zeroed.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out intPtr);
@@ -861,7 +861,7 @@ public class RetainBlobAssetSystem : SystemBase
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				void** ptr = stackalloc void*[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)systemState);
+				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)systemState);
 				// Refreshes the stored handle in native memory.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -1076,7 +1076,7 @@ public class RetainBlobAssetSystem : SystemBase
 		{
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state);
 			// A static native call with a zero instance pointer and the system state as its only
 			// argument.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompleteDependencies_Public_Static_Void_byref_SystemState_0, IntPtr.Zero, (void**)ptr, out exc);
@@ -1208,7 +1208,7 @@ public class RetainBlobAssetSystem : SystemBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)state);
 		// __AssignQueries is private in the native class, so it is invoked directly by method
 		// pointer, not through the virtual table. The query fields below hold whatever this call
 		// writes into them.

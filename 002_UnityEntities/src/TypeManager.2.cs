@@ -404,7 +404,7 @@ public abstract partial class TypeManager : Il2CppSystem.Object
 	{
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_StableTypeHashToTypeIndex, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_StableTypeHashToTypeIndex, &value);
 		}
 	}
 
@@ -479,7 +479,7 @@ public abstract partial class TypeManager : Il2CppSystem.Object
 	{
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_TypeNames, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_TypeNames, &value);
 		}
 	}
 
@@ -487,7 +487,7 @@ public abstract partial class TypeManager : Il2CppSystem.Object
 	{
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_TypeFullNameHashes, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_TypeFullNameHashes, &value);
 		}
 	}
 
@@ -495,7 +495,7 @@ public abstract partial class TypeManager : Il2CppSystem.Object
 	{
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_DescendantMap, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_DescendantMap, &value);
 		}
 	}
 
@@ -526,7 +526,7 @@ public abstract partial class TypeManager : Il2CppSystem.Object
 	{
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_SharedComponent_FunctionPointers, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_SharedComponent_FunctionPointers, &value);
 		}
 	}
 

@@ -1,3 +1,5 @@
+using System;
+using Il2CppInterop.Runtime;
 namespace Unity.Entities
 {
     public abstract partial class TypeManager : Il2CppSystem.Object

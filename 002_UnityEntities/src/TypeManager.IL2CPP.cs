@@ -343,7 +343,7 @@ namespace Unity.Entities
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 705318, RefRangeEnd = 705319, XrefRangeStart = 705261, XrefRangeEnd = 705318, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static void RegisterAssemblySystemTypes(Il2CppReferenceArray<Unity.Entities.TypeManager.TypeRegistry> typeRegistries)
+        public static void RegisterAssemblySystemTypes(Il2CppReferenceArray<Unity.Entities.TypeRegistry> typeRegistries)
         {
             IntPtr* __args = stackalloc IntPtr[1];
             // The registry array is passed as a single native array reference, not element by

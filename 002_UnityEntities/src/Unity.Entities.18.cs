@@ -14,8 +14,6 @@ using Unity.Properties;
 using Unity.Serialization;
 using Unity.Serialization.Binary;
 using Unity.Serialization.Json;
-using Unity.Serialization.Json.Adapters;
-using Unity.Serialization.Json.PropertyBags;
 using UnityEngine;
 using UnityEngine.Bindings;
 using UnityEngine.Scripting;

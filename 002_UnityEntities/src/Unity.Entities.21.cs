@@ -29,6 +29,7 @@ namespace Unity.Entities
         private static readonly IntPtr ExcludeGenericMethod;
         private static readonly IntPtr ImplicitFromTypeMethod;
         private static readonly IntPtr CombineMethod;
+        private static readonly IntPtr GetManagedTypeMethod;
 
         /// <summary>
         /// Offsets 0 and 4 mirror the native struct, so a value can be copied straight out of a
@@ -68,6 +69,7 @@ namespace Unity.Entities
             ExcludeGenericMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668525);
             ImplicitFromTypeMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668528);
             CombineMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668534);
+            GetManagedTypeMethod = IL2CPP.GetIl2CppMethod(classPtr, false, "GetManagedType", "System.Type");
         }
 
         /// <summary>
@@ -247,6 +249,16 @@ namespace Unity.Entities
         private sealed class GenericExclude<T>
         {
             internal static IntPtr Pointer = MakeGenericMethodPointer<T>(ExcludeGenericMethod);
+        }
+
+        public unsafe Il2CppSystem.Type GetManagedType()
+        {
+            fixed (ComponentType* self = &this)
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetManagedTypeMethod, (IntPtr)self, null, out IntPtr exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Type>(result);
+            }
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace Unity.Entities
                 // The value must be a boxed wrapper. The NotNull conversion throws on null, and
                 // unboxing passes the address of the struct payload so the runtime copies the raw
                 // list header into the static.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_SystemTypeNames, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_SystemTypeNames, &value);
             }
         }
         
@@ -90,7 +90,7 @@ namespace Unity.Entities
             {
                 // A null value throws before anything is written, so the native static is never
                 // left half set.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_SystemTypeInfos, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_SystemTypeInfos, &value);
             }
         }
         
@@ -101,7 +101,7 @@ namespace Unity.Entities
         {
             set
             {
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_SystemAttributes, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_SystemAttributes, &value);
             }
         }
         
@@ -115,7 +115,7 @@ namespace Unity.Entities
             {
                 // The NotNull conversion rejects null, and the unboxed payload is what the runtime
                 // copies.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_SystemAttributeIndices, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_SystemAttributeIndices, &value);
             }
         }
         

@@ -24,7 +24,7 @@ namespace Unity.Entities
 					IntPtr* param = default(IntPtr*);
 					// The virtual method is resolved on the actual native object, so a native
 					// subclass override of ToString runs instead of this class's slot.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, (void**)param, ref expectedReturnType);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, (void**)param, out expectedReturnType);
 					// Any native exception is rethrown before the result pointer is read, since
 					// the result is meaningless when the call failed.
 					Il2CppException.RaiseExceptionIfNecessary(expectedReturnType);
@@ -103,7 +103,7 @@ namespace Unity.Entities
 			{
 				IntPtr expectedReturnType = default(IntPtr);
 				IntPtr* param = default(IntPtr*);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)param, ref expectedReturnType);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)param, out expectedReturnType);
 				Il2CppException.RaiseExceptionIfNecessary(expectedReturnType);
 			}
 
@@ -123,7 +123,7 @@ namespace Unity.Entities
 				};
 				// The caller keeps ownership of both pointers. The native constructor reads
 				// through them, so they must stay valid for the duration of this call.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityComponentCommand_ptr_Byte_0, ((Il2CppObjectBase)this).Pointer, (void**)param, ref expectedReturnType);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityComponentCommand_ptr_Byte_0, ((Il2CppObjectBase)this).Pointer, (void**)param, out expectedReturnType);
 				Il2CppException.RaiseExceptionIfNecessary(expectedReturnType);
 			}
 
@@ -135,7 +135,7 @@ namespace Unity.Entities
 				{
 					IntPtr expectedReturnType = default(IntPtr);
 					IntPtr* param = default(IntPtr*);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, (void**)param, ref expectedReturnType);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, (void**)param, out expectedReturnType);
 					Il2CppException.RaiseExceptionIfNecessary(expectedReturnType);
 					return IL2CPP.Il2CppStringToManaged(intPtr);
 				}
@@ -260,7 +260,7 @@ namespace Unity.Entities
 			{
 				IntPtr expectedReturnType = default(IntPtr);
 				IntPtr* param = default(IntPtr*);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)param, ref expectedReturnType);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)param, out expectedReturnType);
 				Il2CppException.RaiseExceptionIfNecessary(expectedReturnType);
 			}
 
@@ -277,7 +277,7 @@ namespace Unity.Entities
 					(IntPtr)cmd,
 					(IntPtr)componentValue
 				};
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityQueryMaskCommand_ptr_Byte_0, ((Il2CppObjectBase)this).Pointer, (void**)param, ref expectedReturnType);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityQueryMaskCommand_ptr_Byte_0, ((Il2CppObjectBase)this).Pointer, (void**)param, out expectedReturnType);
 				Il2CppException.RaiseExceptionIfNecessary(expectedReturnType);
 			}
 
@@ -289,7 +289,7 @@ namespace Unity.Entities
 				{
 					IntPtr expectedReturnType = default(IntPtr);
 					IntPtr* param = default(IntPtr*);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, (void**)param, ref expectedReturnType);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, (void**)param, out expectedReturnType);
 					Il2CppException.RaiseExceptionIfNecessary(expectedReturnType);
 					return IL2CPP.Il2CppStringToManaged(intPtr);
 				}
@@ -352,7 +352,7 @@ namespace Unity.Entities
 				// ownership, and the pointer must stay valid for the call.
 				IntPtr* intPtr = stackalloc IntPtr[1];
 				*intPtr = (IntPtr)cmd;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityEnabledCommand_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, ref expectedReturnType);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityEnabledCommand_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out expectedReturnType);
 				Il2CppException.RaiseExceptionIfNecessary(expectedReturnType);
 			}
 
@@ -364,7 +364,7 @@ namespace Unity.Entities
 				{
 					IntPtr expectedReturnType = default(IntPtr);
 					IntPtr* param = default(IntPtr*);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, (void**)param, ref expectedReturnType);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, (void**)param, out expectedReturnType);
 					Il2CppException.RaiseExceptionIfNecessary(expectedReturnType);
 					return IL2CPP.Il2CppStringToManaged(intPtr);
 				}

@@ -79,7 +79,7 @@ namespace Unity.Entities
 
         /// <summary>
         /// Static setup runs once before first use. The class pointer must be stored before any
-        /// field or method lookup, because every lookup below resolves against it.
+        /// @field or method lookup, because every lookup below resolves against it.
         /// </summary>
         static WorldUnmanagedImpl()
         {
@@ -105,7 +105,7 @@ namespace Unity.Entities
             NativeFieldInfoPtr_MaximumDeltaTime = IL2CPP.GetIl2CppField(classPtr, "MaximumDeltaTime");
             NativeFieldInfoPtr_s_UnmanagedUpdateFn = IL2CPP.GetIl2CppField(classPtr, "s_UnmanagedUpdateFn");
             NativeFieldInfoPtr_InitialUpdateAllocatorBlockSizeInBytes = IL2CPP.GetIl2CppField(classPtr, "InitialUpdateAllocatorBlockSizeInBytes");
-            // The Version property's storage is a compiler-generated field, so it is looked up by
+            // The Version property's storage is a compiler-generated @field, so it is looked up by
             // that generated name. VersionBackingField reads it directly, without calling the
             // native getter.
             NativeFieldInfoPtr_VersionBackingField = IL2CPP.GetIl2CppField(classPtr, "<Version>k__BackingField");
@@ -359,12 +359,12 @@ namespace Unity.Entities
         {
             get
             {
-                // The field address is the wrapper's pointer plus the field offset reported by the
+                // The @field address is the wrapper's pointer plus the @field offset reported by the
                 // runtime, so a layout change on the native side is picked up automatically.
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WorldAllocatorHelper));
-                // Boxing copies the field's current bytes into a new object. Changes made through
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WorldAllocatorHelper));
+                // Boxing copies the @field's current bytes into a new object. Changes made through
                 // the returned wrapper do not reach this world.
-                return new AllocatorHelper<AutoFreeAllocator>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AllocatorHelper<AutoFreeAllocator>>.NativeClassPtr, field));
+                return new AllocatorHelper<AutoFreeAllocator>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AllocatorHelper<AutoFreeAllocator>>.NativeClassPtr, @field));
             }
         }
 
@@ -372,10 +372,10 @@ namespace Unity.Entities
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SystemStatePtrMap));
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SystemStatePtrMap));
                 // This returns a boxed copy of the map header, not a reference to the world's
-                // field.
-                return new NativeParallelHashMap<int, nint>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeParallelHashMap<int, nint>>.NativeClassPtr, field));
+                // @field.
+                return new NativeParallelHashMap<int, nint>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeParallelHashMap<int, nint>>.NativeClassPtr, @field));
             }
         }
 
@@ -384,15 +384,15 @@ namespace Unity.Entities
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stateMemory);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stateMemory);
                 // Returned by value. Mutating the result has no effect until it is written back
                 // through the setter.
-                return *(StateAllocator*)field;
+                return *(StateAllocator*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stateMemory);
-                *(StateAllocator*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stateMemory);
+                *(StateAllocator*)@field = value;
             }
         }
 
@@ -401,9 +401,9 @@ namespace Unity.Entities
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__unmanagedSlotByTypeHash));
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__unmanagedSlotByTypeHash));
                 // This is a boxed copy of the map header, taken at the moment of the call.
-                return new UnsafeParallelMultiHashMap<long, ushort>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnsafeParallelMultiHashMap<long, ushort>>.NativeClassPtr, field));
+                return new UnsafeParallelMultiHashMap<long, ushort>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnsafeParallelMultiHashMap<long, ushort>>.NativeClassPtr, @field));
             }
         }
 
@@ -412,10 +412,10 @@ namespace Unity.Entities
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sysHandlesInCreationOrder));
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sysHandlesInCreationOrder));
                 // This is a boxed copy of the list header. Its length is fixed at the time of the
                 // call, even if systems are added later.
-                return new UnsafeList<PerWorldSystemInfo>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnsafeList<PerWorldSystemInfo>>.NativeClassPtr, field));
+                return new UnsafeList<PerWorldSystemInfo>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnsafeList<PerWorldSystemInfo>>.NativeClassPtr, @field));
             }
         }
 
@@ -423,14 +423,14 @@ namespace Unity.Entities
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SequenceNumber);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SequenceNumber);
                 // A raw 8-byte read straight from native memory, with no native getter involved.
-                return *(ulong*)field;
+                return *(ulong*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SequenceNumber);
-                *(ulong*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SequenceNumber);
+                *(ulong*)@field = value;
             }
         }
 
@@ -438,15 +438,15 @@ namespace Unity.Entities
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
                 // The flags are read as raw bits. Values outside the named WorldFlags members come
                 // through unchanged.
-                return *(WorldFlags*)field;
+                return *(WorldFlags*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
-                *(WorldFlags*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
+                *(WorldFlags*)@field = value;
             }
         }
 
@@ -454,15 +454,15 @@ namespace Unity.Entities
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentTime);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentTime);
                 // The whole TimeData struct is copied out. Set it back as a whole to change the
                 // world's time.
-                return *(TimeData*)field;
+                return *(TimeData*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentTime);
-                *(TimeData*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentTime);
+                *(TimeData*)@field = value;
             }
         }
 
@@ -470,14 +470,14 @@ namespace Unity.Entities
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
                 // The fixed 128-byte string is copied inline, with no heap string involved.
-                return *(FixedString128Bytes*)field;
+                return *(FixedString128Bytes*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
-                *(FixedString128Bytes*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+                *(FixedString128Bytes*)@field = value;
             }
         }
 
@@ -485,14 +485,14 @@ namespace Unity.Entities
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExecutingSystem);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExecutingSystem);
                 // This holds the world's current ExecutingSystem value at the moment of the read.
-                return *(SystemHandle*)field;
+                return *(SystemHandle*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExecutingSystem);
-                *(SystemHandle*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExecutingSystem);
+                *(SystemHandle*)@field = value;
             }
         }
 
@@ -500,15 +500,15 @@ namespace Unity.Entities
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DoubleUpdateAllocators);
-                // The field stores a native pointer. The pointer itself is returned, not a copy of
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DoubleUpdateAllocators);
+                // The @field stores a native pointer. The pointer itself is returned, not a copy of
                 // the allocators.
-                return (DoubleRewindableAllocators*)(*(nint*)field);
+                return (DoubleRewindableAllocators*)(*(nint*)@field);
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DoubleUpdateAllocators);
-                *(DoubleRewindableAllocators**)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DoubleUpdateAllocators);
+                *(DoubleRewindableAllocators**)@field = value;
             }
         }
 
@@ -516,15 +516,15 @@ namespace Unity.Entities
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GroupUpdateAllocators);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GroupUpdateAllocators);
                 // This may differ from DoubleUpdateAllocators while a group allocator set via
                 // SetGroupAllocator is active.
-                return (DoubleRewindableAllocators*)(*(nint*)field);
+                return (DoubleRewindableAllocators*)(*(nint*)@field);
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GroupUpdateAllocators);
-                *(DoubleRewindableAllocators**)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GroupUpdateAllocators);
+                *(DoubleRewindableAllocators**)@field = value;
             }
         }
 
@@ -532,14 +532,14 @@ namespace Unity.Entities
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EntityManager);
-                // The struct is copied out, so it holds whatever the field contained at read time.
-                return *(EntityManager*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EntityManager);
+                // The struct is copied out, so it holds whatever the @field contained at read time.
+                return *(EntityManager*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EntityManager);
-                *(EntityManager*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EntityManager);
+                *(EntityManager*)@field = value;
             }
         }
 
@@ -547,14 +547,14 @@ namespace Unity.Entities
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaximumDeltaTime);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaximumDeltaTime);
                 // This is a raw float with no range check. Any value written is stored as is.
-                return *(float*)field;
+                return *(float*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaximumDeltaTime);
-                *(float*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaximumDeltaTime);
+                *(float*)@field = value;
             }
         }
 
@@ -593,13 +593,13 @@ namespace Unity.Entities
             get
             {
                 // This reads the stored value without going through the native Version getter.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VersionBackingField);
-                return *(int*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VersionBackingField);
+                return *(int*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VersionBackingField);
-                *(int*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VersionBackingField);
+                *(int*)@field = value;
             }
         }
 
@@ -774,7 +774,7 @@ namespace Unity.Entities
             [FieldOffset(16)] public VersionBuffer Version;
             /// <summary>
             /// TypeHash starts right after the 64 versions. Moving either buffer shifts every later
-            /// field.
+            /// @field.
             /// </summary>
             [FieldOffset(144)] public TypeHashBuffer TypeHash;
 

@@ -573,6 +573,22 @@ namespace Unity.Entities.Content
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
 
+            [CallerCount(0)]
+            protected virtual unsafe bool ProcessDownload(out long processedBytes, out string error)
+            {
+                global::System.IntPtr obj;
+                long bytes = 0;
+                global::System.IntPtr str = global::System.IntPtr.Zero;
+                global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[2];
+                intPtr[0] = (global::System.IntPtr)(&bytes);
+                intPtr[1] = (global::System.IntPtr)(&str);
+                global::System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ContentDownloadService.DownloadOperation.NativeMethodInfoPtr_ProcessDownload_Protected_Abstract_Virtual_New_Boolean_byref_Int64_byref_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out obj);
+                Il2CppException.RaiseExceptionIfNecessary(obj);
+                processedBytes = bytes;
+                error = IL2CPP.Il2CppStringToManaged(str);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+            }
+
             /// <summary>
             /// Public entry point, bound non-virtually; it is the method callers use, while
             /// CancelDownload is the subclass hook.

@@ -66,7 +66,7 @@ public sealed class WeakObjectReference<TObject> : Il2CppSystem.ValueType where 
             // Value-type methods expect a pointer to the unboxed data, so the boxed object is
             // unboxed and passed as the native "this". Any change the native side makes lands in
             // the shared box.
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
+            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed exception. The return value below is read only when no exception occurred.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP_Il2CppException);
@@ -84,7 +84,7 @@ public sealed class WeakObjectReference<TObject> : Il2CppSystem.ValueType where 
             var __method = (IntPtr)NativeMethodInfoPtr_get_LoadingStatus_Public_get_ObjectLoadingStatus_0;
             var IL2CPP_Il2CppException = default(IntPtr);
             var Il2CppParams = stackalloc IntPtr[0];
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
+            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP_Il2CppException);
             return *(ObjectLoadingStatus*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -103,7 +103,7 @@ public sealed class WeakObjectReference<TObject> : Il2CppSystem.ValueType where 
             var __method = (IntPtr)NativeMethodInfoPtr_get_Result_Public_get_TObject_0;
             var IL2CPP_Il2CppException = default(IntPtr);
             var Il2CppParams = stackalloc IntPtr[0];
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
+            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP_Il2CppException);
             // The result is a reference type, so it is wrapped from the pointer directly and never
             // unboxed.
@@ -122,7 +122,7 @@ public sealed class WeakObjectReference<TObject> : Il2CppSystem.ValueType where 
         var __method = (IntPtr)NativeMethodInfoPtr_LoadAsync_Public_Void_0;
         var IL2CPP_Il2CppException = default(IntPtr);
         var Il2CppParams = stackalloc IntPtr[0];
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
+        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP_Il2CppException);
     }
 
@@ -137,7 +137,7 @@ public sealed class WeakObjectReference<TObject> : Il2CppSystem.ValueType where 
         var __method = (IntPtr)NativeMethodInfoPtr_Release_Public_Void_0;
         var IL2CPP_Il2CppException = default(IntPtr);
         var Il2CppParams = stackalloc IntPtr[0];
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
+        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP_Il2CppException);
     }
 
@@ -149,7 +149,7 @@ public sealed class WeakObjectReference<TObject> : Il2CppSystem.ValueType where 
         var __method = (IntPtr)NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
         var IL2CPP_Il2CppException = default(IntPtr);
         var Il2CppParams = stackalloc IntPtr[0];
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
+        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP_Il2CppException);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__retval);
     }
@@ -167,7 +167,7 @@ public sealed class WeakObjectReference<TObject> : Il2CppSystem.ValueType where 
         var Il2CppParams = stackalloc IntPtr[1];
         // The argument goes by pointer to its unboxed data, matching a by-value struct parameter.
         Il2CppParams[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
+        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP_Il2CppException);
         return *(Boolean*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__retval);
     }
@@ -180,7 +180,7 @@ public sealed class WeakObjectReference<TObject> : Il2CppSystem.ValueType where 
         var __method = (IntPtr)NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
         var IL2CPP_Il2CppException = default(IntPtr);
         var Il2CppParams = stackalloc IntPtr[0];
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
+        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP_Il2CppException);
         return *(Int32*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__retval);
     }

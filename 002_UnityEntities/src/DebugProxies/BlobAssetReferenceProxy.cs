@@ -35,7 +35,7 @@ public sealed class BlobAssetReferenceProxy<T> : Il2CppSystem.ValueType where T 
             var __method = (IntPtr)NativeMethodInfoPtr_get_Value_Public_get_Object_0;
             var IL2CPP_Il2CppException = default(IntPtr);
             var Il2CppParams = stackalloc IntPtr[0];
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
+            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP_Il2CppException);
             // A null native result maps to null. Anything else comes from the object pool, so
             // repeated reads of the same native object can share one wrapper.
@@ -52,7 +52,7 @@ public sealed class BlobAssetReferenceProxy<T> : Il2CppSystem.ValueType where T 
         var Il2CppParams = stackalloc IntPtr[1];
         // The blob reference is a struct parameter, so its unboxed data pointer is passed.
         Il2CppParams[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(bar));
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
+        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)Il2CppParams, out IL2CPP_Il2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP_Il2CppException);
     }
 

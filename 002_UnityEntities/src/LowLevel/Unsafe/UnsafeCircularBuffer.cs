@@ -350,7 +350,7 @@ namespace Unity.Entities.LowLevel.Unsafe
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
             // Converts the returned native value into T. Enumerator.Current uses the same
             // conversion.
-            return IL2CPP.PointerToValueGeneric<T>(intPtr2, returnNewInstanceIfNull: false, isFieldPointer: true);
+            return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719883, XrefRangeEnd = 719887, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -361,7 +361,7 @@ namespace Unity.Entities.LowLevel.Unsafe
             IntPtr* intPtr = default(IntPtr*);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Back_Public_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out IntPtr intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
-            return IL2CPP.PointerToValueGeneric<T>(intPtr2, returnNewInstanceIfNull: false, isFieldPointer: true);
+            return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
 
         /// <summary>
@@ -708,7 +708,7 @@ namespace Unity.Entities.LowLevel.Unsafe
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out IntPtr intPtr3);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr3);
                     // Same conversion as Front and Back on the buffer.
-                    return IL2CPP.PointerToValueGeneric<T>(intPtr2, returnNewInstanceIfNull: false, isFieldPointer: true);
+                    return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: true, valueTypeWouldBeBoxed: false);
                 }
             }
 

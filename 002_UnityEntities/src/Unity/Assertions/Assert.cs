@@ -89,6 +89,17 @@ public abstract unsafe class Assert : Il2CppSystem.Object
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public static void AreEqual(int expected, int actual)
+    {
+        var __args = stackalloc System.IntPtr[2];
+        __args[0] = (System.IntPtr)(&expected);
+        __args[1] = (System.IntPtr)(&actual);
+        System.IntPtr __exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AreEqual_Public_Static_Void_Int32_Int32_0, System.IntPtr.Zero, (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
     /// <summary>
     /// Wraps an existing native object; no native constructor runs and the pointer is taken as is.
     /// </summary>

@@ -1,0 +1,20 @@
+// Stand-in for Il2Cppmscorlib (outside library): Il2CppSystem.Collections.Generic.HashSet<T>, a hash set, closed over T's native class.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public unsafe class HashSet<T> : Il2CppSystem.Object
+    {
+        static HashSet()
+        {
+            Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "HashSet`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+        }
+
+        public HashSet(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+}
