@@ -13,7 +13,11 @@ public class EmergeBehaviour : MonoBehaviour
     public WaypointList route;
 
     // Properties
-    public bool IsWildcard => entity is { type: 0, lethality: 0, variant: 0 };
+    public bool IsWildcard => entity is 0;
+
+    public EmergeBehaviour() { }
+
+    public EmergeBehaviour(System.IntPtr pointer) : base(pointer) { }
 
     // Methods
     public virtual void OnEnter(BaseAIEntity ai, EntityEmergePoint point) { }

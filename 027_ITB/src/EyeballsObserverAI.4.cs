@@ -186,7 +186,6 @@ public partial class EyeballsObserverAI : BaseAIEntity
     }
   }
 
-  [Serializable]
   public partial class ArmIK : Il2CppSystem.Object
   {
     /// <summary>

@@ -15,8 +15,6 @@ public partial class EyeballsObserverAI : BaseAIEntity
 		private static readonly IntPtr NativeFieldInfoPtr_eyeTransform;
 		private static readonly IntPtr NativeFieldInfoPtr__CurrentIdleDirection_k__BackingField;
 		private static readonly IntPtr NativeMethodInfoPtr_get_CurrentIdleDirection_Public_get_Vector3_0;
-		private static readonly IntPtr NativeMethodInfoPtr_get_HasNoIdleTarget_Public_get_Boolean_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Setup_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		static EyeBall()
@@ -27,8 +25,6 @@ public partial class EyeballsObserverAI : BaseAIEntity
 			NativeFieldInfoPtr__CurrentIdleDirection_k__BackingField = IL2CPP.GetIl2CppField(klass, "<CurrentIdleDirection>k__BackingField");
 			// No metadata tokens are known for this class, so its methods are bound by name.
 			NativeMethodInfoPtr_get_CurrentIdleDirection_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_CurrentIdleDirection", "UnityEngine.Vector3");
-			NativeMethodInfoPtr_get_HasNoIdleTarget_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_HasNoIdleTarget", "System.Boolean");
-			NativeMethodInfoPtr_Setup_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Setup", "System.Void");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void");
 		}
 
@@ -51,33 +47,8 @@ public partial class EyeballsObserverAI : BaseAIEntity
 				// box, and dereferencing copies the value out.
 				return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
-		}
-
-		public unsafe bool HasNoIdleTarget
-		{
-			[CallerCount(0)]
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
-				IntPtr* exc = null;
-				// The bool comes back boxed, like the Vector3 above, and is unboxed only after the
-				// exception check.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasNoIdleTarget_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(exc), out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
-			}
-		}
-
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 239980, XrefRangeEnd = 239985, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void Setup()
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* exc = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(exc), out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			// The auto-property's private setter: it writes the backing field.
+			private set => _CurrentIdleDirection_k__BackingField = value;
 		}
 
 		[CallerCount(0)]

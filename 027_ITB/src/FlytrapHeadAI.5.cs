@@ -10,7 +10,6 @@ using UnityEngine;
 
 public partial class FlytrapHeadAI : BaseAIEntity
 {
-	[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("FlytrapHeadAI+<>c__DisplayClass54_0")]
 	public sealed partial class __c__DisplayClass54_0 : Il2CppSystem.Object
 	{
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("FlytrapHeadAI+<>c__DisplayClass54_0+<<UndergroundMove>g___PerformUndergroundMove|0>d")]
@@ -321,6 +320,8 @@ public partial class FlytrapHeadAI : BaseAIEntity
 		private static readonly IntPtr NativeMethodInfoPtr__KillAttack_b__2_Internal_Boolean_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__KillAttack_b__3_Internal_Boolean_0;
+
+		public __c__DisplayClass59_0(IntPtr pointer) : base(pointer) { }
 
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(3940)]
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 278, RefRangeEnd = 4218, XrefRangeStart = 278, XrefRangeEnd = 4218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

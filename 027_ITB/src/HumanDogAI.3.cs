@@ -125,7 +125,6 @@ public partial class HumanDogAI : BaseAIEntity {
     /// Wraps an existing native object pointer; no native object is created, and the pointer must
     /// stay valid for as long as this wrapper is used.
     /// </summary>
-    public HumanDogAI(IntPtr pointer) : base(pointer) { }
 	
 	/// <summary>
 	/// Reference fields are read as raw pointers, and a zero pointer maps to null rather than to an
