@@ -20,7 +20,13 @@ public class ManualConnectUI : MonoBehaviour
 			return;
 		}
 		// Any existing client is stopped first so the join starts without an active connection.
-		MatchmakingHandler.StopClient();
-		MatchmakingHandler.JoinServer(addressInput.text);
+		GameNetworkManager manager = GameNetworkManager.instance;
+		if (manager == null)
+		{
+			return;
+		}
+		manager.StopClient();
+		manager.networkAddress = addressInput.text;
+		manager.StartClient();
 	}
 }

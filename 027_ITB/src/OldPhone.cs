@@ -63,4 +63,36 @@ public partial class OldPhone : NetworkSimpleInteractable
         }
 		
 	}
+	/// <summary>
+	/// Hook of m_IsRinging on every peer: the ring sound runs while the phone rings.
+	/// </summary>
+	private void OnRing(bool oldValue, bool ringing)
+	{
+		if (ringAudio == null) return;
+		if (ringing) ringAudio.Play(); else ringAudio.Stop();
+	}
+
+	/// <summary>
+	/// The phone is picked up: the ringing stops, white noise plays, then the voice of each digit of
+	/// m_DictateNumberCode, voiceInterval apart. A call already dictating is not started twice.
+	/// </summary>
+	private System.Collections.IEnumerator AnswerPhone()
+	{
+		if (m_Dictating) yield break;
+		m_Dictating = true;
+		m_IsRinging = false;
+		if (audioPlayer != null && whiteNoise != null)
+		{
+			audioPlayer.PlayOneShot(whiteNoise);
+			yield return new WaitForSeconds(whiteNoiseDuration);
+		}
+		foreach (char c in m_DictateNumberCode ?? "")
+		{
+			int digit = c - '0';
+			if (digit < 0 || digit > 9 || numberVoices == null || digit >= numberVoices.Length || numberVoices[digit] == null) continue;
+			if (audioPlayer != null) audioPlayer.PlayOneShot(numberVoices[digit].sound);
+			yield return new WaitForSeconds(voiceInterval);
+		}
+		m_Dictating = false;
+	}
 }

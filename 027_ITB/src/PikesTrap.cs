@@ -99,6 +99,17 @@ public partial class PikesTrap : NetworkBehaviour
         }
     }
 
+    /// <summary>
+    /// Hook of enablePikes on every peer: raising the trap places the pikes and plays the up sound,
+    /// lowering it sinks them and plays the down sound.
+    /// </summary>
+    private void OnTrapEnable(bool oldValue, bool newValue)
+    {
+        if (oldValue == newValue) return;
+        if (m_Audio != null) m_Audio.PlayOneShot(newValue ? pikesUpSfx : pikesDownSfx);
+        if (newValue) SpikesDamage(); else DisablePikes();
+    }
+
     private void OnDrawGizmosSelected()
     {
         Gizmos.color = Color.green;

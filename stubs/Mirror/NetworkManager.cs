@@ -17,6 +17,9 @@ namespace Mirror
 
         public static NetworkManager singleton { get; internal set; }
 
+        /// <summary>The server address a client joins (no transport here: kept for the callers that set it).</summary>
+        public string networkAddress = "localhost";
+
         /// <summary>The scene the server is in (set by ServerChangeScene).</summary>
         public static string networkSceneName = "";
 
