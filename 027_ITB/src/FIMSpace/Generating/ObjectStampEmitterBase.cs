@@ -11,6 +11,7 @@ namespace FIMSpace.Generating;
 public class ObjectStampEmitterBase : MonoBehaviour
 {
     static readonly IntPtr M_GetStamperSet_0;
+    static readonly IntPtr M_GetSpawnInfo_0;
     static readonly IntPtr M_SpawnIfNotEmittedYet_0;
 
     static ObjectStampEmitterBase()
@@ -19,6 +20,7 @@ public class ObjectStampEmitterBase : MonoBehaviour
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectStampEmitterBase>.NativeClassPtr);
         IntPtr cls = Il2CppClassPointerStore<ObjectStampEmitterBase>.NativeClassPtr;
         M_GetStamperSet_0 = ProxyMembers.Method(cls, "GetStamperSet", "OStamperSet");
+        M_GetSpawnInfo_0 = ProxyMembers.Method(cls, "GetSpawnInfo", "ObjectStamperEmittedInfo");
         M_SpawnIfNotEmittedYet_0 = ProxyMembers.Method(cls, "SpawnIfNotEmittedYet", "void");
     }
 
@@ -30,6 +32,11 @@ public class ObjectStampEmitterBase : MonoBehaviour
     {
         IntPtr r = ProxyMembers.Invoke(M_GetStamperSet_0, this);
         return ProxyMembers.Result<OStamperSet>(r);
+    }
+    public virtual unsafe ObjectStamperEmittedInfo GetSpawnInfo()
+    {
+        IntPtr r = ProxyMembers.Invoke(M_GetSpawnInfo_0, this);
+        return ProxyMembers.Result<ObjectStamperEmittedInfo>(r);
     }
     public virtual unsafe void SpawnIfNotEmittedYet()
     {
