@@ -42,6 +42,33 @@ public class LedObject : MonoBehaviour
 
     private LedStatus m_Status = LedStatus.OFF;
 
+    /// <summary>Seconds each blink phase lasts.</summary>
+    public float blinkInterval = 0.5f;
+
+    public bool m_IsBlinking;
+
+    private Coroutine m_BlinkRoutine;
+
+    /// <summary>Starts or stops blinking: the LED alternates between its status colour and off.</summary>
+    public void ChangeBlinkingState(bool value)
+    {
+        m_IsBlinking = value;
+        if (m_BlinkRoutine != null)
+            StopCoroutine(m_BlinkRoutine);
+        m_BlinkRoutine = value ? StartCoroutine(Blink()) : null;
+        if (!value)
+            ChangeLedColor();
+    }
+
+    private System.Collections.IEnumerator Blink()
+    {
+        for (bool lit = false; m_IsBlinking; lit = !lit)
+        {
+            if (lit) ChangeLedColor(); else Reset();
+            yield return new WaitForSeconds(blinkInterval);
+        }
+    }
+
     /// <summary>
     /// Only ledMesh is set to off; Status and additionalMeshes keep their current values.
     /// </summary>
@@ -150,6 +177,9 @@ public class LedObject : MonoBehaviour
         if (additionalMeshes.Length > 0)
             additionalMeshes[0].material = status == LedStatus.CORRECT ? greenLed : redLed;
     }
+
+    /// <summary>Lights the LED (CORRECT) or turns it off (OFF).</summary>
+    public void ApplyLedStatus(bool lit) => SetStatus(lit ? LedStatus.CORRECT : LedStatus.OFF);
 
     /// <summary>
     /// Set the LED Object's Status

@@ -32,10 +32,24 @@ public class MatchmaingErrorUI : MonoBehaviour
 
 	private void OnDestroy()
 	{
-		MatchmaingErrorUI.Singleton = null;
+		// A destroyed duplicate leaves the first instance in place.
+		if (MatchmaingErrorUI.Singleton == this)
+		{
+			MatchmaingErrorUI.Singleton = null;
+		}
 	}
 
+	/// <summary>Opens the error tab with the title and the info (the extra info on its own line); without an instance the error goes to the log.</summary>
 	public static void ShowError(string title, string info, string extraInfo = "")
 	{
+		string text = string.IsNullOrEmpty(extraInfo) ? info : info + "\n" + extraInfo;
+		if (MatchmaingErrorUI.Singleton == null)
+		{
+			Debug.LogError(title + ": " + text);
+			return;
+		}
+		MatchmaingErrorUI.Singleton.title.text = title;
+		MatchmaingErrorUI.Singleton.description.text = text;
+		MatchmaingErrorUI.Singleton.errorTab.gameObject.SetActive(true);
 	}
 }

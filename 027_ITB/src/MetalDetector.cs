@@ -147,6 +147,12 @@ public partial class MetalDetector : MonoBehaviour
     {
         public Transform Contact { get; private set; }
         public float Distance { get; private set; }
+
+        public ContactInfo(Transform contact, float distance)
+        {
+            Contact = contact;
+            Distance = distance;
+        }
     }
 
 }

@@ -218,6 +218,19 @@ public partial class PoolFloat : MonoBehaviour
         );
     }
 
+    /// <summary>Lifts the float by buoyancyForce scaled by how deep it sits.</summary>
+    private void ApplyBuoyancy(float submergedRatio)
+    {
+        rb.AddForce(Vector3.up * (buoyancyForce * submergedRatio), ForceMode.Acceleration);
+    }
+
+    /// <summary>A push from a float it collides with, scaled by pushForceScale.</summary>
+    public void Push(Vector3 force, ForceMode mode)
+    {
+        if (rb != null)
+            rb.AddForce(force * pushForceScale, mode);
+    }
+
     private void ApplySmoothedPush()
     {
         if (rb == null) return;

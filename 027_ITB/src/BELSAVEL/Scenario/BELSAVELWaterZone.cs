@@ -36,6 +36,17 @@ namespace BELSAVEL.Scenario
 			}
 		}
 
+		/// <summary>How much of the object's height (its collider's bounds, else one metre) is under the
+		/// zone's surface, the top of the area box around this transform: 0 above it, 1 fully under.</summary>
+		public float GetSubmergedRatio(Transform target)
+		{
+			Collider col = target.GetComponent<Collider>();
+			float bottom = col != null ? col.bounds.min.y : target.position.y - 0.5f;
+			float height = col != null ? col.bounds.size.y : 1f;
+			float surface = base.transform.position.y + areaCenter.y + areaSize.y * 0.5f;
+			return height <= 0f ? (bottom < surface ? 1f : 0f) : Mathf.Clamp01((surface - bottom) / height);
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_areaCenter;
 
 		private static readonly IntPtr NativeFieldInfoPtr_areaSize;
