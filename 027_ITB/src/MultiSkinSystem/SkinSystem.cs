@@ -201,7 +201,7 @@ namespace MultiSkinSystem
                 nint fieldValue = *(nint*)((nint)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkinSystem.NativeFieldInfoPtr_OnSkinChanged));
                 return fieldValue == 0 ? null : Il2CppObjectPool.Get<UnityAction<CharacterSkin>>(fieldValue);
             }
-            set => IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (nint)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkinSystem.NativeFieldInfoPtr_OnSkinChanged), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            set => IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (nint)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkinSystem.NativeFieldInfoPtr_OnSkinChanged), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
         }
 
         /// <summary>
@@ -215,7 +215,7 @@ namespace MultiSkinSystem
                 nint fieldValue = *(nint*)((nint)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkinSystem.NativeFieldInfoPtr_OnBeforeSkinChange));
                 return fieldValue == 0 ? null : Il2CppObjectPool.Get<UnityAction<CharacterSkin>>(fieldValue);
             }
-            set => IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (nint)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkinSystem.NativeFieldInfoPtr_OnBeforeSkinChange), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            set => IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (nint)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkinSystem.NativeFieldInfoPtr_OnBeforeSkinChange), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
         }
 
         /// <summary>

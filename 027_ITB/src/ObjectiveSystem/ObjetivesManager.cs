@@ -107,7 +107,7 @@ namespace ObjectiveSystem
             // The objective struct is passed unboxed, because the native method takes it by value
             // and reads its data directly. A null objectiveInfo throws here, before the native
             // call runs.
-            array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(objectiveInfo));
+            array[1] = (IntPtr)(&objectiveInfo);
             // The method is static, so no instance is passed. Any native exception is rethrown as
             // managed on the next line.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ObjetivesManager.NativeMethodInfoPtr_RegisterNewObjective_Public_Static_Void_String_ObjectiveInfo_0, IntPtr.Zero, (void**)array, out intPtr2);
@@ -207,7 +207,7 @@ namespace ObjectiveSystem
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A new delegate replaces the old one instead of combining with it, so existing
                 // listeners are dropped unless the caller combines them first.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(ObjetivesManager.NativeFieldInfoPtr_OnObjectiveChange), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(ObjetivesManager.NativeFieldInfoPtr_OnObjectiveChange), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
             }
         }
     }

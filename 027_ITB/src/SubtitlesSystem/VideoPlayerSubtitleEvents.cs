@@ -147,7 +147,7 @@ public class VideoPlayerSubtitleEvents : MonoBehaviour
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+			nint value2 = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value));
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnSubtitlePlayed)), value2);
 		}
 	}

@@ -21,5 +21,12 @@ namespace Il2CppInterop.Runtime
                 Managed[obj] = @delegate;
             return Il2CppObjectPool.Get<TIl2Cpp>(obj);
         }
+
+        /// <summary>The managed delegate a native delegate object stands for (null if none).</summary>
+        internal static Delegate ManagedOf(IntPtr obj)
+        {
+            lock (Managed)
+                return Managed.TryGetValue(obj, out Delegate d) ? d : null;
+        }
     }
 }

@@ -27,6 +27,8 @@ namespace Il2CppInterop.Runtime.Runtime
         {
             if (IL2CPP.IsNoObject(ptr))
                 return null;
+            if (typeof(Delegate).IsAssignableFrom(type))
+                return DelegateSupport.ManagedOf(ptr);
             lock (Sync)
             {
                 if (Objects.TryGetValue(ptr, out Il2CppObjectBase known) && type.IsInstanceOfType(known))

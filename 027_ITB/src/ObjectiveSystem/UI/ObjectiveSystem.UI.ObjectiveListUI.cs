@@ -76,7 +76,7 @@ namespace ObjectiveSystem.UI
 			// ObjectiveInfo is passed unboxed, so the native method receives a pointer to the
 			// struct's data rather than to a boxed object; a null objective throws before the
 			// call.
-			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(objective));
+			args[1] = (IntPtr)(&objective);
 			IntPtr exception;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateObjective_Private_Void_String_ObjectiveInfo_0, instance, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

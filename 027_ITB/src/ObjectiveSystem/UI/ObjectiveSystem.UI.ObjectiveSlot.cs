@@ -38,7 +38,7 @@ namespace ObjectiveSystem.UI
 			IntPtr* args = stackalloc IntPtr[1];
 			// The objective is unboxed to its raw struct data; passing null throws here, before
 			// the native call.
-			args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(objective));
+			args[0] = (IntPtr)(&objective);
 			IntPtr exception;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInfo_Public_Void_ObjectiveInfo_0, instance, (void**)args, out exception);
 			// Native exceptions surface as managed exceptions here.

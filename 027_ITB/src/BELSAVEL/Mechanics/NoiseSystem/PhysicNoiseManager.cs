@@ -61,7 +61,7 @@ public abstract class PhysicNoiseManager : Il2CppSystem.Object
         {
             // Assigning null stores a null handle, which clears the native delegate. Any listeners
             // combined into the old value are dropped with it.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_onNoiseEmit, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_onNoiseEmit, (void*)IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
         }
     }
 
