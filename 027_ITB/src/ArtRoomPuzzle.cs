@@ -181,6 +181,20 @@ public partial class ArtRoomPuzzle : NetworkBehaviour
         }
     }
 
+    // Either synced collection changing redraws the frames.
+    private void M_PicturesIndexes_Callback(SyncIDictionary<int, string>.Operation op, int key, string item) => UpdateArtFrames();
+
+    private void M_ArtRoomPictureOrder_Callback(SyncList<int>.Operation op, int index, int oldItem, int newItem) => UpdateArtFrames();
+
+    /// <summary>The m_Solved hook: once solved, the reward box is enabled again.</summary>
+    public void OnSolve(bool oldValue, bool newValue)
+    {
+        if (newValue && rewardBox != null)
+        {
+            rewardBox.enabled = true;
+        }
+    }
+
     /// <summary>
     /// The synced collections are created in the constructor, so they exist before networking
     /// starts using them.

@@ -78,7 +78,7 @@ public partial class ControlPanel : InteractableProp
 
   private float m_NextProgressAddTime;
 
-  protected override void Awake()
+  public override void Awake()
   {
     base.Awake();
     m_Audio = GetComponent<AudioSource>();
@@ -133,12 +133,12 @@ public partial class ControlPanel : InteractableProp
       m_StickTriggered = false;
   }
 
-  protected override void OnStartInteracting()
+  public override void OnStartInteracting()
   {
     base.OnStartInteracting();
     ActiveInteractionColliders(true);
   }
-  protected override void OnEndInteracting()
+  public override void OnEndInteracting()
   {
     ActiveInteractionColliders(false);
     base.OnEndInteracting();

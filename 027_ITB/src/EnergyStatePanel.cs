@@ -165,7 +165,7 @@ public class EnergyStatePanel : InteractableProp
     public bool IsFullyCorrect => IsKnobCorrect &&
                                   (m_PreviousPanel != null ? m_PreviousPanel.IsFullyCorrect : true);
     
-    protected override void OnStartInteracting()
+    public override void OnStartInteracting()
     {
         base.OnStartInteracting();
         // Resets the drag angle to the snapped position, so a new drag starts from the knob's
@@ -173,7 +173,7 @@ public class EnergyStatePanel : InteractableProp
         m_RawAngle = IndexToAngle(m_KnobIndex);
     }
     
-    protected override void OnEndInteracting()
+    public override void OnEndInteracting()
     {
         base.OnEndInteracting();
         // Sends the final snapped index when the drag ends, even if no click started the handle.

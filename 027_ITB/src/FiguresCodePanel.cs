@@ -149,14 +149,14 @@ public class FiguresCodePanel : InteractableProp
         }
     }
     
-    protected override void OnStartInteracting()
+    public override void OnStartInteracting()
     {
         base.OnStartInteracting();
         Camera cam = Camera.main;
         ComputerCamera.instance.EnterComputerCamera(cam.transform.position, cam.transform.rotation, gameObject, true);
     }
 
-    protected override void OnEndInteracting()
+    public override void OnEndInteracting()
     {
         base.OnEndInteracting();
         ComputerCamera.instance.ExitComputerCamera();

@@ -91,12 +91,12 @@ public partial class FossilCase : InteractableProp
         base.OnStartServer();
     }
 
-    protected override void OnStartInteracting()
+    public override void OnStartInteracting()
     {
         base.OnStartInteracting();
     }
 
-    protected override void OnEndInteracting()
+    public override void OnEndInteracting()
     {
         if (isServer)
         {

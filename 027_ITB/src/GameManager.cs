@@ -15,6 +15,8 @@ public class GameManager : MonoBehaviour
     public Volume vhsEffect;
     public InputActionAsset gameInputAsset;
     public static bool LoadingScene;
+    /// <summary>The solved states recorded on this machine (ArtRoomPuzzle records "Phone12").</summary>
+    public static readonly GameSolvedStatus onGameSolvedStatus = new GameSolvedStatus();
     public delegate void OnConfigurationChanged(ConfigData config);
     public OnConfigurationChanged onConfigurationChanged;
     public static ConfigData currentConfig { get; private set; }

@@ -21,7 +21,7 @@ public class Gramophone : InteractableProp
 		}
 	}
 
-	protected override void Awake()
+	public override void Awake()
 	{
 		base.Awake();
 	}
@@ -32,7 +32,7 @@ public class Gramophone : InteractableProp
 		// Other items reach the base handler only and never reach the server.
 		if (itemName == "Vinyl Record")
 		{
-			base.SendUseItemToServer(itemName);
+			this.CmdAddVynil(NetworkClient.localPlayer);
 		}
 	}
 
@@ -44,18 +44,14 @@ public class Gramophone : InteractableProp
 		{
 			return;
 		}
-		Inventory component = player.GetComponent<Inventory>();
-		if (component == null || component.myItemNames.Count < 1)
-		{
-			return;
-		}
-		if (!component.myItemNames.Contains("Vinyl Record"))
+		NetworkInventory component = player.GetComponent<NetworkInventory>();
+		if (component == null || !component.HaveItem("Vinyl Record"))
 		{
 			return;
 		}
 		// The flag is set only after a record was found and removal was requested, so an empty or
 		// record-less inventory leaves the gramophone unloaded.
-		component.CmdRemoveItem(component.myItemNames.IndexOf("Vinyl Record"), false);
+		component.CmdRemoveItem("Vinyl Record", 1);
 		this.NetworkhaveVinylDish = true;
 	}
 
@@ -86,16 +82,12 @@ public class Gramophone : InteractableProp
 		{
 			return;
 		}
-		Inventory component = player.GetComponent<Inventory>();
-		if (component == null || component.myItemNames.Count < 1)
+		NetworkInventory component = player.GetComponent<NetworkInventory>();
+		if (component == null || !component.HaveItem("Vinyl Record"))
 		{
 			return;
 		}
-		if (!component.myItemNames.Contains("Vinyl Record"))
-		{
-			return;
-		}
-		component.CmdRemoveItem(component.myItemNames.IndexOf("Vinyl Record"), false);
+		component.CmdRemoveItem("Vinyl Record", 1);
 		this.NetworkhaveVinylDish = true;
 	}
 

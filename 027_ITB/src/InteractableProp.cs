@@ -561,6 +561,17 @@ public class InteractableProp : NetworkBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	public virtual unsafe void HandleHoldInteract(Collider handleObject, Vector2 handleData)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[2];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(handleObject);
+		ptr[1] = &handleData;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteractableProp.NativeMethodInfoPtr_HandleHoldInteract_Public_Virtual_New_Void_Collider_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	[CallerCount(17765)]
 	[CachedScanResults(RefRangeStart = 5320, RefRangeEnd = 23085, XrefRangeStart = 5320, XrefRangeEnd = 23085, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void HandleNotInteraction()

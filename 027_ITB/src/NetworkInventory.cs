@@ -445,6 +445,17 @@ public class NetworkInventory : NetworkBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe void CmdRemoveItem(string item, int count)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr* array = stackalloc IntPtr[2];
+		array[0] = IL2CPP.ManagedStringToIl2Cpp(item);
+		array[1] = (IntPtr)(&count);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CmdRemoveItem_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(29)]
 	[CachedScanResults(RefRangeStart = 279353, RefRangeEnd = 279382, XrefRangeStart = 279330, XrefRangeEnd = 279353, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ServerAddItem(string item)
@@ -878,7 +889,7 @@ public class NetworkInventory : NetworkBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is stored through the write barrier like the other reference fields. A null
 			// value clears all carry listeners.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onItemCarry), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onItemCarry), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 		}
 	}
 
