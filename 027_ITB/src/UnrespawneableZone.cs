@@ -20,7 +20,7 @@ public partial class UnrespawneableZone : MonoBehaviour
 	{
 		if (m_InsideController != null)
 		{
-			m_InsideController.REF_SetInsideUnrespawneableZone(null);
+			m_InsideController.ExitFromUnrespawnZone(this);
 		}
 	}
 
@@ -33,14 +33,25 @@ public partial class UnrespawneableZone : MonoBehaviour
 		// The next check is scheduled before the player lookup, so a missing primary controller
 		// still waits a full interval before retrying.
 		m_NextCheckTime = Time.time + m_CheckInterval;
-		BasePlayerController primaryController = PlayerControllerManager.PrimaryController;
+		BasePlayerController primaryController = Player.Controller;
 		if (primaryController != null)
 		{
 			bool flag = ContainsPoint(primaryController.transform.position);
 			// Passing null when outside clears the flag, so leaving the zone is noticed within one
 			// interval.
-			primaryController.REF_SetInsideUnrespawneableZone(flag ? this : null);
+			if (flag)
+				primaryController.EnterInUnrespawnZone(this);
+			else
+				primaryController.ExitFromUnrespawnZone(this);
 		}
+	}
+
+	/// <summary>Whether a point lies in the zone's collider (none: nowhere).</summary>
+	private bool ContainsPoint(Vector3 point)
+	{
+		if (m_Collider == null)
+			m_Collider = GetComponent<Collider>();
+		return m_Collider != null && m_Collider.bounds.Contains(point);
 	}
 
 	private void OnDrawGizmos()
