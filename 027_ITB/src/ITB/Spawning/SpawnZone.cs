@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using ITB.Modding;
 using UnityEngine;
-using ITB.Modding.ScriptableObjects;
 
 namespace ITB.Spawning
 {
