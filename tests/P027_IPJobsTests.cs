@@ -1,4 +1,8 @@
+using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
+using UnityEngine.Rendering;
+using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.UI;
 using Xunit;
 using Object = UnityEngine.Object;
@@ -68,6 +72,114 @@ namespace Tests
             Object.Destroy(ui.gameObject);
             Engine.RunFrame();
             Assert.Null(MatchmaingErrorUI.Singleton);
+        }
+        [Fact]
+        public void LightFadeDimsWithDistanceBetweenItsRangesAndGoesDarkWhenDisabled()
+        {
+            var go = new GameObject("lamp");
+            go.SetActive(false);
+            var data = go.AddComponent<HDAdditionalLightData>();
+            var fade = go.AddComponent<LightFade>();
+            go.SetActive(true);
+            var target = new GameObject("player").transform;
+
+            target.position = new Vector3(0f, 0f, 27.5f);
+            fade.UpdateLight(target);
+            Assert.Equal(0.5f, data.lightDimmer, 4);
+            // Inside nearDistance the dimmer keeps its last value; beyond maxDistance it is off.
+            target.position = new Vector3(0f, 2f, 0f);
+            fade.UpdateLight(target);
+            Assert.Equal(0.5f, data.lightDimmer, 4);
+            target.position = new Vector3(60f, 0f, 0f);
+            fade.UpdateLight(target);
+            Assert.Equal(0f, data.lightDimmer);
+
+            target.position = new Vector3(0f, 0f, 14f);
+            fade.UpdateLight(target);
+            Assert.Equal(0.8f, data.lightDimmer, 4);
+            go.SetActive(false);
+            Assert.Equal(0f, data.lightDimmer);
+            Object.Destroy(go); Object.Destroy(target.gameObject);
+            Engine.RunFrame();
+        }
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+        [Fact]
+        public void LightGridsLightsTheCellsAroundEachTrackedTargetAndForgetsDestroyedOnes()
+        {
+            if (LightGrids.Instance != null) Object.DestroyImmediate(LightGrids.Instance.gameObject);
+            var player = new GameObject("player").transform;
+            player.position = new Vector3(15f, 1f, -3f);
+            var go = new GameObject("grids");
+            go.SetActive(false);
+            var grids = go.AddComponent<LightGrids>();
+            grids.gridSize = 10;
+            grids.initialTargets = new Transform[] { null, player };
+            go.SetActive(true);
+            Engine.RunFrame();
+
+            // The 26 neighbours of the player's cell (2, 1, 0) are active, not the cell itself.
+            var active = Field<List<Vector3Int>>(grids, "m_ActiveGrids");
+            Assert.Equal(26, active.Count);
+            Assert.Contains(new Vector3Int(3, 2, 1), active);
+            Assert.DoesNotContain(new Vector3Int(2, 1, 0), active);
+            Assert.Equal(26, Field<Dictionary<Vector3Int, LightGrids.LightGridInfo>>(grids, "m_Grids").Count);
+
+            Object.DestroyImmediate(player.gameObject);
+            grids.Calculate();
+            grids.AddTracker(new GameObject("other").transform);
+            Engine.RunFrame();
+            var tracked = Field<Dictionary<Transform, Vector3Int>>(grids, "m_TrackingTargets");
+            Assert.Single(tracked);
+            Object.Destroy(go);
+            Engine.RunFrame();
+        }
+
+        [Fact]
+        public void PlayerStatsReadTheirValuesFromTheNativeObject()
+        {
+            var stats = new GameObject("stats").AddComponent<PlayerStats>();
+            stats.health = 73f;
+            stats.m_Stamina = 40f;
+            stats.isDead = true;
+            Assert.Equal(73f, stats.Health);
+            Assert.Equal(40f, stats.Stamina);
+            Assert.True(stats.IsDead);
+            Assert.False(stats.Bleeding);
+            stats.StopBleed();
+            Object.Destroy(stats.gameObject);
+            Engine.RunFrame();
+        }
+
+        static object Value(Material m, string name) => Field<Dictionary<int, object>>(m, "m_Values").GetValueOrDefault(Shader.PropertyToID(name));
+
+        [Fact]
+        public void RetroLookEffectsPassTheirParametersToTheirMaterials()
+        {
+            var negative = new Negative_RLPRO();
+            Assert.False(negative.IsActive());
+            negative.contrast.value = 0.2f;
+            negative.vignette.value = 0.5f;
+            Assert.True(negative.IsActive());
+            negative.Setup();
+            negative.Render(new CommandBuffer(), null, null, null);
+            var mat = Field<Material>(negative, "m_Material");
+            Assert.Equal(1.5f, (float)Value(mat, "_Contrast"), 4);
+            Assert.Equal(1.5f, (float)Value(mat, "_vignette"), 4);
+            Assert.Equal((float)RetroLookPro.Enums.maskChannelMode.alphaChannel, (float)Value(mat, "_MaskChannel"));
+
+            // Without Setup the old film draws nothing; after it, the frame clock wraps at 1/fps.
+            var film = new OldFilm_RLPRO();
+            film.Render(new CommandBuffer(), null, null, null);
+            film.Setup();
+            film.fps.value = 0f;
+            film.contrast.value = 1.5f;
+            film.Render(new CommandBuffer(), null, null, null);
+            var filmMat = Field<Material>(film, "m_Material");
+            Assert.Equal(1.5f, (float)Value(filmMat, "_Contrast"));
+            Assert.Equal(1f, (float)Value(filmMat, "_NO_SCREEN"));
+            Assert.Equal(Time.deltaTime, (float)Value(filmMat, "_Frame"));
         }
     }
 }

@@ -69,6 +69,17 @@ public partial class LightZoneOptimizer : MonoBehaviour
         Debug.Log($"Release using LZO");
     }
 
+    /// <summary>Turns the zone's lights off (no one in it) or on.</summary>
+    private void ApplyState(bool disabled)
+    {
+        _active = !disabled;
+        if (lights == null) return;
+        foreach (var light in lights)
+        {
+            if (light != null) light.enabled = !disabled;
+        }
+    }
+
     private void Refresh()
     {
         ApplyState(_requesters.Count <= 0);

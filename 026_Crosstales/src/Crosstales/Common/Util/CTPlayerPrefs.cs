@@ -297,6 +297,16 @@ public class CTPlayerPrefs : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe static void SetFloat(string key, float value)
+	{
+		IntPtr exc = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
+		ptr[1] = (IntPtr)(&value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFloat_Public_Static_Void_String_Single_0, IntPtr.Zero, (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CachedScanResults(RefRangeStart = 278, RefRangeEnd = 4218, XrefRangeStart = 278, XrefRangeEnd = 4218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(3940)]
 	public unsafe CTPlayerPrefs()
