@@ -1328,7 +1328,7 @@ public class AnniversaryEvent : NetworkBehaviour
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(AnniversaryEvent.__c.NativeFieldInfoPtr___9__49_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(AnniversaryEvent.__c.NativeFieldInfoPtr___9__49_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
             }
         }
 

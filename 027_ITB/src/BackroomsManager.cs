@@ -231,7 +231,7 @@ public class BackroomsManager : MonoBehaviour
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((long)value2 + (long)IL2CPP.il2cpp_field_get_offset(BackroomsManager.NativeFieldInfoPtr_OnLevelChange)), (value != null) ? value.Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((long)value2 + (long)IL2CPP.il2cpp_field_get_offset(BackroomsManager.NativeFieldInfoPtr_OnLevelChange)), IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 		}
 	}
 

@@ -274,8 +274,7 @@ public unsafe class DeadbodiesPuzzle : NetworkBehaviour
         {
             // Unlike the object fields, this converts the native string on every read, so each
             // call returns a fresh managed string and changes to it never reach the native field.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + ((nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Code)))
-                .ToPointer()));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + ((nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Code)))));
         }
         set
         {

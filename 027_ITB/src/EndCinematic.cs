@@ -150,8 +150,8 @@ public class EndCinematic : UnityEngine.MonoBehaviour
 
     public UnityEngine.Events.UnityAction OnCinematicEnded
     {
-        get { return GetObjectField<UnityEngine.Events.UnityAction>(FieldOnCinematicEnded); }
-        set { SetReferenceField(FieldOnCinematicEnded, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+        get { unsafe { return Il2CppObjectPool.Get<UnityEngine.Events.UnityAction>(*(nint*)FieldAddress(FieldOnCinematicEnded)); } }
+        set { SetReferenceField(FieldOnCinematicEnded, IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value))); }
     }
 
     public UnityEngine.Playables.PlayableDirector m_CinematicPlayer

@@ -31,6 +31,16 @@ public partial class GridPuzzle : InteractableProp
 
 	#endregion
 
+	/// <summary>The m_IsSolved hook: once solved, the solve sound plays and OnPuzzleSolve fires (on every client).</summary>
+	private void OnGridSolved(bool oldValue, bool newValue)
+	{
+		if (!newValue)
+			return;
+		if (audioPlayer != null && solveSfx != null)
+			audioPlayer.PlayOneShot(solveSfx);
+		OnPuzzleSolve?.Invoke();
+	}
+
 	#region Events
 
 	public ITBDefaultEvent OnPuzzleSolve;

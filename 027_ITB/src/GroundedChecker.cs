@@ -454,7 +454,7 @@ public class GroundedChecker : MonoBehaviour
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Replacing the delegate stores a single reference through the write barrier. It does
 			// not combine with a delegate already stored there.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onWaterInteraction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onWaterInteraction)), IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 		}
 	}
 

@@ -20,6 +20,9 @@ namespace UnityEngine.Rendering.HighDefinition
 
         public virtual CustomPostProcessInjectionPoint injectionPoint => CustomPostProcessInjectionPoint.AfterPostProcess;
 
+        /// <summary>Whether the effect also draws in the editor's scene view (it does, unless an effect says otherwise).</summary>
+        public virtual bool visibleInSceneView => true;
+
         public virtual void Setup() { }
 
         /// <summary>Draws the effect from source into destination; an effect that draws nothing keeps this empty one.</summary>
