@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Mirror;
 using UnityEngine;
-using XmasEvent23;
+using static XmasEvent23;
 using Object = Il2CppSystem.Object;
 
 /// <summary>
