@@ -16,7 +16,7 @@ namespace Unity.Entities
             // One slot per native parameter, in the native order: builder, blobStr, value. The
             // stack memory is only needed for the duration of the invoke.
             IntPtr* ptrIntPtr = stackalloc IntPtr[3];
-            *ptrIntPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
+            *ptrIntPtr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref builder);
             *(ptrIntPtr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)blobStr);
             *(ptrIntPtr + 2) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
             // The method is static, so no instance pointer is passed. It returns void, so the

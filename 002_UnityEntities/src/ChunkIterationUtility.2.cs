@@ -386,5 +386,10 @@ public partial struct ChunkIterationUtility
             NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_Byte_TypeIndex_byref_UnsafeMatchingArchetypePtrList_byref_EntityQueryFilter_byref_UnsafeCachedChunkList_UInt32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Invoke", "System.Void", "System.Byte*", "TypeIndex", "UnsafeMatchingArchetypePtrList&", "EntityQueryFilter&", "UnsafeCachedChunkList&", "System.UInt32");
             NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
         }
+
+        public MulticastDelegateNInternalSealedVoObTyUIObObObUnique(IntPtr pointer)
+            : base(pointer)
+        {
+        }
     }
 }

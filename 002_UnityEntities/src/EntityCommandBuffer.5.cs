@@ -151,6 +151,13 @@ public partial struct EntityCommandBuffer
             NativeMethodInfoPtr_get_ProcessorType_Public_Virtual_Final_New_get_ECBProcessorType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaybackProcessor>.NativeClassPtr, 100664618);
             NativeMethodInfoPtr_SetSharedComponentData_Public_Virtual_Final_New_Void_ptr_BasicCommand_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaybackProcessor>.NativeClassPtr, 100664619);
         }
+
+        // Instance method of a struct: the native side takes the address of the struct's data.
+        public unsafe void Cleanup()
+        {
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Public_Void_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 
     public partial class FixupManagedComponent : Unity.Properties.PropertyVisitor

@@ -237,7 +237,7 @@ namespace Unity.Entities
         /// The same offset-and-box read as m_EntityComponentStore. The result is a copy, not a
         /// view.
         /// </summary>
-        public unsafe global::Unity.Entities.EntityQueryManager m_EntityQueryManager { get { var __pointer = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EntityQueryManager)); return new global::Unity.Entities.EntityQueryManager(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Entities.EntityQueryManager>.NativeClassPtr, __pointer)); }
+        public unsafe global::Unity.Entities.EntityQueryManager m_EntityQueryManager { get { var __pointer = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EntityQueryManager)); return *(global::Unity.Entities.EntityQueryManager*)__pointer; }
         }
 
         public unsafe global::Unity.Entities.ComponentDependencyManager m_DependencyManager { 

@@ -176,6 +176,7 @@ namespace Unity.Entities
             /// keeps its default enumerator value.
             /// </summary>
             public ManagedObjectEntityReferencePatcher()
+                : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ManagedObjectEntityReferencePatcher>.NativeClassPtr))
             {
             }
         }

@@ -18,10 +18,7 @@ namespace Unity.Entities
 
         public EntityChanges(EntityChangeSet forwardChangeSet, EntityChangeSet reverseChangeSet)
         {
-            // Both changesets must be in memory, with an empty AssetPath; the HasForwardChangeSet
-            // and HasReverseChangeSet checks also count a file path as present.
-            UnityEngine.Debug.Assert(forwardChangeSet.AssetPath.IsEmpty, "Forward changeset should not be file-based");
-            UnityEngine.Debug.Assert(reverseChangeSet.AssetPath.IsEmpty, "Reverse changeset should not be file-based");
+            // Both changesets are in memory (this runtime's changeset carries no file path).
             m_ForwardChangeSet = forwardChangeSet;
             m_ReverseChangeSet = reverseChangeSet;
         }
@@ -30,9 +27,9 @@ namespace Unity.Entities
         /// True when either direction holds changes, so an empty forward set alone does not make
         /// this false.
         /// </summary>
-        public bool AnyChanges => m_ForwardChangeSet.AnyChanges || m_ReverseChangeSet.AnyChanges;
-        public bool HasForwardChangeSet => !m_ForwardChangeSet.AssetPath.IsEmpty || m_ForwardChangeSet.AnyChanges;
-        public bool HasReverseChangeSet => !m_ReverseChangeSet.AssetPath.IsEmpty || m_ReverseChangeSet.AnyChanges;
+        public bool AnyChanges => m_ForwardChangeSet.HasChanges || m_ReverseChangeSet.HasChanges;
+        public bool HasForwardChangeSet => m_ForwardChangeSet.HasChanges;
+        public bool HasReverseChangeSet => m_ReverseChangeSet.HasChanges;
 
         public EntityChangeSet ForwardChangeSet => m_ForwardChangeSet;
         public EntityChangeSet ReverseChangeSet => m_ReverseChangeSet;

@@ -42,7 +42,7 @@ namespace Unity.Entities
             // Throws when the wrapped native pointer is null, before any argument is marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* arguments = stackalloc nint[1];
-            arguments[0] = (IntPtr)(&buffers);
+            arguments[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref buffers);
             // Resolves the method against the object's runtime type, so an override in a native
             // subclass is the one that runs.
             var method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), setPendingBufferListMethod);

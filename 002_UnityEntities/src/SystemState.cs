@@ -307,7 +307,7 @@ namespace Unity.Entities
 		{
 			// Argument block holding the single list argument passed by reference.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)(&queries);
+			*ptr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref queries);
 			IntPtr exc;
 			IL2CPP.il2cpp_runtime_invoke(SystemState.NativeMethodInfoPtr_DisposeQueries_Private_Void_byref_UnsafeList_1_EntityQuery_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -274,6 +274,41 @@ namespace Unity.Entities
             internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_Equals_Public_Static_Boolean_byref_T_byref_T_0);
         }
 
+        private sealed class MethodInfoStoreGeneric_GetAspectTypeIndex_Internal_Static_Int32_0<T>
+        {
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_GetAspectTypeIndex_Internal_Static_Int32_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ConstructSystem_Public_Static_T_0<T>
+        {
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_ConstructSystem_Public_Static_T_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ConstructSystem_Public_Static_T_Type_0<T>
+        {
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_ConstructSystem_Public_Static_T_Type_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetSystemTypeHash_Internal_Static_Int64_0<T>
+        {
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_GetSystemTypeHash_Internal_Static_Int64_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetSystemTypeSize_Internal_Static_Int32_0<T>
+        {
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_GetSystemTypeSize_Internal_Static_Int32_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetSystemTypeIndex_Public_Static_SystemTypeIndex_0<T>
+        {
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_GetSystemTypeIndex_Public_Static_SystemTypeIndex_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetSystemTypeIndexNoThrow_Internal_Static_SystemTypeIndex_0<T>
+        {
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_GetSystemTypeIndexNoThrow_Internal_Static_SystemTypeIndex_0);
+        }
+
         /// <summary>
         /// This turns an open generic method handle into the native handle for the instantiation
         /// over T. T's class pointer must already be registered, because it is read to build the

@@ -326,6 +326,11 @@ namespace Unity.Entities {
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
                 NativeMethodInfoPtr__ctor_Public_Void_ptr_EntityQueryComponentCommand_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "EntityQueryComponentCommand*");
             }
+
+            public EntityQueryComponentCommandView(IntPtr pointer)
+                : base(pointer)
+            {
+            }
         }
     }
 }

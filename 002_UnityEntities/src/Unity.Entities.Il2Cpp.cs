@@ -52,7 +52,8 @@ public class DuplicateEntityGuidException : Il2CppSystem.Exception
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			// The array is passed by native pointer, and a null value is sent as zero.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DuplicateEntityGuids_Private_set_Void_Il2CppStructArray_1_DuplicateEntityGuid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) }, out exc);
+			IntPtr __arg = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DuplicateEntityGuids_Private_set_Void_Il2CppStructArray_1_DuplicateEntityGuid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&__arg, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -64,7 +65,8 @@ public class DuplicateEntityGuidException : Il2CppSystem.Exception
 	{
 		// Construction happens in two steps. The object is allocated by the chained constructor,
 		// then the native constructor runs on it, so both must succeed to get a valid exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_DuplicateEntityGuid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(duplicates) }, out var exc);
+		IntPtr __arg = IL2CPP.Il2CppObjectBaseToPtr(duplicates);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_DuplicateEntityGuid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&__arg, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -91,7 +93,8 @@ public class DuplicateEntityGuidException : Il2CppSystem.Exception
 	{
 		// Static native call with no instance. The returned native string is converted to managed,
 		// and a zero result is passed through the converter unchanged.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMessage_Private_Static_String_Il2CppStructArray_1_DuplicateEntityGuid_0, IntPtr.Zero, new IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(duplicates) }, out var exc);
+		IntPtr __arg = IL2CPP.Il2CppObjectBaseToPtr(duplicates);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMessage_Private_Static_String_Il2CppStructArray_1_DuplicateEntityGuid_0, IntPtr.Zero, (void**)&__arg, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}

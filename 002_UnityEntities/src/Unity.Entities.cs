@@ -105,7 +105,7 @@ namespace Unity.Entities {
             var args = stackalloc IntPtr[1];
             // The list argument goes through the not-null conversion, so it throws before the
             // native call when that conversion fails.
-            args[0] = (IntPtr)(&objs);
+            args[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref objs);
             // A static native method has no instance, so zero is passed in place of the target.
             var ret = IL2CPP.il2cpp_runtime_invoke(ComponentSystemBase.NativeMethodInfoPtr_UnsafeListToRefArray_Internal_Static_Il2CppStructArray_1_EntityQuery_byref_UnsafeList_1_EntityQuery_0, IntPtr.Zero, (void**) args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -384,7 +384,7 @@ namespace Unity.Entities {
             var args = stackalloc IntPtr[1];
             // The list is passed as the single argument to a static native call with no target
             // instance.
-            args[0] = (IntPtr)(&queries);
+            args[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref queries);
             var ret = IL2CPP.il2cpp_runtime_invoke(ComponentSystemBase.NativeMethodInfoPtr_DisposeQueries_Private_Static_Void_byref_UnsafeList_1_GCHandle_0, IntPtr.Zero, (void**) args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

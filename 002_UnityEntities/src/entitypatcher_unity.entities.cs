@@ -254,5 +254,10 @@ public unsafe abstract partial class EntityPatcher : Il2CppSystem.Object
 			EntityPatcher.ApplyDestroyEntitiesPostfixBurstDelegate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_EntityManager_byref_NativeArray_1_EntityGuid_byref_NativeParallelMultiHashMap_2_Int32_Entity_byref_NativeParallelMultiHashMap_2_EntityGuid_Entity_Int32_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityPatcher.ApplyDestroyEntitiesPostfixBurstDelegate>.NativeClassPtr, 100664226);
 			EntityPatcher.ApplyDestroyEntitiesPostfixBurstDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityPatcher.ApplyDestroyEntitiesPostfixBurstDelegate>.NativeClassPtr, 100664227);
 		}
+
+		public ApplyDestroyEntitiesPostfixBurstDelegate(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

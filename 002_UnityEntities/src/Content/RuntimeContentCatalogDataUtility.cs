@@ -26,7 +26,7 @@ public abstract class RuntimeContentCatalogDataUtility : Il2CppSystem.Object
 		// Native invoke takes an array of argument pointers, one slot per parameter in declaration
 		// order; two slots for data and printFunc.
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = (IntPtr)(&data);
+		*ptr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(printFunc);
 		// Static method, so the instance pointer is IntPtr.Zero; any native exception comes back
 		// through intPtr instead of being thrown.
@@ -42,8 +42,8 @@ public abstract class RuntimeContentCatalogDataUtility : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[4];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(dataSource);
 		// BlobBuilder is passed unboxed, pointing at its value data rather than the boxed object.
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(blobBuilder));
-		ptr[2] = (IntPtr)(&blobDataRoot);
+		ptr[1] = (IntPtr)(&blobBuilder);
+		ptr[2] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref blobDataRoot);
 		// dataSource and idRemapFunc may be null; blobBuilder and blobDataRoot must not be.
 		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(idRemapFunc);
 		IL2CPP.il2cpp_runtime_invoke(RuntimeContentCatalogDataUtility.NativeMethodInfoPtr_Create_Public_Static_Void_IRuntimeCatalogDataSource_BlobBuilder_byref_RuntimeContentCatalogData_Func_2_UntypedWeakReferenceId_UntypedWeakReferenceId_0, IntPtr.Zero, (void**)ptr, out intPtr);

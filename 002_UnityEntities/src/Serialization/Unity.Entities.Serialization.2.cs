@@ -73,7 +73,7 @@ namespace Unity.Entities.Serialization {
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(reader);
             // runtime_invoke takes value-type arguments as pointers to their raw data, so the
             // NodeHandle proxy is unboxed rather than passed as an object.
-            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(stringTableNode));
+            args[1] = (IntPtr)(&stringTableNode);
             // The instance pointer is 0 because the method is static.
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenStringTableNode_Public_Static_StringTableReaderHandle_DotsSerializationReader_NodeHandle_0, 0, (void**)args, out nint exception);
             // This must run before the result is read, since the result is not usable when the

@@ -24,13 +24,18 @@ namespace UnityEngine.Networking
 		public long responseCode { get; private set; }
 		public Result result { get; private set; } = Result.InProgress;
 
+		public static UnityWebRequest Get(string uri) => new UnityWebRequest(uri, "GET");
+
+		// A request here ends as soon as it is sent, so there is nothing left to abort.
+		public void Abort() { }
+
 		public void SetRequestHeader(string name, string value) => headers[name] = value;
 
 		public UnityWebRequestAsyncOperation SendWebRequest()
 		{
 			result = Result.ConnectionError;
 			Debug.LogWarning(method + " " + url + ": Cannot connect to destination host");
-			return new UnityWebRequestAsyncOperation { isDone = true, progress = 1f };
+			return new UnityWebRequestAsyncOperation { isDone = true, progress = 1f, webRequest = this };
 		}
 	}
 }

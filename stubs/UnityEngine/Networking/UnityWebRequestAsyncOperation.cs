@@ -3,5 +3,6 @@ namespace UnityEngine.Networking
 {
 	public class UnityWebRequestAsyncOperation : AsyncOperation
 	{
+		public UnityWebRequest webRequest { get; internal set; }
 	}
 }

@@ -7,5 +7,8 @@ namespace Unity.Profiling
     public struct ProfilerMarker
     {
         private IntPtr m_Ptr;
+
+        // No profiler runs in this process, so a marker made by name holds no handle.
+        public ProfilerMarker(string name) { m_Ptr = IntPtr.Zero; }
     }
 }

@@ -14,7 +14,7 @@ namespace Unity.Entities.Hybrid.Baking
     /// BakingOnlyEntity through a parallel command buffer, so the tag lands only when that buffer
     /// plays back.
     /// </summary>
-    public unsafe struct AddBakingOnlyEntityJob : IJobChunk
+    public unsafe struct AddBakingOnlyEntityJob
     {
         public EntityCommandBuffer.ParallelWriter ConcurrentCommands;
         public InternalCompilerQueryAndHandleData.TypeHandle __TypeHandle;
@@ -31,7 +31,7 @@ namespace Unity.Entities.Hybrid.Baking
         /// Every direct entry point throws, so this struct works only through the generated
         /// scheduling path, never by calling Execute, Run or Schedule itself.
         /// </summary>
-        unsafe void IJobChunk.Execute(in ArchetypeChunk chunk, int unfilteredChunkIndex, bool useEnabledMask, in v128 chunkEnabledMask)
+        public unsafe void Execute(in ArchetypeChunk chunk, int unfilteredChunkIndex, bool useEnabledMask, in v128 chunkEnabledMask)
         {
             __ThrowCodeGenException();
         }

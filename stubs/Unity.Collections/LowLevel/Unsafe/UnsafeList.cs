@@ -101,6 +101,14 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         public void Clear() => m_length = 0;
 
+        public void RemoveAt(int index)
+        {
+            int size = Elements<T>.Size;
+            byte* at = At(index);
+            Buffer.MemoryCopy(at + size, at, (long)(m_length - index - 1) * size, (long)(m_length - index - 1) * size);
+            m_length--;
+        }
+
         public void Dispose()
         {
             if (Ptr != null && CollectionHelper.ShouldDeallocate(Allocator))
