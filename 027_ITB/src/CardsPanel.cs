@@ -39,6 +39,36 @@ public partial class CardsPanel : InteractableProp
     [SyncVar(hook = nameof(OnSolve))]
     public bool m_Solved;
 
+    // Either card changing refreshes both slots: a slot shows its card, tinted with the card's colour, only when it holds one.
+    private void OnCardsChanged(ColorCardsPuzzle.CARD_COLOR oldCard, ColorCardsPuzzle.CARD_COLOR newCard)
+    {
+        ShowCard(card1, m_Card1Mat, card_1);
+        ShowCard(card2, m_Card2Mat, card_2);
+    }
+
+    private static void ShowCard(Transform card, Material mat, ColorCardsPuzzle.CARD_COLOR color)
+    {
+        if (card != null)
+            card.gameObject.SetActive(color != ColorCardsPuzzle.CARD_COLOR.NONE);
+        if (mat != null && color != ColorCardsPuzzle.CARD_COLOR.NONE)
+            mat.color = ColorCardsPuzzle.GetCardColor(color);
+    }
+
+    /// <summary>The LED shows the result colour the panel asks for (an index out of the results list changes nothing).</summary>
+    private void OnRequiredColorChange(int oldIndex, int newIndex)
+    {
+        var results = ColorCardsPuzzle.ColorsResultsList;
+        if (m_LedMat != null && results != null && newIndex >= 0 && newIndex < results.Length)
+            m_LedMat.color = results[newIndex];
+    }
+
+    /// <summary>Once solved, onComplete fires.</summary>
+    private void OnSolve(bool oldValue, bool newValue)
+    {
+        if (newValue)
+            onComplete?.Invoke();
+    }
+
     public Material m_LedMat;
 
     public Material m_Card1Mat;

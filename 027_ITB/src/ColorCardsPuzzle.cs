@@ -491,6 +491,16 @@ public class ColorCardsPuzzle : NetworkBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	public unsafe static Color GetCardColor(ColorCardsPuzzle.CARD_COLOR color)
+	{
+		void** ptr = stackalloc void*[1];
+		*ptr = &color;
+		IntPtr exception;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ColorCardsPuzzle.NativeMethodInfoPtr_GetCardColor_Public_Static_Color_CARD_COLOR_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 254125, RefRangeEnd = 254127, XrefRangeStart = 254113, XrefRangeEnd = 254125)]
 	public unsafe static ColorCardsPuzzle.CARD_COLOR GetCardByItem(string itemName)
