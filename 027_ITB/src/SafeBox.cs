@@ -558,7 +558,7 @@ public class SafeBox : InteractableProp
         {
             nint pointer = base.Pointer;
             nint* write_ref = (nint*)((nint)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SafeBox.NativeFieldInfoPtr_onCodeChange));
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value));
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)write_ref, value2);
         }
     }

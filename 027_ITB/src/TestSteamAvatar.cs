@@ -1,5 +1,6 @@
 using UnityEngine;
 using Steamworks;
+using AlrimexEngineering.SteamworksIntegration;
 using UnityEngine.UI;
 using System.Collections;
 

@@ -608,7 +608,7 @@ public class XRGhostPlayer : BasePlayerController
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(XRGhostPlayer.__c.NativeFieldInfoPtr___9__16_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(XRGhostPlayer.__c.NativeFieldInfoPtr___9__16_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 			}
 		}
 
