@@ -9,6 +9,7 @@ namespace Unity.Entities
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_EntityManager_Public_get_EntityManager_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_EntitiesForDebuggerOnly_Internal_Static_get_EntityManager_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Unmanaged_Public_get_WorldUnmanaged_0;
 
         static World()
         {
@@ -17,6 +18,7 @@ namespace Unity.Entities
             IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeMethodInfoPtr_get_EntityManager_Public_get_EntityManager_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_EntityManager", "Unity.Entities.EntityManager");
             NativeMethodInfoPtr_get_EntitiesForDebuggerOnly_Internal_Static_get_EntityManager_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_EntitiesForDebuggerOnly", "Unity.Entities.EntityManager");
+            NativeMethodInfoPtr_get_Unmanaged_Public_get_WorldUnmanaged_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Unmanaged", "Unity.Entities.WorldUnmanaged");
         }
 
         public World(IntPtr pointer) : base(pointer)
@@ -30,6 +32,17 @@ namespace Unity.Entities
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntityManager_Public_get_EntityManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(EntityManager*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        /// <summary>The unmanaged side of the world, which the scene system loads sections into.</summary>
+        public unsafe WorldUnmanaged Unmanaged
+        {
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Unmanaged_Public_get_WorldUnmanaged_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(WorldUnmanaged*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
