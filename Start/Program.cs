@@ -38,6 +38,9 @@ namespace Start
         /// <summary>Scene objects the boot classes look up by name.</summary>
         public static readonly string[] SceneObjects = { "Canvas", "CanvasCamera", "VRCanvas", "GameBootstrap" };
 
+        /// <summary>Assets the menu scene assigns to a boot component, which its Awake reads (class, field).</summary>
+        public static readonly (string Class, string Field)[] SceneAssets = { ("AchievmentManager", "info") };
+
         /// <summary>Loads and binds the parts, boots the menu scene and runs frames (all, or the count given).</summary>
         public static int Main(string[] args)
         {
@@ -82,8 +85,14 @@ namespace Start
                     Console.WriteLine($"boot: {name} is not in the build");
                     continue;
                 }
+                // As a scene loads: the object's component gets its asset references, then it wakes.
                 var obj = new GameObject(name);
-                obj.AddComponent(type);
+                obj.SetActive(false);
+                Component component = obj.AddComponent(type);
+                foreach (var (cls, field) in SceneAssets)
+                    if (cls == name && type.GetField(field) is FieldInfo f && typeof(ScriptableObject).IsAssignableFrom(f.FieldType))
+                        f.SetValue(component, typeof(ScriptableObject).GetMethod("CreateInstance", Type.EmptyTypes).MakeGenericMethod(f.FieldType).Invoke(null, null));
+                obj.SetActive(true);
                 created.Add(obj);
             }
             return created;

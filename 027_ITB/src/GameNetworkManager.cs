@@ -156,7 +156,7 @@ public partial class GameNetworkManager : NetworkManager
             // The hosting flag is cleared before LeaveSteamLobby, so the failure path never leaves
             // the manager looking busy.
             m_AttempingToHost = false;
-            ModMenu.ShowInformation("Error", Translations.t("Failed to create a new lobby"), null);
+            MatchmaingErrorUI.ShowError("Error", Translations.t("Failed to create a new lobby"), null);
             LeaveSteamLobby();
             OnLobbyCreatedCallBack.Dispose();
             if (onRoomCreationFailed != null) onRoomCreationFailed.Invoke(callback.m_eResult);
@@ -248,7 +248,7 @@ public partial class GameNetworkManager : NetworkManager
                 }
                 TryClientTimeout();
                 StateSwitcher.SwitchState(StateSwitcher.mainMenu);
-                PlayerSteamInterface.instance.OnLobbyJoinedCallBack.Dispose();
+                instance.OnLobbyJoinedCallBack.Dispose();
                 return true;
             }, () => !NetworkClient.isConnected)
         });
@@ -267,7 +267,7 @@ public partial class GameNetworkManager : NetworkManager
             // only shows the notice once.
             m_CurrentLobby = default;
             ExpandableMenu.LoadingSwitch(false);
-            ModMenu.ShowInformation("Server stopped", "", null);
+            MatchmaingErrorUI.ShowError("Server stopped", "", null);
         }
         // StopHost runs whenever server or client is active, even with no lobby, so Escape also
         // ends a plain Mirror session.

@@ -7,6 +7,17 @@ namespace Steamworks
 {
 	public static class SteamMatchmaking
 	{
+		/// <summary>A new lobby owned by the local user, who is its first member: LobbyCreated_t, then LobbyEnter_t.</summary>
+		public static SteamAPICall_t CreateLobby(ELobbyType eLobbyType, int cMaxMembers)
+		{
+			var id = new CSteamID(0x0186000000000000UL | SteamHost.NextHandle());
+			var lobby = new SteamHost.LobbyState { owner = SteamHost.user.m_SteamID, type = eLobbyType, limit = cMaxMembers };
+			lobby.members.Add(SteamHost.user.m_SteamID);
+			SteamHost.lobbies[id.m_SteamID] = lobby;
+			SteamAPICall_t call = SteamHost.PostResult(new LobbyCreated_t { m_eResult = EResult.k_EResultOK, m_ulSteamIDLobby = id.m_SteamID });
+			SteamHost.Post(new LobbyEnter_t { m_ulSteamIDLobby = id.m_SteamID, m_EChatRoomEnterResponse = (uint)EChatRoomEnterResponse.k_EChatRoomEnterResponseSuccess });
+			return call;
+		}
 		public static SteamAPICall_t JoinLobby(CSteamID steamIDLobby)
 		{
 			SteamHost.LobbyState lobby = SteamHost.Lobby(steamIDLobby);

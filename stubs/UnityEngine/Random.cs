@@ -5,7 +5,10 @@ namespace UnityEngine
 {
     public static class Random
     {
-        private static readonly System.Random source = new System.Random();
+        private static System.Random source = new System.Random();
+
+        /// <summary>Restarts the sequence from seed: the same seed gives the same draws.</summary>
+        public static void InitState(int seed) => source = new System.Random(seed);
 
         /// <summary>A float in [0, 1], both ends included as in Unity.</summary>
         public static float value => (float)(source.Next(0, 16777217) / 16777216.0);

@@ -1,0 +1,5 @@
+/// <summary>The local player's controller, cleared when its lobby is left.</summary>
+public partial class PlayerController
+{
+    public static PlayerController main;
+}
