@@ -8,8 +8,7 @@ namespace Unity.Rendering
     using Unity.Entities;
     using Unity.Mathematics;
     using Unity.Rendering;
-    using static Unity.Entities.SystemAPI;
-
+    
     // ---------------------------------------- Start of HDRP material property ----------------------------------------
     /// <summary>
     /// Specifies the Specular Color for materials that use the High Definition Render Pipeline.

@@ -6,14 +6,12 @@ using Unity.Burst.Intrinsics;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
-using Unity.Entities.Exposed;
 using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Rendering;
 using Unity.Transforms;
 using UnityEngine;
 using UnityEngine.Profiling;
-using static Unity.Entities.SystemAPI;
 
 namespace Unity.Rendering
 {
@@ -31,7 +29,7 @@ namespace Unity.Rendering
 
         internal NativeParallelHashMap<int, BRGRenderMeshArray> BRGRenderMeshArrays => m_BRGRenderMeshArrays;
 
-        protected override void OnCreate()
+        public override void OnCreate()
         {
             base.OnCreate();
 
@@ -45,12 +43,12 @@ namespace Unity.Rendering
             m_RendererSystem = World.GetOrCreateSystemManaged<EntitiesGraphicsSystem>();
         }
 
-        protected override void OnUpdate()
+        public override void OnUpdate()
         {
             Dependency = RegisterMaterialsAndMeshes(Dependency);
         }
 
-        protected override void OnDestroy()
+        public override void OnDestroy()
         {
             m_RendererSystem.EndBRGRenderJob();
 

@@ -196,6 +196,15 @@ namespace Unity.Entities
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Baker<TAuthoringType>>.NativeClassPtr, 100663497);
         }
 
+        // Abstract in the native class: the virtual lookup runs the override of the native baker.
+        public unsafe virtual void Bake(TAuthoringType authoring)
+        {
+            nint* ptr = stackalloc nint[1];
+            ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(authoring);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bake_Public_Abstract_Virtual_New_Void_TAuthoringType_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1471708, XrefRangeEnd = 1471718, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe override void InvokeBake([System.Runtime.InteropServices.In] ref IBaker.BakerExecutionState state)
