@@ -431,7 +431,7 @@ public class WorkshopMenu : MonoBehaviour
 		// as a zero pointer rather than throwing.
 		nint* args = stackalloc nint[2];
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(message);
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(callback));
 		InvokeNative(NativeMethodInfoPtr_ShowConfirmationTab_Private_Void_String_UnityAction_0, (void**)args);
 	}
 
