@@ -181,5 +181,54 @@ namespace Tests
             Assert.Equal(1f, (float)Value(filmMat, "_NO_SCREEN"));
             Assert.Equal(Time.deltaTime, (float)Value(filmMat, "_Frame"));
         }
+
+        [Fact]
+        public void PikesTrapScattersItsPikesInsideTheZoneSinksThemAndSurvivesAMissingList()
+        {
+            var trap = new GameObject("trap").AddComponent<PikesTrap>();
+            trap.transform.position = new Vector3(10f, 0f, 10f);
+            trap.pikeDamageZone = new Vector3(4f, 0f, 2f);
+            trap.pikes = new[] { new GameObject("p1").transform, new GameObject("p2").transform };
+            trap.SpikesDamage();
+            Assert.All(trap.pikes, p => Assert.Equal(Vector3.zero, p.position));
+            trap.enablePikes = true;
+            trap.SpikesDamage();
+            // Each pike lands within half the zone either side of the trap.
+            Assert.All(trap.pikes, p => Assert.True(Mathf.Abs(p.position.x - 10f) <= 2f && Mathf.Abs(p.position.z - 10f) <= 1f && p.position.y == 0f));
+
+            trap.DisablePikes();
+            Assert.False(trap.enablePikes);
+            Assert.All(trap.pikes, p => Assert.Equal(-0.148f, p.localPosition.y, 4));
+
+            // No pike list: both calls swallow the fault and the trap stays down.
+            trap.pikes = null;
+            trap.enablePikes = true;
+            trap.SpikesDamage();
+            trap.DisablePikes();
+            Assert.False(trap.enablePikes);
+            Object.Destroy(trap.gameObject);
+            Engine.RunFrame();
+        }
+
+        [Fact]
+        public void OldPhoneAnsweredStopsRingingAndSkipsNonDigitsAndMissingVoices()
+        {
+            var phone = new GameObject("phone").AddComponent<OldPhone>();
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            phone.GetType().GetField("m_DictateNumberCode", flags).SetValue(phone, "4x2");
+            phone.GetType().GetField("m_IsRinging", flags).SetValue(phone, true);
+            phone.phoneActivated = true;
+            phone.numberVoices = new AudioDialog[3];
+            // No white noise and no voice for any digit: the call ends at once, the phone silent.
+            phone.CmdAnswerPhone();
+            Assert.False((bool)phone.GetType().GetField("m_IsRinging", flags).GetValue(phone));
+            Assert.False((bool)phone.GetType().GetField("m_Dictating", flags).GetValue(phone));
+            // Without a code the pick-up does the same.
+            phone.GetType().GetField("m_DictateNumberCode", flags).SetValue(phone, null);
+            phone.CmdAnswerPhone();
+            Assert.False((bool)phone.GetType().GetField("m_Dictating", flags).GetValue(phone));
+            Object.Destroy(phone.gameObject);
+            Engine.RunFrame();
+        }
     }
 }
