@@ -35,8 +35,9 @@ namespace Start
             "ScreenEffectsManager", "AudioManager",
         };
 
-        /// <summary>Scene objects the boot classes look up by name.</summary>
-        public static readonly string[] SceneObjects = { "Canvas", "CanvasCamera", "VRCanvas", "GameBootstrap" };
+        /// <summary>Scene objects the boot classes look up by name, with the component they take from each.</summary>
+        public static readonly (string Name, Type Component)[] SceneObjects =
+            { ("Canvas", typeof(Canvas)), ("CanvasCamera", typeof(Camera)), ("VRCanvas", typeof(Canvas)), ("GameBootstrap", null) };
 
         /// <summary>Assets the menu scene assigns to a boot component, which its Awake reads (class, field).</summary>
         public static readonly (string Class, string Field)[] SceneAssets = { ("AchievmentManager", "info") };
@@ -73,8 +74,12 @@ namespace Start
         {
             SceneManager.LoadScene("Menu");
             Engine.RunFrame();
-            foreach (string name in SceneObjects)
-                new GameObject(name);
+            foreach (var (name, component) in SceneObjects)
+            {
+                var obj = new GameObject(name);
+                if (component != null)
+                    obj.AddComponent(component);
+            }
             var created = new List<GameObject>();
             Assembly game = LoadPart("Assembly-CSharp");
             foreach (string name in BootClasses)

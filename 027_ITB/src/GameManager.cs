@@ -30,6 +30,8 @@ public class GameManager : MonoBehaviour
     {
         // The static instance is assigned first, because LoadScene starts its coroutine on it.
         singleton = this;
+        // It outlives the menu: LoadScene's coroutine runs on it while the loading scene replaces the menu.
+        DontDestroyOnLoad(gameObject);
         currentConfig = ConfigData.LoadUserSettings();
         StartCoroutine(_StatsRequest());
         ApplyConfig(currentConfig);
@@ -39,7 +41,7 @@ public class GameManager : MonoBehaviour
     {
         if (!lockCursorOnStart)
             return;
-        SetCursorVisibility(false);
+        SetCursorVisibility(true);
     }
 
     IEnumerator _StatsRequest()
