@@ -112,8 +112,9 @@ namespace Mirror
                 return;
             if (NetworkServer.localConnection != null)
                 OnServerDisconnect(NetworkServer.localConnection);
-            OnStopClient();
+            // As Mirror does: the client disconnects first, then OnStopClient runs (which may stop the host again).
             NetworkClient.Disconnect();
+            OnStopClient();
         }
 
         /// <summary>The server moves to another scene: loaded by the engine, then OnServerSceneChanged (and OnClientSceneChanged for the host's client).</summary>
