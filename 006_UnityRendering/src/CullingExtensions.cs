@@ -20,7 +20,7 @@ namespace Unity.Rendering
             nint* args = stackalloc nint[1];
             // The native invoke expects a pointer to the value's data, so the boxed list is
             // unboxed rather than passed as an object.
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(list));
+            args[0] = (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref list);
             nint exception;
             // A static method, so the instance argument is 0.
             nint returnValue = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AsNativeArray_Internal_Static_NativeArray_1_T_UnsafeList_1_T_0<T>.Pointer, 0, (void**) args, out exception);

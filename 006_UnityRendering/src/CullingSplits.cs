@@ -150,7 +150,7 @@ namespace Unity.Rendering
             get
             {
                 var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReceiverSphereCuller));
-                return new ReceiverSphereCuller(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ReceiverSphereCuller>.NativeClassPtr, ptr));
+                return *(ReceiverSphereCuller*)ptr;
             }
         }
         /// <summary>

@@ -71,7 +71,7 @@ namespace Unity.Rendering
             // Both arguments are converted with the NotNull variant, so the call fails on the
             // managed side before it reaches native code if either wrapped argument has no native
             // object.
-            ptr2[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(overrides);
+            ptr2[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref overrides);
             // The native method is static, so the instance pointer passed is IntPtr.Zero. Each
             // argument slot holds a pointer, and any native exception is returned through exc
             // rather than thrown across the boundary.

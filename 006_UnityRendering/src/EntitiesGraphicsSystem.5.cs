@@ -51,7 +51,7 @@ namespace Unity.Rendering
 				// the native signature.
 				IntPtr* argumentPtrs = stackalloc IntPtr[2];
 				argumentPtrs[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(args);
-				argumentPtrs[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(overrides);
+				argumentPtrs[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref overrides);
 				// An exception thrown natively is not raised here. It comes back through
 				// exceptionPtr and is rethrown on the next line.
 				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Rendering.EntitiesGraphicsSystem.MulticastDelegateNInternalSealedVoObObUnique.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_SetBatchChunkDataArgs_byref_UnsafeList_1_ArchetypePropertyOverride_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argumentPtrs, out exceptionPtr);
@@ -69,7 +69,7 @@ namespace Unity.Rendering
 				// Four slots, in native parameter order: args, overrides, callback, state.
 				IntPtr* argumentPtrs = stackalloc IntPtr[4];
 				argumentPtrs[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(args);
-				argumentPtrs[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(overrides);
+				argumentPtrs[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref overrides);
 				// Callback and state may be null, so the plain conversion is used. A null value is
 				// passed to the native side as a zero pointer instead of throwing.
 				argumentPtrs[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
@@ -222,7 +222,7 @@ namespace Unity.Rendering
 				// Two slots, in the order of the native parameters: args, then overrides.
 				IntPtr* argumentPtrs = stackalloc IntPtr[2];
 				argumentPtrs[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(args);
-				argumentPtrs[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(overrides);
+				argumentPtrs[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref overrides);
 				// Static native method, so the instance pointer is zero.
 				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Unity.Rendering.EntitiesGraphicsSystem.ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe2.NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_SetBatchChunkDataArgs_byref_UnsafeList_1_ArchetypePropertyOverride_0, default(IntPtr), (void**)argumentPtrs, out exceptionPtr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

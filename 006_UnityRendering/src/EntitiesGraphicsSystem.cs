@@ -366,7 +366,7 @@ namespace Unity.Rendering
             // two slots, one for each native parameter, in declaration order.
             IntPtr* args_ = stackalloc IntPtr[2];
             *(IntPtr*)args_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(args);
-            *(IntPtr*)(args_ + 1) = IL2CPP.Il2CppObjectBaseToPtrNotNull(overrides);
+            *(IntPtr*)(args_ + 1) = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref overrides);
             // Static native method, so the instance pointer is IntPtr.Zero.
             var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBatchChunkData_Private_Static_Void_byref_SetBatchChunkDataArgs_byref_UnsafeList_1_ArchetypePropertyOverride_0, IntPtr.Zero, (void**)args_, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);

@@ -5,7 +5,7 @@ using Unity.Mathematics;
 
 namespace Unity.Rendering
 {
-    public partial struct SelectLodEnabled : IJobChunk
+    public partial struct SelectLodEnabled
     {
         /// <summary>
         /// Root and per-LOD ranges and reference points come as paired component handles, so each

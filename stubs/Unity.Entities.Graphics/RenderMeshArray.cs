@@ -13,6 +13,8 @@ namespace Unity.Rendering
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RenderMeshArray>.NativeClassPtr);
         }
 
+        public RenderMeshArray() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenderMeshArray>.NativeClassPtr)) { }
+
         public RenderMeshArray(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -2,7 +2,8 @@
 // runs on a GPU, so it only stands where the code refers to one.
 namespace UnityEngine
 {
-    public class ComputeBuffer
+    public class ComputeBuffer : Il2CppSystem.Object
     {
+        public ComputeBuffer(System.IntPtr pointer) : base(pointer) { }
     }
 }

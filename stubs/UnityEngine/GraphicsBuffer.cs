@@ -3,8 +3,10 @@ using System;
 
 namespace UnityEngine
 {
-	public class GraphicsBuffer
+	public class GraphicsBuffer : Il2CppSystem.Object
 	{
+		public GraphicsBuffer(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>What the buffer is bound as (the engine's flag values).</summary>
 		[Flags]
 		public enum Target
