@@ -10,6 +10,8 @@ namespace UnityEngine
 		public Camera(IntPtr pointer) : base(pointer) { }
 
 		public float fieldOfView { get; set; } = 60f;
+		public bool orthographic { get; set; }
+		public float orthographicSize { get; set; } = 5f;
 		public bool useOcclusionCulling { get; set; } = true;
 		public RenderTexture targetTexture { get; set; }
 
