@@ -341,7 +341,7 @@ public class NoteDocument : MonoBehaviour
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)((IntPtr)value2 + (int)IL2CPP.il2cpp_field_get_offset(NoteDocument.NativeFieldInfoPtr_onReadDocument))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)((IntPtr)value2 + (int)IL2CPP.il2cpp_field_get_offset(NoteDocument.NativeFieldInfoPtr_onReadDocument))), IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 		}
 	}
 
