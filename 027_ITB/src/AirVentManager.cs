@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-public class AirVentManager : Mirror.NetworkBehaviour
+public unsafe class AirVentManager : Mirror.NetworkBehaviour
 {
 	private static readonly nint NativeFieldInfoPtr_Singleton_BackingField;
 	private static readonly nint NativeFieldInfoPtr_m_AirVents;

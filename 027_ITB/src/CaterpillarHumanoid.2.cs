@@ -42,9 +42,9 @@ public partial class CaterpillarHumanoid : BaseAIEntity
 		// Three argument slots are filled in the native parameter order: behaviour, reader, sender
 		// connection. Reordering them would hand the native method mismatched types.
 		void** ptr = stackalloc void*[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		// The instance slot is IntPtr.Zero because the native method is static; the behaviour
 		// being acted on travels as the first argument instead.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CaterpillarHumanoid.NativeMethodInfoPtr_InvokeUserCode_RpcAttack_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
@@ -68,9 +68,9 @@ public partial class CaterpillarHumanoid : BaseAIEntity
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CaterpillarHumanoid.NativeMethodInfoPtr_InvokeUserCode_RpcKillAttack_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -92,9 +92,9 @@ public partial class CaterpillarHumanoid : BaseAIEntity
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CaterpillarHumanoid.NativeMethodInfoPtr_InvokeUserCode_RpcFallFromCocoon_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -109,9 +109,9 @@ public partial class CaterpillarHumanoid : BaseAIEntity
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CaterpillarHumanoid.NativeMethodInfoPtr_InvokeUserCode_RpcCaterpillarUpdateJumpscareState__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
