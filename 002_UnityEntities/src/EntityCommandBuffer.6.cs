@@ -208,6 +208,20 @@ namespace Unity.Entities
             }
 
             /// <summary>
+            /// Records an AddComponent command with the component's value through the native method closed over T:
+            /// a struct T goes by address, a proxy by its native object.
+            /// </summary>
+            public unsafe void AddComponent<T>(int sortKey, Entity e, T component)
+            {
+                void** args = stackalloc void*[3];
+                args[0] = &sortKey;
+                args[1] = &e;
+                args[2] = typeof(T).IsValueType ? System.Runtime.CompilerServices.Unsafe.AsPointer(ref component) : (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)component);
+                IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddComponent_Public_Void_Int32_Entity_T_0<T>.Pointer, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out nint exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            /// <summary>
             /// Same per-T instantiation as above, for the overload taking an array of entities.
             /// </summary>
             private sealed class MethodInfoStoreGeneric_AddComponent_Public_Void_Int32_NativeArray_1_Entity_T_0<T>

@@ -22,6 +22,10 @@ namespace Unity.Entities.Hybrid.Baking
         [StructLayout(LayoutKind.Sequential)]
         public struct BakingOnlyChildren
         {
+            public Unity.Entities.Entity Value;
+
+            public static implicit operator Unity.Entities.Entity(BakingOnlyChildren child) => child.Value;
+
             static BakingOnlyChildren()
             {
                 Il2CppClassPointerStore<BakingOnlyChildren>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BakingOnlyEntityAuthoringBaker>.NativeClassPtr, "BakingOnlyChildren");

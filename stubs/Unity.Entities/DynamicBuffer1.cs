@@ -7,9 +7,26 @@ namespace Unity.Entities
 {
     public sealed unsafe partial class DynamicBuffer<T> : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr_m_Buffer;
+
         static DynamicBuffer()
         {
             Il2CppClassPointerStore<DynamicBuffer<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "DynamicBuffer`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+            NativeFieldInfoPtr_m_Buffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DynamicBuffer<T>>.NativeClassPtr, "m_Buffer");
+        }
+
+        /// <summary>
+        /// The elements as they are now (a copy). m_Buffer points at the native BufferHeader { byte* Pointer; int Length;
+        /// int Capacity; }: the elements lie at Pointer once the buffer grew out of its chunk, else right after the header.
+        /// </summary>
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator()
+        {
+            byte* header = *(byte**)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Buffer));
+            var items = new T[header == null ? 0 : *(int*)(header + sizeof(IntPtr))];
+            byte* data = items.Length == 0 ? null : *(byte**)header != null ? *(byte**)header : header + sizeof(IntPtr) + 2 * sizeof(int);
+            for (int i = 0; i < items.Length; i++)
+                items[i] = System.Runtime.CompilerServices.Unsafe.Read<T>(data + i * System.Runtime.CompilerServices.Unsafe.SizeOf<T>());
+            return ((System.Collections.Generic.IEnumerable<T>)items).GetEnumerator();
         }
 
         public DynamicBuffer(IntPtr pointer)
