@@ -13,6 +13,9 @@ namespace Tests
         static void Set(object target, string field, object value)
             => target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
 
+        static object Call(object target, string method, params object[] args)
+            => target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+
         [Fact]
         public void CameraVideoPlayerPlaysOnTheCameraFarPlaneAndAMissingPlayerIsAnError()
         {
@@ -64,6 +67,48 @@ namespace Tests
             Engine.RunFrame();
         }
             [Fact]
+        public void AchievementTriggerUnlocksOnlyForARigidbodyOnThePlayerLayer()
+        {
+            var trigger = new GameObject("ach").AddComponent<AchievementTrigger>();
+            trigger.achievement = AchievmentManager.Achievement.HOUND_VICTIM;
+            string name = trigger.achievement.ToString();
+            Steamworks.SteamUserStats.ClearAchievement(name);
+            var loose = new GameObject("loose").AddComponent<BoxCollider>();     // no rigidbody
+            var prop = new GameObject("prop"); prop.AddComponent<Rigidbody>();
+            var player = new GameObject("player") { layer = 8 }; player.AddComponent<Rigidbody>();
+            loose.gameObject.layer = 8;
+            foreach (var c in new Collider[] { loose, prop.AddComponent<BoxCollider>() })
+                Call(trigger, "OnTriggerEnter", c);
+            Steamworks.SteamUserStats.GetAchievement(name, out bool got);
+            Assert.False(got);
+            Call(trigger, "OnTriggerEnter", player.AddComponent<BoxCollider>());
+            Steamworks.SteamUserStats.GetAchievement(name, out got);
+            Assert.True(got);
+            foreach (var o in new Object[] { trigger.gameObject, loose.gameObject, prop, player }) Object.Destroy(o);
+        }
+
+        [Fact]
+        public void MonsterSpeedFollowsTheModeAndStopsOnAnyOther()
+        {
+            var m = new GameObject("monster").AddComponent<BaseMonsterController>();
+            m.SetSpeed(SpeedMode.WALK); Assert.Equal(m.minSpeed, m.m_CurrentMoveSpeed);
+            m.SetSpeed(SpeedMode.RUN); Assert.Equal(m.maxSpeed, m.m_CurrentMoveSpeed);
+            m.SetSpeed(SpeedMode.STAND); Assert.Equal(0f, m.m_CurrentMoveSpeed);
+            Object.Destroy(m.gameObject);
+        }
+
+        [Fact]
+        public void FlareLifetimeStaysInItsRange()
+        {
+            var flare = new GameObject("flare").AddComponent<Flare>();
+            for (int i = 0; i < 50; i++) { flare.RandomizeLifetime(); Assert.InRange(flare.Lifetime, 0.20f, 0.25f); }
+            flare.minLifetime = flare.maxLifetime = 1f;
+            flare.RandomizeLifetime();
+            Assert.Equal(1f, flare.Lifetime);
+            Object.Destroy(flare.gameObject);
+        }
+
+        [Fact]
         public void ShuffleKeepsEveryItemOfAListOrASyncListAndLeavesTinyListsAlone()
         {
             var list = new System.Collections.Generic.List<int>();
