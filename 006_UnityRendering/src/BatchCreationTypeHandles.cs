@@ -21,5 +21,6 @@ namespace Unity.Rendering
         public Unity.Entities.ComponentTypeHandle<Unity.Rendering.RootLODRange> RootLODRange;
         public Unity.Entities.ComponentTypeHandle<Unity.Rendering.LODRange> LODRange;
         public Unity.Entities.ComponentTypeHandle<Unity.Rendering.PerInstanceCullingTag> PerInstanceCulling;
+        static BatchCreationTypeHandles() => Il2CppInterop.Runtime.Il2CppClassPointerStore<BatchCreationTypeHandles>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Entities.Graphics.dll", "Unity.Rendering", "BatchCreationTypeHandles");
     }
 }

@@ -13,8 +13,10 @@ using Unity.Transforms;
 
 namespace Unity.Rendering
 {
-    public sealed class EntitiesGraphicsChunkUpdater
+    public sealed class EntitiesGraphicsChunkUpdater : Il2CppSystem.ValueType
     {
+        static EntitiesGraphicsChunkUpdater() => Il2CppInterop.Runtime.Il2CppClassPointerStore<EntitiesGraphicsChunkUpdater>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Entities.Graphics.dll", "Unity.Rendering", "EntitiesGraphicsChunkUpdater");
+        public EntitiesGraphicsChunkUpdater(System.IntPtr pointer) : base(pointer) { }
         public ComponentTypeCache.BurstCompatibleTypeArray ComponentTypes { get; }
         public Unity.Collections.NativeArray<long> UnreferencedBatchIndices { get; }
         public Unity.Collections.NativeArray<ChunkProperty> ChunkProperties { get; }

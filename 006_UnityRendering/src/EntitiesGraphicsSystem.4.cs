@@ -57,7 +57,17 @@ namespace Unity.Rendering
             /// made through the returned value do not reach this record; there is no setter for the
             /// same reason.
             /// </summary>
-            public BatchCreationTypeHandles TypeHandles => new BatchCreationTypeHandles(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BatchCreationTypeHandles>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TypeHandles)));
+            public BatchCreationTypeHandles TypeHandles
+            {
+                get
+                {
+                    IntPtr boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BatchCreationTypeHandles>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TypeHandles));
+                    return new BatchCreationTypeHandles { RootLODRange = new(Handle<RootLODRange>(boxed, "RootLODRange")), LODRange = new(Handle<LODRange>(boxed, "LODRange")), PerInstanceCulling = new(Handle<PerInstanceCullingTag>(boxed, "PerInstanceCulling")) };
+                }
+            }
+
+            /// <summary>Boxes the handle held in the named field of the boxed struct.</summary>
+            static IntPtr Handle<T>(IntPtr boxed, string field) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentTypeHandle<T>>.NativeClassPtr, boxed + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BatchCreationTypeHandles>.NativeClassPtr, field)));
 
             public EntityManager EntityManager
             {
