@@ -447,7 +447,7 @@ public class MonsterObject : MonoBehaviour
 	public unsafe void PlayVideoJumpscare(UnityAction callback = null)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(callback);
+		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(callback));
 		// The args array is just one pointer slot, so it must stay in step with the native
 		// method's single-parameter signature.
 		void* intPtr = &intPtr2;
@@ -670,7 +670,7 @@ public class MonsterObject : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(MonsterObject.AnimatedJumpscareClosure.NativeFieldInfoPtr_callback), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(MonsterObject.AnimatedJumpscareClosure.NativeFieldInfoPtr_callback), IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 			}
 		}
 
@@ -1054,7 +1054,7 @@ public class MonsterObject : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(MonsterObject.VideoJumpscareClosure.NativeFieldInfoPtr_callback), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(MonsterObject.VideoJumpscareClosure.NativeFieldInfoPtr_callback), IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 			}
 		}
 
