@@ -89,6 +89,16 @@ namespace Unity.Entities
             }
         }
 
+        [CallerCount(0)]
+        public static unsafe implicit operator UnityObjectRef<T>(T instance)
+        {
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityObjectRef<T>.NativeMethodInfoPtr_op_Implicit_Public_Static_UnityObjectRef_1_T_T_0, (IntPtr)0, (void**)ptr, out IntPtr intPtr);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return new UnityObjectRef<T>(intPtr2);
+        }
+
         [CallerCount(15)]
         [CachedScanResults(RefRangeStart = 692889, RefRangeEnd = 692904, XrefRangeStart = 692886, XrefRangeEnd = 692889, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe implicit operator T(UnityObjectRef<T> unityObjectRef)

@@ -277,6 +277,17 @@ public partial class IBaker : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    /// <summary>Adds the component with its value to the entity: a struct T goes by address, a proxy by its native object.</summary>
+    public unsafe void AddComponent<T>(Entity entity, in T component)
+    {
+        T value = component;
+        void** args = stackalloc void*[2];
+        args[0] = &entity;
+        args[1] = typeof(T).IsValueType ? System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddComponent_Public_Void_Entity_byref_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 1471292, RefRangeEnd = 1471294, XrefRangeStart = 1471286, XrefRangeEnd = 1471292, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void AddComponent<T>(NativeArray<Entity> entities)
@@ -375,6 +386,11 @@ public partial class IBaker : Il2CppSystem.Object
     private sealed class MethodInfoStoreGeneric_AddComponent_Public_Void_0<T>
     {
         internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_AddComponent_Public_Void_0);
+    }
+
+    private sealed class MethodInfoStoreGeneric_AddComponent_Public_Void_Entity_byref_T_0<T>
+    {
+        internal static System.IntPtr Pointer = MakeGenericMethodPointer<T>(NativeMethodInfoPtr_AddComponent_Public_Void_Entity_byref_T_0);
     }
 
     private sealed class MethodInfoStoreGeneric_AddComponent_Internal_Void_NativeArray_1_Entity_0<T>

@@ -240,6 +240,16 @@ namespace Unity.Entities
             return *(Entity*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
+        [CallerCount(0)]
+        public unsafe Entity GetEntity(TransformUsageFlags flags)
+        {
+            void** arg = stackalloc void*[1];
+            *arg = &flags;
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IBaker.NativeMethodInfoPtr_GetEntity_Public_Entity_TransformUsageFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, out System.IntPtr intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(Entity*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        }
+
         /// <summary>
         /// The parameter is named authoring to match the native signature; the GameObject and
         /// Component overloads are picked by the static type at compile time, so a Component typed

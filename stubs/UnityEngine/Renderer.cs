@@ -33,6 +33,13 @@ namespace UnityEngine
 
 		public Material material { get => sharedMaterial; set => sharedMaterial = value; }
 
+		/// <summary>Fills the list with the shared materials (cleared first).</summary>
+		public void GetSharedMaterials(Il2CppSystem.Collections.Generic.List<Material> m)
+		{
+			m.Clear();
+			foreach (var material in m_Materials) m.Add(material);
+		}
+
 		public void SetPropertyBlock(MaterialPropertyBlock properties, int materialIndex) { }
 	}
 }
