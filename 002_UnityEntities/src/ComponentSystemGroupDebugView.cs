@@ -27,12 +27,12 @@ namespace Unity.Entities
             {
                 // Count() is re-evaluated on every loop pass, so the array length and loop bound
                 // agree only while the group's system list stays unchanged during the read.
-                var systemList = new SystemDebugView[m_componentSystemGroup.Systems.Count()];
-                for(int i=0; i<m_componentSystemGroup.Systems.Count(); ++i)
+                var systemList = new SystemDebugView[m_componentSystemGroup.m_managedSystemsToUpdate.Count];
+                for(int i=0; i<m_componentSystemGroup.m_managedSystemsToUpdate.Count; ++i)
                 {
                     // Each system is wrapped in its own SystemDebugView so the debugger expands it
                     // with that view.
-                    systemList[i] = new SystemDebugView(m_componentSystemGroup.Systems.ElementAt(i));
+                    systemList[i] = new SystemDebugView(m_componentSystemGroup.m_managedSystemsToUpdate[i]);
                 }
 
                 return systemList;
