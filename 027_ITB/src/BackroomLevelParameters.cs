@@ -236,12 +236,13 @@ public class BackroomLevelParameters : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe Il2CppReferenceArray<ITB.Spawning.LinkedSpawner> DefaultEntitiesSpawners
+	// LinkedSpawner and SpawnZone are plain serializable classes here (no proxies), so their native arrays are held as objects.
+	public unsafe Il2CppReferenceArray<Il2CppSystem.Object> DefaultEntitiesSpawners
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackroomLevelParameters.NativeFieldInfoPtr_DefaultEntitiesSpawners));
-			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<ITB.Spawning.LinkedSpawner>>(intPtr) : null;
+			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.Object>>(intPtr) : null;
 		}
 		set
 		{
@@ -250,12 +251,12 @@ public class BackroomLevelParameters : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe Il2CppReferenceArray<ITB.Spawning.SpawnZone> SpawnSectors
+	public unsafe Il2CppReferenceArray<Il2CppSystem.Object> SpawnSectors
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackroomLevelParameters.NativeFieldInfoPtr_SpawnSectors));
-			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<ITB.Spawning.SpawnZone>>(intPtr) : null;
+			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.Object>>(intPtr) : null;
 		}
 		set
 		{
