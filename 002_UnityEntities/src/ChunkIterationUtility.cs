@@ -30,7 +30,7 @@ namespace Unity.Entities
             {
                 // Ecs must point to the store that owns chunkIndex: it resolves the archetype and
                 // chunk and is kept in the handle.
-                ArchetypeChunks.AddNoResize(new ArchetypeChunk(chunkIndex.GetArchetypeOrdered(Ecs)->GetChunk(chunkIndex.ChunkOrderedIndex), Ecs));
+                ArchetypeChunks.AddNoResize(new ArchetypeChunk(chunkIndex, Ecs));
             }
         }
 

@@ -7,6 +7,15 @@ namespace Unity.Entities
     [StructLayout(LayoutKind.Sequential)]
     public unsafe partial struct ArchetypeChunk
     {
+        internal ChunkIndex m_Chunk;
+        internal EntityComponentStore* m_EntityComponentStore;
+
+        internal ArchetypeChunk(ChunkIndex chunk, EntityComponentStore* entityComponentStore)
+        {
+            m_Chunk = chunk;
+            m_EntityComponentStore = entityComponentStore;
+        }
+
         static ArchetypeChunk()
         {
             Il2CppClassPointerStore<ArchetypeChunk>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "ArchetypeChunk");
