@@ -29,21 +29,33 @@ namespace Tests
         }
 
         [Fact]
-        public void LobbyJoinIsAnsweredThroughTheIntegration()
+        public void LobbyIsCreatedJoinedAndReadBackThroughLobby()
         {
             Assert.True(SteamManager.Initialized);
-            Lobby lobby = new CSteamID(0x0186000000000042UL);
+            // 022's own CreateLobby is a proxy (API.Matchmaking.Client), so the lobby is made as 027's GameNetworkManager does.
+            Lobby lobby = default;
+            using var created = CallResult<LobbyCreated_t>.Create((c, io) => lobby = c.m_ulSteamIDLobby);
+            created.Set(SteamMatchmaking.CreateLobby(ELobbyType.k_ELobbyTypeFriendsOnly, 4));
+            SteamAPI.RunCallbacks();
+            Assert.True(lobby.IsValid);
+            Assert.True(lobby.IsOwner);
+
+            lobby.Name = "P022 room";
+            lobby["mode"] = "coop";
             LobbyEnter_t entered = default;
             lobby.Join((e, io) => entered = e);
-            Assert.Equal(0UL, entered.m_ulSteamIDLobby);
             SteamAPI.RunCallbacks();
-            // Nothing in this process has opened that lobby, so Steam answers that it does not exist.
-            Assert.Equal((uint)EChatRoomEnterResponse.k_EChatRoomEnterResponseDoesntExist, entered.m_EChatRoomEnterResponse);
-            Assert.Equal(lobby.SteamId, entered.m_ulSteamIDLobby);
+            Assert.Equal((uint)EChatRoomEnterResponse.k_EChatRoomEnterResponseSuccess, entered.m_EChatRoomEnterResponse);
+            lobby.SetMemberMetadata("state", "1");
+
+            Assert.Equal("P022 room", lobby.Name);
+            Assert.Equal("coop", lobby.GetMetadata()["mode"]);
+            Assert.Equal(lobby.Me.SteamId, Assert.Single(lobby.Members).SteamId);
+            Assert.Equal(lobby.Me.SteamId, lobby.Owner.SteamId);
+            Assert.Equal("1", lobby.GetMemberMetadata("state"));
+            Assert.Equal(4, lobby.MaxMembers);
+            lobby.Leave();
             Assert.Empty(lobby.Members);
-            Assert.False(lobby.IsOwner);
-            lobby.Name = "P022 room";
-            Assert.Equal("", lobby.Name);
         }
     }
 }
