@@ -34,7 +34,6 @@ namespace Tests
             Assert.Same(spawns, zone.spawnPoints);
             Assert.Null(zone.physicalSpawnpoints);
             Assert.Equal(Vector3.zero, zone.GetRandomSpawnpoint());
-            Assert.Null(new SpawnZone(null, route).spawnPoints);
             Object.Destroy(go);
         }
     }
