@@ -87,19 +87,19 @@ public partial class NetworkPlayerInfo : NetworkBehaviour
     {
         // Re-reads config on every call, so this also serves as the handler when the nametag
         // setting changes.
-        ConfigData cfg = ConfigManager.GetConfigData();
+        ConfigData cfg = GameManager.currentConfig;
         // Names for which IsISOLanguage holds keep the text component's current font; others get a
         // font chosen from the active ISO code.
         if (m_PlayerName.IsISOLanguage())
         {
-            m_Nickname.SetText(m_PlayerName, cfg.GetBool(BoolSetting.ShowPlayerNametags));
+            m_Nickname.SetText(m_PlayerName, cfg.showNicknames);
             return;
         }
         // With nametags hidden the default font is used, so no language font lookup is needed.
-        TMPro.TMP_FontAsset f = !cfg.GetBool(BoolSetting.ShowPlayerNametags)
+        TMPro.TMP_FontAsset f = !cfg.showNicknames
           ? NicknameText.defaultFont
           : ConfigManager.GetFontAssetForISO(AssetManager.s_isoCode);
-        m_Nickname.SetText(m_PlayerName, f, cfg.GetBool(BoolSetting.ShowPlayerNametags));
+        m_Nickname.SetText(m_PlayerName, f, cfg.showNicknames);
     }
 
     void AdjustNicknameHeight(MultiSkinSystem.CharacterSkin newSkin)
@@ -188,6 +188,10 @@ public partial class NetworkPlayerInfo : NetworkBehaviour
             this.m_Nickname.ChangePosition(nicknamePos);
         }
     }
+
+    private void H_OnColorChange(Color32 o, Color32 n) => OnColorChange?.Invoke(n);
+
+    private void H_OnEmblemChange(EmblemName o, EmblemName n) => OnEmblemChange?.Invoke(n);
 
     void OnNameConfigChange(ConfigData config)
     {

@@ -275,6 +275,8 @@ public class CharacterSkin : MonoBehaviour {
             *(SkinAccessType*)(void*)intPtr = value;
         }
     }
+    /// <summary>The character base the skin is built on (read in place, like SkinAccess).</summary>
+    public unsafe Character Base => *(Character*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Base));
     public unsafe Transform skinParent {
         get {
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skinParent));
@@ -587,6 +589,7 @@ public class CharacterSkin : MonoBehaviour {
     /// </summary>
     private static readonly IntPtr NativeFieldInfoPtr_SkinName;
     private static readonly IntPtr NativeFieldInfoPtr_SkinAccess;
+    private static readonly IntPtr NativeFieldInfoPtr_Base;
     private static readonly IntPtr NativeFieldInfoPtr_skinParent;
     private static readonly IntPtr NativeFieldInfoPtr_skinAnimator;
     private static readonly IntPtr NativeFieldInfoPtr_characterHeight;
@@ -658,6 +661,7 @@ public class CharacterSkin : MonoBehaviour {
         // intended field.
         CharacterSkin.NativeFieldInfoPtr_SkinName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterSkin>.NativeClassPtr, "SkinName");
         CharacterSkin.NativeFieldInfoPtr_SkinAccess = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterSkin>.NativeClassPtr, "SkinAccess");
+        CharacterSkin.NativeFieldInfoPtr_Base = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterSkin>.NativeClassPtr, "Base");
         CharacterSkin.NativeFieldInfoPtr_skinParent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterSkin>.NativeClassPtr, "skinParent");
         CharacterSkin.NativeFieldInfoPtr_skinAnimator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterSkin>.NativeClassPtr, "skinAnimator");
         CharacterSkin.NativeFieldInfoPtr_characterHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterSkin>.NativeClassPtr, "characterHeight");
