@@ -14,8 +14,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerType;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.TypeSignature;
 using Microsoft.VisualBasic.CompilerServices;
 
 /// <summary>
