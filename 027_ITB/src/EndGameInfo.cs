@@ -22,6 +22,9 @@ public class EndGameInfo : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_m_FinalSfx;
     private static readonly IntPtr NativeFieldInfoPtr_m_StopMusicOnEnd;
     private static readonly IntPtr NativeFieldInfoPtr_m_NextLevel;
+    private static readonly IntPtr NativeFieldInfoPtr_currentLLMtime;
+    private static readonly IntPtr NativeFieldInfoPtr_deathCount;
+    private static readonly IntPtr NativeFieldInfoPtr_modeName;
     private static readonly IntPtr NativeMethodInfoPtr_get_FinalName_Public_get_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_get_EndMessage_Public_get_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_get_Cinematic_Public_get_EndCinematic_0;
@@ -64,6 +67,9 @@ public class EndGameInfo : Il2CppSystem.Object
         NativeFieldInfoPtr_m_FinalSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameInfo>.NativeClassPtr, "m_FinalSfx");
         NativeFieldInfoPtr_m_StopMusicOnEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameInfo>.NativeClassPtr, "m_StopMusicOnEnd");
         NativeFieldInfoPtr_m_NextLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameInfo>.NativeClassPtr, "m_NextLevel");
+        NativeFieldInfoPtr_currentLLMtime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameInfo>.NativeClassPtr, "currentLLMtime");
+        NativeFieldInfoPtr_deathCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameInfo>.NativeClassPtr, "deathCount");
+        NativeFieldInfoPtr_modeName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameInfo>.NativeClassPtr, "modeName");
         // Methods are resolved by metadata token, so these numbers only stay valid for the same
         // build of the native assembly; a rebuilt assembly can shift them.
         NativeMethodInfoPtr_get_FinalName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EndGameInfo>.NativeClassPtr, 100667734);
@@ -515,4 +521,11 @@ public class EndGameInfo : Il2CppSystem.Object
 			*(BackroomsLevel*) (IntPtr) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EndGameInfo.NativeFieldInfoPtr_m_NextLevel)) = value;
 		}
 	}
+
+	// The run's escape time, death count and mode name, read from native memory like the fields above.
+	public unsafe float currentLLMtime => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EndGameInfo.NativeFieldInfoPtr_currentLLMtime));
+
+	public unsafe int deathCount => *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EndGameInfo.NativeFieldInfoPtr_deathCount));
+
+	public unsafe String modeName => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EndGameInfo.NativeFieldInfoPtr_modeName)));
 }

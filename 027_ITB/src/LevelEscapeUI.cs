@@ -1,6 +1,7 @@
 using System.Collections;
 using BELSAVEL.Game.Run;
 using BELSAVEL.Scenario;
+using ITB.Scenario;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

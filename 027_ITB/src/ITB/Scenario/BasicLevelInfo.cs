@@ -132,4 +132,9 @@ public class BasicLevelInfo : ScriptableObject
 	public AchievmentManager.SteamStat m_TimerStatAttached;
 
 	public float m_SpeedRunTime;
+
+	/// <summary>The dead level this one leads to (zero or less: none) and its sector index.</summary>
+	public int deadLevel;
+
+	public int sectorIndex;
 }
