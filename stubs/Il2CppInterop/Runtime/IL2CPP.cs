@@ -172,8 +172,6 @@ namespace Il2CppInterop.Runtime
                 return ClassesByTypeHandle.TryGetValue(type, out NativeClass klass) ? klass.Handle : IntPtr.Zero;
         }
 
-        public static IntPtr il2cpp_class_from_il2cpp_type(IntPtr type) => il2cpp_class_from_type(type);
-
         public static void il2cpp_runtime_class_init(IntPtr klass)
         {
         }
@@ -198,8 +196,6 @@ namespace Il2CppInterop.Runtime
         public static string il2cpp_class_get_namespace(IntPtr klass) => ClassOf(klass).Namespace;
 
         public static IntPtr il2cpp_class_get_parent(IntPtr klass) => ClassOf(klass).Parent?.Handle ?? IntPtr.Zero;
-
-        public static IntPtr il2cpp_class_get_element_class(IntPtr klass) => ClassOf(klass).ElementClass?.Handle ?? IntPtr.Zero;
 
         /// <summary>The class of a closed generic type: one per definition and argument list.</summary>
         public static IntPtr MakeGenericClass(IntPtr definition, IntPtr[] arguments)
@@ -293,12 +289,6 @@ namespace Il2CppInterop.Runtime
         {
             NativeField f = FieldOf(field);
             Buffer.MemoryCopy((byte*)obj + f.Offset, value, f.Size, f.Size);
-        }
-
-        public static void il2cpp_field_set_value(IntPtr obj, IntPtr field, void* value)
-        {
-            NativeField f = FieldOf(field);
-            Buffer.MemoryCopy(value, (byte*)obj + f.Offset, f.Size, f.Size);
         }
 
         public static void il2cpp_field_static_get_value(IntPtr field, void* value)
@@ -442,12 +432,6 @@ namespace Il2CppInterop.Runtime
             *(IntPtr*)targetAddress = value;
         }
 
-        public static uint il2cpp_gchandle_new(IntPtr obj, bool pinned) => 0;
-
-        public static void il2cpp_gchandle_free(uint gchandle)
-        {
-        }
-
         public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
         public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
@@ -497,8 +481,6 @@ namespace Il2CppInterop.Runtime
             int length = *(int*)((byte*)il2CppString + ObjectHeaderSize);
             return new string((char*)((byte*)il2CppString + ObjectHeaderSize + 4), 0, length);
         }
-
-        public static IntPtr il2cpp_string_new(string str) => ManagedStringToIl2Cpp(str);
 
         // ---- arrays --------------------------------------------------------------------------
 
