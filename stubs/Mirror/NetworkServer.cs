@@ -84,25 +84,6 @@ namespace Mirror
                 identity.Each(b => b.OnStartLocalPlayer());
         }
 
-        public static bool AddPlayerForConnection(NetworkConnectionToClient conn, GameObject player)
-        {
-            NetworkIdentity identity = player == null ? null : player.GetComponent<NetworkIdentity>();
-            if (identity == null || conn == null || conn.identity != null)
-            {
-                Debug.LogWarning("AddPlayer: needs a connection without a player and a player object with a NetworkIdentity: " + player);
-                return false;
-            }
-            conn.identity = identity;
-            if (conn == localConnection && NetworkClient.connection != null)
-            {
-                NetworkClient.connection.identity = identity;
-                NetworkClient.localPlayer = identity;
-            }
-            conn.isReady = true;
-            Spawn(player, conn);
-            return true;
-        }
-
         /// <summary>Unspawns the object and destroys it.</summary>
         public static void Destroy(GameObject obj)
         {

@@ -148,7 +148,5 @@ namespace UnityEngine
         }
 
         public static GameObject[] FindGameObjectsWithTag(string tag) => Engine.Live().Where(g => g.m_Tag == tag && g.activeInHierarchy).ToArray();
-
-        public static GameObject FindWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
     }
 }

@@ -35,9 +35,6 @@ namespace Il2CppInterop.Runtime
         private static readonly HashSet<IntPtr> Objects = new HashSet<IntPtr>();
         private static NativeClass resultClass;
 
-        /// <summary>Every class the runtime knows, in the order they were first named.</summary>
-        public static int ClassCount { get { lock (Sync) return Classes.Count; } }
-
         // ---- classes -------------------------------------------------------------------------
 
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className)

@@ -30,8 +30,6 @@ namespace Il2CppInterop.Runtime
             }
         }
 
-        public static Type CreatedTypeRedirect;
-
         static Il2CppClassPointerStore()
         {
             if (!typeof(T).ContainsGenericParameters)

@@ -16,8 +16,6 @@ namespace UnityEngine.SceneManagement
 
         public bool IsValid() => m_Handle != 0;
 
-        public bool isLoaded => SceneManager.IsLoaded(m_Handle);
-
         public GameObject[] GetRootGameObjects()
         {
             int h = m_Handle;

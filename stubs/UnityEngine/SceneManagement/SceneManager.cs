@@ -16,8 +16,6 @@ namespace UnityEngine.SceneManagement
 
         internal static string NameOf(int handle) => Loaded.TryGetValue(handle, out string n) ? n : null;
 
-        internal static bool IsLoaded(int handle) => handle > 0 && Loaded.ContainsKey(handle);
-
         public static Scene GetActiveScene() => new Scene(s_Active);
 
         public static Scene GetSceneByName(string name) => new Scene(Loaded.FirstOrDefault(p => p.Key > 0 && p.Value == name).Key);

@@ -30,8 +30,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(pointer);
 
-        public bool WasCollected => false;
-
         public T Cast<T>() where T : Il2CppObjectBase
             => TryCast<T>() ?? throw new InvalidCastException("Can't cast an object of class " + IL2CPP.ClassOf(ObjectClass).FullName + " to " + typeof(T));
 

@@ -86,8 +86,6 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         public TValue ValueAt<TValue>(int entry) => Elements<TValue>.Read(values + (long)entry * Elements<TValue>.Size);
 
-        public TKey KeyAt<TKey>(int entry) => Elements<TKey>.Read(keys + (long)entry * Elements<TKey>.Size);
-
         /// <summary>Adds an entry; unless `multi`, fails when the key is present.</summary>
         public bool TryAdd<TKey, TValue>(TKey key, TValue value, bool multi)
         {

@@ -1,7 +1,0 @@
-// Stands in for UnityEngine.Ray: an origin and a direction
-namespace UnityEngine
-{
-	public struct Ray
-	{
-	}
-}
