@@ -97,10 +97,29 @@ namespace Start
                 foreach (var (cls, field) in SceneAssets)
                     if (cls == name && type.GetField(field) is FieldInfo f && typeof(ScriptableObject).IsAssignableFrom(f.FieldType))
                         f.SetValue(component, typeof(ScriptableObject).GetMethod("CreateInstance", Type.EmptyTypes).MakeGenericMethod(f.FieldType).Invoke(null, null));
+                if (component is UIManager ui)
+                    created.AddRange(AssignUIManagerPrefabs(ui));
                 obj.SetActive(true);
                 created.Add(obj);
             }
             return created;
+        }
+
+        /// <summary>
+        /// The objects the menu scene hands UIManager before it wakes: the game-over screen (whose "Map"
+        /// child its Start copies), the world canvas, and the player UI with its map marker (a native field).
+        /// </summary>
+        private static unsafe GameObject[] AssignUIManagerPrefabs(UIManager ui)
+        {
+            var gameOver = new GameObject("GameOverUI");
+            new GameObject("Map").AddComponent<RectTransform>().SetParent(gameOver.transform);
+            ui.gameOverUI = gameOver.AddComponent<EndGameManager>();
+            ui.WorldCanvas = new GameObject("WorldCanvas").AddComponent<Canvas>();
+            ui.playerUI = new GameObject("PlayerUI").AddComponent<BasePlayerUI>();
+            var marker = new GameObject("FelixMapMarker").AddComponent<RectTransform>();
+            IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BasePlayerUI>.NativeClassPtr, "felixMapMarker");
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(ui.playerUI) + (int)IL2CPP.il2cpp_field_get_offset(field)) = IL2CPP.Il2CppObjectBaseToPtr(marker);
+            return new[] { gameOver, ui.WorldCanvas.gameObject, ui.playerUI.gameObject, marker.gameObject };
         }
 
         /// <summary>The part's assembly, where it is in the build.</summary>
