@@ -20,8 +20,8 @@ public class LightZone : MonoBehaviour
     public float sphereRadius = 5f;
 
     public List<SceneLight> registeredLights = new();
-    public LightState currentState = LightState.NORMAL;
-    public FaultySubState currentSubState = FaultySubState.NORMAL;
+    public LightState currentState = LightState.Working;
+    public FaultySubState currentSubState = default;
 
     // Returns true if a world position falls within this zone's shape.
     // For Box zones: uses TransformPoint + point-local-space check so rotated walls work correctly.
@@ -80,9 +80,9 @@ public class LightZone : MonoBehaviour
         if (relevantZone != null && relevantZone != this)
             return; // another zone is more relevant, skip
 
-        LightState highestPriority = LightState.NORMAL;
+        LightState highestPriority = LightState.Working;
         // Picks the highest state over all active effects, not just those linked to this zone;
-        // with every value at NORMAL the lights get NORMAL.
+        // with every value at Working the lights get Working.
         foreach (var kvp in SqueakyLightController.currentStateMap)
         {
             if (kvp.Value > highestPriority)

@@ -1,3 +1,4 @@
+using ITB.SYSTEMS.LIGHTS;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Rendering.HighDefinition;
