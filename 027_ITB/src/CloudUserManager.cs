@@ -13,5 +13,10 @@ public static class CloudUserManager
 
     public static string AccessToken => User?.Jwt;
 
-    public static void RefreshToken(Action<string> onSuccess, Action<string> onFailure) => onFailure?.Invoke("no refresh token for a Steam ticket session");
+    // A Steam ticket session is refreshed by signing in again with a new ticket.
+    public static void RefreshToken(Action<string> onSuccess, Action<string> onFailure)
+    {
+        if (SupabaseAuth.Instance == null) { onFailure?.Invoke("not signed in"); return; }
+        SupabaseAuth.Instance.Login(ok => { if (ok) onSuccess?.Invoke(AccessToken); else onFailure?.Invoke("sign-in failed"); });
+    }
 }

@@ -606,6 +606,17 @@ public class InteractableProp : NetworkBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	protected virtual unsafe void OnItemDragged(Vector2 direction, string itemName)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[2];
+		*ptr = &direction;
+		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(itemName);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteractableProp.NativeMethodInfoPtr_OnItemDragged_Protected_Virtual_New_Void_Vector2_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	[CallerCount(6)]
 	[CachedScanResults(RefRangeStart = 342470, RefRangeEnd = 342476, XrefRangeStart = 342429, XrefRangeEnd = 342470, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void OnDrawGizmosSelected()

@@ -54,7 +54,7 @@ public class ServerListUI : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 319821, XrefRangeEnd = 319831)]
-	public void OnEnable()
+	public unsafe void OnEnable()
 	{
 		// Throws if this wrapper no longer points at a native object, so a call on a dead wrapper
 		// fails here rather than inside the runtime.
@@ -69,7 +69,7 @@ public class ServerListUI : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 319831, XrefRangeEnd = 319834)]
-	public void OnDisable()
+	public unsafe void OnDisable()
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ServerListUI.NativeMethodInfoPtr_OnDisable_Private_Void_0, intPtr, null, out intPtr);
@@ -78,7 +78,7 @@ public class ServerListUI : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 319834, XrefRangeEnd = 319849)]
-	public void Start()
+	public unsafe void Start()
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ServerListUI.NativeMethodInfoPtr_Start_Private_Void_0, intPtr, null, out intPtr);
@@ -87,7 +87,7 @@ public class ServerListUI : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 319849, XrefRangeEnd = 319869)]
-	public void Update()
+	public unsafe void Update()
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ServerListUI.NativeMethodInfoPtr_Update_Private_Void_0, intPtr, null, out intPtr);
@@ -96,7 +96,7 @@ public class ServerListUI : MonoBehaviour
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 320009, RefRangeEnd = 320011, XrefRangeStart = 319986, XrefRangeEnd = 320009)]
-	public void RefreshServerList()
+	public unsafe void RefreshServerList()
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ServerListUI.NativeMethodInfoPtr_RefreshServerList_Public_Void_0, intPtr, null, out intPtr);
@@ -105,7 +105,7 @@ public class ServerListUI : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 320011, XrefRangeEnd = 320029)]
-	public void SwitchServerZone()
+	public unsafe void SwitchServerZone()
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ServerListUI.NativeMethodInfoPtr_SwitchServerZone_Private_Void_0, intPtr, null, out intPtr);
@@ -130,7 +130,7 @@ public class ServerListUI : MonoBehaviour
 
 	[CallerCount(17765)]
 	[CachedScanResults(RefRangeStart = 5320, RefRangeEnd = 23085, XrefRangeStart = 5320, XrefRangeEnd = 23085)]
-	public void ShowModWarning()
+	public unsafe void ShowModWarning()
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ServerListUI.NativeMethodInfoPtr_ShowModWarning_Private_Void_0, intPtr, null, out intPtr);
@@ -139,7 +139,7 @@ public class ServerListUI : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 320037, XrefRangeEnd = 320050)]
-	public ServerListUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ServerListUI>.NativeClassPtr))
+	public unsafe ServerListUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ServerListUI>.NativeClassPtr))
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ServerListUI.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out intPtr);
@@ -317,7 +317,7 @@ public class ServerListUI : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ServerListUI.NativeFieldInfoPtr_OnLobbiesRequest)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ServerListUI.NativeFieldInfoPtr_OnLobbiesRequest)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
 		}
 	}
 
