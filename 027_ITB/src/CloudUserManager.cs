@@ -2,8 +2,7 @@ using System;
 
 /// <summary>
 /// The signed-in cloud user as SupabaseClient reads it: the session SupabaseAuth holds (its Steam
-/// id is the user id, its token the bearer). A session signed in with a Steam ticket has no
-/// refresh token: a refresh fails, and the caller's request reports its error.
+/// id is the user id, its token the bearer).
 /// </summary>
 public static class CloudUserManager
 {
