@@ -55,8 +55,10 @@ namespace Tests
             // Lowest net score first; the title was trimmed before it was sent.
             Assert.Equal(new[] { "Bigger maps", "Night mode" }, proposals.ConvertAll(p => p.title));
             Assert.Equal(new[] { -1, 5 }, proposals.ConvertAll(p => p.score));
-            Assert.Equal(2, votes.Count);
-            Assert.Equal("bug", Assert.Single(reports).category);
+            Assert.Equal(5, votes.Find(v => v.proposal_id == proposals[1].id).direction);
+            FeedbackReport report = Assert.Single(reports);
+            Assert.Equal(("bug", "falls through the floor"), (report.category, report.body));
+            Assert.NotNull(report.id);
 
             client.RemoveVote(proposals[1].id, () => { }, errors.Add);
             Engine.RunFrame();

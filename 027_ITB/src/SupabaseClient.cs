@@ -114,7 +114,7 @@ public class SupabaseClient : MonoBehaviour
     {
         StartCoroutine(Request(
             method: "GET",
-            url: $"exec_votes?select=proposal_id,vote,updated_at&user_id=eq.{CloudUserManager.UserId}",
+            url: $"exec_votes?select=proposal_id,direction:vote,updated_at&user_id=eq.{CloudUserManager.UserId}",
             body: null,
             prefer: null,
             onSuccess: (json) =>
@@ -157,7 +157,7 @@ public class SupabaseClient : MonoBehaviour
     {
         StartCoroutine(Request(
             method: "GET",
-            url: $"exec_reports?select=report_id,category,report_text,completed,created_at&user_id=eq.{CloudUserManager.UserId}",
+            url: $"exec_reports?select=id:report_id,category,body:report_text,completed,created_at&user_id=eq.{CloudUserManager.UserId}",
             body: null,
             prefer: null,
             onSuccess: (json) =>

@@ -98,7 +98,11 @@ namespace SupabaseBackend
 				string[] columns = (query["select"] ?? "*").Split(',');
 				var result = new JsonArray();
 				foreach (JsonObject row in rows)
-					result.Add(columns[0] == "*" ? row.DeepClone() : new JsonObject(columns.Where(row.ContainsKey).Select(c => KeyValuePair.Create(c, row[c]?.DeepClone()))));
+				{
+					// A column may be renamed in the answer: select=alias:column.
+					var picked = columns.Select(c => c.Split(':')).Where(c => row.ContainsKey(c[^1]));
+					result.Add(columns[0] == "*" ? row.DeepClone() : new JsonObject(picked.Select(c => KeyValuePair.Create(c[0], row[c[^1]]?.DeepClone()))));
+				}
 				return (200, result.ToJsonString());
 			case "POST":
 				if (user == null) return (401, Error("a signed-in session is needed"));
@@ -110,7 +114,7 @@ namespace SupabaseBackend
 				JsonObject existing = keys.Length == 0 ? null : tables[table].FirstOrDefault(r => keys.All(k => r[k]?.ToString() == inserted[k]?.ToString()));
 				if (existing != null && !(request.Headers["Prefer"] ?? "").Contains("resolution=merge-duplicates"))
 					return (409, Error("duplicate key value violates unique constraint"));
-				if (existing == null) tables[table].Add(existing = new JsonObject { ["id"] = Guid.NewGuid().ToString(), ["created_at"] = DateTime.UtcNow.ToString("o") });
+				if (existing == null) tables[table].Add(existing = new JsonObject { [table == "exec_reports" ? "report_id" : "id"] = Guid.NewGuid().ToString(), ["created_at"] = DateTime.UtcNow.ToString("o") });
 				foreach (var pair in inserted) existing[pair.Key] = pair.Value?.DeepClone();
 				existing["updated_at"] = DateTime.UtcNow.ToString("o");
 				return (201, "");
