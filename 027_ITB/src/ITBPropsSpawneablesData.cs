@@ -45,7 +45,7 @@ public class ITBPropsSpawneablesData : ScriptableObject
     /// Passes the enum by address in a one-slot argument array, as the native invoke expects for
     /// value-type arguments; the address is only valid during this call.
     /// </summary>
-    public unsafe ITB.Modding.ITBProp GetPropByID(PropName propType)
+    public unsafe ITB.Modding.ITBProp GetPropByID(ITB.Modding.ITBPropSpawn.PropName propType)
 	{
         IntPtr intPtr;
         IntPtr* ptr = stackalloc IntPtr[1];
@@ -60,7 +60,7 @@ public class ITBPropsSpawneablesData : ScriptableObject
     /// <summary>
     /// Same calling pattern as GetPropByID, taking an InteractablePropName key.
     /// </summary>
-    public unsafe ITB.Modding.ITBInteractableProp GetInteractablePropByID(InteractablePropName propType)
+    public unsafe ITB.Modding.ITBInteractableProp GetInteractablePropByID(ITB.Scenario.InteractablePropName propType)
 	{
         IntPtr intPtr;
         IntPtr* ptr = stackalloc IntPtr[1];
@@ -76,7 +76,7 @@ public class ITBPropsSpawneablesData : ScriptableObject
     /// Doors are looked up by DoorType, yet the result uses the interactable prop wrapper rather
     /// than ITBDefaultDoorProp.
     /// </summary>
-    public unsafe ITB.Modding.ITBInteractableProp GetInteractableDoorByID(PropDetailsHandler.DoorType doorType)
+    public unsafe ITB.Modding.ITBInteractableProp GetInteractableDoorByID(ITB.Scenario.ITBInteractableDefaultDoor.DoorType doorType)
 	{
         IntPtr intPtr;
         IntPtr* ptr = stackalloc IntPtr[1];

@@ -138,7 +138,7 @@ public class InvisibleDoor : NetworkBehaviour
         // below.
         void** args = stackalloc void*[1]
         {
-            IL2CPP.Il2CppObjectBaseToPtr(other)
+            (void*)IL2CPP.Il2CppObjectBaseToPtr(other)
         };
         // Unlike the instance pointer, the collider is passed with the nullable conversion, so a
         // null collider reaches the native handler as a null argument rather than throwing here.
@@ -153,7 +153,7 @@ public class InvisibleDoor : NetworkBehaviour
         IntPtr exc;
         void** args = stackalloc void*[1]
         {
-            IL2CPP.Il2CppObjectBaseToPtr(other)
+            (void*)IL2CPP.Il2CppObjectBaseToPtr(other)
         };
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -7,6 +7,7 @@ using UnityEngine.SceneManagement;
 using Mirror;
 using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.InputSystem;
+using static NoteDocument;
 
 public partial class ItemInspectionUI : UIMenu
 {

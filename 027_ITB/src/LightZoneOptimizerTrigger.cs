@@ -8,7 +8,7 @@ using UnityEngine;
 /// </summary>
 [RequireComponent(typeof(Rigidbody))]
 [RequireComponent(typeof(AdvCollider))]
-public class LightZoneOptimizerTrigger : MonoBehaviour
+public partial class LightZoneOptimizerTrigger : MonoBehaviour
 {
     public LightZoneOptimizer[] lightZoneOptimizers; // Put Other to tweek which ones to change lights from this area
 

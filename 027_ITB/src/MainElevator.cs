@@ -75,4 +75,28 @@ public partial class MainElevator : NetworkBehaviour
 	public Animator animator;
 
 	public AudioSource m_Audio;
+
+	/// <summary>
+	/// SyncVar hook: locking the elevator closes its doors, unlocking opens them, with the door
+	/// sound.
+	/// </summary>
+	void OnElevatorLockedChanged(bool oldValue, bool newValue)
+	{
+		animator.SetTrigger(newValue ? CloseHash : OpenHash);
+		m_Audio.PlayOneShot(elevatorDoorSound);
+	}
+
+	/// <summary>
+	/// SyncVar hook: the button of the new index lights in its pressed colour, the one before goes
+	/// back to its default colour.
+	/// </summary>
+	void OnButtonActive(int oldValue, int newValue)
+	{
+		ElevatorButton[] all = mode == ElevatorMode.UP_DOWN ? new[] { upButton, downButton } : buttons;
+		for (int i = 0; i < all.Length; i++)
+		{
+			if (all[i] != null && (i == oldValue || i == newValue))
+				all[i].buttonMat.color = i == newValue ? all[i].pressedColor : all[i].defaultColor;
+		}
+	}
 }

@@ -72,6 +72,29 @@ public partial class MedallionsStatue : NetworkBehaviour
 	private bool animationPerformed;
 
 	/// <summary>
+	/// SyncVar hook of the three slots: a slot turned to another medallion, so its stone moves.
+	/// </summary>
+	void OnMedallionChange(MedallionName oldValue, MedallionName newValue)
+	{
+		if (oldValue != newValue && stoneMoveSfx != null)
+			AudioSource.PlayClipAtPoint(stoneMoveSfx, transform.position);
+	}
+
+	/// <summary>
+	/// SyncVar hook: the first time the statue reads as unlocked, the unlock sound plays and
+	/// onMedallionsCorrect runs (once, however often the value is sent again).
+	/// </summary>
+	void OnUnlocked(bool oldValue, bool newValue)
+	{
+		if (!newValue || animationPerformed)
+			return;
+		animationPerformed = true;
+		if (onUnlockSfx != null)
+			AudioSource.PlayClipAtPoint(onUnlockSfx, transform.position);
+		onMedallionsCorrect?.Invoke();
+	}
+
+	/// <summary>
 	/// FISH is the default value, so each slot reads as fish until the server assigns it.
 	/// </summary>
 	public enum MedallionName

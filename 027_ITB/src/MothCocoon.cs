@@ -24,6 +24,12 @@ public partial class MothCocoon : NetworkBehaviour
 	[SyncVar(hook = nameof(OnAnimOffsetChanged))]
 	public float m_AnimOffset;
 
+	/// <summary>
+	/// SyncVar hook: hands the server's offset to the cocoon's animator, so every client plays the
+	/// idle loop from the same point.
+	/// </summary>
+	void OnAnimOffsetChanged(float oldValue, float newValue) => animator.SetFloat("AnimOffset", newValue);
+
 	public bool LiquidActive { get; private set; }
 
 	public float NextLiquidTime;

@@ -117,8 +117,8 @@ public partial class MoveSensor : MonoBehaviour
 			{
 				var sensedTarget = new SensorTargetInfo
 				{
-					Target = target.gameObject,
-					Position = SensorObj.UnitPosition(target.transform.position, detectionCenter.transform.position)
+					Target = target.transform,
+					_FixedPosition_k__BackingField = SensorObj.UnitPosition(target.transform.position, detectionCenter.transform.position)
 				};
 				SensorDetections[i] = sensedTarget;
 				i++;
@@ -140,10 +140,10 @@ public partial class MoveSensor : MonoBehaviour
 		if (coordSystem == null)
 		{
 			Gizmos.color = Color.red;
-			var outerDetection = math.unit(SensorObj.CoordSystemPosition(new float3(0, detectionRadius, 0)));
+			var outerDetection = math.normalize(SensorObj.CoordSystemPosition(new float3(0, detectionRadius, 0)));
 			// The inner ring trails the wave by 10 units and is clamped at 0.
-			var innerDetection = math.unit(SensorObj.CoordSystemPosition(new float3(0, math.max(SensorWave - 10, 0), 0)));
-			var waveRadius = math.unit(SensorObj.CoordSystemPosition(new float3(0, SensorWave, 0)));
+			var innerDetection = math.normalize(SensorObj.CoordSystemPosition(new float3(0, math.max(SensorWave - 10, 0), 0)));
+			var waveRadius = math.normalize(SensorObj.CoordSystemPosition(new float3(0, SensorWave, 0)));
 			var waveInnerEdge = innerDetection;
 			DrawArc(detectionCenter.transform.position, outerDetection, Color.grey, 16, detectionRadius, 360);
 			DrawArc(detectionCenter.transform.position, innerDetection, Color.grey, 16, math.max(SensorWave - 10, 0), 360);
@@ -155,9 +155,9 @@ public partial class MoveSensor : MonoBehaviour
 		else
 		{
 			Gizmos.color = Color.red;
-			var outerDetection = math.unit(detectionCenter.transform.InverseTransformPoint(coordSystem.coordinateSystemCenter.position + new Vector3(0, detectionRadius, 0)));
-			var innerDetection = math.unit(detectionCenter.transform.InverseTransformPoint(coordSystem.coordinateSystemCenter.position + new Vector3(0, math.max(SensorWave - 10, 0), 0)));
-			var waveRadius = math.unit(detectionCenter.transform.InverseTransformPoint(coordSystem.coordinateSystemCenter.position + new Vector3(0, SensorWave, 0)));
+			var outerDetection = math.normalize(detectionCenter.transform.InverseTransformPoint(coordSystem.coordinateSystemCenter.position + new Vector3(0, detectionRadius, 0)));
+			var innerDetection = math.normalize(detectionCenter.transform.InverseTransformPoint(coordSystem.coordinateSystemCenter.position + new Vector3(0, math.max(SensorWave - 10, 0), 0)));
+			var waveRadius = math.normalize(detectionCenter.transform.InverseTransformPoint(coordSystem.coordinateSystemCenter.position + new Vector3(0, SensorWave, 0)));
 			var waveInnerEdge = innerDetection;
 			DrawArc(detectionCenter.transform.position, outerDetection, Color.grey, 16, detectionRadius, 360);
 			DrawArc(detectionCenter.transform.position, innerDetection, Color.grey, 16, math.max(SensorWave - 10, 0), 360);

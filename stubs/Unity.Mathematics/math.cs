@@ -16,6 +16,13 @@ namespace Unity.Mathematics
         /// <summary>Number of set bits.</summary>
         public static int countbits(uint x) => BitOperations.PopCount(x);
 
+        /// <summary>The vector scaled to length 1 (NaN for the zero vector, as in the library).</summary>
+        public static float3 normalize(float3 v)
+        {
+            float inv = 1f / MathF.Sqrt(v.x * v.x + v.y * v.y + v.z * v.z);
+            return new float3(v.x * inv, v.y * inv, v.z * inv);
+        }
+
         /// <summary>Squared distance between two points.</summary>
         public static float distancesq(float3 a, float3 b)
         {
