@@ -169,6 +169,12 @@ namespace Unity.Entities
             InvokeNative(NativeMethodInfoPtr__ctor_Public_Void_byref_FixedList128Bytes_1_ComponentType_0, (void**)args);
         }
 
+        public ComponentTypeSet(ComponentType typeA, ComponentType typeB) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ComponentTypeSet>.NativeClassPtr))
+        {
+            void** args = stackalloc void*[2] { &typeA, &typeB };
+            InvokeNative(NativeMethodInfoPtr__ctor_Public_Void_ComponentType_ComponentType_0, args);
+        }
+
         /// <summary>
         /// Wraps an existing native object without copying or initializing it.
         /// </summary>

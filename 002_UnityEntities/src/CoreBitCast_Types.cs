@@ -259,6 +259,17 @@ namespace Unity.Entities
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
+		/// <summary>The value the reference points at, read through the native getter.</summary>
+		public unsafe T ValueRO
+		{
+			get
+			{
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueRO_Public_get_byref_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+			}
+		}
+
 		public unsafe bool IsValid
 		{
 			[CachedScanResults(RefRangeStart = 646743, RefRangeEnd = 646807, XrefRangeStart = 646743, XrefRangeEnd = 646807, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

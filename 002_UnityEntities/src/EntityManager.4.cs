@@ -225,4 +225,134 @@ public partial struct EntityManager
         }))));
         internal static nint Pointer;
     }
+
+    private sealed class MethodInfoStoreGeneric_AddChunkComponentData_Public_Boolean_Entity_0<T>
+    {
+        static MethodInfoStoreGeneric_AddChunkComponentData_Public_Boolean_Entity_0() => Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddChunkComponentData_Public_Boolean_Entity_0, Il2CppClassPointerStore<EntityManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
+        internal static nint Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_AddComponentData_Public_Boolean_Entity_T_0<T>
+    {
+        static MethodInfoStoreGeneric_AddComponentData_Public_Boolean_Entity_T_0() => Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddComponentData_Public_Boolean_Entity_T_0, Il2CppClassPointerStore<EntityManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
+        internal static nint Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_SetComponentData_Public_Void_Entity_T_0<T>
+    {
+        static MethodInfoStoreGeneric_SetComponentData_Public_Void_Entity_T_0() => Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SetComponentData_Public_Void_Entity_T_0, Il2CppClassPointerStore<EntityManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
+        internal static nint Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_SetChunkComponentData_Public_Void_ArchetypeChunk_T_0<T>
+    {
+        static MethodInfoStoreGeneric_SetChunkComponentData_Public_Void_ArchetypeChunk_T_0() => Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SetChunkComponentData_Public_Void_ArchetypeChunk_T_0, Il2CppClassPointerStore<EntityManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
+        internal static nint Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_SetSharedComponentManaged_Public_Void_Entity_T_0<T>
+    {
+        static MethodInfoStoreGeneric_SetSharedComponentManaged_Public_Void_Entity_T_0() => Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SetSharedComponentManaged_Public_Void_Entity_T_0, Il2CppClassPointerStore<EntityManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
+        internal static nint Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_SetSharedComponentManaged_Public_Void_ArchetypeChunk_T_0<T>
+    {
+        static MethodInfoStoreGeneric_SetSharedComponentManaged_Public_Void_ArchetypeChunk_T_0() => Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SetSharedComponentManaged_Public_Void_ArchetypeChunk_T_0, Il2CppClassPointerStore<EntityManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
+        internal static nint Pointer;
+    }
+
+    private sealed class MethodInfoStoreGeneric_GetAllUniqueSharedComponentsManaged_Public_Void_List_1_T_List_1_Int32_List_1_Int32_0<T>
+    {
+        static MethodInfoStoreGeneric_GetAllUniqueSharedComponentsManaged_Public_Void_List_1_T_List_1_Int32_List_1_Int32_0() => Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllUniqueSharedComponentsManaged_Public_Void_List_1_T_List_1_Int32_List_1_Int32_0, Il2CppClassPointerStore<EntityManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
+        internal static nint Pointer;
+    }
+
+    /// <summary>
+    /// The structural-change and component-value calls plain callers make, through the native methods (the generic ones
+    /// closed over T by the holders above): a struct T goes by address, a proxy by its native object.
+    /// </summary>
+    private unsafe nint Invoke(nint method, void** args)
+    {
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out nint exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result;
+    }
+
+    private static unsafe void* ArgOf<T>(ref T value) => typeof(T).IsValueType ? System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+
+    public unsafe void AddComponent(Entity entity, in ComponentTypeSet componentTypeSet)
+    {
+        void** args = stackalloc void*[2] { &entity, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(componentTypeSet)) };
+        Invoke(NativeMethodInfoPtr_AddComponent_Public_Void_Entity_byref_ComponentTypeSet_0, args);
+    }
+
+    public unsafe bool AddChunkComponentData<T>(Entity entity)
+    {
+        void** args = stackalloc void*[1] { &entity };
+        return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(MethodInfoStoreGeneric_AddChunkComponentData_Public_Boolean_Entity_0<T>.Pointer, args));
+    }
+
+    public unsafe bool AddComponentData<T>(Entity entity, T componentData)
+    {
+        void** args = stackalloc void*[2] { &entity, ArgOf(ref componentData) };
+        return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(MethodInfoStoreGeneric_AddComponentData_Public_Boolean_Entity_T_0<T>.Pointer, args));
+    }
+
+    public unsafe void SetComponentData<T>(Entity entity, T componentData)
+    {
+        void** args = stackalloc void*[2] { &entity, ArgOf(ref componentData) };
+        Invoke(MethodInfoStoreGeneric_SetComponentData_Public_Void_Entity_T_0<T>.Pointer, args);
+    }
+
+    public unsafe ArchetypeChunk GetChunk(Entity entity)
+    {
+        void** args = stackalloc void*[1] { &entity };
+        return *(ArchetypeChunk*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_GetChunk_Public_ArchetypeChunk_Entity_0, args));
+    }
+
+    public unsafe void SetChunkComponentData<T>(ArchetypeChunk chunk, T componentValue)
+    {
+        void** args = stackalloc void*[2] { &chunk, ArgOf(ref componentValue) };
+        Invoke(MethodInfoStoreGeneric_SetChunkComponentData_Public_Void_ArchetypeChunk_T_0<T>.Pointer, args);
+    }
+
+    public unsafe void SetSharedComponentManaged<T>(Entity entity, T componentData)
+    {
+        void** args = stackalloc void*[2] { &entity, ArgOf(ref componentData) };
+        Invoke(MethodInfoStoreGeneric_SetSharedComponentManaged_Public_Void_Entity_T_0<T>.Pointer, args);
+    }
+
+    public unsafe void SetSharedComponentManaged<T>(ArchetypeChunk chunk, T componentData)
+    {
+        void** args = stackalloc void*[2] { &chunk, ArgOf(ref componentData) };
+        Invoke(MethodInfoStoreGeneric_SetSharedComponentManaged_Public_Void_ArchetypeChunk_T_0<T>.Pointer, args);
+    }
+
+    public unsafe void GetAllUniqueSharedComponentsManaged<T>(Il2CppSystem.Collections.Generic.List<T> sharedComponentValues, Il2CppSystem.Collections.Generic.List<int> sharedComponentIndices, Il2CppSystem.Collections.Generic.List<int> sharedComponentVersions)
+    {
+        void** args = stackalloc void*[3] { (void*)IL2CPP.Il2CppObjectBaseToPtr(sharedComponentValues), (void*)IL2CPP.Il2CppObjectBaseToPtr(sharedComponentIndices), (void*)IL2CPP.Il2CppObjectBaseToPtr(sharedComponentVersions) };
+        Invoke(MethodInfoStoreGeneric_GetAllUniqueSharedComponentsManaged_Public_Void_List_1_T_List_1_Int32_List_1_Int32_0<T>.Pointer, args);
+    }
 }

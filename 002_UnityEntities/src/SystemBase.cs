@@ -32,6 +32,12 @@ namespace Unity.Entities
                 // stay local.
                 return *(Unity.Jobs.JobHandle*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
+            set
+            {
+                void** args = stackalloc void*[1] { &value };
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Dependency_Protected_set_Void_JobHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
         }
 
         /// <summary>

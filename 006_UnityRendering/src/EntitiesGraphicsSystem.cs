@@ -53,6 +53,11 @@ namespace Unity.Rendering
         private static readonly IntPtr NativeMethodInfoPtr_get_MaxBytesPerBatch_Public_Static_get_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_NewNativeListResized_Internal_Static_NativeList_1_T_Int32_Allocator_NativeArrayOptions_0;
         private static readonly IntPtr NativeMethodInfoPtr_RegisterMaterialPropertyType_Public_Static_Void_String_Int16_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_InstancingOn_Public_Static_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_EndBRGRenderJob_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterMeshes_Public_Boolean_BRGRenderMeshArray_ComponentTypeSet_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterRenderMesh_Public_Void_BRGRenderMeshArray_0;
+        private static readonly IntPtr NativeMethodInfoPtr_EndMeshAndMaterialRegistration_Public_JobHandle_0;
 
         /// <summary>
         /// Binds the native class first, then its field handles (declared in EntitiesGraphicsSystem.2.cs) and
@@ -127,7 +132,49 @@ namespace Unity.Rendering
             NativeMethodInfoPtr_get_MaxBytesPerBatch_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MaxBytesPerBatch", "System.Int32");
             NativeMethodInfoPtr_NewNativeListResized_Internal_Static_NativeList_1_T_Int32_Allocator_NativeArrayOptions_0 = IL2CPP.GetIl2CppMethod(klass, true, "NewNativeListResized", "NativeList<T>", "System.Int32", "Unity.Collections.Allocator", "Unity.Collections.NativeArrayOptions");
             NativeMethodInfoPtr_RegisterMaterialPropertyType_Public_Static_Void_String_Int16_0 = IL2CPP.GetIl2CppMethod(klass, true, "RegisterMaterialPropertyType", "System.Void", "System.String", "System.Int16");
+            NativeMethodInfoPtr_get_InstancingOn_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_InstancingOn", "System.Boolean");
+            NativeMethodInfoPtr_EndBRGRenderJob_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "EndBRGRenderJob", "System.Void");
+            NativeMethodInfoPtr_RegisterMeshes_Public_Boolean_BRGRenderMeshArray_ComponentTypeSet_0 = IL2CPP.GetIl2CppMethod(klass, false, "RegisterMeshes", "System.Boolean", "Unity.Rendering.BRGRenderMeshArray", "Unity.Entities.ComponentTypeSet");
+            NativeMethodInfoPtr_RegisterRenderMesh_Public_Void_BRGRenderMeshArray_0 = IL2CPP.GetIl2CppMethod(klass, false, "RegisterRenderMesh", "System.Void", "Unity.Rendering.BRGRenderMeshArray");
+            NativeMethodInfoPtr_EndMeshAndMaterialRegistration_Public_JobHandle_0 = IL2CPP.GetIl2CppMethod(klass, false, "EndMeshAndMaterialRegistration", "Unity.Jobs.JobHandle");
         }
+
+        /// <summary>
+        /// Whether the platform draws instanced; the registration system registers nothing without it.
+        /// </summary>
+        public static bool InstancingOn
+        {
+            get
+            {
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstancingOn_Public_Static_get_Boolean_0, IntPtr.Zero, null, out IntPtr il2cppException);
+                Il2CppException.RaiseExceptionIfNecessary(il2cppException); return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
+            }
+        }
+
+        private IntPtr InvokeNative(IntPtr method, void** args)
+        {
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr il2cppException);
+            Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+            return returnValue;
+        }
+
+        /// <summary>Waits for the render job that still reads the registered meshes and materials.</summary>
+        public void EndBRGRenderJob() => InvokeNative(NativeMethodInfoPtr_EndBRGRenderJob_Public_Void_0, null);
+
+        /// <summary>Registers the meshes of the array with the group; false where none could be.</summary>
+        public bool RegisterMeshes(BRGRenderMeshArray brgRenderMeshArray, ComponentTypeSet defaultTransformTypes)
+        {
+            void** args = stackalloc void*[2] { &brgRenderMeshArray, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(defaultTransformTypes)) };
+            return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeNative(NativeMethodInfoPtr_RegisterMeshes_Public_Boolean_BRGRenderMeshArray_ComponentTypeSet_0, args));
+        }
+
+        public void RegisterRenderMesh(BRGRenderMeshArray brgRenderMeshArray)
+        {
+            void** args = stackalloc void*[1] { &brgRenderMeshArray };
+            InvokeNative(NativeMethodInfoPtr_RegisterRenderMesh_Public_Void_BRGRenderMeshArray_0, args);
+        }
+
+        public Unity.Jobs.JobHandle EndMeshAndMaterialRegistration() => *(Unity.Jobs.JobHandle*)IL2CPP.il2cpp_object_unbox(InvokeNative(NativeMethodInfoPtr_EndMeshAndMaterialRegistration_Public_JobHandle_0, null));
 
         public static bool EntitiesGraphicsEnabled
         {

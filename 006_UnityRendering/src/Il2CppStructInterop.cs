@@ -87,6 +87,24 @@ namespace Unity.Rendering {
             NativeMethodInfoPtr_get_MaterialArrayIndex_Internal_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MaterialMeshInfo>.NativeClassPtr, 100664309);
             NativeMethodInfoPtr_set_MaterialArrayIndex_Internal_set_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MaterialMeshInfo>.NativeClassPtr, 100664310);
         }
+
+        public static unsafe MaterialMeshInfo FromRenderMeshArrayIndices(int materialIndexInRenderMeshArray, int meshIndexInRenderMeshArray, ushort submeshIndex = 0)
+        {
+            void** args = stackalloc void*[3] { &materialIndexInRenderMeshArray, &meshIndexInRenderMeshArray, &submeshIndex };
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromRenderMeshArrayIndices_Public_Static_MaterialMeshInfo_Int32_Int32_UInt16_0, System.IntPtr.Zero, args, out System.IntPtr exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(MaterialMeshInfo*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe UnityEngine.Rendering.BatchMaterialID MaterialID
+        {
+            get
+            {
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaterialID_Public_get_BatchMaterialID_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out System.IntPtr exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(UnityEngine.Rendering.BatchMaterialID*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
     }
 }
 

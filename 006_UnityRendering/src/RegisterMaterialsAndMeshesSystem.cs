@@ -17,9 +17,9 @@ namespace Unity.Rendering
 {
     public unsafe class RegisterMaterialsAndMeshesSystem : SystemBase
     {
-        List<RenderMeshArray> m_RenderMeshArrays;
-        List<int> m_SharedComponentIndices;
-        List<int> m_SharedComponentVersions;
+        Il2CppSystem.Collections.Generic.List<RenderMeshArray> m_RenderMeshArrays;
+        Il2CppSystem.Collections.Generic.List<int> m_SharedComponentIndices;
+        Il2CppSystem.Collections.Generic.List<int> m_SharedComponentVersions;
 
         // Store a list of meshes and materials registered with BatchRendererGroup, to make it easier to deregister them
         // when no longer used.
@@ -35,9 +35,9 @@ namespace Unity.Rendering
 
             const int capacity = 1;
 
-            m_RenderMeshArrays = new List<RenderMeshArray>(capacity);
-            m_SharedComponentIndices = new List<int>(capacity);
-            m_SharedComponentVersions = new List<int>(capacity);
+            m_RenderMeshArrays = new Il2CppSystem.Collections.Generic.List<RenderMeshArray>();
+            m_SharedComponentIndices = new Il2CppSystem.Collections.Generic.List<int>();
+            m_SharedComponentVersions = new Il2CppSystem.Collections.Generic.List<int>();
             m_BRGRenderMeshArrays = new NativeParallelHashMap<int, BRGRenderMeshArray>(capacity, Allocator.Persistent);
 
             m_RendererSystem = World.GetOrCreateSystemManaged<EntitiesGraphicsSystem>();
@@ -67,21 +67,21 @@ namespace Unity.Rendering
 
             foreach(var mat in unusedMaterials)
             {
-                m_RendererSystem.BatchRendererGroup.UnregisterMaterial(mat);
+                m_RendererSystem.m_BatchRendererGroup.UnregisterMaterial(mat);
             }
 
-            for (int m = 0; m < brgRenderArray.meshes.Length; ++m)
+            for (int m = 0; m < brgRenderArray.UniqueMeshes.Length; ++m)
             {
-                m_RendererSystem.BatchRendererGroup.UnregisterMesh(brgRenderArray.meshes[m]);
+                m_RendererSystem.m_BatchRendererGroup.UnregisterMesh(brgRenderArray.UniqueMeshes[m]);
             }
 
             brgRenderArray.Dispose();
         }
 
         void GetFilteredRenderMeshArrays(
-            in List<RenderMeshArray>    scratchRenderMeshArrays,
-            in List<int>                scratchSharedComponentIndices,
-            in List<int>                scratchSharedComponentVersions)
+            in Il2CppSystem.Collections.Generic.List<RenderMeshArray>    scratchRenderMeshArrays,
+            in Il2CppSystem.Collections.Generic.List<int>                scratchSharedComponentIndices,
+            in Il2CppSystem.Collections.Generic.List<int>                scratchSharedComponentVersions)
         {
             for (int i = scratchRenderMeshArrays.Count - 1; i >= 0; --i)
             {
@@ -128,7 +128,7 @@ namespace Unity.Rendering
 
                     if (!registered)
                     {
-                        var registerMaterialsResult = brgRenderMeshArray.RegisterMaterials(m_RendererSystem.BatchRendererGroup);
+                        var registerMaterialsResult = brgRenderMeshArray.RegisterMaterials(m_RendererSystem.m_BatchRendererGroup);
 
 #if DEVELOPMENT_BUILD || UNITY_EDITOR
                         if (registerMaterialsResult == RegisterMaterialsResult.SomeMaterialsFailedRegistering)
@@ -137,7 +137,7 @@ namespace Unity.Rendering
                         }
 #endif
 
-                        bool noRegisteredMaterials = brgRenderMeshArray.materialSettings.Length == 0;
+                        bool noRegisteredMaterials = brgRenderMeshArray.UniqueMaterials.Length == 0;
 
                         bool registerMeshesPassed = true;
 

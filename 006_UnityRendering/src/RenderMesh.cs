@@ -206,5 +206,15 @@ namespace Unity.Rendering
         /// Required and used by the Hybrid Renderer to get correct shading. 
         /// </summary>
         [FieldOffset(20)] public LightProbeUsage LightProbeUsage;
+
+        /// <summary>
+        /// What RenderMeshUtility.AddComponents reads besides the filter settings: whether motion is valid after a
+        /// scene load, the bounds the chunk starts with, and the one material and mesh of an entity made without a
+        /// RenderMeshArray.
+        /// </summary>
+        [FieldOffset(24)] public bool SceneMotionMask;
+        [FieldOffset(28)] public Unity.Mathematics.AABB LocalBounds;
+        [FieldOffset(56)] public Material Material;
+        [FieldOffset(64)] public Mesh Mesh;
     }
 }

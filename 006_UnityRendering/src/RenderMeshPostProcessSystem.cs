@@ -37,7 +37,7 @@ namespace Unity.Rendering
 
             public override int GetHashCode()
             {
-                int result = (int)math.hash(new uint4((uint)Mesh.Id, (uint)SubmeshInfo.Value, (uint)MaterialForSubmesh.Id, (uint)GetSequenceHashCode(ExtraMaterials)));
+                int result = (int)math.hash(new uint4((uint)Mesh.Id.instanceId, (uint)SubmeshInfo.m_Value, (uint)MaterialForSubmesh.Id.instanceId, (uint)GetSequenceHashCode(ExtraMaterials)));
                 return result;
             }
 
@@ -52,7 +52,7 @@ namespace Unity.Rendering
 
                     for (int i = 0; i < a.Length; i++)
                     {
-                        if (a[i].Material.Id != b[i].Material.Id)
+                        if (a[i].Material.Id.instanceId != b[i].Material.Id.instanceId)
                             return false;
                     }
 
@@ -74,7 +74,7 @@ namespace Unity.Rendering
                     return hashCode;
 
                 for (int i = 0; i < buffer.Length; i++)
-                    hashCode ^= (int)buffer[i].Material.Id;
+                    hashCode ^= buffer[i].Material.Id.instanceId;
 
                 return hashCode;
             }
@@ -99,6 +99,87 @@ namespace Unity.Rendering
         {
             AddRenderMeshArrayToChunk(ref state, m_BakedEntities);
             AddRenderMeshArrayToChunk(ref state, m_RenderMeshEntities);
+        }
+
+        /// <summary>
+        /// The queries and type handles the system works on: baked entities that carry extra materials in their
+        /// MaterialReferenceElement buffer, and the other entities with a RenderMeshUnmanaged.
+        /// </summary>
+        void OnCreateForCompiler(ref SystemState state)
+        {
+            m_BakedEntities = state.GetEntityQuery(ComponentType.ReadOnly<RenderMeshUnmanaged>(), ComponentType.ReadWrite<MaterialMeshInfo>(), ComponentType.ReadOnly<MeshRendererBakingUtility.MaterialReferenceElement>());
+            m_RenderMeshEntities = state.GetEntityQuery(ComponentType.ReadOnly<RenderMeshUnmanaged>(), ComponentType.ReadWrite<MaterialMeshInfo>(), ComponentType.Exclude<MeshRendererBakingUtility.MaterialReferenceElement>());
+            m_RenderMeshUnmanagedHandle = state.GetComponentTypeHandle<RenderMeshUnmanaged>(true);
+            m_MaterialMeshInfoHandle = state.GetComponentTypeHandle<MaterialMeshInfo>();
+            m_MaterialReferenceHandle = state.GetBufferTypeHandle<MeshRendererBakingUtility.MaterialReferenceElement>(true);
+        }
+
+        /// <summary>
+        /// Gives each chunk of the query one RenderMeshArray of the meshes and materials its entities use (slot 0
+        /// left to the default reference), and each entity the MaterialMeshInfo that indexes its own pair in it;
+        /// entities with the same mesh, submesh and materials share one entry.
+        /// </summary>
+        void AddRenderMeshArrayToChunk(ref SystemState state, EntityQuery query)
+        {
+            m_RenderMeshUnmanagedHandle.Update(ref state);
+            m_MaterialMeshInfoHandle.Update(ref state);
+            m_MaterialReferenceHandle.Update(ref state);
+
+            var chunks = query.ToArchetypeChunkArray(Allocator.Temp);
+            for (int c = 0; c < chunks.Length; c++)
+            {
+                var chunk = chunks[c];
+                var renderMeshes = chunk.GetNativeArray(ref m_RenderMeshUnmanagedHandle);
+                var materialMeshInfos = chunk.GetNativeArray(ref m_MaterialMeshInfoHandle);
+                var extraMaterials = chunk.GetBufferAccessor(ref m_MaterialReferenceHandle);
+
+                var meshes = new NativeList<UnityObjectRef<Mesh>>(chunk.Count + 1, Allocator.Temp);
+                var materials = new NativeList<UnityObjectRef<Material>>(chunk.Count + 1, Allocator.Temp);
+                var meshToIndex = new NativeHashMap<UnityObjectRef<Mesh>, int>(chunk.Count + 1, Allocator.Temp);
+                var materialToIndex = new NativeHashMap<UnityObjectRef<Material>, int>(chunk.Count + 1, Allocator.Temp);
+                meshes.Add(new UnityObjectRef<Mesh>());
+                materials.Add(new UnityObjectRef<Material>());
+                meshToIndex.TryAdd(meshes[0], 0);
+                materialToIndex.TryAdd(materials[0], 0);
+                var subMeshes = new Dictionary<SubMeshKey, MaterialMeshInfo>();
+
+                for (int i = 0; i < chunk.Count; i++)
+                {
+                    var renderMesh = renderMeshes[i];
+                    var key = new SubMeshKey
+                    {
+                        Mesh = renderMesh.mesh,
+                        SubmeshInfo = new SubMeshIndexInfo32((ushort)renderMesh.subMeshIndex),
+                        MaterialForSubmesh = renderMesh.material,
+                        ExtraMaterials = i < extraMaterials.Length ? extraMaterials[i] : new DynamicBuffer<MeshRendererBakingUtility.MaterialReferenceElement>(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DynamicBuffer<MeshRendererBakingUtility.MaterialReferenceElement>>.NativeClassPtr)),
+                    };
+
+                    if (!subMeshes.TryGetValue(key, out var materialMeshInfo))
+                    {
+                        int meshIndex = GetUniqueIndex(meshes, meshToIndex, key.Mesh);
+                        int materialIndex = GetUniqueIndex(materials, materialToIndex, key.MaterialForSubmesh);
+                        for (int m = 0; m < key.ExtraMaterials.Length; m++)
+                            GetUniqueIndex(materials, materialToIndex, key.ExtraMaterials[m].Material);
+                        materialMeshInfo = MaterialMeshInfo.FromRenderMeshArrayIndices(materialIndex, meshIndex, (ushort)renderMesh.subMeshIndex);
+                        subMeshes.Add(key, materialMeshInfo);
+                    }
+                    materialMeshInfos[i] = materialMeshInfo;
+                }
+
+                var materialArray = new Material[materials.Length];
+                for (int m = 0; m < materialArray.Length; m++)
+                    materialArray[m] = materials[m].Value;
+                var meshArray = new Mesh[meshes.Length];
+                for (int m = 0; m < meshArray.Length; m++)
+                    meshArray[m] = meshes[m].Value;
+                state.EntityManager.SetSharedComponentManaged(chunk, new RenderMeshArray(materialArray, meshArray));
+
+                meshes.Dispose();
+                materials.Dispose();
+                meshToIndex.Dispose();
+                materialToIndex.Dispose();
+            }
+            chunks.Dispose();
         }
 
         static unsafe int GetUniqueIndex<T>(NativeList<UnityObjectRef<T>> uniqueElems, NativeHashMap<UnityObjectRef<T>, int> elemToIndexMap, UnityObjectRef<T> elem) where T : UnityEngine.Object

@@ -128,7 +128,7 @@ namespace Unity.Rendering
             {
                 flags |= EntitiesGraphicsComponentFlags.InMotionPass; // This renderer contains a MotionVector pass
             }
-            else if (desc.FilterSettings.SupportsMotion)
+            else if (desc.FilterSettings.IsInMotionPass)
             {
                 flags |= EntitiesGraphicsComponentFlags.InMotionPass; // This renderer contains a MotionVector pass
             }
@@ -195,7 +195,7 @@ namespace Unity.Rendering
             MaterialMeshInfo materialMeshInfo)
         {
             EntitiesGraphicsComponentFlags flags = EntitiesGraphicsComponentFlags.UseRenderMeshArray;
-            AppendMotionAndProbeFlags(ref flags, in desc, renderMeshArray.GetSubMesh(materialMeshInfo).SupportsMotion);
+            AppendMotionAndProbeFlags(ref flags, in desc, desc.FilterSettings.IsInMotionPass);
             AppendPerVertexMotionPassFlag(ref flags, renderMeshArray.GetMaterialMeshArray(materialMeshInfo.MaterialID));
             AppendDepthSortedFlag(ref flags, renderMeshArray.GetMaterialMeshArray(materialMeshInfo.MaterialID));
 
@@ -208,13 +208,13 @@ namespace Unity.Rendering
             var types = ComputeComponentTypes(flags);
             entityManager.AddComponent(entity, types);
 
-            if (!renderMeshArray.GetSubMesh(materialMeshInfo).FilterSettings.IsDepthSorted())
+            if (!HasFlagFast(flags, EntitiesGraphicsComponentFlags.DepthSorted))
                 entityManager.AddChunkComponentData<ChunkWorldRenderBounds>(entity);
 
             entityManager.SetComponentData(entity, renderMeshArray.GetRenderFilterSettings(materialMeshInfo));
             entityManager.SetSharedComponentManaged(entity, renderMeshArray);
             entityManager.SetComponentData(entity, materialMeshInfo);
-            entityManager.SetChunkComponentData(entity, new ChunkWorldRenderBounds { Value = desc.LocalBounds });
+            entityManager.SetChunkComponentData(entityManager.GetChunk(entity), new ChunkWorldRenderBounds { Value = desc.LocalBounds });
         }
 
         /// <summary>
@@ -235,7 +235,7 @@ namespace Unity.Rendering
 
             Material[] materials = new Material[1];
             materials[0] = desc.Material;
-            AppendMotionAndProbeFlags(ref flags, in desc, desc.FilterSettings.SupportsMotion);
+            AppendMotionAndProbeFlags(ref flags, in desc, desc.FilterSettings.IsInMotionPass);
             AppendPerVertexMotionPassFlag(ref flags, materials);
             AppendDepthSortedFlag(ref flags, materials);
 
@@ -250,9 +250,9 @@ namespace Unity.Rendering
             if (!HasFlagFast(flags, EntitiesGraphicsComponentFlags.DepthSorted))
                 entityManager.AddChunkComponentData<ChunkWorldRenderBounds>(entity);
 
-            entityManager.SetSharedComponentManaged(entity, new RenderMeshArray(materials, new[] { desc.Mesh }, materialMeshInfo.Flip));
+            entityManager.SetSharedComponentManaged(entity, new RenderMeshArray(materials, new[] { desc.Mesh }));
             entityManager.SetComponentData(entity, materialMeshInfo);
-            entityManager.SetChunkComponentData(entity, new ChunkWorldRenderBounds { Value = desc.LocalBounds });
+            entityManager.SetChunkComponentData(entityManager.GetChunk(entity), new ChunkWorldRenderBounds { Value = desc.LocalBounds });
         }
 
         internal static StaticLightingMode StaticLightingModeFromRendererLightmapIndex(int lightmapIndex)

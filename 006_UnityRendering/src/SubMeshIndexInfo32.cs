@@ -74,6 +74,14 @@ public struct SubMeshIndexInfo32
     /// </summary>
     [FieldOffset(0)]
     public uint m_Value;
+
+    public unsafe SubMeshIndexInfo32(ushort subMesh)
+    {
+        this = default;
+        void** args = stackalloc void*[1] { &subMesh };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UInt16_0, (IntPtr)Unsafe.AsPointer(ref this), args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
     
     #pragma warning restore CS0169
 }

@@ -37,6 +37,18 @@ namespace Unity.Collections
 
         public bool TryAdd(TKey key, TValue item) => m_Data->TryAdd(key, item, false);
 
+        /// <summary>The value stored for key; a key the map doesn't hold throws, as a dictionary does.</summary>
+        public TValue this[TKey key]
+        {
+            get
+            {
+                int entry = m_Data->Find(key);
+                if (entry < 0)
+                    throw new ArgumentException("Key: " + key + " is not present in the NativeHashMap.");
+                return m_Data->ValueAt<TValue>(entry);
+            }
+        }
+
         public void Dispose()
         {
             UnsafeParallelHashMapData.Destroy(m_Data);

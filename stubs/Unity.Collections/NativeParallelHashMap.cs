@@ -47,6 +47,23 @@ namespace Unity.Collections
 
         public void Dispose() => Data->Dispose();
 
+        /// <summary>No job runs here, so the map is freed at once and the given handle passes on.</summary>
+        public Unity.Jobs.JobHandle Dispose(Unity.Jobs.JobHandle inputDeps)
+        {
+            Dispose();
+            return inputDeps;
+        }
+
+        /// <summary>The entries in the order they were added.</summary>
+        public System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> GetEnumerator()
+        {
+            UnsafeParallelHashMapData* data = Data->m_Buffer;
+            var entries = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<TKey, TValue>>();
+            for (int i = 0; data != null && i < data->allocatedIndexLength; i++)
+                entries.Add(new System.Collections.Generic.KeyValuePair<TKey, TValue>(Elements<TKey>.Read(data->keys + (long)i * Elements<TKey>.Size), data->ValueAt<TValue>(i)));
+            return entries.GetEnumerator();
+        }
+
         /// <summary>Proxy of the boxed writer that jobs add through.</summary>
         public class ParallelWriter : Il2CppSystem.ValueType
         {

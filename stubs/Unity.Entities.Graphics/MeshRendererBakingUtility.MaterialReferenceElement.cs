@@ -1,6 +1,6 @@
 // Stand-in for Unity.Rendering.MeshRendererBakingUtility.MaterialReferenceElement (Unity.Entities.Graphics, part 006):
-// the native buffer element struct, bound as a nested type; buffer handles and accessors name it, and no member of
-// it is read here.
+// the native buffer element struct, bound as a nested type; buffer handles and accessors name it, and the render mesh
+// post-process system reads the extra material each element refers to.
 using Il2CppInterop.Runtime;
 
 namespace Unity.Rendering
@@ -9,6 +9,8 @@ namespace Unity.Rendering
     {
         public struct MaterialReferenceElement
         {
+            public Unity.Entities.UnityObjectRef<UnityEngine.Material> Material;
+
             static MaterialReferenceElement()
             {
                 Il2CppClassPointerStore<MaterialReferenceElement>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MeshRendererBakingUtility>.NativeClassPtr, "MaterialReferenceElement");

@@ -29,6 +29,25 @@ namespace Unity.Entities
             return ((System.Collections.Generic.IEnumerable<T>)items).GetEnumerator();
         }
 
+        private byte* Header => *(byte**)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Buffer));
+
+        /// <summary>Whether the buffer stands for an entity's buffer (a default one has no header).</summary>
+        public bool IsCreated => Header != null;
+
+        public int Length => Header == null ? 0 : *(int*)(Header + sizeof(IntPtr));
+
+        public T this[int index]
+        {
+            get
+            {
+                byte* header = Header;
+                if ((uint)index >= (uint)Length)
+                    throw new IndexOutOfRangeException("Index " + index + " is out of range in DynamicBuffer of '" + Length + "' Length.");
+                byte* data = *(byte**)header != null ? *(byte**)header : header + sizeof(IntPtr) + 2 * sizeof(int);
+                return System.Runtime.CompilerServices.Unsafe.Read<T>(data + index * System.Runtime.CompilerServices.Unsafe.SizeOf<T>());
+            }
+        }
+
         public DynamicBuffer(IntPtr pointer)
             : base(pointer)
         {

@@ -7,6 +7,8 @@ namespace Unity.Entities
     [StructLayout(LayoutKind.Sequential)]
     public unsafe partial struct UntypedUnityObjectRef
     {
+        public int instanceId;
+
         static UntypedUnityObjectRef()
         {
             Il2CppClassPointerStore<UntypedUnityObjectRef>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "UntypedUnityObjectRef");

@@ -39,6 +39,12 @@ namespace UnityEngine
 
         public bool HasFloat(string name) => m_Values.TryGetValue(Shader.PropertyToID(name), out object v) && v is float;
 
+        public float GetFloat(int nameID) => m_Values.TryGetValue(nameID, out object v) && v is float f ? f : 0f;
+
+        /// <summary>A tag of the material's shader; shaders are not loaded here, so no shader has tags and the
+        /// answer is the empty string, as for a shader without that tag.</summary>
+        public string GetTag(string tag, bool searchFallbacks) => "";
+
         public void SetFloat(string name, float value) => SetFloat(Shader.PropertyToID(name), value);
 
         public void SetFloat(int nameID, float value) => m_Values[nameID] = value;

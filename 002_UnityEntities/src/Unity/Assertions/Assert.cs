@@ -89,6 +89,16 @@ public abstract unsafe class Assert : Il2CppSystem.Object
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
+    public static void IsTrue(bool condition, string message)
+    {
+        var __args = stackalloc System.IntPtr[2];
+        __args[0] = (System.IntPtr)(&condition);
+        __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message);
+        System.IntPtr __exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTrue_Public_Static_Void_Boolean_String_0, System.IntPtr.Zero, (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     public static void AreEqual(int expected, int actual)
     {
@@ -97,6 +107,34 @@ public abstract unsafe class Assert : Il2CppSystem.Object
         __args[1] = (System.IntPtr)(&actual);
         System.IntPtr __exception;
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AreEqual_Public_Static_Void_Int32_Int32_0, System.IntPtr.Zero, (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public static void IsTrue(bool condition)
+    {
+        var __args = stackalloc System.IntPtr[1];
+        __args[0] = (System.IntPtr)(&condition);
+        System.IntPtr __exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTrue_Public_Static_Void_Boolean_0, System.IntPtr.Zero, (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public static void IsFalse(bool condition)
+    {
+        var __args = stackalloc System.IntPtr[1];
+        __args[0] = (System.IntPtr)(&condition);
+        System.IntPtr __exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFalse_Public_Static_Void_Boolean_0, System.IntPtr.Zero, (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public static void IsFalse(bool condition, string message)
+    {
+        var __args = stackalloc System.IntPtr[2];
+        __args[0] = (System.IntPtr)(&condition);
+        __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message);
+        System.IntPtr __exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFalse_Public_Static_Void_Boolean_String_0, System.IntPtr.Zero, (void**)__args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 

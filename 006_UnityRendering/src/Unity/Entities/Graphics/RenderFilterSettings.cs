@@ -88,6 +88,16 @@ public struct RenderFilterSettings
 		}
 	}
 
+	public unsafe bool IsInMotionPass
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInMotionPass_Public_get_Boolean_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
 	/// <summary>
 	/// Both arguments are raw pointers passed straight into the native argument array, so they must
 	/// point to valid native struct data.
