@@ -26,6 +26,8 @@ public partial class PoolFloat : MonoBehaviour
     public float pushRampUpSpeed = 8f;
     public float pushDecaySpeed = 5f;
     public float pushForceScale = 1f;
+    // A floater assigned to a player can't be picked up to carry; a drop clears it.
+    public bool isAssignedToPlayer;
 
     public ParticleSystem waterParticles;
     public float splashVelocityThreshold = 3f;

@@ -22,6 +22,9 @@ namespace Mirror
 
         public static NetworkIdentity localPlayer { get; internal set; }
 
+        /// <summary>The objects this client sees: the host's client sees the server's spawned objects.</summary>
+        public static Dictionary<uint, NetworkIdentity> spawned => NetworkServer.spawned;
+
         /// <summary>Connects to the server of this process: the server gets connection 0 for it, and the objects already spawned start on it.</summary>
         internal static void ConnectHost()
         {

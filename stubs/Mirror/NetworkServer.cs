@@ -15,7 +15,7 @@ namespace Mirror
         private static uint nextNetworkId = 1;
         private static readonly Dictionary<Type, Delegate> handlers = new Dictionary<Type, Delegate>();
 
-        internal static readonly Dictionary<uint, NetworkIdentity> spawned = new Dictionary<uint, NetworkIdentity>();
+        public static readonly Dictionary<uint, NetworkIdentity> spawned = new Dictionary<uint, NetworkIdentity>();
 
         public static bool active { get; private set; }
 

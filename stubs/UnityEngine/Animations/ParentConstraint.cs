@@ -15,6 +15,12 @@ namespace UnityEngine.Animations
 
 		public int sourceCount => sources.Count;
 
+		public int AddSource(ConstraintSource source)
+		{
+			sources.Add(source.sourceTransform);
+			return sources.Count - 1;
+		}
+
 		public void RemoveSource(int index) => sources.RemoveAt(index);
 	}
 }

@@ -625,6 +625,8 @@ public class PoolroomsActivationPlatform : NetworkBehaviour
 
 	private static readonly nint NativeMethodInfoPtr_get_PuzzleComplete_Public_get_Boolean_0;
 
+	private static readonly nint NativeMethodInfoPtr_get_IsCorrectPlatform_Public_get_Boolean_0;
+
 	private static readonly nint NativeMethodInfoPtr_get_PlatformColor_Public_get_Color_0;
 
 	private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
@@ -1280,6 +1282,22 @@ public class PoolroomsActivationPlatform : NetworkBehaviour
 	}
 
 	/// <summary>
+	/// Native getter for whether this platform is one of the puzzle's correct ones; bound by name.
+	/// </summary>
+	public unsafe bool IsCorrectPlatform
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = default(nint);
+			void** intPtr = null;
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCorrectPlatform_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
+		}
+	}
+
+	/// <summary>
 	/// Color comes back boxed and is copied out by value.
 	/// </summary>
 	public unsafe Color PlatformColor
@@ -1338,6 +1356,7 @@ public class PoolroomsActivationPlatform : NetworkBehaviour
 		NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PoolroomsActivationPlatform>.NativeClassPtr, 100683314);
 		NativeMethodInfoPtr_get_PuzzleComplete_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PoolroomsActivationPlatform>.NativeClassPtr, 100683315);
 		NativeMethodInfoPtr_get_PlatformColor_Public_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PoolroomsActivationPlatform>.NativeClassPtr, 100683316);
+		NativeMethodInfoPtr_get_IsCorrectPlatform_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PoolroomsActivationPlatform>.NativeClassPtr, false, "get_IsCorrectPlatform", "System.Boolean");
 		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PoolroomsActivationPlatform>.NativeClassPtr, 100683317);
 		NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PoolroomsActivationPlatform>.NativeClassPtr, 100683318);
 		NativeMethodInfoPtr_ApplyColor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PoolroomsActivationPlatform>.NativeClassPtr, 100683319);

@@ -236,6 +236,89 @@ namespace BELSAVEL.SYSTEMS.POOLROOMS
             }
         }
 
+        private void OnCarrierChanged(uint oldCarrier, uint newCarrier)
+        {
+            ApplyCarryState(newCarrier);
+        }
+
+        private static NetworkIdentity ResolveIdentity(uint netId)
+        {
+            if (netId == 0)
+            {
+                return null;
+            }
+
+            if (NetworkServer.active && NetworkServer.spawned.TryGetValue(netId, out var identity))
+            {
+                return identity;
+            }
+
+            return NetworkClient.spawned.TryGetValue(netId, out identity) ? identity : null;
+        }
+
+        /// <summary>
+        /// A carried floater follows its carrier through the parent constraint, with physics, network
+        /// transform and colliders off; netId 0 (or a carrier no longer spawned) frees it again.
+        /// </summary>
+        private void ApplyCarryState(uint carrierNetId)
+        {
+            var carrier = ResolveIdentity(carrierNetId);
+            var carried = carrier != null;
+
+            DetachConstraint();
+            if (carried && parentConstraint != null)
+            {
+                parentConstraint.AddSource(new ConstraintSource { sourceTransform = carrier.transform, weight = 1f });
+                parentConstraint.constraintActive = true;
+            }
+
+            if (m_Rb != null)
+            {
+                m_Rb.isKinematic = carried;
+            }
+
+            if (m_NetTransform != null)
+            {
+                m_NetTransform.enabled = !carried;
+            }
+
+            foreach (var col in m_Colliders)
+            {
+                col.enabled = !carried;
+            }
+
+            if (carried && carrier == NetworkClient.localPlayer)
+            {
+                LocalCarried = this;
+            }
+            else if (LocalCarried == this)
+            {
+                LocalCarried = null;
+            }
+        }
+
+        /// <summary>
+        /// The drop action is enabled only while the local player carries this floater.
+        /// </summary>
+        private void UpdateDropInput(bool isLocalCarrier, uint carrierNetId)
+        {
+            if (dropAction == null || dropAction.action == null || isLocalCarrier == m_DropActionEnabled)
+            {
+                return;
+            }
+
+            if (isLocalCarrier)
+            {
+                dropAction.action.Enable();
+            }
+            else
+            {
+                dropAction.action.Disable();
+            }
+
+            m_DropActionEnabled = isLocalCarrier;
+        }
+
         private void OnDrawGizmosSelected()
         {
             Gizmos.color = Color.cyan;

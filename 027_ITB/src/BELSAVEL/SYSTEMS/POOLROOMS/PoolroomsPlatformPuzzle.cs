@@ -82,6 +82,11 @@ public partial class PoolroomsPlatformPuzzle : NetworkBehaviour
 
 	private void Update()
 	{
+		// The server completes the puzzle once enough platforms are active; the hook runs on every side.
+		if (!m_Completed && CheckAllCorrectPlatformsActive())
+		{
+			m_Completed = true;
+		}
 		if (waterObject != null && m_WaterHeight < targetWaterHeight)
 		{
 			// MoveTowards never overshoots, so the height stops exactly at targetWaterHeight and
@@ -92,6 +97,19 @@ public partial class PoolroomsPlatformPuzzle : NetworkBehaviour
 			position.y = m_WaterHeight;
 			waterObject.transform.position = position;
 		}
+	}
+
+	private void OnPlatformsCompleted(bool oldValue, bool newValue)
+	{
+		if (oldValue || !newValue)
+		{
+			return;
+		}
+		if (puzzleCompletedSfx != null)
+		{
+			AudioSource.PlayClipAtPoint(puzzleCompletedSfx, base.transform.position);
+		}
+		onPuzzleComplete?.Invoke();
 	}
 
 	private bool CheckAllCorrectPlatformsActive()
@@ -109,7 +127,7 @@ public partial class PoolroomsPlatformPuzzle : NetworkBehaviour
 		PoolroomsActivationPlatform[] array = platforms;
 		foreach (PoolroomsActivationPlatform poolroomsActivationPlatform in array)
 		{
-			if (poolroomsActivationPlatform != null && poolroomsActivationPlatform.IsActivated)
+			if (poolroomsActivationPlatform != null && poolroomsActivationPlatform.IsActive)
 			{
 				num++;
 			}
@@ -126,7 +144,7 @@ public partial class PoolroomsPlatformPuzzle : NetworkBehaviour
 		int num = 0;
 		foreach (PoolroomsActivationPlatform poolroomsActivationPlatform in array)
 		{
-			if (!(poolroomsActivationPlatform == null) && poolroomsActivationPlatform.IsActivated)
+			if (!(poolroomsActivationPlatform == null) && poolroomsActivationPlatform.IsActive)
 			{
 				num++;
 			}
