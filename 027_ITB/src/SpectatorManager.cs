@@ -194,7 +194,7 @@ public class SpectatorManager : MonoBehaviour
         {
             // A dead target is skipped automatically each frame while spectating, so the view
             // never stays on a dead player.
-            if (m_ActivePlayer.IsDead.AsBool())
+            if (m_ActivePlayer.IsDead)
             {
                 SelectNextPlayer();
             }
@@ -223,7 +223,7 @@ public class SpectatorManager : MonoBehaviour
             return;
         }
 
-        Vector3 rotateAround = m_ActivePlayer.SpectatorLookAt.position;
+        Vector3 rotateAround = m_ActivePlayer.centerBodyPoint.position;
         // Orbit direction from yaw (angleX) and pitch (angleY); the same Euler rotation is applied
         // again at line 244, so localPos is built in unrotated space and turned into world space
         // there.
@@ -236,7 +236,7 @@ public class SpectatorManager : MonoBehaviour
         {
             Vector3 localCheckPos = spectatorOffsetCenter + localPos;
             
-            Vector3 dirToPlayer = m_ActivePlayer.SpectatorLookAt.position - localCheckPos;
+            Vector3 dirToPlayer = m_ActivePlayer.centerBodyPoint.position - localCheckPos;
             
             float distance = dirToPlayer.magnitude;
             Vector3 unitDirection = dirToPlayer.normalized;
@@ -280,9 +280,9 @@ public class SpectatorManager : MonoBehaviour
 
             m_OnExitCallback = onExitCallback;
             
-            if (GameManager.Singleton != null)
+            if (PauseManager.Singleton != null)
             {
-                GameManager.Singleton.gamePauseEvent.Register(OnGamePause);
+                PauseManager.Singleton.onGamePaused += OnGamePause;
             }
             
             // Remember whether room cameras were on, so exiting turns them back on only in that
@@ -327,9 +327,9 @@ public class SpectatorManager : MonoBehaviour
 
             m_OnExitCallback = null;
             
-            if (GameManager.Singleton != null)
+            if (PauseManager.Singleton != null)
             {
-                GameManager.Singleton.gamePauseEvent.UnRegister(OnGamePause);
+                PauseManager.Singleton.onGamePaused -= OnGamePause;
             }
             
             if (m_RoomCameraWasActive)
@@ -481,8 +481,8 @@ public class SpectatorManager : MonoBehaviour
     bool IsValidTarget(PlayerController p)
     {
         return p != null && p.netIdentity != null &&
-               p != PlayerController.SelfPlayer &&
-               p.CharacterModel != null && p.CharacterModel.IsActive();
+               p != PlayerController.main &&
+               p.CharacterModel != null && p.CharacterModel.activeInHierarchy;
     }
 
     void UpdatePlayerList(NetworkIdentity player)
@@ -524,7 +524,7 @@ public class SpectatorManager : MonoBehaviour
         // While spectating, the current target is kept only if its model is still active and it
         // still passes IsValidTarget; otherwise the target is cleared, which makes LateUpdate
         // start the exit.
-        if (!IsSpectating || m_ActivePlayer != null && m_ActivePlayer.CharacterModel.IsActive())
+        if (!IsSpectating || m_ActivePlayer != null && m_ActivePlayer.CharacterModel.activeInHierarchy)
         {
             if (m_ActivePlayer == null || IsValidTarget(m_ActivePlayer))
             {
@@ -566,7 +566,7 @@ public class SpectatorManager : MonoBehaviour
 
         Action exitCallback = m_OnExitCallback;
         
-        GameManager.Singleton.gamePauseEvent.UnRegister(OnGamePause);
+        PauseManager.Singleton.onGamePaused -= OnGamePause;
         
         if (m_RoomCameraWasActive)
         {
