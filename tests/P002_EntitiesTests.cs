@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Il2CppInterop.Runtime;
 using Unity.Entities;
 using Xunit;
@@ -37,6 +38,39 @@ namespace Tests
             foreach (Entity e in buffer)
                 seen.Add(e.Index * 10 + e.Version);
             Assert.Equal(new[] { 41, 72 }, seen);
+        }
+
+        static ComponentType Type(int index) => new ComponentType { TypeIndex = new TypeIndex { Value = index } };
+
+        [Fact]
+        public void QueryBuilderClosesEachDescriptionWithItsTypesAndOptions()
+        {
+            var builder = new EntityQueryBuilder(Unity.Collections.Allocator.Persistent)
+                .AddAll(Type(3)).AddAll(Type(4)).AddAny(Type(5)).AddNone(Type(6)).WithOptions((EntityQueryOptions)2)
+                .AddAdditionalQuery().AddAll(Type(7));
+            var data = (EntityQueryBuilder.BuilderData*)builder._builderDataPtr;
+            Assert.Equal(1, data->_indexData.Length);
+            EntityQueryBuilder.QueryTypes first = data->_indexData[0];
+            Assert.Equal((2, 1, 1, 0), (first.All.Count, first.Any.Count, first.None.Count, first.Present.Count));
+            Assert.Equal((EntityQueryOptions)2, first.Options);
+            Assert.Equal(new[] { 3, 4, 5, 6 }, new[] { data->_typeData[0], data->_typeData[1], data->_typeData[2], data->_typeData[3] }.Select(t => t.TypeIndex.Value));
+            Assert.Equal(EntityQueryOptions.Default, data->_pendingOptions);
+            Assert.Equal(7, data->_all[0].TypeIndex.Value);
+            builder.Dispose();
+            Assert.True(builder._builderDataPtr == null);
+        }
+
+        [Fact]
+        public void ArchetypeSanityCheckCountsChunksThroughItsJobs()
+        {
+            var chunks = stackalloc ChunkIndex[2] { new ChunkIndex { Value = 1 }, new ChunkIndex { Value = 2 } };
+            var archetype = new Archetype { Chunks = new ArchetypeChunkData { p = chunks, Capacity = 2, Count = 2 }, ChunkCapacity = 8 };
+            Assert.True(DebuggerDataAccess.SanityCheckArchetype(&archetype));
+            archetype.EntityCount = 5;
+            Assert.False(DebuggerDataAccess.SanityCheckArchetype(&archetype));
+            archetype.EntityCount = 0;
+            archetype.Chunks.Capacity = 3;
+            Assert.False(DebuggerDataAccess.SanityCheckArchetype(&archetype));
         }
     }
 }

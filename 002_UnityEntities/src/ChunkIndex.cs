@@ -75,6 +75,18 @@ public struct ChunkIndex
     }
   }
 
+  /// <summary>The number of entities in the chunk, through the native getter.</summary>
+  internal unsafe int Count
+  {
+    get
+    {
+      IntPtr exc = new IntPtr();
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ChunkIndex.NativeMethodInfoPtr_get_Count_Internal_get_Int32_0, (IntPtr) System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**) null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
+      return *(int*) IL2CPP.il2cpp_object_unbox(num);
+    }
+  }
+
   /// <summary>
   /// Order matters: the class pointer must be set and the class initialised before any field or
   /// method lookup, since every lookup takes that pointer.

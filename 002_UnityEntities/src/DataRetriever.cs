@@ -63,7 +63,7 @@ namespace Unity.Entities
             };
             // Depends on the memset handle so the counting job only starts after every slot has
             // been zeroed.
-            var entityCountJobHandle = entityCountJob.Schedule(entityCountJob.Chunks.Length, 64, memsetJobHandle);
+            var entityCountJobHandle = entityCountJob.Schedule(entityCountJob.Chunks.Count, 64, memsetJobHandle);
 
             // Both summing loops run on the main thread while the jobs are still in flight.
             var count = 0;
@@ -74,8 +74,8 @@ namespace Unity.Entities
             for (var i = 0; i < archetype->Chunks.Count; ++i)
             {
                 var cCount = archetype->Chunks[i].Count;
-                var capacity = archetype->Chunks[i].Capacity;
-                var chunkCapacity = archetype->Chunks[i].m_Chunk->Capacity;
+                var capacity = archetype->ChunkCapacity;
+                var chunkCapacity = archetype->ChunkCapacity;
                 if (cCount > capacity || cCount > chunkCapacity || capacity != chunkCapacity)
                 {
                     counts.Dispose();
@@ -120,7 +120,7 @@ namespace Unity.Entities
             {
                 var result = new Il2CppStructArray<ArchetypeChunk>(m_ChunkData.Count);
                 for (var i = 0; i < m_ChunkData.Count; ++i)
-                    result[i] = m_ChunkData[i];
+                    result[i] = new ArchetypeChunk { m_Chunk = m_ChunkData[i] };
                 return result;
             }
         }

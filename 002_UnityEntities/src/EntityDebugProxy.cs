@@ -42,7 +42,7 @@ namespace Unity.Entities
         /// The archetype containing the entity
         /// </summary>
         /// <returns>An archetype.</returns>
-        public EntityArchetype Archetype => Chunk.m_Chunk->Archetype->ToArchetype();
+        public EntityArchetype Archetype => Chunk.Archetype;
 
         /// <summary>
         /// The chunk containing the entity.
@@ -50,7 +50,7 @@ namespace Unity.Entities
         /// <returns>A chunk.</returns>
         public ArchetypeChunk Chunk => _World != null ?
             _World.EntityManager.GetChunk(_Entity) :
-            World.EntitiesForDebuggerOnly.EntityComponentStore->GetChunk(_Entity);
+            World.EntitiesForDebuggerOnly.GetChunk(_Entity);
 
         /// <summary>
         /// The world containing this

@@ -46,6 +46,28 @@ public partial struct EntityManager
         return *(EntityManager*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
+    /// <summary>
+    /// The manager's data access (component store, managed store, queries), through the native method; the pointer
+    /// comes back as the call's result.
+    /// </summary>
+    internal unsafe EntityDataAccess* GetCheckedEntityDataAccess()
+    {
+        IntPtr intPtr = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EntityManager.NativeMethodInfoPtr_GetCheckedEntityDataAccess_Internal_ptr_EntityDataAccess_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return (EntityDataAccess*)result;
+    }
+
+    /// <summary>A query over what the builder describes, through the native method (the builder goes by address).</summary>
+    public unsafe EntityQuery CreateEntityQuery(ref EntityQueryBuilder builder)
+    {
+        void** args = stackalloc void*[1] { System.Runtime.CompilerServices.Unsafe.AsPointer(ref builder) };
+        IntPtr intPtr = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EntityManager.NativeMethodInfoPtr_CreateEntityQuery_Public_EntityQuery_byref_EntityQueryBuilder_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return *(EntityQuery*)(void*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     public Entity CreateEntity(params ComponentType[] types)
     {
         // The managed params array is converted to the native struct array that the native

@@ -174,6 +174,28 @@ namespace Unity.Entities
         }
 
         /// <summary>
+        /// Applies the given component type as an optional query filter constraint.
+        /// </summary>
+        public EntityQueryBuilder AddAny(ComponentType componentType)
+        {
+            CheckBuilderPtr();
+            Assert.IsFalse(Data->_isFinalized != 0);
+            Data->_any.Add(componentType);
+            return this;
+        }
+
+        /// <summary>
+        /// Applies the given component type as an excluded query filter constraint.
+        /// </summary>
+        public EntityQueryBuilder AddNone(ComponentType componentType)
+        {
+            CheckBuilderPtr();
+            Assert.IsFalse(Data->_isFinalized != 0);
+            Data->_none.Add(componentType);
+            return this;
+        }
+
+        /// <summary>
         /// Applies the component types represented by T as query filter constraints.
         /// </summary>
         /// <typeparam name="T"></typeparam>
@@ -441,6 +463,22 @@ namespace Unity.Entities
             return this;
         }
 
+        internal unsafe EntityQueryBuilder WithAbsent(ComponentType* requiredComponents, int count)
+        {
+            CheckBuilderPtr();
+            Assert.IsFalse(Data->_isFinalized != 0);
+            for (var i = 0; i < count; i++) Data->_absent.Add(requiredComponents[i]);
+            return this;
+        }
+
+        internal unsafe EntityQueryBuilder WithPresent(ComponentType* requiredComponents, int count)
+        {
+            CheckBuilderPtr();
+            Assert.IsFalse(Data->_isFinalized != 0);
+            for (var i = 0; i < count; i++) Data->_present.Add(requiredComponents[i]);
+            return this;
+        }
+
         /// <summary>
         /// Applies the component types represented by T as query filter constraints.
         /// </summary>
@@ -662,7 +700,7 @@ namespace Unity.Entities
         public unsafe EntityQuery Build(ref SystemState systemState)
         {
             // The query is created against the system state that is passed in.
-            return BurstTimeCreateQuery(ref systemState);
+            return systemState.GetEntityQuery(ref this);
         }
 
         /// <summary>
@@ -673,21 +711,15 @@ namespace Unity.Entities
         /// <returns></returns>
         public unsafe EntityQuery Build(SystemBase systemBase)
         {
-            EntityQueryManager.QueryData* queryData = systemBase.m_EntityQueryManager;
-            // The system is passed as the owner, and the query data comes from the system's own
-            // query manager.
-            EntityQuery result = systemBase.EntityManager.UnmanagedQueryConstructor(queryData, Data, systemBase);
-            // Registering the query ties its lifetime to the system, so it goes away when the
-            // system is destroyed.
-            systemBase.RegisterQuery(result);
-            return result;
+            // The system builds the query and registers it, which ties its lifetime to the system,
+            // so it goes away when the system is destroyed.
+            return systemBase.GetEntityQuery(ref this);
         }
 
         public EntityQuery Build(EntityManager entityManager)
         {
-            // This overload uses the manager's cached state and passes no owning system.
-            var cachedState = entityManager.m_EntityQueryManager->CachedState;
-            return entityManager.UnmanagedQueryConstructor(cachedState, Data, default);
+            // This overload passes no owning system.
+            return entityManager.CreateEntityQuery(ref this);
         }
     }
 }

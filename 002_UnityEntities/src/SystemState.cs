@@ -494,6 +494,16 @@ namespace Unity.Entities
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 696963, XrefRangeEnd = 696967, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe EntityQuery GetEntityQuery(ref EntityQueryBuilder builder)
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref builder);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(SystemState.NativeMethodInfoPtr_GetEntityQuery_Public_EntityQuery_byref_EntityQueryBuilder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(EntityQuery*)IL2CPP.il2cpp_object_unbox(value);
+		}
+
 		public unsafe EntityQuery GetEntityQuery(NativeArray<ComponentType> componentTypes)
 		{
 			// A native array is a value type, so it is boxed-wrapped and then unboxed; the native
@@ -522,6 +532,22 @@ namespace Unity.Entities
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(SystemState.NativeMethodInfoPtr_GetEntityQuery_Public_EntityQuery_Il2CppReferenceArray_1_EntityQueryDesc_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(EntityQuery*)IL2CPP.il2cpp_object_unbox(value);
+		}
+
+		public unsafe ComponentTypeHandle<T> GetComponentTypeHandle<T>(bool isReadOnly = false)
+		{
+			void** args = stackalloc void*[1] { &isReadOnly };
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(SystemState.MethodInfoStoreGeneric_GetComponentTypeHandle_Public_ComponentTypeHandle_1_T_Boolean_0<T>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return new ComponentTypeHandle<T>(value);
+		}
+
+		public unsafe BufferTypeHandle<T> GetBufferTypeHandle<T>(bool isReadOnly = false) where T : new()
+		{
+			void** args = stackalloc void*[1] { &isReadOnly };
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(SystemState.MethodInfoStoreGeneric_GetBufferTypeHandle_Public_BufferTypeHandle_1_T_Boolean_0<T>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return new BufferTypeHandle<T>(value);
 		}
 
 		[CallerCount(13)]

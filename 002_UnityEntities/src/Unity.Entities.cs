@@ -651,6 +651,15 @@ namespace Unity.Entities {
         }
     
         private static readonly IntPtr NativeMethodInfoPtr_GetEntityQuery_Public_EntityQuery_byref_EntityQueryBuilder_0;
+        public unsafe Unity.Entities.EntityQuery GetEntityQuery(ref Unity.Entities.EntityQueryBuilder builder) {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var args = stackalloc IntPtr[1];
+            args[0] = (IntPtr) System.Runtime.CompilerServices.Unsafe.AsPointer(ref builder);
+            var ret = IL2CPP.il2cpp_runtime_invoke(ComponentSystemBase.NativeMethodInfoPtr_GetEntityQuery_Public_EntityQuery_byref_EntityQueryBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(Unity.Entities.EntityQuery*) IL2CPP.il2cpp_object_unbox(ret);
+        }
+
         public void RequireAnyForUpdate(params Unity.Entities.EntityQuery[] queries) {
             // A managed params array is copied into a native struct array before being forwarded.
             // Each call therefore allocates a new native array.

@@ -48,6 +48,7 @@ namespace Unity.Entities
         private static readonly nint NativeMethodInfoPtr_FreeSlot_Private_Void_UInt16_ptr_SystemState_0;
         private static readonly nint NativeMethodInfoPtr_FreeSlot_Private_Void_UInt16_0;
         private static readonly nint NativeMethodInfoPtr_GetExistingUnmanagedSystem_Private_SystemHandle_Int64_0;
+        private static readonly nint NativeMethodInfoPtr_ToWorldUnmanaged_Internal_Static_WorldUnmanaged_UInt64_0;
         private static readonly nint NativeMethodInfoPtr_GetExistingUnmanagedSystem_Internal_SystemHandle_0;
         private static readonly nint NativeMethodInfoPtr_GetExistingSystemState_Internal_byref_SystemState_0;
         private static readonly nint NativeMethodInfoPtr_GetExistingUnmanagedSystem_Internal_SystemHandle_Type_0;
@@ -154,6 +155,7 @@ namespace Unity.Entities
             NativeMethodInfoPtr_UnmanagedUpdate_Internal_Static_Void_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669250);
             NativeMethodInfoPtr_UpdateSystem_Internal_Void_SystemHandle_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669251);
             NativeMethodInfoPtr_UnmanagedUpdateManaged_Internal_Static_Void_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669252);
+            NativeMethodInfoPtr_ToWorldUnmanaged_Internal_Static_WorldUnmanaged_UInt64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToWorldUnmanaged", "Unity.Entities.WorldUnmanaged", "System.UInt64");
         }
 
         /// <summary>
@@ -328,6 +330,17 @@ namespace Unity.Entities
             args[0] = (nint)statePtr;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallSystemOnCreateWithCleanup_Internal_Void_ptr_SystemState_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        /// <summary>The unmanaged world whose sequence number this is, through the native method.</summary>
+        internal static WorldUnmanaged ToWorldUnmanaged(ulong sequenceNumber)
+        {
+            nint exception;
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&sequenceNumber);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToWorldUnmanaged_Internal_Static_WorldUnmanaged_UInt64_0, (nint)0, (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(WorldUnmanaged*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(1)]

@@ -10,5 +10,9 @@ namespace Unity.Jobs
         private int version;
 
         public static JobHandle CombineDependencies(JobHandle job0, JobHandle job1) => default;
+
+        public void Complete()
+        {
+        }
     }
 }
