@@ -124,6 +124,9 @@ public class BaseAIEntity : NetworkBehaviour
 
 	public float GetAttackRate() => attackRate;
 
+	/// <summary>Speed modes are ordered by speed from STAND (zero): the base speed times the mode.</summary>
+	public float speedMultiplier(SpeedMode speed) => (float)speed;
+
 	/// <summary>Back to the idle state, with no target and no attack running or pending.</summary>
 	public void ResetAI()
 	{

@@ -56,16 +56,16 @@ public class DeathRatBabyAI : BaseAIEntity
 
 	private void ControlState()
 	{
-		if (base.currentState != AIState.Dead)
+		if (!base.IsDead())
 		{
 			AIState aistate;
 			if (this.HaveMeatTarget)
 			{
-				aistate = AIState.Alert;
+				aistate = AIState.ALERT_MODE;
 			}
 			else
 			{
-				aistate = AIState.Idle;
+				aistate = AIState.IDLE;
 			}
 			// The state is never switched while an attack animation is playing, so the attack is
 			// not cut off by Idle or Alert.
@@ -120,7 +120,7 @@ public class DeathRatBabyAI : BaseAIEntity
 				return;
 			}
 		}
-		else if (this.currentState == AIState.Alert && this.target != null)
+		else if (this.currentState == AIState.ALERT_MODE && this.target != null)
 		{
 			this.UpdateDestination(this.target.position);
 		}
@@ -225,7 +225,7 @@ public class DeathRatBabyAI : BaseAIEntity
 		this.pathfinder.canMove = true;
 	}
 
-	private void SetSpeed(BaseAIEntity.SpeedMode speed)
+	private void SetSpeed(SpeedMode speed)
 	{
 		this.pathfinder.speed = base.GetBaseSpeed() * this.speedMultiplier(speed);
 	}
@@ -236,19 +236,19 @@ public class DeathRatBabyAI : BaseAIEntity
 		// there.
 		switch (this.currentState)
 		{
-		case AIState.Idle:
+		case AIState.IDLE:
 			this.animator.SetBool("Attacking", false);
 			this.m_AnimSpeed = 1f;
 			this.animator.speed = 1f;
-			this.SetSpeed(BaseAIEntity.SpeedMode.ForcedToWalk);
+			this.SetSpeed(SpeedMode.WALK);
 			return;
-		case AIState.Alert:
-			this.SetSpeed(BaseAIEntity.SpeedMode.ForcedToCanter);
+		case AIState.ALERT_MODE:
+			this.SetSpeed(SpeedMode.RUN);
 			return;
-		case AIState.Attack:
+		case AIState.PURSUIT:
 			this.animator.SetBool("Attacking", true);
 			return;
-		case AIState.Feeding:
+		case AIState.EATING:
 			this.m_AnimSpeed = this.eatSpeed;
 			this.animator.speed = this.m_AnimSpeed;
 			return;
@@ -257,7 +257,7 @@ public class DeathRatBabyAI : BaseAIEntity
 		}
 	}
 
-	protected override void OnDrawGizmosSelected()
+	public override void OnDrawGizmosSelected()
 	{
 		Gizmos.color = new Color(0f, 1f, 0f, 0.75f);
 		Gizmos.DrawWireSphere(base.transform.position, 30f);

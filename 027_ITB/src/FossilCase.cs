@@ -218,6 +218,11 @@ public partial class FossilCase : InteractableProp
         }
     }
 
+    void OnObjectChange(CaseObject oldObject, CaseObject newObject)
+    {
+        RpcAddObject();
+    }
+
     [ClientRpc]
     void RpcAddObject()
     {

@@ -169,7 +169,7 @@ public class GhostTrigger : MonoBehaviour
 
         // The flag is cleared only when the player is in no ghost zone at all. Leaving one of two
         // overlapping zones keeps it set.
-        if (!Player.Instance.IsInAnyGhostZone())
+        if (!playerZones.Exists(z => z != null && z.IsPlayerInside))
         {
             _playerInAnyZone = false;
         }
@@ -177,7 +177,7 @@ public class GhostTrigger : MonoBehaviour
 
     public bool IsPlayerLookingAtGhost()
     {
-        GameObject player = Player.Instance.gameObject;
+        GameObject player = Player.Object?.gameObject;
         if (player == null) return false;
 
         // Where the cone is measured from falls back from sightPoint, to the ghost itself, to this
@@ -232,10 +232,11 @@ public class GhostTrigger : MonoBehaviour
         // The player's bobbing state is saved here, so both exit paths restore what it was rather
         // than forcing it back on.
         bool bobbingWasEnabled = false;
-        if (Player.Instance != null && Player.Instance.bobbing != null)
+        CameraBobing bobbing = Player.Object != null ? Player.Object.GetComponentInChildren<CameraBobing>() : null;
+        if (bobbing != null)
         {
-            bobbingWasEnabled = Player.Instance.bobbing.enabled;
-            Player.Instance.bobbing.enabled = false;
+            bobbingWasEnabled = bobbing.enabled;
+            bobbing.enabled = false;
         }
 
         if (ghostObject != null) ghostObject.SetActive(true);
@@ -295,8 +296,8 @@ public class GhostTrigger : MonoBehaviour
 
                 HideGhost();
 
-                if (Player.Instance != null && Player.Instance.bobbing != null)
-                    Player.Instance.bobbing.enabled = bobbingWasEnabled;
+                if (bobbing != null)
+                    bobbing.enabled = bobbingWasEnabled;
 
                 _isRunning = false;
                 // Clearing the flag after an abort lets the ghost be triggered again.
@@ -330,7 +331,7 @@ public class GhostTrigger : MonoBehaviour
 
         ghostObject.SetActive(false);
 
-        if (Player.Instance != null && Player.Instance.bobbing != null) Player.Instance.bobbing.enabled = bobbingWasEnabled;
+        if (bobbing != null) bobbing.enabled = bobbingWasEnabled;
 
         _isRunning = false;
         _hasTriggered = false;
@@ -402,7 +403,7 @@ public class GhostTrigger : MonoBehaviour
             timeSinceCheck += Time.deltaTime;
 
             // Flashlight timing
-            if (PlayerFlashlight.AnyLightActive)
+            if (Player.Gear != null && Player.Gear.flashlightOn)
                 flashlightHeld += Time.deltaTime;
             else
                 flashlightHeld = 0f;
@@ -486,7 +487,7 @@ public class GhostTrigger : MonoBehaviour
 
     public bool PassesOtherChecks()
     {
-        GameObject player = Player.Instance.gameObject;
+        GameObject player = Player.Object?.gameObject;
         if (player == null) return false;
 
         // The view cone falls back to pointA, unlike the look check, which falls back to the
@@ -496,7 +497,7 @@ public class GhostTrigger : MonoBehaviour
 
         if (useDistanceCheck)
         {
-            float dist = Vector3.Distance(Player.Instance.transform.position, pointA.position);
+            float dist = Vector3.Distance(Player.Object.position, pointA.position);
             if (dist > maxDistanceToActivate) return false;
         }
 
@@ -532,9 +533,9 @@ public class GhostTrigger : MonoBehaviour
         // Returns false when the check is disabled. Callers treat false as not lit, not as passed.
         if (!useFlashlightCheck) return false;
 
-        // If there is no main camera, the camera on BaseCamManager is used instead.
-        Camera cam = Camera.main ?? BaseCamManager.Instance.GetComponent<Camera>();
-        if (cam == null || !PlayerFlashlight.AnyLightActive) return false;
+        // If there is no main camera, the player camera's own camera is used instead.
+        Camera cam = Camera.main ?? Player.Camera.GetComponent<Camera>();
+        if (cam == null || !(Player.Gear != null && Player.Gear.flashlightOn)) return false;
 
         Transform from = sightPoint != null ? sightPoint : (pointA != null ? pointA : transform);
         Vector3 camPos = cam.transform.position;
@@ -686,7 +687,7 @@ public class GhostTrigger : MonoBehaviour
         if (ghostObject == null)
             Debug.LogWarning("[GhostTrigger] ghostObject not assigned.");
 
-        var player = Player.Instance;
+        var player = Player.Object;
         if (player == null) Debug.LogError("[GhostTrigger] Could not find Player!");
 
         if (ghostAnimator == null && movingBoolParam != "")

@@ -7,11 +7,11 @@ public class GridNoteUI : CustomNoteUI
 {
     public void Setup()
     {
-        // One digit per password position, 0 through 3.
-        int firstPosInDigit = Conductor.ToDigit(Mod.computerPassword, 0);
-        int secondPosInDigit = Conductor.ToDigit(Mod.computerPassword, 1);
-        int thirdPosInDigit = Conductor.ToDigit(Mod.computerPassword, 2);
-        int fourthPosInDigit = Conductor.ToDigit(Mod.computerPassword, 3);
+        // One digit per password position, 0 through 3: the figure the grid puzzle's code order puts there.
+        int firstPosInDigit = (int)this.gridPuzzle.CodeOrder[0];
+        int secondPosInDigit = (int)this.gridPuzzle.CodeOrder[1];
+        int thirdPosInDigit = (int)this.gridPuzzle.CodeOrder[2];
+        int fourthPosInDigit = (int)this.gridPuzzle.CodeOrder[3];
 
         // Each move shifts the other siblings, so the final order depends on this call sequence.
         // Duplicate digits leave the later call's placement standing.

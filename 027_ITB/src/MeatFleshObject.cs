@@ -37,6 +37,37 @@ public class MeatFleshObject : NetworkBehaviour
     private static readonly nint NativeMethodInfoPtr_InvokeUserCode_CmdDestroyFlesh_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
     private static readonly nint NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0;
     private static readonly nint NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0;
+    private static readonly nint NativeFieldInfoPtr_state;
+    private static readonly nint NativeMethodInfoPtr_DecayOver_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetTarget_Public_Void_DeathRatBabyAI_0;
+
+    /// <summary>Whether the meat still lies where it was dropped.</summary>
+    public enum State
+    {
+        StillThere
+    }
+
+    public unsafe State state
+    {
+        get => *(State*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
+        set => *(State*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state)) = value;
+    }
+
+    /// <summary>Ends the meat's decay once a rat has finished eating it; forwarded to native code.</summary>
+    public unsafe void DecayOver()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DecayOver_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>Claims the meat for a baby rat that starts eating it; forwarded to native code.</summary>
+    public unsafe void SetTarget(BaseAIEntity rat)
+    {
+        nint* args = stackalloc nint[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(rat);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Public_Void_DeathRatBabyAI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
     /// <summary>
     /// True once rats have begun eating this bait; the value is read from the native getter.
     /// </summary>
@@ -269,6 +300,10 @@ public class MeatFleshObject : NetworkBehaviour
         NativeMethodInfoPtr_InvokeUserCode_CmdDestroyFlesh_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MeatFleshObject>.NativeClassPtr, 100674760);
         NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MeatFleshObject>.NativeClassPtr, 100674762);
         NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MeatFleshObject>.NativeClassPtr, 100674763);
+        // No metadata tokens are known for these members, so they are bound by name.
+        NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatFleshObject>.NativeClassPtr, "state");
+        NativeMethodInfoPtr_DecayOver_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MeatFleshObject>.NativeClassPtr, false, "DecayOver", "System.Void");
+        NativeMethodInfoPtr_SetTarget_Public_Void_DeathRatBabyAI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MeatFleshObject>.NativeClassPtr, false, "SetTarget", "System.Void", "DeathRatBabyAI");
     }
 
     /// <summary>

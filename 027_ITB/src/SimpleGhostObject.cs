@@ -44,4 +44,18 @@ public class SimpleGhostObject : MonoBehaviour
 	public Renderer[] _renderers;
 
 	public float _flickerTimer;
+
+	/// <summary>Sets the alpha of each renderer's own material; renderers not cached yet are fetched first.</summary>
+	public void SetAlpha(float alpha)
+	{
+		if (_renderers == null || _renderers.Length == 0)
+			_renderers = GetComponentsInChildren<Renderer>(true);
+		foreach (Renderer r in _renderers)
+		{
+			if (r == null) continue;
+			Color c = r.material.color;
+			c.a = alpha;
+			r.material.color = c;
+		}
+	}
 }

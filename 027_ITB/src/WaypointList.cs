@@ -81,6 +81,19 @@ public class WaypointList : MonoBehaviour
 		}
 	}
 
+	/// <summary>How far from a waypoint a random destination may fall.</summary>
+	public unsafe float waypoint_range
+	{
+		get
+		{
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WaypointList.NativeFieldInfoPtr_waypoint_range));
+		}
+		set
+		{
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WaypointList.NativeFieldInfoPtr_waypoint_range)) = value;
+		}
+	}
+
 	public unsafe float debugLength
 	{
 		get
@@ -260,6 +273,7 @@ public class WaypointList : MonoBehaviour
 		WaypointList.NativeFieldInfoPtr_DebugRadius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaypointList>.NativeClassPtr, "DebugRadius");
 		WaypointList.NativeFieldInfoPtr_debugLength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaypointList>.NativeClassPtr, "debugLength");
 		WaypointList.NativeFieldInfoPtr_m_ClaimList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaypointList>.NativeClassPtr, "m_ClaimList");
+		WaypointList.NativeFieldInfoPtr_waypoint_range = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaypointList>.NativeClassPtr, "waypoint_range");
 		// Methods are found by metadata token, not by name. Each token must match the loaded
 		// native assembly, or the wrong method or none is bound.
 		WaypointList.NativeMethodInfoPtr_ClaimWaypoint_Public_Boolean_byref_Int32_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WaypointList>.NativeClassPtr, 100676570);
@@ -285,6 +299,8 @@ public class WaypointList : MonoBehaviour
 	private static readonly IntPtr NativeFieldInfoPtr_DebugColor;
 
 	private static readonly IntPtr NativeFieldInfoPtr_DebugRadius;
+
+	private static readonly IntPtr NativeFieldInfoPtr_waypoint_range;
 
 	private static readonly IntPtr NativeFieldInfoPtr_debugLength;
 
