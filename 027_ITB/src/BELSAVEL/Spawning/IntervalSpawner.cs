@@ -28,7 +28,7 @@ namespace BELSAVEL.Spawning
             // Random.Range with floats includes both ends, so with 0 and 15 the first spawn comes
             // 0 to 15 seconds after Start.
             m_NextSpawnTime = Time.time + UnityEngine.Random.Range(minSpawnInterval, maxSpawnInterval);
-            m_SpawnList = new GameObject[spawnPoints.Count];
+            m_SpawnList = new GameObject[spawnPoints.waypoints.Count];
         }
 
         private void Update()
@@ -45,12 +45,12 @@ namespace BELSAVEL.Spawning
 
         void Spawn()
         {
-            var spawnIndex = useUniqueSpawning == true ? GetUniqueSpawnpointIndex() : UnityEngine.Random.Range(0, spawnPoints.Count);
+            var spawnIndex = useUniqueSpawning == true ? GetUniqueSpawnpointIndex() : UnityEngine.Random.Range(0, spawnPoints.waypoints.Count);
             // Skips this spawn when no free point was drawn; Update still schedules the next
             // attempt.
             if (spawnIndex < 0) return;
 
-            var spawnedObject = UnityEngine.Object.Instantiate(prefab, spawnPoints[spawnIndex].position, Quaternion.identity);
+            var spawnedObject = UnityEngine.Object.Instantiate(prefab, spawnPoints.waypoints[spawnIndex], Quaternion.identity);
             NetworkServer.Spawn(spawnedObject);
 
             // Records the copy per point so unique spawning can tell the point is still occupied.
@@ -61,13 +61,13 @@ namespace BELSAVEL.Spawning
         {
             var index = -1;
             int randomIndex;
-            var pointsMax = spawnPoints.Count;
+            var pointsMax = spawnPoints.waypoints.Count;
 
             // Draws at most as many random points as there are points, so a free point can still
             // be missed and no copy spawns this round.
             for (var i = 0; i < pointsMax; i++)
             {
-                randomIndex = UnityEngine.Random.Range(0, spawnPoints.Count);
+                randomIndex = UnityEngine.Random.Range(0, spawnPoints.waypoints.Count);
                 // A destroyed copy compares equal to null through Unity's object equality, so its
                 // point counts as free again once the earlier copy is gone.
                 if (m_SpawnList[randomIndex] == null)

@@ -10,7 +10,7 @@ namespace ITB.Modding
 	public partial class ITBCustomCabinet : MonoBehaviour
 	{
 		/// <summary>
-		/// Every public action reads occupiedX from this, so it must be assigned before Lock,
+		/// Every public action is passed on to this cabinet, so it must be assigned before Lock,
 		/// Unlock, Open or Close is called.
 		/// </summary>
 		public Cabinet AttachedCabinet { get; set; }
@@ -34,23 +34,22 @@ namespace ITB.Modding
 
 		public virtual void Unlock()
 		{
-			// occupiedX is cast to int and passed as the index for the cabinet-level call.
-			this.UnlockCabinet((int)this.AttachedCabinet.occupiedX);
+			this.AttachedCabinet.Unlock();
 		}
 
 		public virtual void Lock()
 		{
-			this.LockCabinet((int)this.AttachedCabinet.occupiedX);
+			this.AttachedCabinet.Lock();
 		}
 
 		public virtual void Close()
 		{
-			this.CloseCabinet((int)this.AttachedCabinet.occupiedX);
+			this.AttachedCabinet.Close();
 		}
 
 		public virtual void Open()
 		{
-			this.OpenCabinet((int)this.AttachedCabinet.occupiedX);
+			this.AttachedCabinet.Open();
 		}
 
 		public enum CabinetSoundType
