@@ -83,7 +83,7 @@ public class LockpickTriggerSystem : MonoBehaviour
         // again.
         fireAction.Enable(); 
 
-        if(PlayerUi.Instance.VisualGuidOn){
+        if(PlayerUI.Instance.VisualGuidOn){
             showTexture = true;
 
             // The guide shows for 0.8 seconds after entry, and only when the player has the visual
@@ -145,7 +145,7 @@ public class LockpickTriggerSystem : MonoBehaviour
             if(animState == 3){
                 selectedHardPins.Add(0);
                 cAnim.SetBool("Move",true);
-                Audio.Play(misc: clicSfx);
+                AudioSource.PlayClipAtPoint(clicSfx, transform.position);
 
                 T = 0;
                 T2 = 35;
