@@ -17,7 +17,8 @@ public class CnematicAutoSkin : MonoBehaviour
 
     private void Start()
     {
-        GameObject roleSkin = SkinHelper.GetRoleSkin(PatchSystem.Instance.LocalPlayer.Oid);
+        MultiSkinSystem.SkinSystem skinSystem = PlayerController.main.GetComponent<MultiSkinSystem.SkinSystem>();
+        GameObject roleSkin = skinSystem.skins[skinSystem.ActiveSkinIndex].gameObject;
         string text = roleSkin.name;
         // Instance names like "Skin (Clone)" carry a suffix; only the part before the first '(' is
         // parsed as the skin ID.
@@ -28,7 +29,7 @@ public class CnematicAutoSkin : MonoBehaviour
                 '('
             })[0];
         }
-        SkinNameID skinNameID = SkinHelper.ParseSkinNameID(text);
+        SkinNameID skinNameID = (SkinNameID)Enum.Parse(typeof(SkinNameID), text);
         foreach (CnematicAutoSkin.BindSkin bindSkin in this.characters)
         {
             // Every matching entry is applied, so with duplicate skin IDs the camera ends on the

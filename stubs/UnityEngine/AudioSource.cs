@@ -16,6 +16,7 @@ namespace UnityEngine
 		public float pitch { get; set; } = 1f;
 		public float volume { get; set; } = 1f;
 		public float spatialBlend { get; set; }
+		public float maxDistance { get; set; } = 500f;
 		public bool playOnAwake { get; set; } = true;
 
 		public float time
