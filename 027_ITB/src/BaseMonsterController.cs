@@ -126,4 +126,13 @@ public class BaseMonsterController : NetworkBehaviour
     {
         context.ReadValueAsButton();
     }
+
+    public BaseMonsterController()
+    {
+    }
+
+    /// <summary>Wraps an existing native object, as the proxy controllers built on this one do.</summary>
+    public BaseMonsterController(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

@@ -50,4 +50,24 @@ public partial class Piano : InteractableProp
 	private bool puzzleSolved;
 
 	public AudioSource audioPlayer;
+
+	/// <summary>New correct notes start the sequence over.</summary>
+	private void OnCorrectNotesUpdate(string oldNotes, string newNotes)
+	{
+		m_PressedNotes = string.Empty;
+	}
+
+	/// <summary>Once solved, the solve sound plays and onPuzzleFinished fires.</summary>
+	private void OnSolve(bool oldValue, bool newValue)
+	{
+		if (!newValue)
+		{
+			return;
+		}
+		if (audioPlayer != null)
+		{
+			audioPlayer.PlayOneShot(solveSfx);
+		}
+		onPuzzleFinished?.Invoke();
+	}
 }

@@ -91,9 +91,9 @@ public class PitfallsPuzzle : NetworkBehaviour
 		set => SetReference(NativeFieldInfoPtr_boilerInterruptor, value);
 	}
 
-	public ITB.Spawning.MonsterSpawner nestSpawner
+	public MonsterSpawner nestSpawner
 	{
-		get => GetReference<ITB.Spawning.MonsterSpawner>(NativeFieldInfoPtr_nestSpawner);
+		get => GetReference<MonsterSpawner>(NativeFieldInfoPtr_nestSpawner);
 		set => SetReference(NativeFieldInfoPtr_nestSpawner, value);
 	}
 

@@ -12,7 +12,7 @@ public partial class PlayerGear : NetworkBehaviour
 	/// Serializable so Unity shows and saves these records in the inspector on PlayerGear.
 	/// </summary>
 	[Serializable]
-	public class EquipmentObject
+	public class EquipmentObject : Il2CppSystem.Object
 	{
 		public PlayerGear.EquipmentGear equipmentName;
 
@@ -20,7 +20,7 @@ public partial class PlayerGear : NetworkBehaviour
 	}
 
 	[Serializable]
-	public class CarryObject
+	public class CarryObject : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Carried items are matched by this string name, not by an enum like equipment.

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using ITB.Scenario;
+using MultiSkinSystem;
 using Mirror;
 using UnityEngine;
 using UnityEngine.Rendering.HighDefinition;

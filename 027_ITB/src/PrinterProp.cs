@@ -10,4 +10,12 @@ public partial class PrinterProp : NetworkBehaviour {
   /// </summary>
   [SyncVar(hook = nameof(OnPrint))]
   public bool m_Printed;
+
+  /// <summary>Once printed, the note shows and can be picked up, and the print sound plays.</summary>
+  private void OnPrint(bool oldValue, bool newValue) {
+    note.gameObject.SetActive(newValue);
+    noteCollider.enabled = newValue;
+    if (newValue)
+      AudioSource.PlayClipAtPoint(printSfx, note.position);
+  }
 }

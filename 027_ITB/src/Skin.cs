@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 
 [Serializable]
-public class Skin
+public class Skin : Il2CppSystem.Object
 {
     public enum SkinName { SHIRT, BLUE_SUIT, BROWN_SUIT, BLACK_SUIT };
     public SkinName skinID;
