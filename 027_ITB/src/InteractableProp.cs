@@ -458,6 +458,13 @@ public class InteractableProp : NetworkBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	public unsafe void Start()
+	{
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(InteractableProp.NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	[CallerCount(27)]
 	[CachedScanResults(RefRangeStart = 342193, RefRangeEnd = 342220, XrefRangeStart = 342191, XrefRangeEnd = 342193, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool ItemIsUsable(string itemName)
@@ -800,6 +807,7 @@ public class InteractableProp : NetworkBehaviour
 		InteractableProp.NativeMethodInfoPtr_set_InteractionLocked_Protected_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteractableProp>.NativeClassPtr, 100674031);
 		InteractableProp.NativeMethodInfoPtr_get_OrbitCameraPosition_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteractableProp>.NativeClassPtr, 100674032);
 		InteractableProp.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteractableProp>.NativeClassPtr, 100674033);
+		InteractableProp.NativeMethodInfoPtr_Start_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableProp>.NativeClassPtr, false, "Start", "System.Void");
 		InteractableProp.NativeMethodInfoPtr_ItemIsUsable_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteractableProp>.NativeClassPtr, 100674034);
 		InteractableProp.NativeMethodInfoPtr_StartInteracting_Public_Void_BasePlayerController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteractableProp>.NativeClassPtr, 100674035);
 		InteractableProp.NativeMethodInfoPtr_StopInteracting_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteractableProp>.NativeClassPtr, 100674036);
@@ -893,6 +901,8 @@ public class InteractableProp : NetworkBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_get_OrbitCameraPosition_Public_get_Vector3_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_ItemIsUsable_Public_Boolean_String_0;
 

@@ -30,7 +30,7 @@ public class TrainstationAccessMachine : InteractableProp
 
         if (isClient)
         {
-            if (AttemptingUse.GetItemName().Contains("Ticket"))
+            if (itemName.Contains("Ticket"))
             {
                 CmdInsertTicket(NetworkClient.connection.identity);
             }
@@ -48,7 +48,7 @@ public class TrainstationAccessMachine : InteractableProp
             return;
         }
 
-        Player_Inventory inventory = playerConn.GetComponent<Player_Inventory>();
+        PlayerInventory inventory = playerConn.GetComponent<PlayerInventory>();
         // A missing inventory or no ticket ends the call before anything changes, so a repeated
         // insert after the first does nothing.
         if (inventory == null || !inventory.isCarryingTicket)
@@ -94,6 +94,8 @@ public class TrainstationAccessMachine : InteractableProp
 
     public Coroutine m_LocalTurnstileRoutine;
 
+    private Collider myCollider;
+
     [Client]
     private IEnumerator _LocalTurnstileRoutine()
     {
@@ -107,7 +109,7 @@ public class TrainstationAccessMachine : InteractableProp
 
             // Only a 1.25 unit forward ray from the local player that hits this machine's own
             // collider starts the zone checks.
-            if (Physics.Raycast(Player_Controller.instance.transform.position, Player_Controller.instance.transform.forward, out hit, 1.25f))
+            if (Physics.Raycast(PlayerController.main.transform.position, PlayerController.main.transform.forward, out hit, 1.25f))
             {
                 if (hit.collider.gameObject == gameObject)
                 {
@@ -116,7 +118,7 @@ public class TrainstationAccessMachine : InteractableProp
                     yield return new WaitForSeconds(4);
                     print("CHECKING IF PLAYER IS IN AN ENTRY ZONE!!!!!!");
 
-                    if (IsPointInBox(Player_Controller.instance.transform.position, this.entryZoneCenter, this.entryZoneSize))
+                    if (IsPointInBox(PlayerController.main.transform.position, this.entryZoneCenter, this.entryZoneSize))
                     {
                         print("PLAYER STEPPING ON ENTRY ZONE!");
                         SetTurnstile(true);
@@ -126,10 +128,10 @@ public class TrainstationAccessMachine : InteractableProp
                     {
                         // Polls once per second until the player is inside the exit box, then
                         // closes; the outer loop keeps running because registered stays false.
-                        while (!IsPointInBox(Player_Controller.instance.transform.position, this.exitZoneCenter, this.exitZoneSize))
+                        while (!IsPointInBox(PlayerController.main.transform.position, this.exitZoneCenter, this.exitZoneSize))
                         {
                             print("PLAYER LEAVING EXIT ZONE!");
-                            print($"Current player position: {Player_Controller.instance.transform.position}");
+                            print($"Current player position: {PlayerController.main.transform.position}");
                             yield return new WaitForSeconds(1f);
                         }
                         SetTurnstile(false);

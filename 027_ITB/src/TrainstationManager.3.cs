@@ -25,7 +25,7 @@ public partial class TrainstationManager : NetworkBehaviour
 
     private bool errorCheck, flag_handleState;
     private RawImage statusIcon;
-    private Text statusText, stationStateInfo;
+    private Text stationStateInfo;
     public Texture iconNormal, iconMissing;
     public GameObject spawnPoint;                                               // The cinematic spawn point where the rocket waits until the game starts
 
@@ -37,7 +37,6 @@ public partial class TrainstationManager : NetworkBehaviour
     public GameObject meshLights_on;                                            // The "on" power state game object
     [NonSerialized] public Scene currentGameState;                              // Always same scene atm. Not sure if we want to actually have this implemented or not
 
-    public GameObject flickers;                                                 // The game objects that flicker on and off during the game to simulate failing equipment
 
     public float flickerTime = 0.25f;                                           // The time that the flickers will be indicated (on/off time)
     public float flickerTimeRandomness = 0.25f;
@@ -82,7 +81,6 @@ public partial class TrainstationManager : NetworkBehaviour
         }
     }
 
-    void OnGUI() { }
     void Start()
     {
         // The fade component and the initial active state are cached only if stationStateInfo is
@@ -273,58 +271,6 @@ public partial class TrainstationManager : NetworkBehaviour
         }
     }
 
-    private Texture ResolveStatusTexture()
-    {
-        int rating = (powerSources != null) ? powerSources.energyRating : 0;
-        // No grid power, meaning the intro with an empty battery or an inactive transceiver popup,
-        // takes priority over the energy rating.
-        bool noGridPower =
-            currentGameState == Scene.CinematicIntro && powerSources != null &&
-            (((IMachine)powerSources.batteryPower).Level == 0 ||
-             ((IMachine)powerSources.fieldTransceiver).PopupActive != true);
-
-        if (noGridPower)
-            return iconMissing;
-
-        // Ratings 2 and 1 both map to iconNormal. Zero, negative values and a null powerSources,
-        // which gives 0, all map to iconMissing.
-        if (rating == 2)
-            return iconNormal;                  // 2 => level (avoids 'iconLevel' if asset not assigned)
-        else if (rating == 1)
-            return iconNormal;                    // 1 => high (use your iconNormal if you want UP arrow)
-        else
-            return iconMissing;                   // else => low (iconDown / iconMissing depending on your art)
-    }
-
-    /// <summary>
-    /// Turns on global illumination after scene has reloaded.
-    /// </summary>
-    public void TurnOnBakedGI()
-    {
-        DynamicGI.indirectScale = 1f;
-    }
-
-    /// <summary>
-    /// This is used to handle the next state of energy on the trainstation.
-    /// </summary>
-    public void HandleNextState()
-    {
-        // Restored energy is checked first, so if both flags are set, the station is restored
-        // rather than failed.
-        if (FlagManager.trainstationsHaveEnergy)
-        {
-            SetEnergyRestored();
-        }
-        else if (FlagManager.trainstationFailed)
-        {
-            SetEnergyFailure();
-        }
-        else
-        {
-            Debug.Log($"- - - - - >  {gameObject.name} TrainstationServer.HandleState() was called, but nothing was set to true ...");
-        }
-    }
-
     /// <summary>
     /// Handle trainstation's energy failing.
     /// </summary>
@@ -387,11 +333,6 @@ public partial class TrainstationManager : NetworkBehaviour
         }
     }
 
-    public void SetFlickersOverload()
-    {
-        if (flickers != null) flickers.GetComponent<ChosenFlickerMixin>().SetOverload(); // safe
-    }
-
     // TRIGGERS FLICKERS ON LOCAL CLIENTS FOR RESTORING ENERGY
     public void SetFlickerOn()
     {
@@ -406,14 +347,6 @@ public partial class TrainstationManager : NetworkBehaviour
         Debug.Log($"SetFlickerState is on for {gameObject.name}");
     }
 
-    // TRIGGERS FLICKERS ON LOCAL CLIENTS FOR DECREASING ENERGY
-    public void SetFlickerOff()
-    {
-        if (flickers != null) flickers.GetComponent<ChosenFlickerMixin>().SynchronizedSetFlicker(false); // safe
-
-        Debug.Log($"SetFlickerState is off for {gameObject.name}");
-    }
-
     // This method will start the continuous faulty trainstations running sequence (a bit of theatrics for a bad trainstation).
     public void StartContinuousFaulty()
     {
@@ -425,11 +358,6 @@ public partial class TrainstationManager : NetworkBehaviour
             continuousFaultyRoutine = null;
         }
 
-        continuousFaultyRoutine = StartCoroutine(_ContinuousFaultyLoop());
-    }
-
-    public void StopEnergyFaulty()
-    {
         continuousFaultyRoutine = StartCoroutine(_ContinuousFaultyLoop());
     }
 
@@ -474,15 +402,6 @@ public partial class TrainstationManager : NetworkBehaviour
         }
     }
 
-    private void StopContinuousFaultyRoutine()
-    {
-        if (continuousFaultyRoutine != null)
-        {
-            StopCoroutine(continuousFaultyRoutine);
-            continuousFaultyRoutine = null;
-        }
-    }
-
     private IEnumerator _ContinuousFaultyLoop()
     {
         // Zeroing the indirect scale turns off baked indirect lighting while the faulty loop runs.
@@ -501,27 +420,4 @@ public partial class TrainstationManager : NetworkBehaviour
         }
     }
 
-    // Method to update the status text on the trainstation's screen
-    private void UpdateStatusText()
-    {
-        // We key off TrainstationKeyDisplayRobust now.
-        if (keyDisplay != null)
-        {
-            keyDisplay.UpdateStatusText();
-            return;
-        }
-    }
-
-    // Method to check if any station current has energy prior to a failure
-    public bool CheckIfEnergyCanRestore()
-    {
-        SimpleTrainstationTracker.DebugTrainstationInfo();
-        // Energy counts as restorable if at least one tracked station still has a door timer above
-        // zero. An empty list returns false.
-        return SimpleTrainstationTracker.trainstationsList.Any(trainstation => trainstation.destroyDoorTimer > 0);
-    }
-
-    void OnDestroy()
-    {
-    }
 }

@@ -31,19 +31,6 @@ public partial class TrainstationManager : NetworkBehaviour
 	[Serializable]
 	public partial class TrainstationKeyInfo
 	{
-		public TrainstationTicketIcon ticketIcon;
-
-		public TrainstationProp prop;
-
-		public int flickerCount;
-
-		/// <summary>
-		/// Holds the network id of the flicker object chosen for this entry, so every client can
-		/// resolve the same object.
-		/// </summary>
-		public uint chosenFlickerNetId;
-
-		public bool active;
 	}
 
 	public string baseColorMapProperty;

@@ -4,10 +4,8 @@ using UnityEngine.UI;
 using Mirror;
 using Il2CppInterop.Runtime;
 
-using static HelperJs;
 using static AssetManager;
 using static EndGameManager;
-using static SettingsManager;
 
 public partial class TrainstationManager : NetworkBehaviour {
     /// <summary>

@@ -68,74 +68,6 @@ public partial class TrainstationManager : NetworkBehaviour
         NativeMethodInfoPtr_get_Networkm_LightsEnergyFailure_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, false, "get_Networkm_LightsEnergyFailure", "System.Boolean");
     }
 
-    public static TrainstationManager Singleton { get; private set; }
-
-    // ── References ──────────────────────────────────────────────
-    [SerializeField] private Volume m_Volume;
-    /// <summary>
-    /// Mirror runs OnEnergyStateChanged when this value changes on the server and when it syncs to
-    /// clients, so every state change passes through that hook.
-    /// </summary>
-    [SyncVar(hook = nameof(OnEnergyStateChanged))]
-    [SerializeField] private TrainstationEnergyState m_EnergyState = TrainstationEnergyState.DEFAULT;
-
-    [Header("Ambient Light Intensity Adjust Values")]
-    [SerializeField] private float faultyIndirectLightIntensity;
-    [SerializeField] private float faultyReflectionIntensity;
-    [SerializeField] private float defaultIndirectLightIntensity;
-    [SerializeField] private float defaultReflectionIntensity;
-
-    [Header("Energy Faulty States")]
-    public float continuousFaultyInitialFailureDuration = 2f;
-    public float continuousFaultyMinInterval = 0.85f;
-    public float continuousFaultyMaxInterval = 1f;
-
-    [SyncVar(hook = nameof(OnLightsSystemFail))]
-    [SerializeField] private bool m_LightsEnergyFailure;
-
-    [SerializeField] private AudioClip lightsEnergyFailureSfx;
-    [SerializeField] private AudioClip energyRestoredSfx;
-
-    // ── Managers ─────────────────────────────────────────────────
-    [SerializeField] private TrainstationLightManager lightManager;
-    [SerializeField] private TrainstationPanelsManager panelsManager;
-    [SerializeField] private bool debug = false;
-
-    // ── Status Screen ────────────────────────────────────────────
-    [SerializeField] private TextMesh statusText;
-    [SerializeField] private string stableMessage = "SYSTEM STABLE";
-    [SerializeField] private string failureMessage = "ELECTRICAL\nFAILURE";
-    [SerializeField] private string restoredMessage = "POWER\nRESTORED";
-
-    // Status screen
-    [SerializeField] private Renderer statusRenderer;
-    [SerializeField] private int statusMaterialIndex;
-    [SerializeField] private string baseColorMapProperty = "_BaseColorMap";
-
-    [SerializeField] private Texture2D stableImage;
-    [SerializeField] private Texture2D failureImage;
-    [SerializeField] private Texture2D failureImage_Fixed_A;
-    [SerializeField] private Texture2D failureImage_Fixed_B;
-    [SerializeField] private Texture2D failureImage_FixedAll;
-    [SerializeField] private Texture2D restoredImage;
-    [SerializeField] private Texture2D overloadImage;
-
-    // Track the last applied texture reference to avoid redundant assignments
-    private Texture m_LastAppliedStatusTexture;
-
-    // ── Default States ───────────────────────────────────────────
-    [SerializeField] private TrainstationEnergyStateDefaults onDefaultState;
-    [SerializeField] private TrainstationEnergyStateOverride onOverrideState;
-    [SerializeField] private TrainstationEnergyStateCorrect onCorrectState;
-    [SerializeField] private TrainstationEnergyStateContinuousFaulty onContinuousFaultyState;
-
-    // Flickers
-    private Coroutine m_ContinuousFaultyRoutine;
-    public TrainstationFlickerObject[] flickers;
-
-    public TrainstationPropInfo[] keyInfoList;
-
-    private TrainstationFlickerObject[] m_ChosenFlickersByIcon;
 
     private IEnumerator PatchChosenFlickerNetIds()
     {
@@ -169,29 +101,6 @@ public partial class TrainstationManager : NetworkBehaviour
             elapsed += Time.deltaTime;
             yield return null;
         }
-    }
-
-    private void Update()
-    {
-        UpdateStatusImage();
-        UpdateStatusText();
-    }
-
-    private void UpdateStatusImage()
-    {
-        if (statusRenderer == null) return;
-
-        Texture resolved = ResolveStatusTexture();
-        // Skipping the same texture avoids building and pushing a new property block every frame
-        // from Update.
-        if (resolved == null || resolved == m_LastAppliedStatusTexture) return;
-
-        // A property block changes only this renderer's material slot at statusMaterialIndex and
-        // leaves the shared material asset untouched.
-        var block = new MaterialPropertyBlock();
-        block.SetTexture(Shader.PropertyToID(baseColorMapProperty), resolved);
-        statusRenderer.SetPropertyBlock(block, statusMaterialIndex);
-        m_LastAppliedStatusTexture = resolved;
     }
 
     private Texture ResolveStatusTexture()
@@ -303,29 +212,6 @@ public partial class TrainstationManager : NetworkBehaviour
         }
     }
 
-    public void SetEnergyFailure()
-    {
-        // Repeat calls do nothing while a failure is active, so the sound and the lighting change
-        // happen once per failure.
-        if (m_LightsEnergyFailure) return;
-        // Flickers are disabled before the synced flag is raised, so the flag's hook does not run
-        // against lights that are still flickering.
-        SetFlickersOverload();
-        m_LightsEnergyFailure = true;
-
-        SetIndirectLightIntensity(faultyIndirectLightIntensity, faultyReflectionIntensity);
-        AudioManager.Play2DSound(lightsEnergyFailureSfx);
-    }
-
-    public void SetEnergyRestored()
-    {
-        // Stopping the loop first keeps it from raising m_LightsEnergyFailure again after the
-        // restore.
-        StopEnergyFaulty();
-        SetIndirectLightIntensity(defaultIndirectLightIntensity, defaultReflectionIntensity);
-        AudioManager.Play2DSound(energyRestoredSfx);
-    }
-
     public void SetFlickersOverload()
     {
         // Only enabled flickers are disabled here. SetFlickerOff disables all of them without
@@ -336,36 +222,16 @@ public partial class TrainstationManager : NetworkBehaviour
         }
     }
 
-    public void SetFlickerOn()
-    {
-        for (int i = 0; i < flickers.Length; i++)
-            flickers[i].EnableFlicker();
-    }
-
     public void SetFlickerOff()
     {
         for (int i = 0; i < flickers.Length; i++)
             flickers[i].DisableFlicker();
     }
 
-    public void StartContinuousFaulty()
-    {
-        RpcTriggerFlickers();
-
-        StartContinuousFaultyRoutine();
-    }
-
     public void StopEnergyFaulty()
     {
         StopContinuousFaultyRoutine();
         LoadNextEnergyState(TrainstationEnergyState.DEFAULT);
-    }
-
-    [ClientRpc]
-    private void RpcTriggerFlickers()
-    {
-        for (int i = 0; i < flickers.Length; i++)
-            flickers[i].TriggerRandomFlicker(false);
     }
 
     private void OnEnergyStateChanged(TrainstationEnergyState oldState, TrainstationEnergyState newState)
@@ -384,14 +250,6 @@ public partial class TrainstationManager : NetworkBehaviour
 
         RpcTriggerFlickers();
 
-    }
-
-    private void StartContinuousFaultyRoutine()
-    {
-        // At most one loop runs at a time, so a second start request is ignored while one is
-        // active.
-        if (m_ContinuousFaultyRoutine != null) return;
-        m_ContinuousFaultyRoutine = StartCoroutine(ContinuousFaultyLoop());
     }
 
     private void StopContinuousFaultyRoutine()

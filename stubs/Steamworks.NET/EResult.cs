@@ -5,5 +5,6 @@ namespace Steamworks
 	{
 		k_EResultOK = 1,
 		k_EResultFail = 2,
+		k_EResultFileNotFound = 9,
 	}
 }

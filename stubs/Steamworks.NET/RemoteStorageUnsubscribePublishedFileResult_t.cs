@@ -1,7 +1,9 @@
-// Stands in for Steamworks.RemoteStorageUnsubscribePublishedFileResult_t: a callback's data (the plain client sends none of its fields yet).
+// Stands in for Steamworks.RemoteStorageUnsubscribePublishedFileResult_t: a call result's data as the plain Steam client sends it.
 namespace Steamworks
 {
 	public struct RemoteStorageUnsubscribePublishedFileResult_t
 	{
+		public EResult m_eResult;
+		public PublishedFileId_t m_nPublishedFileId;
 	}
 }

@@ -1,0 +1,16 @@
+// Stands in for the integration's WorkshopItemDataCreateStatus (missing from part 022): the outcome of a workshop item upload, a boxed native struct proxy the workshop menu is handed when an upload finishes.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace AlrimexEngineering.SteamworksIntegration
+{
+	public sealed class WorkshopItemDataCreateStatus : Il2CppSystem.ValueType
+	{
+		static WorkshopItemDataCreateStatus()
+		{
+			Il2CppClassPointerStore<WorkshopItemDataCreateStatus>.NativeClassPtr = IL2CPP.GetIl2CppClass("Alrimex.Steamworks.dll", "AlrimexEngineering.SteamworksIntegration", "WorkshopItemDataCreateStatus");
+		}
+
+		public WorkshopItemDataCreateStatus(IntPtr pointer) : base(pointer) { }
+	}
+}
