@@ -509,7 +509,7 @@ public class MothNestPuzzle : NetworkBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_device), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_device), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -670,7 +670,7 @@ public class MothNestPuzzle : NetworkBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cocoonPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cocoonPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -688,7 +688,7 @@ public class MothNestPuzzle : NetworkBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_caterpillarPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_caterpillarPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -706,7 +706,7 @@ public class MothNestPuzzle : NetworkBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mothPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mothPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -728,7 +728,7 @@ public class MothNestPuzzle : NetworkBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_specimenBottlesPrefabs), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_specimenBottlesPrefabs), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -749,7 +749,7 @@ public class MothNestPuzzle : NetworkBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nestSpawnpoints), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nestSpawnpoints), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -767,7 +767,7 @@ public class MothNestPuzzle : NetworkBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_caterpillarWaypoints), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_caterpillarWaypoints), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -788,7 +788,7 @@ public class MothNestPuzzle : NetworkBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mothRoutes), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mothRoutes), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -806,7 +806,7 @@ public class MothNestPuzzle : NetworkBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bottlesSpawnpoints), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bottlesSpawnpoints), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -844,7 +844,7 @@ public class MothNestPuzzle : NetworkBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SpawnedNestEntity), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SpawnedNestEntity), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

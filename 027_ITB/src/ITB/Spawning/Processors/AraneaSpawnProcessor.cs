@@ -5,11 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using ITB.Modding.Runtime;
-using ITB.Runtime;
-using ITB.Spawning.Processors.Standalone;
-using ITB.Spawning.States.Standalone;
-using ITB.Spawnpoints;
-using ITB.Utility;
 using Object = Il2CppSystem.Object;
 namespace ITB.Spawning.Processors;
 

@@ -1,6 +1,4 @@
 using ITB.Spawning;
-using ITB.Spawning.Components;
-using ITB.Spawning.Formations;
 using UnityEngine;
 
 namespace ITB.Spawning.Processors;
