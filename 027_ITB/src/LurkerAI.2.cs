@@ -36,7 +36,7 @@ public partial class LurkerAI : BaseAIEntity
     private float behindReactionWaitTime = 1f;
     
     private float perceptionTurnSpeed = 10f;
-    StalkPoint.StalkPoseID perceptionIdlePose = StalkPoint.StalkPoseID.TWITCH_RIGHT;
+    StalkPoint.StalkPoseID perceptionIdlePose = StalkPoint.StalkPoseID.STAND_RIGHT;
     
     private float perceptionNearbyRange = 5f;
     private Vector3 aimCameraOffset = new Vector3(0.3f, 1.5f, 0);
