@@ -68,6 +68,24 @@ public partial struct EntityManager
         return *(EntityQuery*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
+    private unsafe IntPtr InvokeWithArray(IntPtr method, Il2CppObjectBase array)
+    {
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(array) };
+        IntPtr intPtr = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // The native overloads the params forms below forward to.
+    public unsafe Entity CreateEntity(Il2CppStructArray<ComponentType> types) => *(Entity*)InvokeWithArray(EntityManager.NativeMethodInfoPtr_CreateEntity_Public_Entity_Il2CppStructArray_1_ComponentType_0, types);
+
+    public unsafe EntityArchetype CreateArchetype(Il2CppStructArray<ComponentType> types) => *(EntityArchetype*)InvokeWithArray(EntityManager.NativeMethodInfoPtr_CreateArchetype_Public_EntityArchetype_Il2CppStructArray_1_ComponentType_0, types);
+
+    public unsafe EntityQuery CreateEntityQuery(Il2CppStructArray<ComponentType> requiredComponents) => *(EntityQuery*)InvokeWithArray(EntityManager.NativeMethodInfoPtr_CreateEntityQuery_Public_EntityQuery_Il2CppStructArray_1_ComponentType_0, requiredComponents);
+
+    public unsafe EntityQuery CreateEntityQuery(Il2CppReferenceArray<EntityQueryDesc> queriesDesc) => *(EntityQuery*)InvokeWithArray(EntityManager.NativeMethodInfoPtr_CreateEntityQuery_Public_EntityQuery_Il2CppReferenceArray_1_EntityQueryDesc_0, queriesDesc);
+
     public Entity CreateEntity(params ComponentType[] types)
     {
         // The managed params array is converted to the native struct array that the native

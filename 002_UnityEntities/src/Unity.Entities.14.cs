@@ -139,6 +139,19 @@ namespace Unity.Entities
             NativeMethodInfoPtr_IsComponentEnabled_Public_Boolean_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExclusiveEntityTransaction>.NativeClassPtr, 100665871);
         }
 
+        private IntPtr InvokeWithArray(IntPtr method, Il2CppStructArray<ComponentType> types)
+        {
+            void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(types) };
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        // The native overloads the params forms below forward to.
+        public EntityArchetype CreateArchetype(Il2CppStructArray<ComponentType> types) => *(EntityArchetype*)InvokeWithArray(NativeMethodInfoPtr_CreateArchetype_Public_EntityArchetype_Il2CppStructArray_1_ComponentType_0, types);
+
+        public Entity CreateEntity(Il2CppStructArray<ComponentType> types) => *(Entity*)InvokeWithArray(NativeMethodInfoPtr_CreateEntity_Public_Entity_Il2CppStructArray_1_ComponentType_0, types);
+
         /// <summary>
         /// Convenience overload: copies the managed array into a native struct array and forwards
         /// it to the overload taking Il2CppStructArray.
