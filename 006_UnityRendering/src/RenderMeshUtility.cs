@@ -115,7 +115,7 @@ namespace Unity.Rendering
 
         internal static ComponentTypeSet ComputeComponentTypes(EntitiesGraphicsComponentFlags flags)
         {
-            var permutationIndex = math.countbits((uint) (flags & (EntitiesGraphicsComponentFlags.UseRenderMeshArray - 1))); // clear unused flags
+            var permutationIndex = (int) (flags & (EntitiesGraphicsComponentFlags.UseRenderMeshArray - 1)); // clear unused flags
 
             return s_EntitiesGraphicsComponentTypes.m_ComponentTypePermutations[permutationIndex];
         }
@@ -147,7 +147,7 @@ namespace Unity.Rendering
         {
             foreach (var m in materialsList)
             {
-                if (m.GetTag(kMotionVectorMaterialTagKey_HDRP, false) != kMotionVectorMaterialTagValue_HDRP)
+                if (m.GetTag(kMotionVectorMaterialTagKey_HDRP, false) == kMotionVectorMaterialTagValue_HDRP)
                 {
                     flags |= EntitiesGraphicsComponentFlags.PerVertexMotionPass;
                     break;
