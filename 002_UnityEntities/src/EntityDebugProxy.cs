@@ -29,7 +29,7 @@ namespace Unity.Entities
         {
             _Entity = entity;
             // With no world stored, the World property falls back to the first active world and
-            // Chunk goes through the debugger-only component store.
+            // Chunk goes through the debugger-only entity manager.
             _World = null;
         }
 
