@@ -1,5 +1,6 @@
 // Stand-in for Unity.Rendering.RenderMeshUnmanaged (Unity.Entities.Graphics, part 006): the native struct, bound by name; component type handles name it,
-// and RenderMeshUtility's validation and formatting read its mesh, material, submesh, layer and filter fields.
+// RenderMeshUtility's validation and formatting read its mesh, material, submesh, layer and filter fields, and the
+// post-process system its mesh, material and submesh.
 using Il2CppInterop.Runtime;
 using Unity.Entities;
 using UnityEngine;
