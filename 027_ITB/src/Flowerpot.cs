@@ -36,6 +36,28 @@ public partial class Flowerpot : InteractableProp
 		this.CmdBreakPot();
 	}
 
+	/// <summary>
+	/// Breaks the pot on the server: the broken pot and the dropped item are spawned where it stood,
+	/// the break event fires and the pot is removed.
+	/// </summary>
+	[Command(requiresAuthority = false)]
+	private void CmdBreakPot()
+	{
+		if (this.brokenPrefab != null)
+		{
+			NetworkServer.Spawn(Object.Instantiate<GameObject>(this.brokenPrefab, base.transform.position, base.transform.rotation));
+		}
+		if (this.itemDroppedPrefab != null)
+		{
+			NetworkServer.Spawn(Object.Instantiate<GameObject>(this.itemDroppedPrefab, base.transform.position, base.transform.rotation));
+		}
+		if (this.onPotBreak != null)
+		{
+			this.onPotBreak.Invoke();
+		}
+		NetworkServer.Destroy(base.gameObject);
+	}
+
 	public void Setup(BELSAVEL.Scenario.BELSAVELInteractableFlowerpot itbFlowerpot)
 	{
 		if (itbFlowerpot.useBlueprint)
