@@ -6,10 +6,10 @@ using UnityEngine.Rendering.HighDefinition;
 [Serializable]
 public sealed class Phosphor_RLPRO : CustomPostProcessVolumeComponent, IPostProcessComponent
 {
-    public ClampedFloatParameter intensity, width, fade;
-    public TextureParameter mask;
-    public maskChannelModeParameter maskChannel;
-    public static int _Mask, _FadeMultiplier;
+    public ClampedFloatParameter intensity = new ClampedFloatParameter(0f, 0f, 1f), width = new ClampedFloatParameter(0f, 0f, 1f), fade = new ClampedFloatParameter(0f, 0f, 1f);
+    public TextureParameter mask = new TextureParameter(null);
+    public maskChannelModeParameter maskChannel = new maskChannelModeParameter(RetroLookPro.Enums.maskChannelMode.alphaChannel);
+    public static int _Mask = Shader.PropertyToID("_Mask"), _FadeMultiplier = Shader.PropertyToID("_FadeMultiplier");
     public RTHandle texTape;
 
     public bool stop;
@@ -30,17 +30,25 @@ public sealed class Phosphor_RLPRO : CustomPostProcessVolumeComponent, IPostProc
 
     public override void Setup()
     {
-        
+        m_Material = CoreUtils.CreateEngineMaterial("Hidden/RLPRO/Phosphor");
     }
 
     public override void Render(CommandBuffer cmd, HDCamera camera, RTHandle source, RTHandle destination)
     {
-        
+        // Without Setup there is no material and nothing is drawn.
+        if (m_Material == null)
+            return;
+        m_Material.SetTexture("_MainTex", source);
+        m_Material.SetFloat("_Intensity", intensity.value);
+        m_Material.SetFloat("_Width", width.value);
+        m_Material.SetFloat(_FadeMultiplier, fade.value);
+        ParamSwitch(m_Material, mask.value != null, "Use_Mask");
+        m_Material.SetTexture(_Mask, mask.value);
+        m_Material.SetInt("_MaskChannel", (int)maskChannel.value);
+        HDUtils.DrawFullScreen(cmd, m_Material, destination);
     }
 
-    public override void Cleanup() {
-        
-    }
+    public override void Cleanup() => CoreUtils.Destroy(m_Material);
     /// <summary>
     /// Turns a shader keyword on or off to match option.
     /// </summary>

@@ -152,7 +152,6 @@ public class PlayerTeleporter : MonoBehaviour
             - Vector3.down * halfHeight;
 
 
-        targetPos.y += cc.height;
 
 
         // The player takes the destination's facing, not the rotation it entered with.
