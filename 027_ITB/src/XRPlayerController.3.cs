@@ -8,6 +8,68 @@ using UnityEngine;
 
 public partial class XRPlayerController : BasePlayerController
 {
+    private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_TargetMonsterAttack__NetworkConnection__NetworkIdentity__EntityID__Int32__Single_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr__ControllerDisabled_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_LocalIKEnabled;
+    private static readonly IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_LocalRigEnabled;
+    private static readonly IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_TrakingRigLocked;
+    private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayAnimation__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdScream_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdUpdateControllerCenter__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcPlayAnimation__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcScream_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1;
+    private static readonly IntPtr NativeMethodInfoPtr_RunInput_Public_Void_CallbackContext_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Scream_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StopBreathingSound_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UserCode_CmdPlayAnimation__String_Protected_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UserCode_CmdScream_Protected_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UserCode_RpcPlayAnimation__String_Protected_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UserCode_RpcScream_Protected_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr__WakeUp_b__90_1_Private_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr__WakeUp_b__90_2_Private_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Networkm_CharacterControllerCenter_Public_get_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Networkm_LocalIKEnabled_Public_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Networkm_LocalRigEnabled_Public_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Networkm_TrakingRigLocked_Public_get_Boolean_0;
+
+    static XRPlayerController()
+    {
+        Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "XRPlayerController");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr);
+        NativeFieldInfoPtr__ControllerDisabled_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, "<ControllerDisabled>k__BackingField");
+        NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_LocalIKEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_m_LocalIKEnabled");
+        NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_LocalRigEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_m_LocalRigEnabled");
+        NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_TrakingRigLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_m_TrakingRigLocked");
+        NativeMethodInfoPtr_InvokeUserCode_CmdPlayAnimation__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "InvokeUserCode_CmdPlayAnimation__String", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_CmdScream_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "InvokeUserCode_CmdScream", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_CmdUpdateControllerCenter__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "InvokeUserCode_CmdUpdateControllerCenter__Vector3", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_RpcPlayAnimation__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "InvokeUserCode_RpcPlayAnimation__String", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_RpcScream_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "InvokeUserCode_RpcScream", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_0", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_1", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_RunInput_Public_Void_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "RunInput", "System.Void", "CallbackContext");
+        NativeMethodInfoPtr_Scream_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "Scream", "System.Void");
+        NativeMethodInfoPtr_StopBreathingSound_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "StopBreathingSound", "System.Void");
+        NativeMethodInfoPtr_UserCode_CmdPlayAnimation__String_Protected_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "UserCode_CmdPlayAnimation__String", "System.Void", "System.String");
+        NativeMethodInfoPtr_UserCode_CmdScream_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "UserCode_CmdScream", "System.Void");
+        NativeMethodInfoPtr_UserCode_RpcPlayAnimation__String_Protected_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "UserCode_RpcPlayAnimation__String", "System.Void", "System.String");
+        NativeMethodInfoPtr_UserCode_RpcScream_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "UserCode_RpcScream", "System.Void");
+        NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "Weaved", "System.Boolean");
+        NativeMethodInfoPtr__WakeUp_b__90_1_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "<WakeUp>b__90_1", "System.Boolean");
+        NativeMethodInfoPtr__WakeUp_b__90_2_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "<WakeUp>b__90_2", "System.Boolean");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_get_Networkm_CharacterControllerCenter_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "get_Networkm_CharacterControllerCenter", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_get_Networkm_LocalIKEnabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "get_Networkm_LocalIKEnabled", "System.Boolean");
+        NativeMethodInfoPtr_get_Networkm_LocalRigEnabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "get_Networkm_LocalRigEnabled", "System.Boolean");
+        NativeMethodInfoPtr_get_Networkm_TrakingRigLocked_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "get_Networkm_TrakingRigLocked", "System.Boolean");
+        NativeMethodInfoPtr_InvokeUserCode_TargetMonsterAttack__NetworkConnection__NetworkIdentity__EntityID__Int32__Single_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XRPlayerController>.NativeClassPtr, false, "InvokeUserCode_TargetMonsterAttack__NetworkConnection__NetworkIdentity__EntityID__Int32__Single", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+    }
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 370346, XrefRangeEnd = 370358, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InvokeUserCode_TargetMonsterAttack__NetworkConnection__NetworkIdentity__EntityID__Int32__Single(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
