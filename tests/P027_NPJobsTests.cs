@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.Rendering;
@@ -47,6 +50,30 @@ namespace Tests
             button.Interact();
             Assert.Equal(new Vector3(1f, 2f, 3f), button.pushObject.position);
             Object.Destroy(button.gameObject);
+            Engine.RunFrame();
+        }
+
+        [Fact]
+        public void NetworkPlayerInfoForceUpdateRepeatsItsColourAndNicknameAndNeedsItsNicknameText()
+        {
+            var config = Il2CppObjectPool.Get<ConfigData>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfigData>.NativeClassPtr));
+            config.showNicknames = true;
+            GameManager.ApplyConfig(config);
+            var info = new GameObject("info").AddComponent<NetworkPlayerInfo>();
+            info.m_Nickname = new GameObject("nick").AddComponent<NicknameText>();
+            // Outside Latin-1, so the nickname takes the language-font branch.
+            info.m_PlayerName = "\u041b\u0435\u043d\u0430";
+            info.m_PlayerColor = new Color32(10, 20, 30, 255);
+            Color32 colour = default;
+            int named = 0;
+            info.OnColorChange = c => colour = c;
+            info.OnNicknameChange = _ => named++;
+            info.ForceUpdateInfo();
+            Assert.Equal(info.m_PlayerColor, colour);
+            Assert.Equal(1, named);
+            info.m_Nickname = null;
+            Assert.Throws<NullReferenceException>(() => info.ForceUpdateInfo());
+            Object.Destroy(info.gameObject);
             Engine.RunFrame();
         }
     }
