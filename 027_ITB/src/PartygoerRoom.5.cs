@@ -8,51 +8,51 @@ public partial class PartygoerRoom : Mirror.NetworkBehaviour
 	/// these handles are set, the offsets they yield are not valid for reading or writing the
 	/// object.
 	/// </summary>
-	private static readonly nint NativeFieldInfoPtr_giftPrefab;
+	private static readonly nint NativeFieldInfoPtr_giftPrefab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "giftPrefab");
 
-	private static readonly nint NativeFieldInfoPtr_giftSessions;
+	private static readonly nint NativeFieldInfoPtr_giftSessions = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "giftSessions");
 
-	private static readonly nint NativeFieldInfoPtr_lockerPrefab;
+	private static readonly nint NativeFieldInfoPtr_lockerPrefab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "lockerPrefab");
 
-	private static readonly nint NativeFieldInfoPtr_spawnSmoke;
+	private static readonly nint NativeFieldInfoPtr_spawnSmoke = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "spawnSmoke");
 
-	private static readonly nint NativeFieldInfoPtr_hideSeekWalls;
+	private static readonly nint NativeFieldInfoPtr_hideSeekWalls = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "hideSeekWalls");
 
-	private static readonly nint NativeFieldInfoPtr_waitingZoneDecal;
+	private static readonly nint NativeFieldInfoPtr_waitingZoneDecal = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "waitingZoneDecal");
 
-	private static readonly nint NativeFieldInfoPtr_standDecal;
+	private static readonly nint NativeFieldInfoPtr_standDecal = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "standDecal");
 
-	private static readonly nint NativeFieldInfoPtr_waitingZoneSize;
+	private static readonly nint NativeFieldInfoPtr_waitingZoneSize = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "waitingZoneSize");
 
-	private static readonly nint NativeFieldInfoPtr_partygoerSpawnpoints;
+	private static readonly nint NativeFieldInfoPtr_partygoerSpawnpoints = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "partygoerSpawnpoints");
 
-	private static readonly nint NativeFieldInfoPtr_lockersSpawns;
+	private static readonly nint NativeFieldInfoPtr_lockersSpawns = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "lockersSpawns");
 
-	private static readonly nint NativeFieldInfoPtr_hideSeekSessions;
+	private static readonly nint NativeFieldInfoPtr_hideSeekSessions = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "hideSeekSessions");
 
-	private static readonly nint NativeFieldInfoPtr_hideLabyrinthHeight;
+	private static readonly nint NativeFieldInfoPtr_hideLabyrinthHeight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "hideLabyrinthHeight");
 
-	private static readonly nint NativeFieldInfoPtr_partygoerSearchTime;
+	private static readonly nint NativeFieldInfoPtr_partygoerSearchTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "partygoerSearchTime");
 
-	private static readonly nint NativeFieldInfoPtr_spawnLockers;
+	private static readonly nint NativeFieldInfoPtr_spawnLockers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "spawnLockers");
 
-	private static readonly nint NativeFieldInfoPtr_minGiftRingTime;
+	private static readonly nint NativeFieldInfoPtr_minGiftRingTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "minGiftRingTime");
 
-	private static readonly nint NativeFieldInfoPtr_maxGiftRingTime;
+	private static readonly nint NativeFieldInfoPtr_maxGiftRingTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "maxGiftRingTime");
 
-	private static readonly nint NativeFieldInfoPtr_candlesSessions;
+	private static readonly nint NativeFieldInfoPtr_candlesSessions = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "candlesSessions");
 
-	private static readonly nint NativeFieldInfoPtr_roofLights;
+	private static readonly nint NativeFieldInfoPtr_roofLights = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "roofLights");
 
-	private static readonly nint NativeFieldInfoPtr_candlesSpawnpoints;
+	private static readonly nint NativeFieldInfoPtr_candlesSpawnpoints = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "candlesSpawnpoints");
 
-	private static readonly nint NativeFieldInfoPtr_invisibleWalls;
+	private static readonly nint NativeFieldInfoPtr_invisibleWalls = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "invisibleWalls");
 
-	private static readonly nint NativeFieldInfoPtr_cake;
+	private static readonly nint NativeFieldInfoPtr_cake = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "cake");
 
-	private static readonly nint NativeFieldInfoPtr_exitDoor;
+	private static readonly nint NativeFieldInfoPtr_exitDoor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "exitDoor");
 
-	private static readonly nint NativeFieldInfoPtr_exitDoorEffects;
+	private static readonly nint NativeFieldInfoPtr_exitDoorEffects = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "exitDoorEffects");
 
 	public unsafe UnityEngine.GameObject giftPrefab
 	{

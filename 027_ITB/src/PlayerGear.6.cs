@@ -449,5 +449,25 @@ public partial class PlayerGear : NetworkBehaviour
 		/// managed code.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static GearToolObject()
+		{
+			// A nested class of PlayerGear, bound by name like the handles of the other pieces.
+			Il2CppClassPointerStore<GearToolObject>.NativeClassPtr = GetIl2CppNestedType(NativeClass(), "GearToolObject");
+			il2cpp_runtime_class_init(Il2CppClassPointerStore<GearToolObject>.NativeClassPtr);
+			IntPtr klass = Il2CppClassPointerStore<GearToolObject>.NativeClassPtr;
+			NativeFieldInfoPtr_toolName = GetIl2CppField(klass, "toolName");
+			NativeFieldInfoPtr_toolHand = GetIl2CppField(klass, "toolHand");
+			NativeFieldInfoPtr_fpsObject = GetIl2CppField(klass, "fpsObject");
+			NativeFieldInfoPtr_thirdPersonObject = GetIl2CppField(klass, "thirdPersonObject");
+			NativeFieldInfoPtr_animationID = GetIl2CppField(klass, "animationID");
+			NativeMethodInfoPtr_ShowObject_Public_Void_Boolean_0 = GetIl2CppMethod(klass, false, "ShowObject", "System.Void", "System.Boolean");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = GetIl2CppMethod(klass, false, ".ctor", "System.Void");
+		}
+
+		/// <summary>Wraps an existing native record, as the tools array hands them out.</summary>
+		public GearToolObject(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }
