@@ -6,6 +6,67 @@ using Mirror;
 
 public partial class TrainstationManager : NetworkBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_continuousFaultyInitialFailureDuration;
+    private static readonly IntPtr NativeFieldInfoPtr_continuousFaultyMaxInterval;
+    private static readonly IntPtr NativeFieldInfoPtr_continuousFaultyMinInterval;
+    private static readonly IntPtr NativeFieldInfoPtr_debug;
+    private static readonly IntPtr NativeFieldInfoPtr_defaultIndirectLightIntensity;
+    private static readonly IntPtr NativeFieldInfoPtr_defaultReflectionIntensity;
+    private static readonly IntPtr NativeFieldInfoPtr_energyRestoredSfx;
+    private static readonly IntPtr NativeFieldInfoPtr_failureMessage;
+    private static readonly IntPtr NativeFieldInfoPtr_faultyIndirectLightIntensity;
+    private static readonly IntPtr NativeFieldInfoPtr_faultyReflectionIntensity;
+    private static readonly IntPtr NativeFieldInfoPtr_lightManager;
+    private static readonly IntPtr NativeFieldInfoPtr_lightsEnergyFailureSfx;
+    private static readonly IntPtr NativeFieldInfoPtr_m_EnergyState;
+    private static readonly IntPtr NativeFieldInfoPtr_m_LightsEnergyFailure;
+    private static readonly IntPtr NativeFieldInfoPtr_m_Volume;
+    private static readonly IntPtr NativeFieldInfoPtr_panelsManager;
+    private static readonly IntPtr NativeFieldInfoPtr_restoredMessage;
+    private static readonly IntPtr NativeFieldInfoPtr_stableMessage;
+    private static readonly IntPtr NativeFieldInfoPtr_statusMaterialIndex;
+    private static readonly IntPtr NativeFieldInfoPtr_statusRenderer;
+    private static readonly IntPtr NativeFieldInfoPtr_statusText;
+    private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcTriggerFlickers_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UserCode_RpcTriggerFlickers_Protected_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Networkm_EnergyState_Public_get_TrainstationEnergyState_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Networkm_LightsEnergyFailure_Public_get_Boolean_0;
+
+    static TrainstationManager()
+    {
+        Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TrainstationManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr);
+        NativeFieldInfoPtr_continuousFaultyInitialFailureDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "continuousFaultyInitialFailureDuration");
+        NativeFieldInfoPtr_continuousFaultyMaxInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "continuousFaultyMaxInterval");
+        NativeFieldInfoPtr_continuousFaultyMinInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "continuousFaultyMinInterval");
+        NativeFieldInfoPtr_debug = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "debug");
+        NativeFieldInfoPtr_defaultIndirectLightIntensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "defaultIndirectLightIntensity");
+        NativeFieldInfoPtr_defaultReflectionIntensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "defaultReflectionIntensity");
+        NativeFieldInfoPtr_energyRestoredSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "energyRestoredSfx");
+        NativeFieldInfoPtr_failureMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "failureMessage");
+        NativeFieldInfoPtr_faultyIndirectLightIntensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "faultyIndirectLightIntensity");
+        NativeFieldInfoPtr_faultyReflectionIntensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "faultyReflectionIntensity");
+        NativeFieldInfoPtr_lightManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "lightManager");
+        NativeFieldInfoPtr_lightsEnergyFailureSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "lightsEnergyFailureSfx");
+        NativeFieldInfoPtr_m_EnergyState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "m_EnergyState");
+        NativeFieldInfoPtr_m_LightsEnergyFailure = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "m_LightsEnergyFailure");
+        NativeFieldInfoPtr_m_Volume = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "m_Volume");
+        NativeFieldInfoPtr_panelsManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "panelsManager");
+        NativeFieldInfoPtr_restoredMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "restoredMessage");
+        NativeFieldInfoPtr_stableMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "stableMessage");
+        NativeFieldInfoPtr_statusMaterialIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "statusMaterialIndex");
+        NativeFieldInfoPtr_statusRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "statusRenderer");
+        NativeFieldInfoPtr_statusText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, "statusText");
+        NativeMethodInfoPtr_InvokeUserCode_RpcTriggerFlickers_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, false, "InvokeUserCode_RpcTriggerFlickers", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_0", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_UserCode_RpcTriggerFlickers_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, false, "UserCode_RpcTriggerFlickers", "System.Void");
+        NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, false, "Weaved", "System.Boolean");
+        NativeMethodInfoPtr_get_Networkm_EnergyState_Public_get_TrainstationEnergyState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, false, "get_Networkm_EnergyState", "TrainstationEnergyState");
+        NativeMethodInfoPtr_get_Networkm_LightsEnergyFailure_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, false, "get_Networkm_LightsEnergyFailure", "System.Boolean");
+    }
+
 	public partial class TrainstationKeyInfo : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_active;
