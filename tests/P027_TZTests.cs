@@ -10,7 +10,7 @@ using Object = UnityEngine.Object;
 
 namespace Tests
 {
-    /// <summary>The scripts of 027 (T-Z) that compile but still wait in the LeftOut list.</summary>
+    /// <summary>The scripts of 027 (T-Z): the station access machine and the workshop slot.</summary>
     public class P027_TZTests
     {
         [Fact]
