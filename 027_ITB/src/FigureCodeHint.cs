@@ -10,6 +10,18 @@ public class FigureCodeHint : MonoBehaviour
     public TextMeshPro letterText;
     public string zone;
 
+    /// <summary>The figure this hint stands for; a code panel needs one hint per figure.</summary>
+    public FigureName figure;
+
+    /// <summary>The figures whose letters the prompt names ($1.. in text stands for the first figure's letter, and so on).</summary>
+    public FigureName figureA;
+    public FigureName figureB = FigureName.None;
+
+    public TMP_Text prompt;
+
+    /// <summary>The prompt's template; the panel fills in the letters entered so far.</summary>
+    public string text;
+
     public string Zone
     {
         get => zone;
@@ -99,6 +111,17 @@ public class FigureCodeHint : MonoBehaviour
             letterText.text = letter.ToString();
         }
     }
+    /// <summary>
+    /// Shows the letter the code holds for figureA on this hint.
+    /// </summary>
+    public void RandomizeLetter(string code)
+    {
+        if (letterText != null)
+        {
+            letterText.text = code[(int)figureA].ToString();
+        }
+    }
+
     /// <summary>
     /// Only disables the renderers, so the object stays active and Configure can show it again.
     /// </summary>

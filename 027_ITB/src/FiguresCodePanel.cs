@@ -29,6 +29,7 @@ public class FiguresCodePanel : InteractableProp
     [SerializeField] private FigureCodeHint[] hints;
     [SerializeField] private AudioClip buttonPressSound;
     [SerializeField] private AudioClip beepSound;
+    [SerializeField] private AudioSource soundSource;
     [SerializeField] private string successLogText;
 
     public UnityEvent onCodeSuccess;
@@ -90,7 +91,7 @@ public class FiguresCodePanel : InteractableProp
             m_Code = "";
             for (int i = 0; i < FigureCount; i++)
             {
-                int letterIndex = UnityEngine.Random.Range(0, 27);
+                int letterIndex = UnityEngine.Random.Range(0, 26);
                 char letter = IndexToLetter(letterIndex);
                 m_Code += letter;
             }
