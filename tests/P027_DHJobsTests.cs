@@ -7,7 +7,7 @@ using ID = EnergyStatePanel.PanelID;
 
 namespace Tests
 {
-    /// <summary>The D-H jobs of 027 whose classes are in the build: energy panels and the eyeballs observer's eyes.</summary>
+    /// <summary>The D-H jobs of 027 whose classes are in the build: energy panels, the eyeballs observer's eyes, the Steam relay's status.</summary>
     public class P027_DHJobsTests
     {
         static void Call(object target, string method, params object[] args)
@@ -79,6 +79,23 @@ namespace Tests
             Assert.Equal(Vector3.zero, eye._CurrentIdleDirection_k__BackingField);
             Assert.Equal(Quaternion.identity, eye.eyeTransform.localRotation);
             Object.Destroy(eye.eyeTransform.gameObject);
+        }
+
+        [Fact]
+        public void TheRelayIsReadyOnlyWhileItsAvailabilityIsCurrent()
+        {
+            var go = new GameObject("network");
+            go.SetActive(false);
+            var manager = go.AddComponent<GameNetworkManager>();
+            var seen = new List<Steamworks.ESteamNetworkingAvailability>();
+            manager.onSteamRelayChanged = a => seen.Add(a);
+            var attempting = (Steamworks.ESteamNetworkingAvailability)3;   // still connecting
+            manager.OnRelayStatusChanged(new Steamworks.SteamRelayNetworkStatus_t { m_eAvailNetworkConfig = attempting });
+            Assert.False(GameNetworkManager.SteamRelayReady);
+            manager.OnRelayStatusChanged(new Steamworks.SteamRelayNetworkStatus_t { m_eAvailNetworkConfig = Steamworks.ESteamNetworkingAvailability.k_ESteamNetworkingAvailability_Current });
+            Assert.True(GameNetworkManager.SteamRelayReady);
+            Assert.Equal(new[] { attempting, Steamworks.ESteamNetworkingAvailability.k_ESteamNetworkingAvailability_Current }, seen);
+            Object.Destroy(go);
         }
     }
 }
