@@ -4,12 +4,6 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class TrainstationManager : Mirror.NetworkBehaviour
 {
-	/// <summary>
-	/// Wraps an existing native object at the given pointer; no native object is created here.
-	/// </summary>
-	public TrainstationManager(nint pointer) : base(pointer)
-	{
-	}
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 307276, XrefRangeEnd = 307280, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_PDM_0()

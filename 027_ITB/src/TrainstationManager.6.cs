@@ -67,6 +67,13 @@ public partial class TrainstationManager : NetworkBehaviour
         NativeMethodInfoPtr_get_Networkm_LightsEnergyFailure_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrainstationManager>.NativeClassPtr, false, "get_Networkm_LightsEnergyFailure", "System.Boolean");
     }
 
+	/// <summary>
+	/// Wraps an existing native object at the given pointer; no native object is created here.
+	/// </summary>
+	public TrainstationManager(nint pointer) : base(pointer)
+	{
+	}
+
 	public partial class TrainstationKeyInfo : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_active;
