@@ -80,6 +80,9 @@ namespace Start
                 if (component != null)
                     obj.AddComponent(component);
             }
+            // The web backend's address and key are native data of the game, which is not here: settings give them.
+            if (Environment.GetEnvironmentVariable("SUPABASE_URL") is string url)
+                (SupabaseConfig.Url, SupabaseConfig.AnonKey) = (url, Environment.GetEnvironmentVariable("SUPABASE_ANON_KEY"));
             var created = new List<GameObject>();
             Assembly game = LoadPart("Assembly-CSharp");
             foreach (string name in BootClasses)
