@@ -10,29 +10,8 @@ using UnityEngine.Video;
 using Mirror;
 using System.Collections.Generic;
 
-public class NumbersProjectorPuzzle : NetworkBehaviour
+public partial class NumbersProjectorPuzzle : NetworkBehaviour
 {
-    public enum ProjectorAttachedProp
-    {
-        PLANT,
-        CLOCK,
-        BOOKS,
-        FLAG,
-        LAMP,
-        BOX,
-        VENT,
-        PHONE,
-        KEYBOARD
-    }
-
-    [System.Serializable]
-    public struct ProjectorSyncInfo
-    {
-        public int projectorIndex;
-        public int number;
-        public ProjectorAttachedProp attachedProp;
-    }
-
     public RenderTexture NoteRT;
 
     [HideInInspector]
