@@ -72,5 +72,29 @@ namespace Tests
             archetype.Chunks.Capacity = 3;
             Assert.False(DebuggerDataAccess.SanityCheckArchetype(&archetype));
         }
+
+        struct Health : IComponentData { public int Value; }
+        struct Loot : IBufferElementData { public long Id; }
+
+        [Fact]
+        public void ParallelWriterRecordsOnItsThreadsChain()
+        {
+            var chains = stackalloc EntityCommandBufferData[2];
+            chains[0] = default;
+            chains[1] = default;
+            var writer = new EntityCommandBuffer.ParallelWriter { m_Data = (IntPtr)chains, m_ThreadIndex = 1 };
+            var e = new Entity { Index = 5, Version = 2 };
+            var health = new Health { Value = 42 };
+            writer.SetComponent(3, e, health);
+            health.Value = 7;
+            EntityCommandBufferCommand* set = chains[1].m_LastCommand;
+            Assert.True(chains[0].m_LastCommand == null);
+            Assert.Equal((5, 2, 4, 1), (set->Entity.Index, set->Entity.Version, set->BatchSize, set->BatchCount));
+            Assert.Equal(42, ((Health*)(set + 1))->Value);
+            DynamicBuffer<Loot> loot = writer.AddBuffer<Loot>(3, e);
+            Assert.Equal((int)EntityCommandBufferCommand.Type.AppendToBuffer, chains[1].m_LastCommand->Header.CommandType);
+            Assert.True(loot.IsCreated);
+            Assert.Equal(0, loot.Length);
+        }
     }
 }

@@ -10,7 +10,7 @@ using Unity.Collections.LowLevel.Unsafe;
 
 namespace Unity.Entities
 {
-    public static unsafe class ChunkDataUtility
+    public static unsafe partial class ChunkDataUtility
     {
         public static TypeIndex GetTypeIndexFromType(Archetype* archetype, Type componentType)
         {

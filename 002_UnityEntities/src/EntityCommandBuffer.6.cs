@@ -36,6 +36,7 @@ namespace Unity.Entities
             private static readonly nint NativeFieldInfoPtr_m_Data;
             private static readonly nint NativeFieldInfoPtr_kBatchableCommand;
             private static readonly nint NativeFieldInfoPtr_m_ThreadIndex;
+            private static readonly nint NativeFieldInfoPtr_m_Safety0;
             private static readonly nint NativeMethodInfoPtr_CheckWriteAccess_Private_Void_0;
             private static readonly nint NativeMethodInfoPtr_get_ThreadChain_Private_get_ptr_EntityCommandBufferChain_0;
             private static readonly nint NativeMethodInfoPtr_CreateEntity_Public_Entity_Int32_EntityArchetype_0;
@@ -99,6 +100,12 @@ namespace Unity.Entities
             [FieldOffset(8)]
             public int m_ThreadIndex;
 
+            /// <summary>
+            /// The safety handle the writer hands to the buffers it records (AddBuffer, SetBuffer).
+            /// </summary>
+            [FieldOffset(16)]
+            public nint m_Safety0;
+
             static ParallelWriter()
             {
                 // The native class handle must be stored before anything reads it; every field and
@@ -119,6 +126,7 @@ namespace Unity.Entities
                 NativeFieldInfoPtr_m_Data = IL2CPP.GetIl2CppField(classPtr, "m_Data");
                 NativeFieldInfoPtr_kBatchableCommand = IL2CPP.GetIl2CppField(classPtr, "kBatchableCommand");
                 NativeFieldInfoPtr_m_ThreadIndex = IL2CPP.GetIl2CppField(classPtr, "m_ThreadIndex");
+                NativeFieldInfoPtr_m_Safety0 = IL2CPP.GetIl2CppField(classPtr, "m_Safety0");
 
                 // The tokens run consecutively from 100664623 to 100664669, one per declared
                 // method handle, in declaration order; inserting or reordering an entry shifts

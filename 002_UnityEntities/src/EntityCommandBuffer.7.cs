@@ -336,12 +336,12 @@ namespace Unity.Entities
                 commandPtr->Header.SortKey = sortKey;
                 commandPtr->Entity = e;
                 // Packs two values into one int. The component's type index, cut down to the bits
-                // in TypeManager.TypeIndexMask, is shifted left by
+                // in TypeManager.ClearFlagsMask, is shifted left by
                 // StructuralChangeComponentTypeShift, and EntityIsDeferred is ORed into the low
                 // bits. Masking before the shift keeps stray high bits of the type index out of
                 // the shifted field. Any change to the shift or the mask must match the code that
                 // reads ClearFlags back.
-                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>() & TypeManager.TypeIndexMask) << (int)EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
+                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>().Value & TypeManager.ClearFlagsMask) << (int)EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
                 // BatchSize holds the size of T, while the payload stored in the command is a
                 // ManagedArrayIndex.
                 commandPtr->BatchSize = UnsafeUtility.SizeOf<T>();
@@ -357,7 +357,7 @@ namespace Unity.Entities
 
                 // Fills the index slot using the buffer's managed component store, since a managed
                 // shared value cannot live in the raw command bytes.
-                CreateCommandSharedComponent(chunkData, m_Data->m_ManagedComponentStore, in component);
+                CreateCommandSharedComponent(chunkData, ((EntityCommandBufferData*)m_Data)->m_ManagedComponentStore, in component);
             }
 
             /// <summary>
@@ -432,14 +432,14 @@ namespace Unity.Entities
                 // A batch command names no single entity. The targets live in the trailing entity
                 // array and BatchCount gives how many there are, so Entity is left as Entity.Null.
                 commandPtr->Entity = Entity.Null;
-                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>() & TypeManager.TypeIndexMask) << (int)EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
+                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>().Value & TypeManager.ClearFlagsMask) << (int)EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
                 commandPtr->BatchSize = UnsafeUtility.SizeOf<T>();
                 commandPtr->BatchCount = entities.Length;
 
                 // This must run before CopyEntitiesToCommand, because it writes the component part
                 // of the payload and returns the offset where the entity array starts. The
                 // entities are copied to that offset, inside the bytes covered by commandSize.
-                var arrayStartOffset = CreateCommandSharedComponentWithEntityArray(commandPtr, m_Data->m_ManagedComponentStore, in component);
+                var arrayStartOffset = CreateCommandSharedComponentWithEntityArray(commandPtr, ((EntityCommandBufferData*)m_Data)->m_ManagedComponentStore, in component);
                 CopyEntitiesToCommand(commandPtr, arrayStartOffset, entities);
             }
 
@@ -509,14 +509,14 @@ namespace Unity.Entities
                 commandPtr->Entity = e;
                 // Same packing as the add variant: the masked type index goes above
                 // StructuralChangeComponentTypeShift, with EntityIsDeferred in the low bits.
-                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>() & TypeManager.TypeIndexMask) << (int)EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
+                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>().Value & TypeManager.ClearFlagsMask) << (int)EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
                 commandPtr->BatchSize = UnsafeUtility.SizeOf<T>();
                 commandPtr->BatchCount = 1;
 
                 // The index slot directly follows the command struct, inside the reserved bytes.
                 var chunkData = (ChunkDataUtility.ManagedArrayIndex*)(commandPtr + 1);
 
-                CreateCommandSharedComponent(chunkData, m_Data->m_ManagedComponentStore, in component);
+                CreateCommandSharedComponent(chunkData, ((EntityCommandBufferData*)m_Data)->m_ManagedComponentStore, in component);
             }
 
             /// <summary>
@@ -581,13 +581,13 @@ namespace Unity.Entities
                 // Targets come from the trailing entity array, so the single Entity field stays
                 // Entity.Null.
                 commandPtr->Entity = Entity.Null;
-                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>() & TypeManager.TypeIndexMask) << (int)EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
+                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>().Value & TypeManager.ClearFlagsMask) << (int)EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
                 commandPtr->BatchSize = UnsafeUtility.SizeOf<T>();
                 commandPtr->BatchCount = entities.Length;
 
                 // Must run before the entity copy, because its return value is where the entity
                 // array begins inside the command.
-                var arrayStartOffset = CreateCommandSharedComponentWithEntityArray(commandPtr, m_Data->m_ManagedComponentStore, in component);
+                var arrayStartOffset = CreateCommandSharedComponentWithEntityArray(commandPtr, ((EntityCommandBufferData*)m_Data)->m_ManagedComponentStore, in component);
                 CopyEntitiesToCommand(commandPtr, arrayStartOffset, entities);
             }
             /// <summary>

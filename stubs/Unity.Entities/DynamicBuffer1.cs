@@ -48,6 +48,13 @@ namespace Unity.Entities
             }
         }
 
+        /// <summary>A new buffer value wrapping `header` (a BufferHeader's state); this build keeps no safety handle.</summary>
+        public DynamicBuffer(void* header, IntPtr safety)
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicBuffer<T>>.NativeClassPtr))
+        {
+            *(void**)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Buffer)) = header;
+        }
+
         public DynamicBuffer(IntPtr pointer)
             : base(pointer)
         {
