@@ -9,6 +9,7 @@ public class AntennasPuzzle_SpawnZone : UnityEngine.MonoBehaviour
 {
 	private static readonly nint NativeFieldInfoPtr_zoneRadius;
 	private static readonly nint NativeFieldInfoPtr_zoneSpawnpoints;
+	private static readonly nint NativeFieldInfoPtr_AntennaModel;
 	private static readonly nint NativeMethodInfoPtr_get_ZonePosition_Public_get_Vector3_0;
 	private static readonly nint NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0;
 	private static readonly nint NativeMethodInfoPtr_RandomizeSpawnpointsPositions_Private_Void_0;
@@ -23,6 +24,7 @@ public class AntennasPuzzle_SpawnZone : UnityEngine.MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AntennasPuzzle_SpawnZone>.NativeClassPtr);
 		NativeFieldInfoPtr_zoneRadius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AntennasPuzzle_SpawnZone>.NativeClassPtr, "zoneRadius");
 		NativeFieldInfoPtr_zoneSpawnpoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AntennasPuzzle_SpawnZone>.NativeClassPtr, "zoneSpawnpoints");
+		NativeFieldInfoPtr_AntennaModel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AntennasPuzzle_SpawnZone>.NativeClassPtr, "AntennaModel");
 		// Token-based lookups depend on the loaded native assembly matching these numbers.
 		NativeMethodInfoPtr_get_ZonePosition_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AntennasPuzzle_SpawnZone>.NativeClassPtr, 100672101);
 		NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AntennasPuzzle_SpawnZone>.NativeClassPtr, 100672102);
@@ -63,6 +65,21 @@ public class AntennasPuzzle_SpawnZone : UnityEngine.MonoBehaviour
 			// The array reference is stored through the write barrier so the collector tracks it;
 			// assigning null clears the field.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zoneSpawnpoints)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe UnityEngine.GameObject AntennaModel
+	{
+		get
+		{
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AntennaModel));
+			nint objectPointer = *(nint*)fieldAddress;
+			return objectPointer == 0 ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(objectPointer);
+		}
+		set
+		{
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AntennaModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -22,7 +22,7 @@ public class CommsRadiosPuzzle : NetworkBehaviour
         mainRadio.DesiredChannel = 1;
 
         Il2CppReferenceArray<AntennasPuzzle_SpawnZone> systemRandomActiveZones = AntennasPuzzle.GetSystemRandomActiveZones(
-            Mod.ServerState.AntennaProbes.Value,
+            new[] { antennaCountOnePlayer, antennaCountTwoPlayer, antennaCountThreePlayer, antennaCountFourPlayer }[Mathf.Clamp(FindObjectsOfType<PlayerController>().Length, 1, 4) - 1],
             spawnOnlyOnActiveZones
         );
 

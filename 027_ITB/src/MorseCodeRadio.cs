@@ -10,6 +10,13 @@ public class MorseCodeRadio : NetworkBehaviour
 {
 	public List<AntennaProp> antennas;
 
+	/// <summary>Codes are drawn in [MIN_FREQUENCY, MAX_FREQUENCY): the numbers GetMorseFromNumber gives a pattern of their own.</summary>
+	public const int MIN_FREQUENCY = 0;
+
+	public const int MAX_FREQUENCY = 9;
+
+	public int DesiredChannel;
+
 	public LedObject led;
 
 	public float codePlayTime;
@@ -126,6 +133,15 @@ public class MorseCodeRadio : NetworkBehaviour
 				yield return new WaitForSeconds(codePlayTime);
 			}
 			m_PlayingCode = false;
+		}
+	}
+
+	/// <summary>Turns off the radio's own antennas, for puzzles whose signal comes from spawned probes instead.</summary>
+	public void DeactivateAllSignalReceiverObjects()
+	{
+		foreach (AntennaProp antenna in antennas)
+		{
+			antenna.gameObject.SetActive(false);
 		}
 	}
 

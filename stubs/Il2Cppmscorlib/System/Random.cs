@@ -15,6 +15,11 @@ namespace Il2CppSystem
         {
         }
 
+        // The draws, kept on the managed side of the object (the native random source runs no code here).
+        readonly System.Random m_Source = new System.Random();
+
+        public int Next(int minValue, int maxValue) => m_Source.Next(minValue, maxValue);
+
         static Random()
         {
             Il2CppClassPointerStore<Random>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Random");

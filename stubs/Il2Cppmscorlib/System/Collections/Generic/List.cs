@@ -19,6 +19,11 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
+        public List(IEnumerable<T> collection)
+        {
+            m_Items.AddRange(collection.m_Source);
+        }
+
         public int Count => m_Items.Count;
 
         public T this[int index] { get => m_Items[index]; set => m_Items[index] = value; }
