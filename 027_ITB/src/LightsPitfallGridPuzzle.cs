@@ -62,8 +62,8 @@ public partial class LightsPitfallGridPuzzle : NetworkBehaviour
         SimpleIndicator componentInChildren = this.button.GetComponentInChildren<SimpleIndicator>();
         if (componentInChildren != null)
         {
-            this.button.onPress.AddListener(new SimpleInteractButton.ButtonPressed(componentInChildren.OnPressed));
-            this.button.onRelease.AddListener(new SimpleInteractButton.ButtonPressed(componentInChildren.OnRelease));
+            this.button.onPressed.AddListener(new UnityEngine.Events.UnityAction(componentInChildren.OnPressed));
+            this.button.onReleased.AddListener(new UnityEngine.Events.UnityAction(componentInChildren.OnRelease));
         }
     }
 
@@ -71,11 +71,11 @@ public partial class LightsPitfallGridPuzzle : NetworkBehaviour
     public override void OnStartServer()
     {
         this.CeilingLightsStatus.Callback += this.CeilingLightsStatus_Callback;
-        var table = RandomStatics.phantom_level_randomizer.table;
+        // The run's seeded random (GameNetworkManager.randomSeed) orders the lights.
         foreach (object obj in this.rows)
         {
             LightsPitfallGridPuzzle.LightsRow light_row = (LightsPitfallGridPuzzle.LightsRow)obj;
-            light_row.lights.Shuffle<RedlightCeiling>(table, true);
+            light_row.lights.Shuffle<RedlightCeiling>();
         }
         float num = 0f;
         for (int i = 0; i < this.rows.Length; i++)
@@ -91,10 +91,7 @@ public partial class LightsPitfallGridPuzzle : NetworkBehaviour
                 this.CeilingLights.Add(int.Parse(i.ToString() + j.ToString()), this.rows[i].lights[j]);
                 // One delayed RandomizeRows is queued per light, spaced 0.5 s apart: a room with 6
                 // lights schedules calls at 0, 0.5, …, 2.5 s.
-                RandomStatics.AddInitialDelegate(delegate ()
-                {
-                    this.RandomizeRows();
-                }, num, 0f);
+                this.Invoke(nameof(this.RandomizeRows), num);
                 num += 0.5f;
             }
         }
@@ -110,21 +107,20 @@ public partial class LightsPitfallGridPuzzle : NetworkBehaviour
         // the rest of the update.
         if (this.m_NextChangeLightsTime == 0f)
         {
-            System.Random random = AlmostSingleton<Sessionizer>.Instance.RandomGenerator;
             // The lerp result is truncated to whole seconds below: min 2, max 5, a lerp of 3.8
             // waits 3 s plus changeDelay.
-            float num = Mathf.Lerp(this.minLightsChangeTime, this.maxLightsChangeTime, random.NextFloat());
-            this.m_NextChangeLightsTime = LevelStreetHallway.serverFixedTime + (float)((int)num) + this.changeDelay;
+            float num = Mathf.Lerp(this.minLightsChangeTime, this.maxLightsChangeTime, UnityEngine.Random.value);
+            this.m_NextChangeLightsTime = Time.fixedTime + (float)((int)num) + this.changeDelay;
             return;
         }
-        if (!this.m_OpenButtonTriggered && !this.m_Reseting && LevelStreetHallway.serverFixedTime - this.m_UpdateTime >= RandomStatics.FIXED_SERVER_INTERVAL)
+        if (!this.m_OpenButtonTriggered && !this.m_Reseting && Time.fixedTime - this.m_UpdateTime >= Time.fixedDeltaTime)
         {
-            this.m_UpdateTime = LevelStreetHallway.serverFixedTime;
+            this.m_UpdateTime = Time.fixedTime;
             this.UpdateSelf();
         }
         // Once the fade window elapses the gate closes three times faster; m_EmergencyOn makes
         // this happen only once.
-        if (!this.m_EmergencyOn && LevelStreetHallway.serverFixedTime - this.m_LightFadeStartTime >= this.m_FadeTime)
+        if (!this.m_EmergencyOn && Time.fixedTime - this.m_LightFadeStartTime >= this.m_FadeTime)
         {
             this.gate.SpeedMultiplier = 3f;
             this.m_EmergencyOn = true;
@@ -162,7 +158,46 @@ public partial class LightsPitfallGridPuzzle : NetworkBehaviour
             return;
         }
         RedlightCeiling.LightStatus status = this.CeilingLightsStatus[itemIndex];
-        this.CeilingLights[itemIndex].SetColor(status);
+        this.CeilingLights[itemIndex].SetStatus(status);
+    }
+
+    /// <summary>
+    /// One server tick: counts the players standing in the check area (a box of half size
+    /// checkArea around checkPoint) and, once the scheduled change time is reached, changes the
+    /// lights and clears the schedule so the next Update picks a new time.
+    /// </summary>
+    private void UpdateSelf()
+    {
+        this.playersCols = Physics.OverlapBox(this.checkPoint.position, this.checkArea, UnityEngine.Quaternion.identity);
+        this.playersCountInZone = this.playersCols.Count(c => c.GetComponentInParent<PlayerController>() != null);
+        this.m_PlayersInsideZone = this.playersCountInZone > 0;
+        if (Time.fixedTime >= this.m_NextChangeLightsTime)
+        {
+            this.RandomizeRows();
+            this.m_NextChangeLightsTime = 0f;
+        }
+    }
+
+    /// <summary>
+    /// Turns up to maxActiveCount random lights of each row red and the others white, through
+    /// CeilingLightsStatus (keyed as in OnStartServer), so every client's lights follow.
+    /// </summary>
+    private void RandomizeRows()
+    {
+        for (int i = 0; i < this.rows.Length; i++)
+        {
+            var order = Enumerable.Range(0, this.rows[i].lights.Length).ToList();
+            order.Shuffle();
+            for (int j = 0; j < order.Count; j++)
+                this.CeilingLightsStatus[int.Parse(i.ToString() + order[j].ToString())] = j < this.rows[i].maxActiveCount ? RedlightCeiling.LightStatus.RED_LIGHT : RedlightCeiling.LightStatus.TURNED_ON;
+        }
+        this.soundPlayer.PlayOneShot(this.lightsChangeSfx);
+    }
+
+    /// <summary>The red or the white sound, as the lights turn.</summary>
+    private void PlaySfx(bool red)
+    {
+        this.soundPlayer.PlayOneShot(red ? this.lighstTurnsRedSfx : this.lighstTurnsWhiteSfx);
     }
 
     [ServerCallback]
@@ -173,7 +208,7 @@ public partial class LightsPitfallGridPuzzle : NetworkBehaviour
             for (int j = 0; j < this.rows[i].lights.Length; j++)
             {
                 // Plays the sound once per light, not once per change.
-                this.PlaySfx(status == RedlightCeiling.LightStatus.Red);
+                this.PlaySfx(status == RedlightCeiling.LightStatus.RED_LIGHT);
                 // Must build the key exactly as OnStartServer does, or the sync callback looks up
                 // a light that is not in CeilingLights.
                 this.CeilingLightsStatus[int.Parse(i.ToString() + j.ToString())] = status;

@@ -976,6 +976,28 @@ public unsafe class LoadingScreenController : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// The component that turns the background; LoadingScreenManager switches it off on the
+	/// preloaded screen. Its token is unknown, so the field is bound by name.
+	/// </summary>
+	public Behaviour m_BackgroundRotate
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BackgroundRotate));
+			if ((nint)intPtr == (nint)0)
+			{
+				return null;
+			}
+			return Il2CppObjectPool.Get<Behaviour>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BackgroundRotate)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
 	private static readonly IntPtr NativeFieldInfoPtr_canvasGroup;
 
 	private static readonly IntPtr NativeFieldInfoPtr_fadeDuration;
@@ -1065,6 +1087,8 @@ public unsafe class LoadingScreenController : MonoBehaviour
 	private static readonly IntPtr NativeFieldInfoPtr_m_CurrentDot;
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_BarMaterial;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_BackgroundRotate;
 
 	private static readonly IntPtr NativeFieldInfoPtr_Palette;
 
@@ -1194,6 +1218,7 @@ public unsafe class LoadingScreenController : MonoBehaviour
 		NativeFieldInfoPtr_m_NextDotTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadingScreenController>.NativeClassPtr, "m_NextDotTime");
 		NativeFieldInfoPtr_m_CurrentDot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadingScreenController>.NativeClassPtr, "m_CurrentDot");
 		NativeFieldInfoPtr_m_BarMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadingScreenController>.NativeClassPtr, "m_BarMaterial");
+		NativeFieldInfoPtr_m_BackgroundRotate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadingScreenController>.NativeClassPtr, "m_BackgroundRotate");
 		// Palette is a static field. It is read through il2cpp_field_static_get_value, never
 		// through an instance offset like the fields above.
 		NativeFieldInfoPtr_Palette = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadingScreenController>.NativeClassPtr, "Palette");

@@ -154,7 +154,7 @@ public abstract class LoadingScreenManager
     {
         Show(new LoadingScreenInfo
         {
-            m_Label = label,
+            levelName = label,
         });
     }
 
@@ -233,19 +233,19 @@ public abstract class LoadingScreenManager
         // overrides.
         bool source = s_Info == VanillaManager.Playground_to_Source;
         if (source && Mod.Release3_LaunchSource == false
-            && s_Fading == true && GameManager.m_ActiveScene == "Source")
+            && s_Fading == true && SceneManager.GetActiveScene().name == "Source")
         {
             enable = true;
         }
 
-        else if (source && GameManager.m_ActiveScene == "Playground")
+        else if (source && SceneManager.GetActiveScene().name == "Playground")
         {
             enable = false;
         }
 
         if (enable == true && s_Fading == true)
         {
-            AkSoundEngine.PostEvent("Play_mus_menu", s_Controller.m_MenuMusic);
+            AkSoundEngine.PostEvent("Play_mus_menu", s_Controller.gameObject);
             AkSoundEngine.PostEvent("Play_sfx_ui_load_screen_in", s_Controller.gameObject);
         }
         else if (enable == false && s_Fading)
@@ -258,10 +258,10 @@ public abstract class LoadingScreenManager
 
         if (enable != IsControllerVisible)
         {
-            // Fades the controls to zero only when the visible state is about to flip, so a
-            // repeated call with the same state leaves them alone.
-            s_Controller.m_Controls.FadeTo(0);
-            ModConsole.Log($"LOADING SCREEN PREFAB CONTROLS ARE BEING SET TO ZERO: S_CONTROLLER: {s_Controller} S_CONTROLLER.M_CONTROLS: {s_Controller.m_Controls} APPLY VIS ENABLE: {enable}");
+            // Fades the screen's canvas group to zero only when the visible state is about to
+            // flip, so a repeated call with the same state leaves it alone.
+            s_Controller.canvasGroup.alpha = 0;
+            ModConsole.Log($"LOADING SCREEN PREFAB CONTROLS ARE BEING SET TO ZERO: S_CONTROLLER: {s_Controller} S_CONTROLLER.M_CONTROLS: {s_Controller.canvasGroup} APPLY VIS ENABLE: {enable}");
         }
 
         // s_Fading keeps the last applied state, so the in and out sounds fire only on calls made

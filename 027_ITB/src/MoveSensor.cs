@@ -18,6 +18,10 @@ public partial class MoveSensor : MonoBehaviour
 	public float detectionRadius;
 	public LayerMask targetsLayers;
 	public float waveSpeed;
+	/// <summary>
+	/// The wave's sweep on the sensor's screen, in degrees: the wave spreads as a full ring.
+	/// </summary>
+	public float sensorWaveAngle = 360f;
 	public float updateInterval;
 	public AudioSource sensorAudio;
 	public AudioClip emptySfx;

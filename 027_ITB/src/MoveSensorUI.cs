@@ -49,16 +49,16 @@ public class MoveSensorUI : MonoBehaviour
 
         if(m_Sensor != null)
         {
-            UpdateTargets(m_Sensor.m_targets);
+            UpdateTargets(m_Sensor.SensorDetections);
 
             sensorWave.material.SetFloat("_Angle", m_Sensor.sensorWaveAngle);
-            // Wave reach scales with remaining power: half of max power draws half the sensor
-            // distance.
-            sensorWave.material.SetFloat("_Distance", (m_Sensor.currentWavePower / m_Sensor.maxPower) * m_Sensor.distance);
+            // Wave reach follows the sensor's wave: a wave halfway out draws half the detection
+            // radius.
+            sensorWave.material.SetFloat("_Distance", (m_Sensor.SensorWave / m_Sensor.detectionRadius) * m_Sensor.detectionRadius);
             sensorWave.material.SetFloat("_Opacity", m_WaveOpacity);
         }
 
-        m_FixedSize = Spectator.Singleton.disableFOV ? 75 : Spectator.Singleton.SpectatorCam.fieldOfView;
+        m_FixedSize = SpectatorManager.Singleton.disableFOV ? 75 : SpectatorManager.Singleton.spectatorCamera.fieldOfView;
         m_FixedSize *= 50;
 
        // Example: field of view 60 gives 3000; on an 800-wide canvas the marker is 7.5 units
@@ -96,9 +96,9 @@ public class MoveSensorUI : MonoBehaviour
         for (int i = 0; i < targets.Count; i++)
         {
             if (targets[i] == null) continue;
-            // Targets that cannot be spotted get no new marker, but an existing marker is kept
-            // while the target stays in the array.
-            if (!targets[i].target.canBeSpotted) continue;
+            // Targets whose object is gone cannot be spotted and get no new marker, but an existing
+            // marker is kept while the target stays in the array.
+            if (!targets[i].Target) continue;
 
 
             // Matches by reference to the same target info object; a target keeps one marker
@@ -115,11 +115,11 @@ public class MoveSensorUI : MonoBehaviour
             }
 
             var rectTransform = point.ImageUI;
-            // Relative position uses x and z as the flat plane; a value of 1 reaches the canvas
-            // edge, since half the canvas width is the radius.
-            rectTransform.anchoredPosition = new Vector2(targets[i].relativePosition.x, targets[i].relativePosition.z) * canvasSize * 0.5f;
+            // The fixed position is the flat (x, z) direction from the sensor; a value of 1 reaches
+            // the canvas edge, since half the canvas width is the radius.
+            rectTransform.anchoredPosition = new Vector2(targets[i]._FixedPosition_k__BackingField.x, targets[i]._FixedPosition_k__BackingField.y) * canvasSize * 0.5f;
 
-            point.ImageUI.rotation = Quaternion.Euler(0, 0, targets[i].relativeAngle);
+            point.ImageUI.rotation = Quaternion.Euler(0, 0, Mathf.Atan2(targets[i]._FixedPosition_k__BackingField.y, targets[i]._FixedPosition_k__BackingField.x) * Mathf.Rad2Deg);
         }
     }
 

@@ -166,7 +166,7 @@ public class RedlightCeiling : MonoBehaviour
         RedlightCeiling.NativeMethodInfoPtr_set_Status_Private_set_Void_LightStatus_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RedlightCeiling>.NativeClassPtr, 100675728);
         RedlightCeiling.NativeMethodInfoPtr_get_LightId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RedlightCeiling>.NativeClassPtr, 100675729);
         RedlightCeiling.NativeMethodInfoPtr_set_LightId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RedlightCeiling>.NativeClassPtr, 100675730);
-        // SetStatus, SetIntensity and the private Status setter are resolved here but have no
+        // SetIntensity and the private Status setter are resolved here but have no
         // managed wrappers in this class.
         RedlightCeiling.NativeMethodInfoPtr_SetStatus_Public_Void_LightStatus_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RedlightCeiling>.NativeClassPtr, 100675731);
         RedlightCeiling.NativeMethodInfoPtr_SetIntensity_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RedlightCeiling>.NativeClassPtr, 100675732);
@@ -221,6 +221,18 @@ public class RedlightCeiling : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)IL2CPP.il2cpp_object_unbox(returned);
         }
+    }
+
+    [CallerCount(0)]
+    public unsafe void SetStatus(RedlightCeiling.LightStatus status)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        // The enum goes in by address, as native value-type arguments do.
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = (IntPtr)(&status);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(RedlightCeiling.NativeMethodInfoPtr_SetStatus_Public_Void_LightStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
     [CallerCount(68)]

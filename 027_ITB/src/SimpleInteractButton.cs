@@ -13,5 +13,7 @@ public class SimpleInteractButton : ButtonInteractable
     [SyncVar]
     private bool m_IsLocked;
     public ITB.Modding.Runtime.ITBDefaultEvent onPressed;
+    /// <summary>Raised when the button is let go (LightsPitfallGridPuzzle hangs its indicator's OnRelease here).</summary>
+    public ITB.Modding.Runtime.ITBDefaultEvent onReleased;
     public Animator animator;
 }

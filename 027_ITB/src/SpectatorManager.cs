@@ -24,6 +24,8 @@ public class SpectatorManager : MonoBehaviour
     public string ExitSpectatorActionName => exitSpectatorActionName;
     
     [SerializeField] public Camera spectatorCamera;
+    /// <summary>When set, screens sized by the spectator's view (MoveSensorUI) use a fixed 75 degrees instead of the camera's field of view.</summary>
+    [SerializeField] public bool disableFOV;
     [SerializeField] public float inputSensitivity = 1.0f;
     [SerializeField] public float spectateDistance = 4f;
     [SerializeField] public Vector3 cameraLookOffset = Vector3.zero;

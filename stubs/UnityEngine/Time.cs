@@ -15,6 +15,7 @@ namespace UnityEngine
         public static float unscaledDeltaTime { get; private set; }
         public static float deltaTime => InFixedStep ? fixedDeltaTime : unscaledDeltaTime * timeScale;
         public static float time => InFixedStep ? (float)s_FixedTime : (float)s_Time;
+        public static float fixedTime => (float)s_FixedTime;
         public static float unscaledTime => (float)s_Unscaled;
         public static float realtimeSinceStartup => (float)s_Unscaled;
         public static float timeSinceLevelLoad => (float)(s_Time - s_LevelLoad);
