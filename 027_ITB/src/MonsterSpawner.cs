@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using ITB.Spawning;
 using Il2CppInterop.Runtime;
 using Mirror;
 using UnityEngine;
@@ -16,4 +18,9 @@ public class MonsterSpawner : NetworkBehaviour
 	}
 
 	public MonsterSpawner(IntPtr pointer) : base(pointer) { }
+
+	// The actors this spawner spawned, each linked back to it (LinkedSpawner is a plain class here).
+	public readonly List<LinkedSpawner> spawnedActors = new List<LinkedSpawner>();
+
+	public void RemoveSpawnedActor(LinkedSpawner actor) => spawnedActors.Remove(actor);
 }
