@@ -12,6 +12,7 @@ namespace Unity.Entities
     public readonly struct ComponentTypeHandler
     {
         private static Dictionary<int, Type> s_TypesByHash;
+        private static int s_AssembliesSeen;
 
         public readonly int TypeHash;
         public readonly int SizeInChunk;
@@ -36,10 +37,11 @@ namespace Unity.Entities
 
         private static Dictionary<int, Type> TypesByHash()
         {
-            if (s_TypesByHash != null)
+            var assemblies = AppDomain.CurrentDomain.GetAssemblies();
+            if (s_TypesByHash != null && s_AssembliesSeen == assemblies.Length)
                 return s_TypesByHash;
             var map = new Dictionary<int, Type>();
-            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+            foreach (var assembly in assemblies)
             {
                 Type[] types;
                 try { types = assembly.GetTypes(); }
@@ -48,6 +50,7 @@ namespace Unity.Entities
                     if (type != null && !type.ContainsGenericParameters && (typeof(IComponentData).IsAssignableFrom(type) || typeof(IBufferElementData).IsAssignableFrom(type) || typeof(ISharedComponentData).IsAssignableFrom(type)) && !type.IsInterface)
                         map[Call(typeof(BurstRuntime), nameof(BurstRuntime.GetHashCode32), type)] = type;
             }
+            s_AssembliesSeen = assemblies.Length;
             return s_TypesByHash = map;
         }
     }
