@@ -168,14 +168,14 @@ public partial class ControlPanel : InteractableProp
   }
   public override void Interact()
   {
-    if (!NameHasInteractableTag(EntityControl.localPlayer != null ? EntityControl.localPlayer.entityName : null))
+    if (!NameHasInteractableTag(PlayerController.main != null ? PlayerController.main.GetComponent<NetworkPlayerInfo>().PlayerName : null))
       return;
 
     isInteractableOverNetwork = false;
     HandleInteractCooldown();
     
     OnStartInteracting();
-    EntityControl.LocalPlayerInteract(NetworkingUtils.NetIDToGameObject(netId), GetType(), null, null, OnEndInteracting);
+    StartInteracting(PlayerController.main);
   }
 
   void ResetStick()
@@ -185,11 +185,32 @@ public partial class ControlPanel : InteractableProp
     m_StickDirection = Vector2.zero;
   }
   
+  // The stick tilts by the drag (degrees, up to maxStickAngle each way); a full tilt moves the screen's selection
+  // once that way and the stick springs back.
+  void MoveStick(Vector2 delta)
+  {
+    Vector3 euler = navigationStick.localEulerAngles;
+    float tiltX = Mathf.Clamp((euler.x > 180f ? euler.x - 360f : euler.x) + delta.y, -maxStickAngle, maxStickAngle);
+    float tiltZ = Mathf.Clamp((euler.z > 180f ? euler.z - 360f : euler.z) - delta.x, -maxStickAngle, maxStickAngle);
+    navigationStick.localEulerAngles = new Vector3(tiltX, euler.y, tiltZ);
+    if (tiltX >= maxStickAngle)
+      NavigateUp();
+    else if (tiltX <= -maxStickAngle)
+      NavigateDown();
+    else if (tiltZ <= -maxStickAngle)
+      NavigateRight();
+    else if (tiltZ >= maxStickAngle)
+      NavigateLeft();
+    else
+      return;
+    ResetStick();
+  }
+
   void PressSelectButton()
   {
     CmdPressButton();
     
-    CmdAddDiskette(EntityControl.localPlayer.gameObject.GetComponent<NetworkIdentity>());
+    CmdAddDiskette(PlayerController.main.gameObject.GetComponent<NetworkIdentity>());
     if (m_CurrentScreen == ControlPanelScreen.PRINTED_MESSAGE)
       CmdPrintInstructions();
   }
@@ -197,25 +218,25 @@ public partial class ControlPanel : InteractableProp
   void NavigateDown()
   {
     if (m_CurrentSelectedUIElement != null)
-      m_CurrentSelectedUIElement.NavigateDown();
+      m_CurrentSelectedUIElement.SelectDown();
   }
   
   void NavigateUp()
   {
     if (m_CurrentSelectedUIElement != null)
-      m_CurrentSelectedUIElement.NavigateUp();
+      m_CurrentSelectedUIElement.SelectUp();
   }
   
   void NavigateLeft()
   {
     if (m_CurrentSelectedUIElement != null)
-      m_CurrentSelectedUIElement.NavigateLeft();
+      m_CurrentSelectedUIElement.SelectLeft();
   }
   
   void NavigateRight()
   {
     if (m_CurrentSelectedUIElement != null)
-      m_CurrentSelectedUIElement.NavigateRight();
+      m_CurrentSelectedUIElement.SelectRight();
   }
   
   public void Exec_DoorExeOption()
@@ -271,7 +292,7 @@ public partial class ControlPanel : InteractableProp
     {
       coll.enabled = false;
     }
-    EntityControl.LocalPlayer_ExitInteraction();
+    StopInteracting();
     ServerSwitchTab(ControlPanelScreen.MAIN_MENU);
   }
 
@@ -286,12 +307,12 @@ public partial class ControlPanel : InteractableProp
   }
   void OnPrintInstructions(bool oldState, bool newState)
   {
-    if (EntityControl.localPlayer == null) return;
+    if (PlayerController.main == null) return;
     
     Debug.Log("OnPrintInstruction");
     if (newState != oldState && newState)
     {
-      EntityControl.LocalPlayer_ExitInteraction();
+      StopInteracting();
     }
   }
 
@@ -437,7 +458,7 @@ public partial class ControlPanel : InteractableProp
   [ClientRpc]
   private void RpcPrintNote()
   {
-    PlayerMenuScript menu = EntityControl.localPlayer.GetComponent<PlayerMenuScript>();
+    PlayerMenuScript menu = PlayerController.main.GetComponent<PlayerMenuScript>();
     menu.SetInstructionInactive();
     menu.ActivateItem("instructions", true);
   }
@@ -445,8 +466,8 @@ public partial class ControlPanel : InteractableProp
   [ClientRpc]
   private void RpcAddDiskette()
   {
-    EntityControl.localPlayer.PlayerSelectItem("floppy");
-    EntityControl.localPlayer.m_GameStateReference.unlockedPanelExecutables.AddRange(
+    PlayerController.main.PlayerSelectItem("floppy");
+    PlayerController.main.m_GameStateReference.unlockedPanelExecutables.AddRange(
       new string[3]
       {
         "openfile.exe",
@@ -454,26 +475,26 @@ public partial class ControlPanel : InteractableProp
         "map_file2.jpg",
       }
     );
-    EntityControl.localPlayer.ItemUse(-1);
+    PlayerController.main.ItemUse(-1);
     MoveEntityNearPanel();
   }
 
   void MoveEntityNearPanel()
   {
-    if (EntityControl.localPlayer == null || EntityControl.localPlayer != roomStatus.interactingPlayer)
+    if (PlayerController.main == null || PlayerController.main.netIdentity != m_InteractingOwner)
       return;
 
     void ArriveAtUse()
     {
-      EntityControl.localPlayer.transform.rotation =
-        Quaternion.LookRotation(transform.position - EntityControl.localPlayer.transform.position, Vector3.up);
+      PlayerController.main.transform.rotation =
+        Quaternion.LookRotation(transform.position - PlayerController.main.transform.position, Vector3.up);
     }
   
     void FailApproach()
     {
       
     }
-    EntityControl.localPlayer.ControlledMovement(Vector3.zero, ArriveAtUse, FailApproach);
+    PlayerController.main.ControlledMovement(Vector3.zero, ArriveAtUse, FailApproach);
   }
 
   public void CompletePanelPuzzle()

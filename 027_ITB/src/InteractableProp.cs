@@ -959,4 +959,19 @@ public class InteractableProp : NetworkBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0;
+
+	// Plain members the plain props use: the colliders a prop turns on while it is used, whether other players can
+	// start using it, when it was last used, and whether the player using it is this machine's.
+	public Collider[] interactionColliders = new Collider[0];
+
+	public bool isInteractableOverNetwork = true;
+
+	public float LastInteractTime { get; private set; } = float.NegativeInfinity;
+
+	public bool isLocal => m_InteractingOwner != null && m_InteractingOwner.isLocalPlayer;
+
+	/// <summary>Only a named entity (a player) may use the prop; no entity gives no name.</summary>
+	protected bool NameHasInteractableTag(string entityName) => !string.IsNullOrEmpty(entityName);
+
+	protected void HandleInteractCooldown() => LastInteractTime = Time.time;
 }

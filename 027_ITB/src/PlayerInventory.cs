@@ -43,5 +43,15 @@ public class PlayerInventory : MonoBehaviour
 		}
 	}
 
+	/// <summary>One stack of the items the player carries, by name.</summary>
+	public class ItemClass
+	{
+		public string itemName;
+
+		public int count;
+	}
+
+	public System.Collections.Generic.List<ItemClass> items = new System.Collections.Generic.List<ItemClass>();
+
 	public PlayerInventory(IntPtr pointer) : base(pointer) { }
 }

@@ -19,6 +19,14 @@ public class RollupGate : MonoBehaviour
 
 	public RollupGate(IntPtr pointer) : base(pointer) { }
 
+	/// <summary>How far the gate's animation has run when a script drives it frame by frame instead of its animator.</summary>
+	public float ManualAnimationTime { get; private set; }
+
+	public void ManualAnimationTick(float deltaTime)
+	{
+		ManualAnimationTime += deltaTime * SpeedMultiplier;
+	}
+
 	public unsafe float SpeedMultiplier
 	{
 		get => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpeedMultiplier));
