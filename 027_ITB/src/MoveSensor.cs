@@ -35,7 +35,10 @@ public partial class MoveSensor : MonoBehaviour
 	/// True while the timer has not passed one interval since the last reset.
 	/// </summary>
 	public bool UpdatingTargets => m_UpdateTimer <= updateInterval;
-	public SensorTargetInfo[] SensorDetections { get; private set; }
+	/// <summary>
+	/// The targets of the last scan that hit something; empty before the first (MoveSensorUI reads it every frame).
+	/// </summary>
+	public SensorTargetInfo[] SensorDetections { get; private set; } = new SensorTargetInfo[0];
 	public delegate void OnSensorDetect(SensorTargetInfo[] targets);
 	public OnSensorDetect onSensorDetect;
 
