@@ -173,7 +173,7 @@ public partial class ItemInspectionUI : UIMenu
 
             // The pool key is the enum name. ShowDocument uses the same key, so these prewarmed
             // entries are the ones it gets back.
-            GetOrCreateDocumentInspectable(entry.type.ToString(), entry.modelPrefab);
+            GetOrCreateDocumentInspectable(entry.modelType.ToString(), entry.modelPrefab);
         }
     }
     public void InspectItem(string itemName)
@@ -205,16 +205,16 @@ public partial class ItemInspectionUI : UIMenu
     {
         // The note is readable only when it allows reading and has not already been read.
         ShowDocument(
-            DocumentModelType.Letter,
+            DocumentModelType.BASIC_NOTE,
             ResolveNoteTexture(note), // note's front 
             ResolveNoteTextureBack(note),  // back texture
-            note.noteTitle,
-            note.noteBody,
-            note.noteCanRead && !note.readMessage,
-            note.translate,
+            note.title,
+            note.documentText,
+            note.CanRead && !note.readMessage,
+            note.translateReadingText,
             note.textParams,
-            note.translateParams, 
-			note.customUI
+            note.translateTextParams, 
+			note.customDocumentUI
         );
 
         // Play note read sound            
@@ -465,7 +465,7 @@ public partial class ItemInspectionUI : UIMenu
     {
         for (int i = 0; i < documentModels.Length; i++)
         {
-            if (documentModels[i].type == type)
+            if (documentModels[i].modelType == type)
                 return documentModels[i].modelPrefab;
         }
 
@@ -479,7 +479,7 @@ public partial class ItemInspectionUI : UIMenu
         if (note == null)
             return UIManager.GetButtonSprite(Player.localPlayer.role).texture;
 
-        UnityEngine.Texture texture = LocalizationManager.GetTranslatedSprite(note.noteTitle).texture;
+        UnityEngine.Texture texture = LocalizationManager.GetTranslatedSprite(note.title).texture;
 
         return texture;
     }
@@ -615,7 +615,7 @@ public partial class ItemInspectionUI : UIMenu
         var inspectable = meshObject.AddComponent<InspectableDocument>();
         // Every copied mesh gets a Base-type document and a box collider sized to that mesh's
         // local bounds.
-        inspectable.type = DocumentModelType.Base; // Base type to prevent unintended behaviour
+        inspectable.type = DocumentModelType.NONE; // Base type to prevent unintended behaviour
 
         var box = meshObject.AddComponent<BoxCollider>();
         box.center = mesh.bounds.center;
