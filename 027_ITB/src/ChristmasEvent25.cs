@@ -184,7 +184,7 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 				// A failure on one character is swallowed so the rest are still processed.
 				try
 				{
-					GameObject characterAssociatedPlayerGameObject = MyNetworkManager.Instance.GetCharacterAssociatedPlayerGameObject(characterInfo.NetId);
+					GameObject characterAssociatedPlayerGameObject = GameNetworkManager.instance.GetCharacterAssociatedPlayerGameObject(characterInfo.NetId);
 					if (!(characterAssociatedPlayerGameObject == null))
 					{
 						ServerUnit serverUnit = characterAssociatedPlayerGameObject.GetComponent<ServerUnit>();
@@ -249,6 +249,62 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 			this.m_GnomesSpawned = false;
 		}
 		this.RpcShowStartCountdown(5);
+	}
+
+	/// <summary>
+	/// The server's round setup: after a frame, when the level's objects are up, the gift spawnpoints are taken in,
+	/// waiting ends and the start countdown begins.
+	/// </summary>
+	private global::System.Collections.IEnumerator SetupDifficulty()
+	{
+		yield return null;
+		this.m_SpawnpointList.AddRange(this.giftSpawnpoints);
+		this.m_Waiting = false;
+		this.StartGame();
+	}
+
+	/// <summary>
+	/// Every client counts down on the event's start screen, one tick a second; then the server starts the round:
+	/// the timer from zero, the gnomes out and the first gift due within the spawn time range.
+	/// </summary>
+	[ClientRpc]
+	private void RpcShowStartCountdown(int seconds)
+	{
+		base.StartCoroutine(this.StartCountdown(seconds));
+	}
+
+	private global::System.Collections.IEnumerator StartCountdown(int seconds)
+	{
+		ChristmasEvent25_UI ui = this.eventUI.GetComponent<ChristmasEvent25_UI>();
+		if (base.isServer)
+		{
+			this.m_StartingGame = true;
+		}
+		ui.startScreen.gameObject.SetActive(true);
+		for (int i = seconds; i > 0; i--)
+		{
+			ui.startCountText.text = i.ToString();
+			this.tickSfx.Play();
+			yield return new WaitForSeconds(1f);
+		}
+		ui.startScreen.gameObject.SetActive(false);
+		this.startSfx.Play();
+		if (base.isServer)
+		{
+			this.m_LevelTimer = 0f;
+			this.m_GameOver = false;
+			this.m_StartingGame = false;
+			this.SpawnGnomes();
+			this.m_NextSpawnTime = Random.Range(this.minSpawnTime, this.maxSpawnTime);
+		}
+	}
+
+	/// <summary>Every client shows the time-out notice and plays the losing sound.</summary>
+	[ClientRpc]
+	private void RpcShowTimeout()
+	{
+		this.eventUI.GetComponent<ChristmasEvent25_UI>().timeoutLog.gameObject.SetActive(true);
+		this.loseSfx.Play();
 	}
 
 	private bool IsGiftItem(string name)
