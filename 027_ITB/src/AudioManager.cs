@@ -63,6 +63,20 @@ public class AudioManager : MonoBehaviour
     /// </summary>
     public static AudioManager singleton { get; private set; }
 
+    /// <summary>
+    /// UI sounds (UIElementSoundPlayer): the select clip and the hi-select (press) clip of the UI sounds pack,
+    /// played once on the scene sound player.
+    /// </summary>
+    public static void PlaySelectSound() => PlayUISound(UIManager.UI_Sounds?.SelectSfx);
+
+    public static void PlayHiSelectSound() => PlayUISound(UIManager.UI_Sounds?.PressSfx);
+
+    static void PlayUISound(AudioClip clip)
+    {
+        if (clip != null && singleton != null && singleton.sceneSoundPlayer != null)
+            singleton.sceneSoundPlayer.PlayOneShot(clip);
+    }
+
     public enum MusicType
     {
         NONE,

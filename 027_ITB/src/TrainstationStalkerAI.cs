@@ -1,6 +1,7 @@
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 
+using ITB.SYSTEMS.STALKERS;
 using Mirror;
 using System;
 using System.Collections;
