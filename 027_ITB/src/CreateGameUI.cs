@@ -51,7 +51,7 @@ public class CreateGameUI : MonoBehaviour {
 			cancelBtn.onClick.m_PersistentCalls.m_Calls._items[0].m_Arguments.stringArgument = "STEAM";
 		}
 		if (modSettingsBtn != null) {
-			modSettingsBtn.onClick.AddListener(new Action(() => {
+			modSettingsBtn.onClick.AddListener(new UnityEngine.Events.UnityAction(() => {
 				levelSelectContainer.gameObject.SetActive(false);
 				moddingContainer.gameObject.SetActive(true);
 				moddingContainer.GetComponentInChildren<ModSettingsUIManager>(true)?.PopulateMods();
@@ -60,7 +60,7 @@ public class CreateGameUI : MonoBehaviour {
 			}));
 		}
 		if (gameSettingsBtn != null) {
-			gameSettingsBtn.onClick.AddListener(new Action(() => {
+			gameSettingsBtn.onClick.AddListener(new UnityEngine.Events.UnityAction(() => {
 				levelSelectContainer.gameObject.SetActive(true);
 				moddingContainer.gameObject.SetActive(false);
 				gameSettingsBtn.interactable = false;
@@ -68,7 +68,7 @@ public class CreateGameUI : MonoBehaviour {
 			}));
 		}
 		if (serverNameInput != null) {
-			serverNameInput.onValueChanged.AddListener(new Action<string>(_ => {
+			serverNameInput.onValueChanged.AddListener(new UnityEngine.Events.UnityAction<string>(_ => {
 				// Only writes back when the normalized form differs, so the assignment's own
 				// onValueChanged call finds the text unchanged and stops instead of recursing.
 				if (RuleCode.StringForm(serverNameInput.text) != serverNameInput.text) {
@@ -94,25 +94,25 @@ public class CreateGameUI : MonoBehaviour {
 			}));
 		}
 		if (maxPlayersSelect != null) {
-			maxPlayersSelect.OnSelectItem = new Action<int>(index => {
+			maxPlayersSelect.OnValueChange = new UnityEngine.Events.UnityAction<int>(index => {
 				// Index 3 stores 0 players; every other index above 2 leaves the current value
 				// unchanged.
 				if (index == 0) {
-					Proxy.Vars.MaxPlayers.Value = 20;
+					GameNetworkManager.MaxPlayersPerRoom = 20;
 				}
 				if (index == 1) {
-					Proxy.Vars.MaxPlayers.Value = 40;
+					GameNetworkManager.MaxPlayersPerRoom = 40;
 				}
 				if (index == 2) {
-					Proxy.Vars.MaxPlayers.Value = 60;
+					GameNetworkManager.MaxPlayersPerRoom = 60;
 				}
 				if (index == 3) {
-					Proxy.Vars.MaxPlayers.Value = 0;
+					GameNetworkManager.MaxPlayersPerRoom = 0;
 				}
 			});
 		}
 		if (serverTypeSelect != null) {
-			serverTypeSelect.OnSelectItem = new Action<int>(index => {
+			serverTypeSelect.OnValueChange = new UnityEngine.Events.UnityAction<int>(index => {
 				if (index == 0) {
 					Proxy.Vars.VisibilityServer.Value = VisibilityServer.Community;
 				}
@@ -125,7 +125,7 @@ public class CreateGameUI : MonoBehaviour {
 			});
 		}
 		if (difficultTypeSelect != null) {
-			difficultTypeSelect.OnSelectItem = new Action<int>(index => {
+			difficultTypeSelect.OnValueChange = new UnityEngine.Events.UnityAction<int>(index => {
 				if (index == 0) {
 					Proxy.Vars.DifficultyMode.Value = Difficult.Normal;
 				}
@@ -143,7 +143,7 @@ public class CreateGameUI : MonoBehaviour {
 		if (menu.args.Length != 0) {
 			ButtonsOptionSelect[] componentsInChildren = levelSelectContainer.GetComponentsInChildren<ButtonsOptionSelect>();
 			foreach (ButtonsOptionSelect componentsInChildren2 in componentsInChildren) {
-				if (componentsInChildren2.selectedIndex == -1) {
+				if (componentsInChildren2.SelectedOption == -1) {
 					componentsInChildren2.SetActive(0);
 				}
 			}
@@ -185,7 +185,7 @@ public class CreateGameUI : MonoBehaviour {
 			// Clears earlier listeners so repeated enables do not stack extra OnPressCreateCoop
 			// calls.
 			component.onClick.RemoveAllListeners();
-			component.onClick.AddListener(new Action(delegate
+			component.onClick.AddListener(new UnityEngine.Events.UnityAction(delegate
 			{
 				levelSelectContainer.gameObject.SetActive(value: true);
 				moddingContainer.gameObject.SetActive(value: false);

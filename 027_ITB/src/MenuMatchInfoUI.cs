@@ -92,6 +92,12 @@ public class MenuMatchInfoUI : MonoBehaviour
         NativeMethodInfoPtr_SetLines_Private_Void_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MenuMatchInfoUI>.NativeClassPtr, 100671522);
     }
 
+    /// <summary>Shows the difficulty mode chosen for the session being created in the summary.</summary>
+    public void UpdateSummary()
+    {
+        difficultName.text = Proxy.Vars.DifficultyMode.Value.ToString();
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 317319, XrefRangeEnd = 317355, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void SetEntities(Il2CppReferenceArray<EntitySpawnData> spawnDatas)

@@ -13,6 +13,8 @@ namespace UnityEngine.Events
 
 		readonly List<UnityAction> listeners = new List<UnityAction>();
 
+		public PersistentCallGroup m_PersistentCalls = new PersistentCallGroup();
+
 		public void AddListener(UnityAction call) => listeners.Add(call);
 
 		public void RemoveListener(UnityAction call) => listeners.Remove(call);
@@ -21,6 +23,8 @@ namespace UnityEngine.Events
 
 		public void Invoke()
 		{
+			foreach (PersistentCall call in m_PersistentCalls.m_Calls)
+				call.Invoke();
 			foreach (UnityAction call in listeners.ToArray())
 				call();
 		}

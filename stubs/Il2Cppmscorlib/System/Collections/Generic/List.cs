@@ -26,6 +26,9 @@ namespace Il2CppSystem.Collections.Generic
 
         public int Count => m_Items.Count;
 
+        /// <summary>The backing array, as the game's code reads it (a copy: its elements are the list's items).</summary>
+        public T[] _items => m_Items.ToArray();
+
         public T this[int index] { get => m_Items[index]; set => m_Items[index] = value; }
 
         public void Add(T item) => m_Items.Add(item);

@@ -1,0 +1,7 @@
+// Stands in for the outside kit's server visibility: who may find and join the session.
+public enum VisibilityServer
+{
+	Community,
+	FriendsOnly,
+	Private
+}
