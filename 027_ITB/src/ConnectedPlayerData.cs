@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime;
 /// exactly.
 /// </summary>
 [Serializable]
-public sealed class ConnectedPlayerData : Il2CppSystem.ValueType
+public sealed partial class ConnectedPlayerData : Il2CppSystem.ValueType
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_PlayerName;
 

@@ -11,6 +11,8 @@ using AlrimexEngineering.SteamworksIntegration;
 public class GameManager : MonoBehaviour
 {
     public static GameManager singleton { get; private set; }
+    /// <summary>Players per team: the room holds two full teams.</summary>
+    public int currTeamSize => GameNetworkManager.MaxPlayersPerRoom / 2;
     public Volume gamePostProcessing;
     public Volume vhsEffect;
     public InputActionAsset gameInputAsset;

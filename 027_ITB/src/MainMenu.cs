@@ -9,7 +9,7 @@ using UnityEngine;
 /// Managed wrapper for the native MainMenu component. All state lives on the native object;
 /// properties read and write its memory at offsets that are queried at run time.
 /// </summary>
-public class MainMenu : MonoBehaviour
+public partial class MainMenu : MonoBehaviour
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 349164, XrefRangeEnd = 349166, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

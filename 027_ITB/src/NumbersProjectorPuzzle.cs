@@ -25,7 +25,7 @@ public partial class NumbersProjectorPuzzle : NetworkBehaviour
 
     private void Awake()
     {
-        var document = transform.parent.gameObject.AddComponent<MysteryDocument>();
+        var document = transform.parent.gameObject.AddComponent<NoteDocument>();
     }
 
     public Texture2D paperDocumentTexture;

@@ -17,4 +17,8 @@ public class PlayerStatusSlot : MonoBehaviour
 	public Text statusText;
 
 	public Graphic[] uiElements;
+
+	public Image[] statusImageNum;
+
+	public Color UnreadyColor;
 }

@@ -35,9 +35,9 @@ public partial class PlayersLobbyListStackingUI : MonoBehaviour
 		List<ConnectedPlayerData> ffaPlayers1 = new List<ConnectedPlayerData>();
 		List<ConnectedPlayerData> ffaPlayers2 = new List<ConnectedPlayerData>();
 		// Highest zero-based slot across both teams; a team size of 3 gives 6 slots, so index 5.
-		int maxSlotIndex = GameManager.instance.currTeamSize * 2 - 1;
+		int maxSlotIndex = GameManager.singleton.currTeamSize * 2 - 1;
 		int FFAcount = 0;
-		foreach (ConnectedPlayerData connectedPlayer in OnlineMainMenu.instance.connectedPlayers)
+		foreach (ConnectedPlayerData connectedPlayer in MainMenu.instance.connectedPlayers)
 		{
 			if (connectedPlayer.lobbyData.team == TeamList.RED)
 			{
@@ -69,7 +69,29 @@ public partial class PlayersLobbyListStackingUI : MonoBehaviour
 	private void UpdateHeader()
 	{
 		// Capacity is two full teams, e.g. team size 4 shows "/8".
-		headerText.text = "Players in MapName: " + OnlineMainMenu.instance.lobbyTitle.text + " (" + PlayerDataNetworkRoom.clientNum + "/" + GameManager.instance.currTeamSize * 2 + ")";
+		headerText.text = "Players in MapName: " + MainMenu.instance.lobbyTitle.text + " (" + MainMenu.instance.connectedPlayers.Count + "/" + GameManager.singleton.currTeamSize * 2 + ")";
+	}
+
+	// FFA players alternate between the two FFA columns by the shared count, starting with their own.
+	private void SortFFAamongTeams(List<ConnectedPlayerData> own, List<ConnectedPlayerData> other, ConnectedPlayerData player, ref int count)
+	{
+		(count % 2 == 0 ? own : other).Add(player);
+		count++;
+	}
+
+	// One slot per player from startIndex, at most up to maxSlotIndex, kept by the player's connection id.
+	private void CreateStatusSlot(List<ConnectedPlayerData> players, int startIndex, int maxSlotIndex)
+	{
+		if (statusSlots == null)
+		{
+			statusSlots = new Dictionary<int, PlayerStatusSlot>();
+		}
+		for (int i = startIndex; i < players.Count && i <= maxSlotIndex; i++)
+		{
+			PlayerStatusSlot slot = Instantiate(slotPrefab, listContent).GetComponent<PlayerStatusSlot>();
+			slot.UpdateName(players[i].PlayerName);
+			statusSlots[players[i].NetIdentity.connectionToClient.connectionId] = slot;
+		}
 	}
 
 	private void UpdatePlayerStatusDisplay(int connectionId, bool isReady)

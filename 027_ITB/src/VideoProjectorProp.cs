@@ -8,7 +8,7 @@ using UnityEngine;
 using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.Video;
 
-public class VideoProjectorProp : MonoBehaviour
+public partial class VideoProjectorProp : MonoBehaviour
 {
     [Serializable]
     public class AttachedPropObject : Il2CppSystem.Object
