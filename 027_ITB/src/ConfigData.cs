@@ -9,6 +9,9 @@ using UnityEngine;
 /// </summary>
 public sealed class ConfigData : Il2CppSystem.ValueType
 {
+    /// <summary>Whether the inspection view turns the item only while the click is held.</summary>
+    public bool HoldClickToRotate;
+
     /// <summary>
     /// The properties reinterpret native memory as these enums, so member order must stay in step
     /// with the native integer values. Reordering or inserting a member shifts every stored

@@ -9,7 +9,7 @@ using UnityEngine;
 /// Managed wrapper over the native InspectableDocument; every member reads or writes the native
 /// object through pointers resolved once in the static constructor.
 /// </summary>
-public class InspectableDocument : MonoBehaviour
+public partial class InspectableDocument : MonoBehaviour
 {
 	/// <summary>
 	/// Resolves the native class, then runs its class initializer before any field or method

@@ -96,9 +96,11 @@ public partial class ItemInspectionUI : UIMenu
     /// </summary>
     string[] m_DocTextParams = new string[10];
 
+    NoteDocument m_DocNote;
+
     UnityEngine.RectTransform m_DocCustomUI;
 
-    public static readonly int InteractionLayer = InspectableDocument.InteractionLayer;
+    public static readonly int InteractionLayer = LayerMask.NameToLayer("Inspectable");
 
 
     /// <summary>
@@ -115,18 +117,18 @@ public partial class ItemInspectionUI : UIMenu
 
     }
     /// <summary>
-    /// Every action is looked up by name in the "Inspection" map, so Player.localPlayer must
+    /// Every action is looked up by name in the "Inspection" map, so PlayerController.main must
     /// already exist when Start runs. The pool is created here, so nothing may be inspected before
     /// Start.
     /// </summary>
     public void Start()
     {
-        m_MoveAction = Player.localPlayer.Controls.FindActionMap("Inspection").FindAction("XZ Panning");
-        m_OrbitAction = Player.localPlayer.Controls.FindActionMap("Inspection").FindAction("Mouse Rotation");
-        m_FireAction = Player.localPlayer.Controls.FindActionMap("Inspection").FindAction("Click");
-        m_ZoomAction = Player.localPlayer.Controls.FindActionMap("Inspection").FindAction("Mouse Scroll Wheel");
+        m_MoveAction = PlayerController.main.playerInput.actions.FindActionMap("Inspection").FindAction("XZ Panning");
+        m_OrbitAction = PlayerController.main.playerInput.actions.FindActionMap("Inspection").FindAction("Mouse Rotation");
+        m_FireAction = PlayerController.main.playerInput.actions.FindActionMap("Inspection").FindAction("Click");
+        m_ZoomAction = PlayerController.main.playerInput.actions.FindActionMap("Inspection").FindAction("Mouse Scroll Wheel");
 
-        m_ReadAction = Player.localPlayer.Controls.FindActionMap("Inspection").FindAction("Close");
+        m_ReadAction = PlayerController.main.playerInput.actions.FindActionMap("Inspection").FindAction("Close");
 
         m_InteractableLayer = LayerMask.GetMask("Inspectable");
 
@@ -159,10 +161,10 @@ public partial class ItemInspectionUI : UIMenu
         rotateHint.Refresh();
         zoomHint.Refresh();
 
-        // Pan, rotate and zoom hints are shown only to game masters.
-        moveHint.Toggle(Player.localPlayer.isGM);
-        rotateHint.Toggle(Player.localPlayer.isGM);
-        zoomHint.Toggle(Player.localPlayer.isGM);
+        // Pan, rotate and zoom hints are shown only to the host.
+        moveHint.Toggle(NetworkServer.active);
+        rotateHint.Toggle(NetworkServer.active);
+        zoomHint.Toggle(NetworkServer.active);
     }
     private void PrewarmDocumentModels()
     {
@@ -187,7 +189,7 @@ public partial class ItemInspectionUI : UIMenu
         else if (itemName == "Letter" || itemName == "Paper")
         {
             // Letters and papers go through the document path, which loads no extra scene.
-            InspectDocument(ItemDatabase.GetNote(itemName));
+            InspectDocument(ItemList.GetItem(itemName).ItemPrefab.GetComponent<NoteDocument>());
         } 
         else {
             // Play note read sound            
@@ -203,6 +205,7 @@ public partial class ItemInspectionUI : UIMenu
     }
     public void InspectDocument(NoteDocument note)
     {
+        m_DocNote = note;
         // The note is readable only when it allows reading and has not already been read.
         ShowDocument(
             DocumentModelType.BASIC_NOTE,
@@ -244,7 +247,7 @@ public partial class ItemInspectionUI : UIMenu
     )
     {
         // In observer mode nothing is shown and the previous document state is left untouched.
-        if (DevConsole.observerMode) return;
+        if (SpectatorManager.IsSpectating) return;
 
         m_InspectingDocument = true;
         m_DocCanRead = canRead;
@@ -361,10 +364,10 @@ public partial class ItemInspectionUI : UIMenu
         root.AddComponent<AudioListener>();
         root.layer = LayerMask.NameToLayer("Inspectable");
 
-        var hd = inspCamera.GetComponent<HDAdditionalCameraData>();
+        var hd = root.AddComponent<HDAdditionalCameraData>();
         hd.probeLayerMask = LayerMask.GetMask("Camera Only");
 
-        m_DOF = inspCamera.GetComponent<DepthOfField>();
+        m_DOF = ScriptableObject.CreateInstance<DepthOfField>();
         // Near blur covers 0.01 to 0.22 and far blur starts near 1.33. A model held between those
         // distances stays sharp.
         m_DOF.nearFocusEnd.value = 0.22f;
@@ -420,10 +423,10 @@ public partial class ItemInspectionUI : UIMenu
         root.layer = LayerMask.NameToLayer("Inspectable");
 
         // Configure camera
-        var hd = inspCamera.GetComponent<HDAdditionalCameraData>();
+        var hd = root.AddComponent<HDAdditionalCameraData>();
         hd.probeLayerMask = LayerMask.GetMask("Camera Only");
 
-        m_DOF = inspCamera.GetComponent<DepthOfField>();
+        m_DOF = ScriptableObject.CreateInstance<DepthOfField>();
         m_DOF.nearFocusEnd.value = 0.22f;
         m_DOF.nearFocusStart.value = 0.01f;
         m_DOF.farFocusStart.value = 1.33333349f;
@@ -475,21 +478,21 @@ public partial class ItemInspectionUI : UIMenu
 
     private UnityEngine.Texture ResolveNoteTexture(NoteDocument note)
     {
-        // A null note falls back to the button sprite for the local player's role.
+        // A null note has no texture.
         if (note == null)
-            return UIManager.GetButtonSprite(Player.localPlayer.role).texture;
+            return null;
 
-        UnityEngine.Texture texture = LocalizationManager.GetTranslatedSprite(note.title).texture;
+        UnityEngine.Texture texture = note.documentPhoto;
 
         return texture;
     }
     private UnityEngine.Texture ResolveNoteTextureBack(NoteDocument note)
     {
         if (note == null)
-            return UIManager.GetButtonSprite(Player.localPlayer.role).texture;
+            return null;
 
-        // The back side is always the same localized sprite, whatever the note.
-        UnityEngine.Texture texture = LocalizationManager.GetTranslatedSprite("LetterBackSideHF").texture;
+        // The back side is the note's own back photo.
+        UnityEngine.Texture texture = note.documentPhotoBack;
 
         return texture;
     }
@@ -505,10 +508,10 @@ public partial class ItemInspectionUI : UIMenu
         // Marks the note as read only while a readable, unread document is shown. The read input
         // does nothing otherwise.
         if (m_InspectingDocument && m_DocCanRead)
-            NetworkClient.localPlayer.GetComponent<PlayerScript>().player.MarkNoteAsRead();
+            m_DocNote.readMessage = true;
     }
     /// <summary>
-    /// Searches every active camera for the document marker and hides its reading UI and indicator.
+    /// Searches every active camera for a document and hides its reading UI and indicator.
     /// </summary>
     private void HideReadingUI()
     {
@@ -518,7 +521,7 @@ public partial class ItemInspectionUI : UIMenu
         // Find Document under the Camera
         foreach (var camera in Camera.allCameras)
         {
-            var obj = camera.GetComponent<DocumentCameraMarker>();
+            var obj = camera.GetComponent<InspectableDocument>();
             if (obj != null)
             {
                 var doc = camera.gameObject.GetComponent<InspectableDocument>();
@@ -727,18 +730,18 @@ public partial class ItemInspectionUI : UIMenu
             // Mouse rotation when clicking
             if (m_FireAction.IsPressed())
             {
-                if (NetworkClient.localPlayer.gameObject.GetComponent<Player>().settings.HoldClickToRotate)
+                if (GameManager.currentConfig.HoldClickToRotate)
                 {
                     // Horizontal mouse motion turns around Y and vertical motion turns around X.
                     // For example, sensitivity 1, delta (3, 0), rotationSpeed 10 and deltaTime
                     // 0.02 give 3 × 2 × 10 × 0.02 = 1.2 degrees of yaw.
-                    Vector2 v = m_OrbitAction.ReadValue<Vector2>() * OptionsMenu.Sensitivity * 2;
+                    Vector2 v = m_OrbitAction.ReadValue<Vector2>() * GameManager.currentConfig.mouseSensitivityX * 2;
                     inspectionAnchor.localRotation = Quaternion.Euler(inspectionAnchor.localEulerAngles + new Vector3(v.y, v.x, 0) * rotationSpeed * Time.deltaTime);
                     
                 }
                 else
                 {
-                    Vector2 v = m_OrbitAction.ReadValue<Vector2>() * OptionsMenu.Sensitivity * 2;
+                    Vector2 v = m_OrbitAction.ReadValue<Vector2>() * GameManager.currentConfig.mouseSensitivityX * 2;
                     inspectionAnchor.localRotation = Quaternion.Euler(inspectionAnchor.localEulerAngles + new Vector3(v.y, v.x, 0) * rotationSpeed * Time.deltaTime);
                 }
 
@@ -762,7 +765,7 @@ public partial class ItemInspectionUI : UIMenu
             }
         }
 
-        if (NetworkClient.localPlayer.gameObject.GetComponent<Player>().isGM)
+        if (NetworkServer.active)
         {
             // WASD movement (configurable speed)
             if (m_MoveAction != null)
@@ -873,6 +876,78 @@ public partial class ItemInspectionUI : UIMenu
             SetLayerRecursive(child.gameObject, layer);
         }
     }
+    // Inspection sounds play at the game's volume setting.
+    float menuSfxVolume => GameManager.currentConfig.gameVolume;
+
+    // Additive scenes loaded for inspection; SceneExit unloads them.
+    readonly List<Scene> scenesLoaded = new List<Scene>();
+
+    /// <summary>
+    /// Waits one frame for the additive scene, then shows the item's pooled copy (its prefab from
+    /// the item list when none is given) with its name and description; the info panel is shown
+    /// for inventory items only.
+    /// </summary>
+    private System.Collections.IEnumerator StartInspection(string itemName, GameObject sourcePrefab, bool fromInventory)
+    {
+        yield return null;
+        ItemObject item = ItemList.GetItem(itemName);
+        m_InspectingDocument = false;
+        ShowInspectable(GetOrCreateInspectable(itemName, sourcePrefab ?? item.ItemPrefab));
+        itemNameText.text = item.DisplayName;
+        itemDescriptionText.text = item.ItemDescription;
+        SetItemInfoVisible(fromInventory);
+        OpenUI();
+    }
+
+    /// <summary>
+    /// Scales the model under the anchor, puts the copy's objects on the root's layer and keeps the
+    /// root hidden until shown. The camera distance fits the scaled local bounds plus the padding.
+    /// </summary>
+    private ItemInspectionUI.InspectableEntry FinalizeInspectable(GameObject root, Vector3 scale, InspectableDocument document)
+    {
+        Transform anchor = root.transform.Find("Anchor");
+        anchor.localScale = scale;
+        foreach (Transform child in root.transform)
+            SetLayerRecursive(child.gameObject, root.layer);
+        Bounds bounds = CalculateLocalBounds(root);
+        root.SetActive(false);
+        return new ItemInspectionUI.InspectableEntry
+        {
+            root = root,
+            autoDistance = Vector3.Scale(bounds.extents, scale).magnitude + autoDistancePadding,
+            document = document
+        };
+    }
+
+    /// <summary>
+    /// Closes a document in place: hides its reading UI and its pooled copy, plays the close sound
+    /// and closes the menu. No scene was loaded for it, so none is unloaded.
+    /// </summary>
+    private void CloseItemInspection()
+    {
+        HideReadingUI();
+        m_CurrentInspectable.SetActive(false);
+        m_CurrentInspectable = null;
+        m_InspectingDocument = false;
+        AudioSource.PlayClipAtPoint(paperCloseSfx, NetworkClient.localPlayer.gameObject.transform.position, soundsVolume * menuSfxVolume);
+        base.CloseUI();
+    }
+
+    /// <summary>
+    /// Hides the item's copy and info, then unloads the inspection scenes it loaded.
+    /// </summary>
+    private System.Collections.IEnumerator SceneExit()
+    {
+        if (m_CurrentInspectable != null)
+            m_CurrentInspectable.SetActive(false);
+        m_CurrentInspectable = null;
+        SetItemInfoVisible(false);
+        yield return null;
+        foreach (Scene scene in scenesLoaded)
+            SceneManager.UnloadSceneAsync(scene);
+        scenesLoaded.Clear();
+    }
+
     public override void OpenUI()
     {
         base.OpenUI();

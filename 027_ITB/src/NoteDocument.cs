@@ -12,6 +12,9 @@ using UnityEngine.UI;
 
 public class NoteDocument : MonoBehaviour
 {
+	/// <summary>Set once the note has been read in the inspection view; a read note can't be read again.</summary>
+	public bool readMessage;
+
 	static NoteDocument()
 	{
 		// The class is looked up by assembly name, an empty namespace and the type name, so

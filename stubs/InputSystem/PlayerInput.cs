@@ -8,5 +8,8 @@ namespace UnityEngine.InputSystem
 		public PlayerInput(IntPtr pointer) : base(pointer) { }
 
 		public PlayerInput() { }
+
+		/// <summary>The action maps this player's input reads.</summary>
+		public InputActionAsset actions { get; set; }
 	}
 }

@@ -19,7 +19,7 @@ namespace Mirror
 
         public static bool active { get; private set; }
 
-        internal static NetworkConnectionToClient localConnection { get; set; }
+        public static NetworkConnectionToClient localConnection { get; internal set; }
 
         internal static bool activeHost => active && localConnection != null;
 
@@ -66,6 +66,19 @@ namespace Mirror
                 StartOnClient(identity);
             foreach (NetworkBehaviour behaviour in identity.NetworkBehaviours)
                 behaviour.WatchSyncVars();
+        }
+
+        /// <summary>Makes the object the connection's player and spawns it; on the host's own connection it is the local player.</summary>
+        public static bool AddPlayerForConnection(NetworkConnectionToClient conn, GameObject player)
+        {
+            NetworkIdentity identity = player.GetComponent<NetworkIdentity>();
+            if (identity == null || conn.identity != null)
+                return false;
+            conn.identity = identity;
+            if (conn == localConnection)
+                NetworkClient.localPlayer = identity;
+            Spawn(player, conn);
+            return true;
         }
 
         /// <summary>The host's client sees the object spawn: OnStartClient, then authority and local player callbacks if they are its.</summary>

@@ -12,5 +12,7 @@ namespace UnityEngine.UI
 		float m_FillAmount = 1f;
 
 		public float fillAmount { get => m_FillAmount; set => m_FillAmount = Mathf.Clamp01(value); }
+
+		public Sprite sprite { get; set; }
 	}
 }

@@ -35,6 +35,18 @@ namespace UnityEngine.SceneManagement
             return op;
         }
 
+        /// <summary>Unloads a loaded scene: its root objects are destroyed and it is no longer listed.</summary>
+        public static AsyncOperation UnloadSceneAsync(Scene scene)
+        {
+            foreach (GameObject go in Engine.Live().Where(g => g.m_Scene.m_Handle == scene.m_Handle && (object)g.transform.m_Parent == null))
+                Engine.DestroyNow(go);
+            Loaded.Remove(scene.m_Handle);
+            var op = new AsyncOperation();
+            op.progress = 1f;
+            op.isDone = true;
+            return op;
+        }
+
         /// <summary>Completes the loads asked for: a held-back async load stops at progress 0.9.</summary>
         internal static void ProcessLoads()
         {
