@@ -115,6 +115,21 @@ public class BaseAIEntity : NetworkBehaviour
 
 	public unsafe bool IsDead() => *(bool*)Field(NativeFieldInfoPtr_m_IsDead);
 
+	/// <summary>
+	/// The entity dies (IsDead answers true); with remove its object leaves the scene, at once when
+	/// instant, else at the end of the frame.
+	/// </summary>
+	public unsafe void Kill(bool remove, bool instant)
+	{
+		*(bool*)Field(NativeFieldInfoPtr_m_IsDead) = true;
+		if (!remove)
+			return;
+		if (instant)
+			DestroyImmediate(gameObject);
+		else
+			Destroy(gameObject);
+	}
+
 	/// <summary>True while the entity passes through an emerge point.</summary>
 	public unsafe bool IsTransitioning() => *(bool*)Field(NativeFieldInfoPtr_m_IsTransitioning);
 

@@ -27,11 +27,12 @@ namespace ObjectiveSystem
                 switch (this.operation)
                 {
                     case ObjectiveOperation.ADD:
-                        ObjectiveManager.Instance.AddObjective(this.objectiveID);
+                        // Registered with one task, the step ObjectiveInfo.AddCompleteTask takes by default.
+                        ObjetivesManager.RegisterNewObjective(ObjectivesList.Objectives[this.objectiveID].ID, ObjectivesList.Objectives[this.objectiveID].ToObjective(1));
                         break;
 
                     case ObjectiveOperation.COMPLETE:
-                        ObjectiveManager.Instance.CompleteObjective(this.objectiveID, this.tasks);
+                        ObjetivesManager.CompleteObjectiveTask(ObjectivesList.Objectives[this.objectiveID].ID, this.tasks);
                         break;
                 }
             }
@@ -43,8 +44,8 @@ namespace ObjectiveSystem
         private void OnTriggerEnter(Collider other)
         {
             // Only the local player's own collision fires the operations, so other clients
-            // entering the zone change nothing here; a collider without Movement is not guarded.
-            if (!other.GetComponent<Movement>().isLocalPlayer)
+            // entering the zone change nothing here; a collider without PlayerController is not guarded.
+            if (!other.GetComponent<PlayerController>().isLocalPlayer)
                 return;
 
             // Operations run in list order, so an ADD placed before a COMPLETE for another

@@ -114,6 +114,16 @@ namespace ObjectiveSystem
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
         [CallerCount(0)]
+        public unsafe static void CompleteObjectiveTask(string objectiveID, int tasks)
+        {
+            IntPtr intPtr2;
+            IntPtr* array = stackalloc IntPtr[2];
+            array[0] = IL2CPP.ManagedStringToIl2Cpp(objectiveID);
+            array[1] = (IntPtr)(&tasks);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ObjetivesManager.NativeMethodInfoPtr_CompleteObjectiveTask_Public_Static_Void_String_Int32_0, IntPtr.Zero, (void**)array, out intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        }
+        [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 439946, XrefRangeEnd = 439953, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe ObjetivesManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjetivesManager>.NativeClassPtr))
         {

@@ -111,6 +111,16 @@ namespace ObjectiveSystem
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StaticObjectiveContent.NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
+        [CallerCount(0)]
+        public unsafe ObjectiveInfo ToObjective(int totalTasks)
+        {
+            IntPtr ptr;
+            IntPtr* array = stackalloc IntPtr[1];
+            array[0] = (IntPtr)(&totalTasks);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StaticObjectiveContent.NativeMethodInfoPtr_ToObjective_Public_ObjectiveInfo_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)array, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return *(ObjectiveInfo*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
         /// <summary>
         /// Wraps an existing native object without running any native constructor.
         /// </summary>

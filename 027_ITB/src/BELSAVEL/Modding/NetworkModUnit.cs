@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Mirror;
 using UnityEngine;
-using Il2CppARC.Unit;
+using ITB.Modding;
 using BELSAVEL.Modding;
 using System.Runtime.InteropServices;
 
@@ -17,22 +17,23 @@ namespace BELSAVEL.Modding
         {
             get
             {
-                return FindObjectOfType<Player>().creature.creatureController.transform;
+                return PlayerController.main.transform;
             }
         }
 
         public void OnModChange(string o, string n)
         {
-            Logger.Log("Server's Mod: " + n + ", remote user's mod: " + o);
+            Debug.Log("Server's Mod: " + n + ", remote user's mod: " + o);
             // The old model is removed before any new one is spawned, so at most one stays
             // attached to the creature.
             if (o != "" && m_InstancedUnit != null)
                 GameObject.Destroy(m_InstancedUnit.gameObject);
             // A new model spawns only when the name differs from the local creature's name and is
             // not empty, so clearing the name just removes the previous one.
-            if (n != FindObjectOfType<Player>().creature.creatureController.name && n != "")
+            if (n != PlayerController.main.name && n != "")
             {
-                Transform unitInst = GameObject.Instantiate(ModClient.GetUnit(n).transform);
+                ITBModLoader.TryGetActiveEntityMod(n, out EntityModInfo unit);
+                Transform unitInst = GameObject.Instantiate(unit.entityPrefab.transform);
                 unitInst.position = EntityInstance.position;
                 // The spawned model is parented to the creature, so it follows the creature's
                 // movement.
@@ -78,6 +79,6 @@ namespace BELSAVEL.Modding
 
         public string m_ModName;
         public Transform m_InstancedUnit;
-        public Il2CppSystem.Action<string, string> _Mirror_SyncVarHookDelegate_m_ModName;
+        public Action<string, string> _Mirror_SyncVarHookDelegate_m_ModName;
     }
 }

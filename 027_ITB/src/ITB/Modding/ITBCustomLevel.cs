@@ -1,6 +1,4 @@
 using ITB.Scenario;
-using ITBEditor.Misc;
-using ITBModding;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -66,9 +64,9 @@ namespace ITB.Modding
 
             // Each array is sized to the exact count of its type, so the fill loop's indexes never
             // run past the end. Spawnpoints of any other type are dropped.
-            playerSpawnpoints = new ITBSpawnpoint[spawnpoints.Count(i => i.spawnType == ITBSpawnpoint.ITBSpawnType.player)];
-            monsterSpawnpoints = new ITBSpawnpoint[spawnpoints.Count(i => i.spawnType == ITBSpawnpoint.ITBSpawnType.monster)];
-            respawmDoorPoints = new ITBSpawnpoint[spawnpoints.Count(i => i.spawnType == ITBSpawnpoint.ITBSpawnType.door)];
+            playerSpawnpoints = new ITBSpawnpoint[spawnpoints.Count(i => i.spawnpointType == ITBSpawnpointType.PLAYER)];
+            monsterSpawnpoints = new ITBSpawnpoint[spawnpoints.Count(i => i.spawnpointType == ITBSpawnpointType.ENTITY)];
+            respawmDoorPoints = new ITBSpawnpoint[spawnpoints.Count(i => i.spawnpointType == ITBSpawnpointType.RESPAWN_DOOR)];
 
             int playerCount = 0;
             int monsterCount = 0;
@@ -76,11 +74,11 @@ namespace ITB.Modding
 
             for (int i = 0; i < spawnpoints.Length; i++)
             {
-                if (spawnpoints[i].spawnType == ITBSpawnpoint.ITBSpawnType.player)
+                if (spawnpoints[i].spawnpointType == ITBSpawnpointType.PLAYER)
                     playerSpawnpoints[playerCount++] = spawnpoints[i];
-                else if (spawnpoints[i].spawnType == ITBSpawnpoint.ITBSpawnType.monster)
+                else if (spawnpoints[i].spawnpointType == ITBSpawnpointType.ENTITY)
                     monsterSpawnpoints[monsterCount++] = spawnpoints[i];
-                else if (spawnpoints[i].spawnType == ITBSpawnpoint.ITBSpawnType.door)
+                else if (spawnpoints[i].spawnpointType == ITBSpawnpointType.RESPAWN_DOOR)
                     respawmDoorPoints[doorCount++] = spawnpoints[i];
             }
 
@@ -175,19 +173,19 @@ namespace ITB.Modding
             for (int i = 0; i < playerSpawnpoints.Length; i++)
             {
                 if(playerSpawnpoints[i] == null) continue;
-                playerSpawnpoints[i].spawnType = ITBSpawnpoint.ITBSpawnType.player;
+                playerSpawnpoints[i].spawnpointType = ITBSpawnpointType.PLAYER;
             }
 
             for (int i = 0; i < monsterSpawnpoints.Length; i++)
             {
                 if(monsterSpawnpoints[i] == null) continue;
-                monsterSpawnpoints[i].spawnType = ITBSpawnpoint.ITBSpawnType.monster;
+                monsterSpawnpoints[i].spawnpointType = ITBSpawnpointType.ENTITY;
             }
 
             for (int i = 0; i < respawmDoorPoints.Length; i++)
             {
                 if(respawmDoorPoints[i] == null) continue;
-                respawmDoorPoints[i].spawnType = ITBSpawnpoint.ITBSpawnType.door;
+                respawmDoorPoints[i].spawnpointType = ITBSpawnpointType.RESPAWN_DOOR;
             }
         }
 

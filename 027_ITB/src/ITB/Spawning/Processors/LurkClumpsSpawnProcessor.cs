@@ -29,9 +29,9 @@ public class LurkClumpsSpawnProcessor : EntitySpawnProcessor
 
         // The scene count is taken before the type check and may already include this new entity,
         // so a cap of 3 can leave fewer alive.
-        int totalLurkClumps = GameObject.FindObjectsOfType<MothbatFacehuggerController>().Count; // Count total instances in the scene
+        int totalLurkClumps = GameObject.FindObjectsOfType<MothAI>().Length; // Count total instances in the scene
 
-        if (!node.Data.EnableSpawnLurkClumps || !entity.TryCast<MothbatFacehuggerController>().IsNotNull())
+        if (!node.Data.EnableSpawnLurkClumps || !entity.TryCast<MothAI>().IsNotNull())
         {
             return; // Cancel if the spawned entity is not a Lurk Clump
         }

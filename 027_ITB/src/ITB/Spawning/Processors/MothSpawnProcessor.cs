@@ -8,7 +8,7 @@ using System;
 namespace ITB.Spawning.Processors;
 
 /// <summary>
-/// Adjusts a spawned MothbatFacehuggerController's flight, landing and sight when moth spawning is
+/// Adjusts a spawned moth's (MothAI's) flight, landing and sight when moth spawning is
 /// enabled.
 /// </summary>
 public class MothSpawnProcessor : EntitySpawnProcessor
@@ -35,33 +35,26 @@ public class MothSpawnProcessor : EntitySpawnProcessor
             if (spawnedEntity is not { } entity)
                 return;
 
-            if (entity.TryCast<MothbatFacehuggerController>().IsNotNull())
+            if (entity.TryCast<MothAI>().IsNotNull())
             {
-                var moth = entity.TryCast<MothbatFacehuggerController>();
+                var moth = entity.TryCast<MothAI>();
 
                 if (entity.IsNotNull())
                 {
                     if (alwaysFlies)
                     {
-                        // Setting both flight and pursuit to a very large time keeps the moth
-                        // airborne in practice.
-                        var flightTime = 99999f;
-                        moth.flightMaxTime = flightTime;
-                        moth.pursueTime = flightTime;
+                        moth.alwaysFlying = true;
                     }
                     if (useRandomLanding)
                     {
                         // x is the lower and y the upper bound of the idle time range, so
                         // newIdleTimeMin should not exceed newIdleTimeMax.
-                        moth.newIdleTime.x = newIdleTimeMin;
-                        moth.newIdleTime.y = newIdleTimeMax;
+                        moth.minIdleTime = newIdleTimeMin;
+                        moth.maxIdleTime = newIdleTimeMax;
                     }
                     if (overrideVisionDistance) 
                     {
-                        // Engage distance and the search collider radius share one value, so sight
-                        // and detection stay matched.
-                        moth.engager.engageMaxDist = visionDistance;
-                        moth.searcher.targetCollider.radius = visionDistance;
+                        moth.visionDistance = visionDistance;
                     };
                 }
             }

@@ -2,6 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
@@ -42,6 +43,15 @@ namespace Il2CppSystem.Collections.Generic
         public void Clear() => m_Items.Clear();
 
         public T Find(System.Predicate<T> match) => m_Items.Find(match);
+
+        public T Find(Predicate<T> match) => m_Items.Find(Managed(match));
+
+        public int FindIndex(Predicate<T> match) => m_Items.FindIndex(Managed(match));
+
+        public void ForEach(Action<T> action) => m_Items.ForEach(Il2CppObjectPool.Get<System.Action<T>>(IL2CPP.Il2CppObjectBaseToPtrNotNull(action)));
+
+        /// <summary>The managed test a native predicate object stands for.</summary>
+        static System.Predicate<T> Managed(Predicate<T> match) => Il2CppObjectPool.Get<System.Predicate<T>>(IL2CPP.Il2CppObjectBaseToPtrNotNull(match));
 
         public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => m_Items.GetEnumerator();
 
