@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using static Xmas23EventCard;
 using UnityEngine.InputSystem;
 
-public class Xmas23EventCardUI : UIMenu
+public partial class Xmas23EventCardUI : UIMenu
 {
     public RectTransform readUI;
 
