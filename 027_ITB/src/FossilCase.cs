@@ -62,6 +62,9 @@ public partial class FossilCase : InteractableProp
 
     public AudioClip addObjectSfx;
 
+    public bool grabsSelf;
+    public bool inCraftMode;
+
     [SyncVar(hook = nameof(OnObjectChange))]
     CaseObject m_CaseObject;
     #endregion
@@ -129,8 +132,7 @@ public partial class FossilCase : InteractableProp
             {
                 if (IsEmpty)
                 {
-                    Communication.CommunicationCommand communicationCommands = Player.player.communication.Commands;
-                    communicationCommands.HandleChatCommand("/case EMPTY");
+                    CmdAddObject(NetworkClient.localPlayer, CaseObject.EMPTY.ToString());
                 }
                 else
                 {
@@ -149,10 +151,9 @@ public partial class FossilCase : InteractableProp
                         }
                     }
                     if (hasAuthority)
-                        Player.player.bag.playerBag.GrabItem(fossilBackIn, "" , "", Vector3.zero, Quaternion.identity);
+                        NetworkClient.localPlayer.GetComponent<NetworkInventory>().CmdAddItem(fossilBackIn, null);
 
-                    Communication.CommunicationCommand communicationCommands = Player.player.communication.Commands;
-                    communicationCommands.HandleChatCommand("/case " + defaultObject);
+                    CmdAddObject(NetworkClient.localPlayer, defaultObject.ToString());
                 }
                 mainCollider.enabled = false;
                 plateCollider.enabled = true;
@@ -240,6 +241,17 @@ public partial class FossilCase : InteractableProp
                 }
             }
         }
+    }
+
+    /// <summary>Shows the model of the given object in the case and hides the others.</summary>
+    CaseObjectDisplay GetNeededFakeObject(CaseObject caseObject)
+    {
+        foreach (var item in caseObjects)
+        {
+            if (item.objectModel != null)
+                item.objectModel.gameObject.SetActive(item.objectID == caseObject);
+        }
+        return caseObjects.FirstOrDefault(item => item.objectID == caseObject);
     }
 
     public static CaseObject GetObjectByName(string itemName)

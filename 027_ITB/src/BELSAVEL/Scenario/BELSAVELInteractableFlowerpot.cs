@@ -24,6 +24,16 @@ public class BELSAVELInteractableFlowerpot : ITB.Scenario.ITBInteractablePropBas
 
     private static readonly nint NativeFieldInfoPtr_onPotBreak;
 
+    private static readonly nint NativeFieldInfoPtr_useBlueprint;
+
+    private static readonly nint NativeFieldInfoPtr_blueprint;
+
+    private static readonly nint NativeFieldInfoPtr_neededItem;
+
+    private static readonly nint NativeFieldInfoPtr_itemPrefabNetId;
+
+    private static readonly nint NativeFieldInfoPtr_brokenPrefabNetId;
+
     private static readonly nint NativeMethodInfoPtr_get_PropName_Public_Virtual_get_InteractablePropName_0;
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -92,6 +102,48 @@ public class BELSAVELInteractableFlowerpot : ITB.Scenario.ITBInteractablePropBas
         }
     }
 
+    public unsafe bool useBlueprint
+    {
+        get => *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useBlueprint));
+        set => *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useBlueprint)) = value;
+    }
+
+    public unsafe UnityEngine.GameObject blueprint
+    {
+        get
+        {
+            IntPtr objectPointer = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blueprint));
+            return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(objectPointer);
+        }
+        set
+        {
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blueprint), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe string neededItem
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_neededItem)));
+        set
+        {
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_neededItem), value == null ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe uint itemPrefabNetId
+    {
+        get => *(uint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemPrefabNetId));
+        set => *(uint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemPrefabNetId)) = value;
+    }
+
+    public unsafe uint brokenPrefabNetId
+    {
+        get => *(uint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_brokenPrefabNetId));
+        set => *(uint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_brokenPrefabNetId)) = value;
+    }
+
     static BELSAVELInteractableFlowerpot()
     {
         Il2CppClassPointerStore<BELSAVELInteractableFlowerpot>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BELSAVEL.Scenario", "BELSAVELInteractableFlowerpot");
@@ -99,6 +151,11 @@ public class BELSAVELInteractableFlowerpot : ITB.Scenario.ITBInteractablePropBas
         NativeFieldInfoPtr_dropItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BELSAVELInteractableFlowerpot>.NativeClassPtr, "dropItem");
         NativeFieldInfoPtr_dropProbability = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BELSAVELInteractableFlowerpot>.NativeClassPtr, "dropProbability");
         NativeFieldInfoPtr_onPotBreak = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BELSAVELInteractableFlowerpot>.NativeClassPtr, "onPotBreak");
+        NativeFieldInfoPtr_useBlueprint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BELSAVELInteractableFlowerpot>.NativeClassPtr, "useBlueprint");
+        NativeFieldInfoPtr_blueprint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BELSAVELInteractableFlowerpot>.NativeClassPtr, "blueprint");
+        NativeFieldInfoPtr_neededItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BELSAVELInteractableFlowerpot>.NativeClassPtr, "neededItem");
+        NativeFieldInfoPtr_itemPrefabNetId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BELSAVELInteractableFlowerpot>.NativeClassPtr, "itemPrefabNetId");
+        NativeFieldInfoPtr_brokenPrefabNetId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BELSAVELInteractableFlowerpot>.NativeClassPtr, "brokenPrefabNetId");
         // Token lookups depend on the loaded assembly; a mismatch breaks PropName and the
         // constructor.
         NativeMethodInfoPtr_get_PropName_Public_Virtual_get_InteractablePropName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BELSAVELInteractableFlowerpot>.NativeClassPtr, 100684192);
