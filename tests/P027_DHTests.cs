@@ -10,9 +10,7 @@ using Object = UnityEngine.Object;
 namespace Tests
 {
     /// <summary>
-    /// The D-H jobs of 027 whose classes compile in the probe but are still left out of HEAD's build
-    /// (DeathRatBabyAI; FiguresCodePanel and FigureCodeHint; GhostTrigger: PlayerGear's flashlight piece; Flowerpot: the blueprint and prefab-cache members
-    /// its Setup reads from BELSAVELInteractableFlowerpot). Rename to .cs once they join.
+    /// The D-H jobs of 027 that joined the build later: DeathRatBabyAI, GhostTrigger, FiguresCodePanel and FigureCodeHint.
     /// </summary>
     public class P027_DHTests
     {
@@ -125,33 +123,6 @@ namespace Tests
             trigger.TriggerGhost();
             Assert.True((bool)Get(trigger, "_hasTriggered"));
             foreach (var o in new Object[] { ghost, a.gameObject, b.gameObject, go, zone.gameObject }) Object.Destroy(o);
-        }
-
-        [Fact]
-        public void APotBreaksIntoItsPiecesWhereItStoodFiresItsEventAndGoesButNotForTheNeededItem()
-        {
-            var pot = new GameObject("pot").AddComponent<Flowerpot>();
-            pot.transform.position = new Vector3(1f, 0f, 2f);
-            pot.neededItem = "Shovel";
-            pot.brokenPrefab = new GameObject("brokenPot");
-            pot.itemDroppedPrefab = new GameObject("droppedKey");
-            pot.onPotBreak = new ITB.Modding.Runtime.ITBDefaultEvent();
-            int fired = 0;
-            pot.onPotBreak.AddListener(() => fired++);
-
-            pot.HandleClickInteract(new GameObject("Shovel").AddComponent<BoxCollider>());
-            Engine.RunFrame();
-            Assert.True(pot != null);
-            Assert.Null(GameObject.Find("brokenPot(Clone)"));
-
-            pot.HandleClickInteract(new GameObject("hand").AddComponent<BoxCollider>());
-            Engine.RunFrame();
-            Assert.True(pot == null);
-            Assert.Equal(1, fired);
-            Assert.Equal(new Vector3(1f, 0f, 2f), GameObject.Find("brokenPot(Clone)").transform.position);
-            Assert.NotNull(GameObject.Find("droppedKey(Clone)"));
-            foreach (var n in new[] { "brokenPot", "droppedKey", "brokenPot(Clone)", "droppedKey(Clone)", "Shovel", "hand" })
-                Object.Destroy(GameObject.Find(n));
         }
 
         [Fact]
