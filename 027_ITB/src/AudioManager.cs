@@ -63,6 +63,11 @@ public class AudioManager : MonoBehaviour
     /// </summary>
     public static AudioManager singleton { get; private set; }
 
+    private void Awake()
+    {
+        singleton = this;
+    }
+
     /// <summary>
     /// UI sounds (UIElementSoundPlayer): the select clip and the hi-select (press) clip of the UI sounds pack,
     /// played once on the scene sound player.
