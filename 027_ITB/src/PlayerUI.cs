@@ -24,7 +24,7 @@ using UnityEngine;
 using UnityEngine.Serialization;
 using UnityEngine.UI;
 
-public class PlayerUI : BasePlayerUI
+public partial class PlayerUI : BasePlayerUI
 {
 	[Serializable]
 	public class EquipmentUISlot
