@@ -11,8 +11,7 @@ using Object = UnityEngine.Object;
 namespace Tests
 {
     /// <summary>
-    /// The N-P jobs of 027 whose classes compile in the probe but are still left out of HEAD's build
-    /// (NumbersProjectorPuzzle, PlayersLobbyListStackingUI). Rename to .cs once they join.
+    /// More N-P jobs of 027, brought into the build later: NumbersProjectorPuzzle and PlayersLobbyListStackingUI.
     /// </summary>
     public class P027_NPMoreTests
     {
