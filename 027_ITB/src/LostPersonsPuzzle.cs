@@ -317,6 +317,12 @@ public class LostPersonsPuzzle : NetworkBehaviour
 		LostPersonsPuzzle.NativeMethodInfoPtr_InvokeUserCode_RpcOnDestroyGlass_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LostPersonsPuzzle>.NativeClassPtr, 100666389);
 	}
 
+	/// <summary>
+	/// The screen now taken over by other footage, kept on the managed side (no native field holds it); a
+	/// TvPlayer holds its next clip, and skips a clip's dialog, while it is set.
+	/// </summary>
+	public TvPlayer ActiveTv;
+
 	private static readonly IntPtr NativeFieldInfoPtr_trays;
 
 	private static readonly IntPtr NativeFieldInfoPtr_personItems;

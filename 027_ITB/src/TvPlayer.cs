@@ -30,26 +30,25 @@ public partial class TvPlayer : NetworkBehaviour {
 			this.m_IntroPlayed = true;
 			vp.audioOutputMode = VideoAudioOutputMode.None;
 			vp.clip = this.mainVideo;
-			Player.localPlayer.StartCoroutine(DlgManager.PlayDialog("lostpersons.intro1", false, true, 0f, "lostpersons.intro1.tv", null));
+			PlayerController.main.StartCoroutine(DlgManager.PlayDialog("lostpersons.intro1", false, true, 0f, "lostpersons.intro1.tv", null));
 			this.m_CanTurnOn = true;
 			return;
 		}
 		this.m_CanTurnOn = true;
 		vp.audioOutputMode = VideoAudioOutputMode.Direct;
-		Player.localPlayer.StartCoroutine(PlayVideos());
+		PlayerController.main.StartCoroutine(PlayVideos());
 
-		// Steps through every missing person in key order; names without footage are skipped, and
-		// the playing flag is cleared only once the whole loop ends.
+		// Steps through every missing person in the puzzle's order; persons without footage are
+		// skipped, and the playing flag is cleared only once the whole loop ends.
 		IEnumerator PlayVideos() {
-			foreach (string clipName in this.personsPuzzle.missingPersons.Keys) {
-				if (this.personsPuzzle.personFootage.ContainsKey(clipName)) {
-					LostPersonsPuzzle.LostPersonFootage personFootage = this.personsPuzzle.personFootage[clipName];
+			foreach (LostPersonTag personFootage in this.personsPuzzle.personNames) {
+				if (personFootage.m_PersonFootage != null) {
 					// Holds the next clip until no other screen is active, polling every five
 					// seconds.
 					while (this.personsPuzzle.ActiveTv != null) {
 						yield return new WaitForSeconds(5f);
 					}
-					string text = personFootage.personName.ToLower();
+					string text = personFootage.m_PersonName.ToLower();
 					// Two-word names get each space replaced by "-_"; other names get spaces
 					// turned into underscores and a trailing "-_" added. Either way a leading
 					// underscore is added and "poi" is appended below.
@@ -66,7 +65,7 @@ public partial class TvPlayer : NetworkBehaviour {
 					ScreenVisual tv = this.screenMesh.GetComponentInChildren<ScreenVisual>();
 					tv.SetText(text + "poi", false);
 					this.videoPlayer.audioOutputMode = VideoAudioOutputMode.Direct;
-					this.videoPlayer.clip = personFootage.footageVideo;
+					this.videoPlayer.clip = personFootage.m_PersonFootage;
 					tv.TurnOn();
 					this.videoPlayer.controlledAudioTrackCount = 1;
 					this.videoPlayer.SetDirectAudioVolume(0, 1f);
@@ -75,7 +74,7 @@ public partial class TvPlayer : NetworkBehaviour {
 					// After eight seconds the dialog plays only if no other screen has taken over
 					// meanwhile.
 					if (this.personsPuzzle.ActiveTv == null) {
-						DlgManager.PlayDialog(personFootage.footageDialog, false, true, 0f, null, null);
+						PlayerController.main.StartCoroutine(DlgManager.PlayDialog(personFootage.m_PersonFootage.name, false, true, 0f, null, null));
 					}
 					while (this.videoPlayer.isPlaying) {
 						yield return new WaitForSeconds(0.5f);
