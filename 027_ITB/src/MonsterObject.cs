@@ -531,6 +531,27 @@ public class MonsterObject : MonoBehaviour
 	/// Wraps an existing native object without allocating or constructing anything. The pointer
 	/// must refer to a MonsterObject instance.
 	/// </summary>
+	/// <summary>Set by plain scripts that run this monster in a scripted player event (TrainstationStalkerAI).</summary>
+	public bool m_IsInPlayerEvents;
+
+	/// <summary>Whether the monster is out as the player's prey in a scripted event (SetFood).</summary>
+	public bool IsFood { get; private set; }
+
+	public eMonsterRef Skin { get; private set; }
+
+	public void SetFood(bool food, bool instant) => IsFood = food;
+
+	/// <summary>Swaps to the skin and shows or hides the monster's renderers, tinted with color.</summary>
+	public void ResetSkin(eMonsterRef skin, bool show, Color color)
+	{
+		Skin = skin;
+		foreach (var r in GetComponentsInChildren<Renderer>(true))
+		{
+			r.enabled = show;
+			if (r.material != null) r.material.color = color;
+		}
+	}
+
 	public MonsterObject(IntPtr pointer)
 		: base(pointer)
 	{

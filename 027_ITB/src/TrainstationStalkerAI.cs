@@ -71,6 +71,7 @@ public partial class TrainstationStalkerAI : MonoBehaviour
     {
         gameObject.SetActive(true);
         StartCoroutine(_Appearance());
+        m_MoveRoutine = StartCoroutine(_MoveLoop());
     }
     
     public void ResetEntity()
@@ -98,8 +99,8 @@ public partial class TrainstationStalkerAI : MonoBehaviour
     #region Appearance & Camera Zoom
     IEnumerator _Appearance()
     {
-        var playerT = PlayerModuleManager.Instance.transform;
-        var camT = PlayerModuleManager.Instance.playerAdvancedControl.headCameraHolder.transform;
+        var playerT = PlayerController.main.transform;
+        var camT = PlayerController.main.playerCamera.transform;
         var cam = Camera.main ? Camera.main : camT.GetComponentInChildren<Camera>();
         // When no camera is found, 72 is assumed, the same field of view the routine restores at
         // the end.
@@ -111,7 +112,7 @@ public partial class TrainstationStalkerAI : MonoBehaviour
         yield return null;
 
         // === 2. 拉升 FOV ===
-        PlayerModuleManager.Instance.playerAdvancedControl.TransitionHeadFov(40, 0.1f,true);
+        TransitionHeadFov(cam, 40, 0.1f,true);
         yield return new WaitForSeconds(0.1f);
 
         // 讓玩家面向怪物
@@ -121,9 +122,9 @@ public partial class TrainstationStalkerAI : MonoBehaviour
         dir.y = 0f;
         playerT.rotation = Quaternion.LookRotation(dir);
         
-        PlayerModuleManager.Instance.playerAdvancedControl.TransitionHeadFov(40, 0,true);
+        TransitionHeadFov(cam, 40, 0,true);
         yield return new WaitForSeconds(0.1f);
-        PlayerModuleManager.Instance.playerAdvancedControl.TransitionHeadFov(40, 0,true);
+        TransitionHeadFov(cam, 40, 0,true);
 
         // === 3. 近前閃現 & 嘶吼 ===
         transform.position = cameraLookPoint.position;
@@ -146,8 +147,8 @@ public partial class TrainstationStalkerAI : MonoBehaviour
         transform.position = Vector3.up * 150f;
 
         // === 4. 還原 FOV & 玩家解鎖 ===
-        PlayerModuleManager.Instance.playerAdvancedControl.TransitionHeadFov(72, 0.5f, false);
-        PlayerModuleManager.Instance.playerAdvancedControl.lockInputForMission = false;
+        TransitionHeadFov(cam, 72, 0.5f, false);
+        PlayerController.main.CanMove = true;
     }
 
     void RotatePlayerTowardsEntity(Transform playerT, Transform camT)
@@ -156,27 +157,61 @@ public partial class TrainstationStalkerAI : MonoBehaviour
         dir.y = 0;
         // The slerp factor is scaled by frame time, so the turn rate follows lookAtRotateSpeed
         // instead of the frame rate.
-        playerT.rotation = Quaternion.Slerp(playerT.rotation, Quaternion.LookRotation(-dir), Time.deltaTime * lookAtRotateSpeed);
+        playerT.rotation = Quaternion.Slerp(playerT.rotation, Quaternion.LookRotation(dir), Time.deltaTime * lookAtRotateSpeed);
+    }
+
+    /// <summary>Eases the camera to fov over duration (at once when 0); the player can't move while lockInput.</summary>
+    void TransitionHeadFov(Camera cam, float fov, float duration, bool lockInput)
+    {
+        PlayerController.main.CanMove = !lockInput;
+        if (cam) StartCoroutine(EaseFovAndRotate(cam, fov, duration, null, null));
+    }
+
+    /// <summary>Zooms in to zoomTargetFov over inDuration and back out to returnFov over outDuration, turning the player.</summary>
+    IEnumerator ZoomAndRotate(Camera cam, float returnFov, float inDuration, float outDuration, Transform playerT, Transform camT)
+    {
+        yield return EaseFovAndRotate(cam, zoomTargetFov, inDuration, playerT, camT);
+        yield return EaseFovAndRotate(cam, returnFov, outDuration, playerT, camT);
+    }
+
+    /// <summary>Holds the camera at fov for duration, turning the player toward the stalker.</summary>
+    IEnumerator HoldAndRotate(Camera cam, float fov, float duration, Transform playerT, Transform camT)
+    {
+        for (float t = 0; t < duration; t += Time.deltaTime)
+        {
+            if (cam) cam.fieldOfView = fov;
+            RotatePlayerTowardsEntity(playerT, camT);
+            yield return null;
+        }
+    }
+
+    IEnumerator EaseFovAndRotate(Camera cam, float fov, float duration, Transform playerT, Transform camT)
+    {
+        float from = cam ? cam.fieldOfView : fov;
+        for (float t = 0; t < duration; t += Time.deltaTime)
+        {
+            if (cam) cam.fieldOfView = Mathf.Lerp(from, fov, t / duration);
+            if (playerT) RotatePlayerTowardsEntity(playerT, camT);
+            yield return null;
+        }
+        if (cam) cam.fieldOfView = fov;
     }
     #endregion
 
     #region Move Loop
     IEnumerator _MoveLoop()
     {
-        // With a start delay, an empty or null waypoint list is not checked before the loop reads
-        // its Count.
+        if (movementPoints == null || movementPoints.Count == 0)
+        {
+            Debug.LogWarning("[TrainstationStalkerAI] No movement points set!");
+            yield break;
+        }
         if (delayBeforeFirstMove > 0) {
             yield return new WaitForSeconds(delayBeforeFirstMove);
             while (m_Appearing == false) yield return null;
         }
         else
         {
-            if (movementPoints == null || movementPoints.Count == 0)
-            {
-                Debug.LogWarning("[TrainstationStalkerAI] No movement points set!");
-                yield break;
-            }
-
             while (m_Appearing == false) yield return null;
         }
         
@@ -191,20 +226,28 @@ public partial class TrainstationStalkerAI : MonoBehaviour
             while (m_Moving) yield return null;
         }
     }
+
+    /// <summary>Puts the stalker on the movement point at index (teleport) and plays the move sound (playSfx).</summary>
+    void ApplyPointAtIndex(int index, bool teleport, bool playSfx)
+    {
+        var point = movementPoints[index].transform;
+        if (teleport) transform.SetPositionAndRotation(point.position, point.rotation);
+        if (playSfx) AudioSource.PlayClipAtPoint(moveSfx, transform.position);
+    }
     #endregion
     
     #region Collision & Death
     void OnTriggerEnter(Collider other)
     {
-        GameDebug.LogError($"OnTriggerEnter");
+        Debug.LogError($"OnTriggerEnter");
         // A single entry per reset: later overlaps are ignored until ResetEntity runs.
         if (m_AppearingTriggered) return;
-        var component = other.GetComponentInParent<CharacterController>();
-        GameDebug.LogError($"OnTriggerEnter component {component}, isowner {component?.networkIdentity.isOwned}");
+        var component = other.GetComponentInParent<PlayerController>();
+        Debug.LogError($"OnTriggerEnter component {component}, isowner {component?.isOwned}");
         // Only the locally owned player starts the appearance, so other networked players do not
         // turn this client's view.
         if (component == null ||
-            component.networkIdentity.isOwned == false) return;
+            component.isOwned == false) return;
 
         m_AppearingTriggered = true;
         
@@ -213,7 +256,7 @@ public partial class TrainstationStalkerAI : MonoBehaviour
 
     IEnumerator _WaitToRespawn()
     {
-        yield return new WaitUntil(new Func<bool>( () => PlayerModuleManager.Instance.deviceControl.currentDeivceType == eDeivceType.Knife));
+        yield return new WaitUntil(new Func<bool>( () => PlayerController.main.SelectedItem == "knife"));
     }
     #endregion
 }

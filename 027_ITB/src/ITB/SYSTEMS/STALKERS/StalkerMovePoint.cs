@@ -193,6 +193,11 @@ public class StalkerMovePoint : MonoBehaviour
 	/// Wraps an existing native object without running its constructor; used when the object
 	/// already exists on the native side.
 	/// </summary>
+	/// <summary>Raised by the stalker (TrainstationStalkerAI) when it starts for this point, and when the player finishes it.</summary>
+	public Action<StalkerMovePoint> OnStartMove;
+
+	public Action<StalkerMovePoint> OnPlayerFinishWaypoint;
+
 	public StalkerMovePoint(IntPtr pointer): base(pointer)
 	{
 	}
