@@ -17,6 +17,7 @@ namespace ITB.Modding
     {
         private static readonly IntPtr NativeFieldInfoPtr_spawnpointType;
         private static readonly IntPtr NativeFieldInfoPtr_spawnpointSector;
+        private static readonly IntPtr NativeFieldInfoPtr_ignore;
         private static readonly IntPtr NativeMethodInfoPtr_Reset_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_IsValid_Public_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -30,6 +31,7 @@ namespace ITB.Modding
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ITBSpawnpoint>.NativeClassPtr);
             NativeFieldInfoPtr_spawnpointType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBSpawnpoint>.NativeClassPtr, "spawnpointType");
             NativeFieldInfoPtr_spawnpointSector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBSpawnpoint>.NativeClassPtr, "spawnpointSector");
+            NativeFieldInfoPtr_ignore = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBSpawnpoint>.NativeClassPtr, "ignore");
             NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBSpawnpoint>.NativeClassPtr, 100683956);
             NativeMethodInfoPtr_IsValid_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBSpawnpoint>.NativeClassPtr, 100683957);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBSpawnpoint>.NativeClassPtr, 100683958);
@@ -99,6 +101,22 @@ namespace ITB.Modding
             set
             {
                 *(Int32*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spawnpointSector)) = value;
+            }
+        }
+
+        /// <summary>
+        /// A spawnpoint marked ignore is left out when the custom level collects its spawnpoints.
+        /// </summary>
+        public unsafe bool ignore
+        {
+            get
+            {
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ignore));
+                return *(bool*)fieldPtr;
+            }
+            set
+            {
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ignore)) = value;
             }
         }
     }

@@ -24,6 +24,14 @@ public class ITBSpawnSector : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeFieldInfoPtr_sectorRoute;
 
+	private static readonly IntPtr NativeFieldInfoPtr_monsterWave;
+
+	private static readonly IntPtr NativeFieldInfoPtr_spawnIndex;
+
+	private static readonly IntPtr NativeFieldInfoPtr_spawnLocation;
+
+	private static readonly IntPtr NativeFieldInfoPtr_skyboxType;
+
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
@@ -86,6 +94,49 @@ public class ITBSpawnSector : Il2CppSystem.Object
 		}
 	}
 
+	public unsafe ITBMonsterWave monsterWave
+	{
+		get
+		{
+			IntPtr intPtr2 = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterWave));
+			return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ITBMonsterWave>(intPtr2);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterWave), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe int spawnIndex
+	{
+		get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spawnIndex));
+		set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spawnIndex)) = value;
+	}
+
+	public unsafe int spawnLocation
+	{
+		get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spawnLocation));
+		set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spawnLocation)) = value;
+	}
+
+	/// <summary>
+	/// The sector's weather; a light of the same skybox type must be in the scene for it.
+	/// </summary>
+	public unsafe ITB.Settings.SkyboxType skyboxType
+	{
+		get => *(ITB.Settings.SkyboxType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skyboxType));
+		set => *(ITB.Settings.SkyboxType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skyboxType)) = value;
+	}
+
+	/// <summary>
+	/// One bit per skybox type the sector needs, the same bit a light of that type sets.
+	/// </summary>
+	public byte GetRequiredFlags()
+	{
+		return (byte)(1 << (int)skyboxType);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 449559, XrefRangeEnd = 449562, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ITBSpawnSector()
@@ -132,6 +183,10 @@ public class ITBSpawnSector : Il2CppSystem.Object
 		NativeFieldInfoPtr_SectorName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBSpawnSector>.NativeClassPtr, "SectorName");
 		NativeFieldInfoPtr_spawnpoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBSpawnSector>.NativeClassPtr, "spawnpoints");
 		NativeFieldInfoPtr_sectorRoute = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBSpawnSector>.NativeClassPtr, "sectorRoute");
+		NativeFieldInfoPtr_monsterWave = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBSpawnSector>.NativeClassPtr, "monsterWave");
+		NativeFieldInfoPtr_spawnIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBSpawnSector>.NativeClassPtr, "spawnIndex");
+		NativeFieldInfoPtr_spawnLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBSpawnSector>.NativeClassPtr, "spawnLocation");
+		NativeFieldInfoPtr_skyboxType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ITBSpawnSector>.NativeClassPtr, "skyboxType");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBSpawnSector>.NativeClassPtr, 100684288);
 		NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITBSpawnSector>.NativeClassPtr, 100684289);
 	}
