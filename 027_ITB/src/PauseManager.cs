@@ -177,6 +177,19 @@ public class PauseManager : MonoBehaviour
 	}
 
 	/// <summary>
+	/// Pauses or resumes through the native method; its handle was bound here with no wrapper.
+	/// </summary>
+	public unsafe void SetPause(bool pause)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = (IntPtr)(&pause);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPause_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>
 	/// This forwards to the native unpause method.
 	/// </summary>
 	[CallerCount(1)]

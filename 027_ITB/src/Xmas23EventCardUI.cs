@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using static Xmas23EventCard;
+using static XmasEvent23;
 using UnityEngine.InputSystem;
 
 public partial class Xmas23EventCardUI : UIMenu
@@ -18,19 +18,26 @@ public partial class Xmas23EventCardUI : UIMenu
 
     public UnityEngine.InputSystem.InputAction readAction;
 
+    // The outside UI kit's menu settings; the game's UIMenu has none of them.
+    public UIAnimationType animationType;
+
+    public bool closeOnAnimate;
+
+    private bool hasOpenedOnce;
+
     private void Awake()
     {
-        this.startBtn.onClick.AddListener((UnityAction)((Action)delegate
+        this.startBtn.onClick.AddListener((UnityAction)delegate
         {
             this.AcceptEv();
 
-        }));
+        });
     }
 
     private void Start()
     {
         // The event was already started, so the notice and read hint stay hidden.
-        if (Xmas23EventCard.Instance.localHasClicked)
+        if (XmasEvent23.Singleton.EventStarted)
         {
             this.readUI.gameObject.SetActive(value: false);
 
@@ -45,7 +52,7 @@ public partial class Xmas23EventCardUI : UIMenu
         this.readUI.gameObject.SetActive(value: false);
 
         this.readIconHint.gameObject.SetActive(false);
-        Xmas23EventCard.Instance.BeginEvent();
+        XmasEvent23.Singleton.CmdBeginEvent();
     }
 
     public void ReadDocument()
@@ -73,14 +80,14 @@ public partial class Xmas23EventCardUI : UIMenu
         }
         // From the second opening on, a card on layer 21 is handed to RandomLayerUI before it
         // shows again.
-        if (base.gameObject.layer == 21 && base.hasOpenedOnce)
+        if (base.gameObject.layer == 21 && this.hasOpenedOnce)
         {
             UIController.instance.RandomLayerUI(GetComponent<RectTransform>());
         }
         base.gameObject.SetActive(value: true);
         // The card is activated first so CloseUI, which returns on an inactive object, can run its
         // close path and unpause when the event is not running.
-        if (!Xmas23EventCard.Instance.isActiveAndEnabled)
+        if (!XmasEvent23.Singleton.isActiveAndEnabled)
         {
             this.CloseUI();
             this.readUI.gameObject.SetActive(value: false);
@@ -88,17 +95,17 @@ public partial class Xmas23EventCardUI : UIMenu
             return;
         }
 
-        var animationCoroutine = UIController.instance.PlayUIAnimation(base.GetComponent<RectTransform>(), base.animationType);
+        var animationCoroutine = UIController.instance.PlayUIAnimation(base.GetComponent<RectTransform>(), this.animationType);
         if (animationCoroutine != null)
         {
             StartCoroutine(animationCoroutine);
         }
         // Pause only if the game is not already paused, so an existing pause is left as it is.
-        if (!GameController.instance.pauseOn)
+        if (!PauseManager.Singleton.IsPaused)
         {
-            GameController.instance.PauseExternally(exPause: true);
+            PauseManager.Singleton.SetPause(true);
         }
-        base.hasOpenedOnce = true;
+        this.hasOpenedOnce = true;
     }
 
     public override void CloseUI()
@@ -110,16 +117,16 @@ public partial class Xmas23EventCardUI : UIMenu
         }
         // Resume only when no other menu is open, so closing this card does not unpause under
         // another menu.
-        if (!UIContainer.instance.oneMenuOpenBool)
+        if (!UIManager.windowOpenned)
         {
-            GameController.instance.PauseExternally(exPause: false);
+            PauseManager.Singleton.SetPause(false);
         }
 
         // With closeOnAnimate, the close animation is trusted to hide the object; otherwise it is
         // deactivated here.
-        if (base.closeOnAnimate)
+        if (this.closeOnAnimate)
         {
-            var animationCoroutine = UIController.instance.CloseUIAnimation(base.GetComponent<RectTransform>(), base.animationType);
+            var animationCoroutine = UIController.instance.CloseUIAnimation(base.GetComponent<RectTransform>(), this.animationType);
             if (animationCoroutine != null)
             {
                 StartCoroutine(animationCoroutine);
