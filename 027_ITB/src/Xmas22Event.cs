@@ -3,9 +3,6 @@ using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Playables;
 using Mirror;
-using Zones;
-using UI;
-using Interactables;
 
 public partial class Xmas22Event : NetworkBehaviour
 {
@@ -29,7 +26,7 @@ public partial class Xmas22Event : NetworkBehaviour
     public PlayableDirector eventCinematic;
     public GameObject gnomePrefab;
     public Transform completedBanner;
-    public Xmas22Reward rewardObject;
+    public Xmas23Reward rewardObject;
     public GnomeSpawnZone[] gnomesSpawnZones;
 
     [SyncVar(hook = nameof(OnEventComplete))]
@@ -63,22 +60,31 @@ public partial class Xmas22Event : NetworkBehaviour
     private void SpawnGnomes(GnomeSpawnZone gnomesZone) {
         // Spawn gnome skins
         for (int i = 0; i < gnomesZone.spawnCount; ++i) {
-            NPC npcToSpawn = EnemyManager.Singleton.GetSpawnerWithMoreRoom().SpawnNPC(gnomePrefab.gameObject, NPC.NPCState.Wandering, false);
-            NPCEnemy npcEnemy = npcToSpawn.gameObject.GetComponent<NPCEnemy>();
+            GameObject npcToSpawn = Instantiate(gnomePrefab.gameObject);
+            NetworkServer.Spawn(npcToSpawn);
+            XmasGnome npcEnemy = npcToSpawn.gameObject.GetComponent<XmasGnome>();
             if (npcEnemy != null) {
-                npcEnemy.leaveWhenObjectiveCompleted = false;
-                npcEnemy.SetGeneralDestination(gnomesZone.zonePath.transform.position);
+                npcEnemy.state = AIState.PATROL;
+                npcEnemy.route = gnomesZone.zonePath;
+                npcEnemy.CurrentWaypoint = gnomesZone.zonePath.transform.position;
 
                 // Both axes draw from 0 to 2, so gnomes scatter only toward +x/+z of the path
                 // origin, up to about 2.8 units away.
                 Vector3 offset = new Vector3(UnityEngine.Random.Range(0f, 2f), 0f, UnityEngine.Random.Range(0f, 2f));
-                npcEnemy.SetPosition(gnomesZone.zonePath.transform.position + offset);
+                npcEnemy.transform.position = gnomesZone.zonePath.transform.position + offset;
             }
         }
 
-        // Set even when spawnCount is zero or no spawned NPC had an NPCEnemy, so the zone is never
+        // Set even when spawnCount is zero or no spawned gnome had an XmasGnome, so the zone is never
         // spawned again.
         gnomesZone.Spawned = true;
+    }
+
+    // Hook of m_EventCompleted (RpcEventCompleted calls it too): shows the completed banner and plays the event cinematic.
+    private void OnEventComplete(bool oldValue, bool newValue) {
+        if (!newValue) return;
+        completedBanner.gameObject.SetActive(true);
+        eventCinematic.Play();
     }
 
     public void CompleteEvent() {
@@ -90,7 +96,7 @@ public partial class Xmas22Event : NetworkBehaviour
         // Calls the SyncVar hook directly with old=false/new=true, so clients run the completion
         // logic on the RPC even where the hook would not fire.
         OnEventComplete(false, true);
-        Progression.SetEventCompleted(Progression.Event.ChristmasGnomes2022);
+        AchievmentManager.MarkUnlockedLevelByStat(AchievmentManager.SteamStat.CHRISTMAS_EV_22);
     }
 
     public void SendTriggerZoneEvent(string zoneEventId) {
@@ -107,7 +113,7 @@ public partial class Xmas22Event : NetworkBehaviour
 
     public void RewardSpawn()
     {
-        var endPos = Player.Local.transform.localPosition + Player.Local.transform.forward * 3;
+        var endPos = PlayerController.main.transform.localPosition + PlayerController.main.transform.forward * 3;
 
         if (NavMesh.SamplePosition(endPos, out var hit, 4f, Physics.AllLayers))
         {
@@ -129,6 +135,6 @@ public partial class Xmas22Event : NetworkBehaviour
         }
 
         ParticleManager.SpawnParticle(ParticleManager.ParticleSpawnFX.christmasEvent1, spawnPos, Quaternion.identity, (int)Zoneland.ALL_ZONES);
-        AudioManager.PlayClip(Player.Local.gameObject, AudioLibrary.Singleton.Xmas22Event1Reward);
+        AudioSource.PlayClipAtPoint(rewardObject.rewardSound, PlayerController.main.transform.position);
     }
 }

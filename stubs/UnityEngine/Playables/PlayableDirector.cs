@@ -6,5 +6,9 @@ namespace UnityEngine.Playables
 	public class PlayableDirector : Behaviour
 	{
 		public PlayableDirector(IntPtr pointer) : base(pointer) { }
+
+		public PlayState state { get; private set; }
+
+		public void Play() => state = PlayState.Playing;
 	}
 }
