@@ -96,6 +96,32 @@ public class EnergyStatePanel : InteractableProp
     private float m_RawAngle;
     private bool m_HandleStarted;
 
+    // Set up by EnergyStatePanelManager: the knobs linking this panel to others, the panel mirroring it, its door,
+    // a passage to a further panel, its signs and the power it needs.
+    public List<PanelKnob> associatedKnobs = new();
+    public EnergyStatePanel shadowPanel;
+    public NetworkDoor linkedDoor;
+    public AssemblyTransition assemblyTransition;
+    public PowerSignage blackSignage;
+    public PowerSignage whiteSignage;
+    [NonSerialized] public bool hasBeenSetID;
+    [SyncVar] private global::PanelID m_Power;
+
+    public bool LinkedDoorClosed => linkedDoor != null && !linkedDoor.NetworkdoorOpen;
+
+    public void SetPower(global::PanelID power) => m_Power = power;
+
+    /// <summary>
+    /// The panel has energy while every knob on it is turned to the power its link needs.
+    /// </summary>
+    public void EvaluateBySuccessCondition() => ForceEnergy(associatedKnobs.TrueForAll(k => k.AreaEquivalent));
+
+    public void ActivateOrDeactivateDoorLockSound(bool on)
+    {
+        if (alarmAudio == null) return;
+        if (on) alarmAudio.Play(); else alarmAudio.Stop();
+    }
+
     private void Start()
     {
         if (knobCollider == null)

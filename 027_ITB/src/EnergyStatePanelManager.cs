@@ -32,6 +32,11 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
 
     #endregion
 
+    public enum AudioIndex
+    {
+        EightSeconds
+    }
+
     /// <summary>
     /// 此页面用于管理状态面板的驱动逻辑 使得状态面板之间产生联动
     /// </summary>
@@ -166,7 +171,7 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
                     // Panels already given an ID in this pass are skipped so one panel is never
                     // targeted by two knobs, which keeps each chain a simple path.
                     if (p.hasBeenSetID == true) continue; // 如果这个检查的 panel 已经被设置过 id 的话 直接跳过
-                    if (knob.optionID == p.powerAreaID)
+                    if (knob.optionID == p.ID)
                     {
                         targetPanel = p;
                         break;
@@ -234,8 +239,8 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
 
             if (isFirst)
             {
-                p.EnableIt();
-                if (p.shadowPanel != null) p.shadowPanel.EnableIt();
+                p.ForceEnergy(true);
+                if (p.shadowPanel != null) p.shadowPanel.ForceEnergy(true);
                 isFirst = false;
                 p.EvaluateBySuccessCondition();
 
@@ -256,7 +261,7 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
 
             }
             else
-                p.DisableIt();
+                p.ForceEnergy(false);
         }
 
         m_SequenceText = BuildSequenceText(chain);
@@ -332,7 +337,7 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
                     if (p.hasBeenSetID == true || p == panelWithStar) continue;  // if the other panel has been assigned id then we can ignored
      
                    
-                    if (knob.optionID == p.powerAreaID)
+                    if (knob.optionID == p.ID)
                     {
                         targetPanel = p;
                         break;
@@ -397,7 +402,7 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
                     // The circle anchor is excluded as a target for the same reason as the star
                     // anchor in the first pass.
                     if (p.hasBeenSetID == true || p == panelWithCircle) continue;  // if the other panel has been assigned id then we can ignored
-                    if (knob.optionID == p.powerAreaID)
+                    if (knob.optionID == p.ID)
                     {
                         Debug.Log($"Selected one At:{p.gameObject.name}");
                         targetPanel = p;
@@ -458,8 +463,8 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
 
             if (isFirst)
             {
-                p.EnableIt();
-                if (p.shadowPanel != null) p.shadowPanel.EnableIt();
+                p.ForceEnergy(true);
+                if (p.shadowPanel != null) p.shadowPanel.ForceEnergy(true);
                 isFirst = false;
                 p.EvaluateBySuccessCondition();
 
@@ -476,7 +481,7 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
 
             }
             else
-                p.DisableIt();
+                p.ForceEnergy(false);
         }
 
         m_SequenceText = BuildSequenceText(m_OrderedChain);
@@ -494,7 +499,7 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
 
         foreach (var p in m_OrderedChain)
         {
-            Debug.LogWarning($"Panel: {p.gameObject.name}, ID: {p.powerAreaID}");
+            Debug.LogWarning($"Panel: {p.gameObject.name}, ID: {p.ID}");
         }
 
 
@@ -505,7 +510,7 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
         if (status)
         {
             foreach (var p in m_OrderedChain)
-                p.EnableIt();
+                p.ForceEnergy(true);
 
             // Once all chains are complete, this fixed text replaces the built sequence hint, and
             // it is synced to clients.
@@ -545,20 +550,20 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
             {
                 foreach (var p in chain)
                 {
-                    p.EnableIt();
+                    p.ForceEnergy(true);
 
                     if (p.shadowPanel != null)
-                        p.shadowPanel.EnableIt();
+                        p.shadowPanel.ForceEnergy(true);
                 }
                 continue;
             }
 
             foreach (var p in chain)
             {
-                p.DisableIt();
+                p.ForceEnergy(false);
 
                 if (p.shadowPanel != null)
-                    p.shadowPanel.DisableIt();
+                    p.shadowPanel.ForceEnergy(false);
             }
         }
 
@@ -674,7 +679,7 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
         {
             // Each entry is the localized symbol for the panel ID, followed by the description
             // from each signage that is present, joined with an em dash.
-            string id = LocalizationEventManager.GetLocalizedText(LocalizationEvent.FromIDToSymbol, p.powerAreaID.ToString());
+            string id = p.ID.ToString().Replace("_", ".");
 
             if (p.blackSignage != null)
                 id = id + "—" + p.blackSignage.powerDescription;
@@ -685,11 +690,39 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
             parts.Add(id);
         }
 
-        string resultString = LocalizationEventManager.FromArrayToString.GetEquivalentLocalizedString(parts);
+        string resultString = string.Join(", ", parts);
 
         Debug.LogWarning($" the powerString is :{resultString}");
 
         return resultString;
+    }
+
+    // Voice lines played to every player, by AudioIndex.
+    public AudioSource voiceSource;
+    public AudioClip[] voiceClips;
+
+    void DoAfter(float seconds, Action action) => StartCoroutine(DoAfterRoutine(seconds, action));
+
+    System.Collections.IEnumerator DoAfterRoutine(float seconds, Action action)
+    {
+        yield return new WaitForSeconds(seconds);
+        action();
+    }
+
+    [ClientRpc]
+    void PlayAudioForAllConstructedPlayers(AudioIndex index)
+    {
+        if (voiceSource != null) voiceSource.PlayOneShot(voiceClips[(int)index]);
+    }
+
+    // While the voice mission runs the panels' linked doors stay locked.
+    void ActivateDoorBasedOnVoiceMission(bool active)
+    {
+        foreach (var p in panels)
+        {
+            if (p.linkedDoor == null) continue;
+            if (active) p.linkedDoor.LockDoor(); else p.linkedDoor.UnlockDoor();
+        }
     }
 
     /// <summary>
@@ -704,9 +737,9 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
 
             
         {
-            case EnergyStatePanelManager.PuzzleStatus.RESTORED: StateRestored();break;
-            case EnergyStatePanelManager.PuzzleStatus.FAILURE: StateFailure();break;
-            case EnergyStatePanelManager.PuzzleStatus.STABLE: StateStable();break;
+            case EnergyStatePanelManager.PuzzleStatus.RESTORED: onStateRestored?.Invoke();break;
+            case EnergyStatePanelManager.PuzzleStatus.FAILURE: onStateFailure?.Invoke();break;
+            case EnergyStatePanelManager.PuzzleStatus.STABLE: onStateStable?.Invoke();break;
         }
     }
     #endregion
