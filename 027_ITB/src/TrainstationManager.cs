@@ -25,7 +25,7 @@ public partial class TrainstationManager : NetworkBehaviour
         while (elapsed < timeout)
         {
             bool allReady = true;
-            foreach (var flicker in m_ChosenFlickersByIcon)
+            foreach (var flicker in m_ChosenFlickersByIcon.Values)
             {
                 // Null entries count as ready, so gaps in the array never hold the wait open.
                 if (flicker != null && flicker.netId == 0)
@@ -140,13 +140,13 @@ public partial class TrainstationManager : NetworkBehaviour
         switch (m_EnergyState)
         {
             case TrainstationEnergyState.DEFAULT:
-                onDefaultState.CompletedState();
+                onDefaultState.Invoke();
                 break;
             case TrainstationEnergyState.OVERRIDE:
-                onOverrideState.CompletedState();
+                onOverrideState.Invoke();
                 break;
             case TrainstationEnergyState.CORRECT:
-                onCorrectState.CompletedState();
+                onCorrectState.Invoke();
                 break;
         }
     }
@@ -226,7 +226,7 @@ public partial class TrainstationManager : NetworkBehaviour
                         break;
                     }
 
-                    yield return new WaitForSeconds(Random.Range(continuousFaultyMinInterval,
+                    yield return new WaitForSeconds(UnityEngine.Random.Range(continuousFaultyMinInterval,
                         continuousFaultyMaxInterval));
                 }
 
@@ -306,14 +306,11 @@ public partial class TrainstationManager : NetworkBehaviour
 
     public TrainstationFlickerObject GetChosenFlickerForTicketIcon(TrainstationTicketIcon ticketIcon)
     {
-        if (m_ChosenFlickersByIcon == null || ticketIcon == null)
+        if (m_ChosenFlickersByIcon == null)
             return null;
 
-        // Icons whose Index falls outside the chosen array return null instead of throwing.
-        if (ticketIcon.Index < 0 || ticketIcon.Index >= m_ChosenFlickersByIcon.Length)
-            return null;
-
-        return m_ChosenFlickersByIcon[ticketIcon.Index];
+        // Icons with no chosen flicker return null instead of throwing.
+        return m_ChosenFlickersByIcon.TryGetValue(ticketIcon, out var chosen) ? chosen : null;
     }
 
     public Texture2D GetReferencePhotoForTicketIcon(TrainstationTicketIcon ticketIcon)
