@@ -42,6 +42,21 @@ public class BaseMonsterController : NetworkBehaviour
     public Vector2 m_InputLookValue;
     public bool m_InputRunning;
 
+    public enum State
+    {
+        Idle,
+        Attack,
+        Sprint
+    }
+
+    public State m_CurrentState;
+    public bool isWalking;
+    public bool isRolling;
+    /// <summary>Time left of a dodge roll; the subclass drains it while rolling along dodgeMove.</summary>
+    public float dodgeTimer;
+    public Vector3 dodgeMove;
+    public HitRegistration hitReg;
+
     public bool MovementLocked { get; protected set; }
     public bool DoingAction { get; protected set; }
     public CharacterController Controller { get; protected set; }
@@ -72,6 +87,37 @@ public class BaseMonsterController : NetworkBehaviour
 
     public virtual void PerformAttack()
     {
+    }
+
+    /// <summary>An attack may start only when none is running.</summary>
+    public bool CanAttack()
+    {
+        return m_CurrentState != State.Attack;
+    }
+
+    /// <summary>Holds the Attack state for half a second (the animation's hit event lands within it), then goes Idle.</summary>
+    public System.Collections.IEnumerator FastAttack()
+    {
+        m_CurrentState = State.Attack;
+        yield return new WaitForSeconds(0.5f);
+        m_CurrentState = State.Idle;
+    }
+
+    /// <summary>Moves by the move input along the facing: at walk speed in walk mode (state stays Idle, the Walk
+    /// animation shows it), else sprinting; no input is Idle.</summary>
+    public void updateController()
+    {
+        SetSpeed(isWalking ? SpeedMode.WALK : SpeedMode.RUN);
+        m_MoveDirection = transform.forward * m_InputMoveValue.y + transform.right * m_InputMoveValue.x;
+        m_CurrentState = m_InputMoveValue == Vector2.zero || isWalking ? State.Idle : State.Sprint;
+        updateControllerMove(m_MoveDirection * m_CurrentMoveSpeed);
+    }
+
+    /// <summary>Moves by a velocity (units per second) for this frame.</summary>
+    public void updateControllerMove(Vector3 velocity)
+    {
+        if (Controller == null) Controller = GetComponent<CharacterController>();
+        Controller.Move(velocity * Time.deltaTime);
     }
 
     public virtual void CastAttack()

@@ -2,6 +2,7 @@ using UnityEngine;
 using Mirror;
 using TMPro;
 using Dissonance;
+using UnityEngine.InputSystem;
 
 
 public partial class HoundPlayerController : BaseMonsterController
@@ -32,14 +33,14 @@ public partial class HoundPlayerController : BaseMonsterController
             this.animator = base.GetComponent<Animator>();
             // Input handlers are bound only for the local player, so remote copies never react to
             // this machine's keys.
-            SonsInput.Instance.Attack.performed += ctx =>
+            InputSystem.actions.FindAction("Attack").performed += ctx =>
             {
                 if (base.CanAttack())
                 {
                     this.PerformAttack();
                 }
             };
-            SonsInput.Instance.SwitchMode.performed += ctx =>
+            InputSystem.actions.FindAction("SwitchMode").performed += ctx =>
             {
                 this.isWalking = !this.isWalking;
                 this.animator.SetBool("Walk", this.isWalking);
@@ -116,7 +117,7 @@ public partial class HoundPlayerController : BaseMonsterController
 
     public void MeleeAttackEvent()
     {
-        AudioManager.sound.Play(this.attackSound, base.transform, 0.4f, false);
+        this.audioPlayer.PlayOneShot(this.attackSound, 0.4f);
         LayerMask hitMask = LayerMask.GetMask(new string[]
         {
             "Dismemberment",
@@ -170,7 +171,7 @@ public partial class HoundPlayerController : BaseMonsterController
             // every frame; the timer resets only after a send.
             if (this.m_SyncSpineTimer > 0.2f)
             {
-                this.m_SyncSpineAngle = App.playerStatsManager.m_LocalPlayerHoverboardAngle;
+                this.m_SyncSpineAngle = Mathf.Repeat(this.playerCamera.localEulerAngles.x + 180f, 360f) - 180f;
                 this.CmdUpdateSpineAngle(this.m_SyncSpineAngle);
                 this.m_SyncSpineTimer = 0f;
             }

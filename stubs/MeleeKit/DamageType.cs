@@ -1,0 +1,5 @@
+// Stands in for the outside kit's damage kinds a hit is tagged with.
+public enum DamageType
+{
+	NONE
+}
