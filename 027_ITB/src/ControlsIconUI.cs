@@ -17,4 +17,20 @@ public class ControlsIconUI : MonoBehaviour
     }
 
     public void Toggle(bool state) => gameObject.SetActive(state);
+
+    /// <summary>Shows the prompt of a key: its name as the alternate text, with no icon sprite set for it.</summary>
+    public void SetWithConstKeyName(InputKeyName key)
+    {
+        controlIcon.sprite = null;
+        controlAltText.text = key.ToString();
+        Refresh();
+    }
+
+    /// <summary>Clears the prompt, so no key from an earlier prompt stays shown.</summary>
+    public void SetIconEmpty()
+    {
+        controlIcon.sprite = null;
+        controlAltText.text = string.Empty;
+        Refresh();
+    }
 }

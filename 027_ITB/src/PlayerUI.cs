@@ -2,17 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Common;
-using Common.Collections;
 using Common.Constants;
-using Common.Debugging;
 using Common.Settings;
-using Common.UI;
-using Common.UI.Colors;
-using Common.UI.Tooltip;
 using Common.UI.Tooltip.Cursors;
 using Items;
-using Items.Throw_weapons;
-using Items.Throw_weapons.Grenades;
 using JetBrains.Annotations;
 using LocationEvents;
 using LocationEvents.Locations;
@@ -204,19 +197,15 @@ public partial class PlayerUI : BasePlayerUI
 
 	private void OnEnable()
 	{
-		Singleton<ObjectiveSystem>.Instance.onNewObjective.AddListener(OnObjectiveModify);
-		Singleton<ObjectiveSystem>.Instance.onObjectiveUpdate.AddListener(OnObjectiveModify);
-		Singleton<ObjectiveSystem>.Instance.onObjectiveCompleted.AddListener(OnObjectiveModify);
+		ObjectiveSystem.ObjetivesManager.Singleton.OnObjectiveChange += OnObjectiveModify;
 	}
 
 	private void OnDisable()
 	{
 		// The singleton may already be gone when this object is disabled during teardown.
-		if (Singleton<ObjectiveSystem>.Instance != null)
+		if (ObjectiveSystem.ObjetivesManager.Singleton != null)
 		{
-			Singleton<ObjectiveSystem>.Instance.onNewObjective.RemoveListener(OnObjectiveModify);
-			Singleton<ObjectiveSystem>.Instance.onObjectiveUpdate.RemoveListener(OnObjectiveModify);
-			Singleton<ObjectiveSystem>.Instance.onObjectiveCompleted.RemoveListener(OnObjectiveModify);
+			ObjectiveSystem.ObjetivesManager.Singleton.OnObjectiveChange -= OnObjectiveModify;
 		}
 	}
 
@@ -275,6 +264,20 @@ public partial class PlayerUI : BasePlayerUI
 		}
 	}
 
+	/// <summary>Sizes the crosshair to the cursor size the UI-size setting gives.</summary>
+	private void UpdateCursor(float size)
+	{
+		crosshair.GetComponent<RectTransform>().sizeDelta = new Vector2(size, size);
+	}
+
+	/// <summary>Calls back after delay seconds of unscaled time with the hint text shown when it started.</summary>
+	private IEnumerator DelayedCallback(float delay, Action<string> callback)
+	{
+		string shownText = hintText.text;
+		yield return new WaitForSecondsRealtime(delay);
+		callback(shownText);
+	}
+
 	private void UpdateEquipmentUI()
 	{
 	}
@@ -289,7 +292,7 @@ public partial class PlayerUI : BasePlayerUI
 
 	public virtual void ShowTooltip(string text, float showingTime)
 	{
-		hintText.text = ConstTerms.Localize(text);
+		hintText.text = LocalizationManager.Translate(text);
 		// Half the text's preferred width is spread to both sides of tooltipPosX, keeping the
 		// popup centred; with tooltipPosX 0 and a 300-wide text, offsets become -150 and +150.
 		float num = hintText.preferredWidth * 0.5f;
@@ -325,7 +328,7 @@ public partial class PlayerUI : BasePlayerUI
 		// the popup is silent.
 		if ((object)instance != null && instance.active)
 		{
-			AudioManager.instance.PlayAudioClip(rewardSound);
+			AudioManager.singleton.sceneSoundPlayer.PlayOneShot(rewardSound);
 		}
 		// Only the latest reward's hide time counts, so an earlier reward's timer leaves a newer
 		// reward visible.
