@@ -7,21 +7,22 @@ using URand = UnityEngine.Random;
 
 public partial class DeathRatAI : BaseAIEntity
 {
-	public bool ExternalMoving { get; set; }
+	public bool ExternalMoving { get => _ExternalMoving_k__BackingField; set => _ExternalMoving_k__BackingField = value; }
 
-	public override EntityID EntityId => EntityID.DeathRat;
+	public override EntityID EntityId => EntityID.DEATH_RAT;
 
 	private float DetectionTreshold => 60f;
 
-	private bool HasZones => Zones != null && Zones.Length > 0;
+	private bool HasZones => EntityEmergePoint.ActiveCount > 0;
 
 	private void Awake()
 	{
 		// Squared once so range checks can compare against squared distances without a square
 		// root.
-		m_FRadSqrd = FieldOfViewRadius * FieldOfViewRadius;
+		m_FRadSqrd = visionDistance * visionDistance;
 		// Caches the renderer's own material instance so the anger colouring affects only this
 		// rat, not other renderers sharing the asset.
+		DefaultMat = GetComponentInChildren<SkinnedMeshRenderer>().sharedMaterial;
 		m_Mat = GetComponentInChildren<SkinnedMeshRenderer>().material;
 	}
 
@@ -49,17 +50,17 @@ public partial class DeathRatAI : BaseAIEntity
 
 	private void TickZoneLifecycle()
 	{
-		AlertnessLevel = AIAlertnessState.Alerted;
-		// While moved externally or in animator state 7, the zone return is never started; an
+		m_Searching = true;
+		// While moved externally or mid-transition, the zone return is never started; an
 		// in-progress return keeps running.
-		if (ExternalMoving || MAnim.State.ActiveStateID == 7)
+		if (ExternalMoving || m_InTransition)
 		{
-			if (State != AIState.ReturningToZone)
+			if (m_ZonePhase != ZonePhase.RETURNING)
 			{
 				ControlState();
 			}
 		}
-		else if (State == AIState.ReturningToZone)
+		else if (m_ZonePhase == ZonePhase.RETURNING)
 		{
 			ControlState();
 		}
@@ -71,7 +72,8 @@ public partial class DeathRatAI : BaseAIEntity
 
 	private void StartReturnToZone()
 	{
-		SetState(AIState.ReturningToZone, AlertnessAlertTime, 5u);
+		m_ZonePhase = ZonePhase.RETURNING;
+		m_ZonePhaseTimer = 0f;
 	}
 
 	private IEnumerator HideAtPoint(EntityEmergePoint point)
@@ -103,25 +105,25 @@ public partial class DeathRatAI : BaseAIEntity
 
 	private void AbortCurrentActivity()
 	{
-		SetState(AIState.Idle, 0f, 0u);
-		MAnim.RootMotion = false;
-		MAnim.Dead = false;
-		MAnim.enabled = true;
+		SetState(AIState.IDLE, 0f, 0u);
+		animator.applyRootMotion = false;
+		animator.SetBool("Dead", false);
+		animator.enabled = true;
 		ExternalMoving = false;
-		m_FreezeSecsLeft = 0f;
-		NextStuckCheckTime = 0f;
-		NavAgent.enabled = true;
-		MoveMechanim.enabled = false;
-		VisualModel.SetActive(true);
+		m_IdleCounter = 0f;
+		m_Killing = false;
+		pathfinder.enabled = true;
+		IsMoving = false;
+		m_Visible = true;
 	}
 
 	private void UpdateVisualsClient()
 	{
 		Color32 val;
-		if (Anger > 0f)
+		if (attackProgress > 0f)
 		{
-			// Anger is clamped to 0..1 by the lerp; e.g. Anger 0.5 gives orange (255,127,0).
-			val = Color32.Lerp(Color.yellow, Color.red, Anger);
+			// The anger (attack progress) is clamped to 0..1 by the lerp; e.g. 0.5 gives orange (255,127,0).
+			val = Color32.Lerp(Color.yellow, Color.red, attackProgress);
 		}
 		else
 		{
@@ -148,7 +150,7 @@ public partial class DeathRatAI : BaseAIEntity
 			if (m_Mat.HasFloat(text))
 			{
 				// Emission scales with anger: 0.5 gives 15.5, 1 gives 30.
-				m_Mat.SetFloat(text, Mathf.Lerp(1f, 30f, Anger));
+				m_Mat.SetFloat(text, Mathf.Lerp(1f, 30f, attackProgress));
 			}
 			if (m_Mat.color.r != DefaultMat.color.r)
 			{
@@ -158,7 +160,7 @@ public partial class DeathRatAI : BaseAIEntity
 			if (m_Mat.HasFloat(text2))
 			{
 				// Gloss runs from 0.23 at zero anger to 0.93 at full anger.
-				m_Mat.SetFloat(text2, Mathf.Lerp(0.23f, 0.93f, Anger));
+				m_Mat.SetFloat(text2, Mathf.Lerp(0.23f, 0.93f, attackProgress));
 			}
 		}
 		CachedStateVisualColor = val;
@@ -178,7 +180,7 @@ public partial class DeathRatAI : BaseAIEntity
 
 	private void ControlState()
 	{
-		if (State != AIState.ReturningToZone)
+		if (m_ZonePhase != ZonePhase.RETURNING)
 		{
 			SearchForTarget();
 		}
@@ -186,29 +188,29 @@ public partial class DeathRatAI : BaseAIEntity
 
 	private void SearchForTarget()
 	{
-		AlertnessLevel = AIAlertnessState.Alerted;
+		m_Searching = true;
 	}
 
 	public void BeginExternalMove()
 	{
 		Debug.Log("[DeathRatAI] BeginExternalMove - disabling NavMeshAgent");
 		// The agent is disabled first so it does not fight the outside code over the transform.
-		NavAgent.enabled = false;
+		pathfinder.enabled = false;
 		ExternalMoving = true;
 		IsMoving = true;
-		MoveMechanim.IsMoving = true;
-		MoveMechanim.IsMovingSyncTime = Time.time;
+		animator.SetBool("IsMoving", true);
+		m_MoveSyncTime = Time.time;
 	}
 
 	public void EndExternalMove()
 	{
 		Debug.Log("[DeathRatAI] EndExternalMove - re-enabling NavMeshAgent and targeting new player");
 		// Returns to Idle before the agent is re-enabled, then picks a movement routine from the
-		// current animator state.
-		SetState(AIState.Idle, 5f, 0u);
-		NavAgent.enabled = true;
+		// rat's current movement (running, moving or standing).
+		SetState(AIState.IDLE, 5f, 0u);
+		pathfinder.enabled = true;
 		ExternalMoving = false;
-		int state = MAnim.State.ActiveStateID;
+		int state = IsRunning ? 1 : (IsMoving ? 0 : 2);
 		switch (state)
 		{
 			case 1:
@@ -222,8 +224,8 @@ public partial class DeathRatAI : BaseAIEntity
 				break;
 		}
 		// Sync time is stamped with IsMoving so the moving flag is timed from this call.
-		MoveMechanim.IsMoving = true;
-		MoveMechanim.IsMovingSyncTime = Time.time;
+		animator.SetBool("IsMoving", true);
+		m_MoveSyncTime = Time.time;
 		IsMoving = true;
 	}
 
@@ -234,13 +236,118 @@ public partial class DeathRatAI : BaseAIEntity
 
 	private IEnumerator KillPlayer(TargetPlayer target)
 	{
-		Debug.Log($"[DeathRatAI] KillPlayer called - attackTimer={m_AttackTimer}, base={9f}");
+		Debug.Log($"[DeathRatAI] KillPlayer called - attackTimer={nextAttackAllowed}, base={9f}");
 		return KillPlayer_Hook(this, target);
 	}
 
 	private void BeginKill(TargetPlayer target)
 	{
-		Debug.Log($"[DeathRatAI] BeginKill: tearing into {target.name}");
+		Debug.Log($"[DeathRatAI] BeginKill: tearing into {target.player.name}");
 		BeginKill_Hook(this, target);
+	}
+
+	private static readonly Color c_red = Color.red;
+
+	private Material m_Mat;
+
+	private Material DefaultMat;
+
+	private Color32 CachedStateVisualColor;
+
+	private float m_FRadSqrd;
+
+	private bool IsMoving;
+
+	private float m_MoveSyncTime;
+
+	private void SetState(AIState state, float idleTime, uint priority)
+	{
+		currentState = state;
+		m_IdleTime = idleTime;
+	}
+
+	private void RunStateMovement()
+	{
+		IsRunning = true;
+	}
+
+	private void IdleStateMovement()
+	{
+		IsRunning = false;
+		m_IdleCounter = 0f;
+	}
+
+	private void MovingStateMovement()
+	{
+		IsRunning = false;
+		m_LastInvestigationPoint = GetNextWaypoint();
+	}
+
+	private static IEnumerator HideAtPoint_Hook(DeathRatAI ai, EntityEmergePoint point)
+	{
+		ai.m_InTransition = true;
+		ai.m_CurrentZone = point;
+		yield return null;
+		ai.EnterHiddenPhase();
+		ai.m_InTransition = false;
+	}
+
+	private static void EnterHiddenPhase_Hook(DeathRatAI ai)
+	{
+		ai.m_ZonePhase = ZonePhase.HIDDEN;
+		ai.m_ZonePhaseTimer = 0f;
+		ai.m_Visible = false;
+		ai.pathfinder.enabled = false;
+		ai.transform.position = ai.startPos;
+		ai.transform.rotation = ai.startRot;
+	}
+
+	private static IEnumerator AppearAtPoint_Hook(DeathRatAI ai, EntityEmergePoint point)
+	{
+		ai.m_InTransition = true;
+		ai.m_CurrentZone = point;
+		ai.transform.position = point.GroundedPosition;
+		ai.m_Visible = true;
+		yield return null;
+		ai.m_ZonePhase = ZonePhase.ACTIVE;
+		ai.m_ZonePhaseTimer = 0f;
+		ai.pathfinder.enabled = true;
+		ai.m_InTransition = false;
+	}
+
+	private static void ForceHide_Hook(DeathRatAI ai)
+	{
+		ai.AbortCurrentActivity();
+		ai.EnterHiddenPhase();
+	}
+
+	private static void ForceEmerge_Hook(DeathRatAI ai)
+	{
+		ai.AbortCurrentActivity();
+		if (ai.m_CurrentZone != null)
+		{
+			ai.StartCoroutine(ai.AppearAtPoint(ai.m_CurrentZone));
+		}
+		else
+		{
+			ai.m_ZonePhase = ZonePhase.ACTIVE;
+			ai.m_ZonePhaseTimer = 0f;
+		}
+	}
+
+	private static IEnumerator KillPlayer_Hook(DeathRatAI ai, TargetPlayer target)
+	{
+		ai.BeginKill(target);
+		yield return null;
+		ai.m_Killing = false;
+		ai.attackProgress = 0f;
+		ai.nextAttackAllowed = Time.time + 9f;
+	}
+
+	private static void BeginKill_Hook(DeathRatAI ai, TargetPlayer target)
+	{
+		ai.m_Killing = true;
+		ai.target = target.player;
+		ai.attackProgress = 1f;
 	}
 }

@@ -13,6 +13,7 @@ namespace UnityEngine
 		public Animator(IntPtr pointer) : base(pointer) { }
 
 		public float speed { get; set; } = 1f;
+		public bool applyRootMotion { get; set; }
 		public Transform avatarRoot { get; set; }
 
 		/// <summary>Unity's hash of a parameter or state name: CRC-32 of its UTF-8 bytes.</summary>
