@@ -53,6 +53,7 @@ namespace Tests
             Assert.Equal(3750f, screen.m_FixedSize);
             spectator.disableFOV = false;
             Object.Destroy(go); Object.Destroy(ui.gameObject);
+            Object.Destroy(spectator.gameObject); Object.Destroy(spectator.spectatorCamera.gameObject);
             Engine.RunFrame();
         }
 
