@@ -3,9 +3,9 @@ namespace Unity.Assertions;
 #nullable disable
 
 /// <summary>
-/// Managed proxy for the native Assert class; only the Type overload of AreEqual has a callable
-/// wrapper here, while the other fields hold method handles that nothing in this class invokes
-/// directly.
+/// Managed proxy for the native Assert class; only IsTrue, IsFalse and the Type overload of AreEqual
+/// have callable wrappers here, while the other fields hold method handles that nothing in this class
+/// invokes directly.
 /// </summary>
 public abstract unsafe class Assert : Il2CppSystem.Object
 {
