@@ -1,4 +1,4 @@
-// Stands in for the outside kit's settings store: callbacks subscribed to a setting run when it changes.
+// Stands in for the outside kit's settings store: callbacks subscribed to a setting, kept per setting.
 using System;
 using System.Collections.Generic;
 
@@ -12,12 +12,6 @@ namespace Common.Settings
 		{
 			subscribers.TryGetValue(setting, out Action current);
 			subscribers[setting] = current + callback;
-		}
-
-		public static void Changed(Setting setting)
-		{
-			if (subscribers.TryGetValue(setting, out Action callback))
-				callback?.Invoke();
 		}
 	}
 }

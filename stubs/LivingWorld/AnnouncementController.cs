@@ -1,5 +1,5 @@
 // Stands in for the outside kit's announcement banner: a title and a description that are set, then shown at once.
-// Nothing is drawn here; the banner keeps what it shows and when it appeared.
+// Nothing is drawn here; the banner keeps what it shows.
 using UnityEngine;
 
 public class AnnouncementController : MonoBehaviour
@@ -9,8 +9,6 @@ public class AnnouncementController : MonoBehaviour
 	public string Title { get; private set; }
 
 	public string Description { get; private set; }
-
-	public float AppearedAt { get; private set; } = float.NegativeInfinity;
 
 	private void Awake()
 	{
@@ -29,6 +27,5 @@ public class AnnouncementController : MonoBehaviour
 
 	public void Appear()
 	{
-		AppearedAt = Time.time;
 	}
 }

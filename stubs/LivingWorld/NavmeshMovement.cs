@@ -10,14 +10,11 @@ public class NavmeshMovement : MonoBehaviour
 
 	public Vector3? Destination { get; private set; }
 
-	public List<NavPoint> Route { get; private set; }
-
 	private Action m_OnArrive;
 
 	public void SetDestinationTarget(Vector3 target, List<NavPoint> route, List<float> distances, bool run, Action onArrive)
 	{
 		Destination = target;
-		Route = route;
 		m_OnArrive = onArrive;
 	}
 

@@ -8,11 +8,8 @@ public class GraftedPart : MonoBehaviour
 
 	public float health = 100f;
 
-	public DamageType lastDamageType;
-
 	public void TakeHit(float damage, DamageType damageType)
 	{
 		health -= damage;
-		lastDamageType = damageType;
 	}
 }
