@@ -1,5 +1,5 @@
-// Stands in for the outside kit's particle manager: effect prefabs registered by kind are created at a place, in
-// the zones of a mask. Nothing is drawn here; an effect without a registered prefab spawns nothing.
+// Stands in for the outside kit's particle manager: effect prefabs registered by kind are created at a place
+// (the zone mask is not kept). Nothing is drawn here; an effect without a registered prefab spawns nothing.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -12,15 +12,10 @@ public static class ParticleManager
 
 	public static Dictionary<ParticleSpawnFX, GameObject> Prefabs = new Dictionary<ParticleSpawnFX, GameObject>();
 
-	/// <summary>The zone mask each spawned effect was shown in.</summary>
-	public static Dictionary<GameObject, int> SpawnedZones = new Dictionary<GameObject, int>();
-
 	public static GameObject SpawnParticle(ParticleSpawnFX fx, Vector3 position, Quaternion rotation, int zones)
 	{
 		if (!Prefabs.TryGetValue(fx, out GameObject prefab) || prefab == null)
 			return null;
-		GameObject particle = Object.Instantiate(prefab, position, rotation);
-		SpawnedZones[particle] = zones;
-		return particle;
+		return Object.Instantiate(prefab, position, rotation);
 	}
 }

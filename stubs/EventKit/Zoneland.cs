@@ -4,6 +4,5 @@ using System;
 [Flags]
 public enum Zoneland
 {
-	NONE = 0,
 	ALL_ZONES = ~0
 }

@@ -3,7 +3,6 @@ namespace Steamworks
 {
 	public struct GetUserItemVoteResult_t
 	{
-		public PublishedFileId_t m_nPublishedFileId;
 		public EResult m_eResult;
 		public bool m_bVotedUp;
 	}

@@ -4,6 +4,5 @@ namespace Steamworks
 	public struct RemoteStorageSubscribePublishedFileResult_t
 	{
 		public EResult m_eResult;
-		public PublishedFileId_t m_nPublishedFileId;
 	}
 }

@@ -4,6 +4,5 @@ namespace Steamworks
 	public struct RemoteStorageUnsubscribePublishedFileResult_t
 	{
 		public EResult m_eResult;
-		public PublishedFileId_t m_nPublishedFileId;
 	}
 }

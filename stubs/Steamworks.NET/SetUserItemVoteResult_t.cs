@@ -3,8 +3,6 @@ namespace Steamworks
 {
 	public struct SetUserItemVoteResult_t
 	{
-		public PublishedFileId_t m_nPublishedFileId;
 		public EResult m_eResult;
-		public bool m_bVoteUp;
 	}
 }

@@ -8,15 +8,15 @@ namespace Steamworks
 		const EResult NoItem = EResult.k_EResultFileNotFound;
 
 		public static SteamAPICall_t SubscribeItem(PublishedFileId_t nPublishedFileID) =>
-			SteamHost.PostResult(new RemoteStorageSubscribePublishedFileResult_t { m_eResult = NoItem, m_nPublishedFileId = nPublishedFileID });
+			SteamHost.PostResult(new RemoteStorageSubscribePublishedFileResult_t { m_eResult = NoItem });
 
 		public static SteamAPICall_t UnsubscribeItem(PublishedFileId_t nPublishedFileID) =>
-			SteamHost.PostResult(new RemoteStorageUnsubscribePublishedFileResult_t { m_eResult = NoItem, m_nPublishedFileId = nPublishedFileID });
+			SteamHost.PostResult(new RemoteStorageUnsubscribePublishedFileResult_t { m_eResult = NoItem });
 
 		public static SteamAPICall_t SetUserItemVote(PublishedFileId_t nPublishedFileID, bool bVoteUp) =>
-			SteamHost.PostResult(new SetUserItemVoteResult_t { m_eResult = NoItem, m_nPublishedFileId = nPublishedFileID, m_bVoteUp = bVoteUp });
+			SteamHost.PostResult(new SetUserItemVoteResult_t { m_eResult = NoItem });
 
 		public static SteamAPICall_t GetUserItemVote(PublishedFileId_t nPublishedFileID) =>
-			SteamHost.PostResult(new GetUserItemVoteResult_t { m_eResult = NoItem, m_nPublishedFileId = nPublishedFileID });
+			SteamHost.PostResult(new GetUserItemVoteResult_t { m_eResult = NoItem });
 	}
 }
