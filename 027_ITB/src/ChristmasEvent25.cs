@@ -415,8 +415,8 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 	private int m_Template3Count;
 
 	/// <summary>
-	/// Starts at float.MaxValue so SpawnGift never fires, because the level timer stays below it
-	/// until something sets a real spawn time.
+	/// Starts at float.MaxValue so SpawnGift does not fire before the round: the level timer stays below it
+	/// until StartCountdown sets the first spawn time.
 	/// </summary>
 	private float m_NextSpawnTime = float.MaxValue;
 

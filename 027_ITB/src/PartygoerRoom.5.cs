@@ -4,9 +4,8 @@ public partial class PartygoerRoom : Mirror.NetworkBehaviour
 {
 	/// <summary>
 	/// Each NativeFieldInfoPtr_ field holds a handle to the native field description, and every
-	/// property turns it into a byte offset with il2cpp_field_get_offset on each access. Until
-	/// these handles are set, the offsets they yield are not valid for reading or writing the
-	/// object.
+	/// property turns it into a byte offset with il2cpp_field_get_offset on each access. The
+	/// handles are looked up by field name when the class is first used, like the other pieces'.
 	/// </summary>
 	private static readonly nint NativeFieldInfoPtr_giftPrefab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(NativeClass(), "giftPrefab");
 
