@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using AlrimexEngineering.SteamworksIntegration;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -28,19 +29,23 @@ namespace Start
             ("025", "WallGenerator.Runtime"), ("026", "Assembly-CSharp-firstpass"), ("027", "Assembly-CSharp"),
         };
 
-        /// <summary>The menu scene's boot objects, each a GameObject of that name with that component.</summary>
+        /// <summary>
+        /// The menu scene's boot objects, each a GameObject named for its component's class (a class of
+        /// the game, else one named with its assembly).
+        /// </summary>
         public static readonly string[] BootClasses =
         {
             "GameManager", "GameNetworkManager", "UIManager", "MainMenu", "AchievmentManager", "SupabaseClient",
-            "ScreenEffectsManager", "AudioManager",
+            "ScreenEffectsManager", "AudioManager", "SupabaseAuth", "ITB.Modding.ITBModLoader",
+            "AlrimexEngineering.SteamworksIntegration.SteamworksBehaviour, Alrimex.Steamworks",
         };
 
         /// <summary>Scene objects the boot classes look up by name, with the component they take from each.</summary>
         public static readonly (string Name, Type Component)[] SceneObjects =
             { ("Canvas", typeof(Canvas)), ("CanvasCamera", typeof(Camera)), ("VRCanvas", typeof(Canvas)), ("GameBootstrap", null) };
 
-        /// <summary>Assets the menu scene assigns to a boot component, which its Awake reads (class, field).</summary>
-        public static readonly (string Class, string Field)[] SceneAssets = { ("AchievmentManager", "info") };
+        /// <summary>Assets the menu scene assigns to a boot component, which its Awake reads (class, field); one asset per type.</summary>
+        public static readonly (string Class, string Field)[] SceneAssets = { ("AchievmentManager", "info"), ("SteamworksBehaviour", "settings") };
 
         /// <summary>Loads and binds the parts, boots the menu scene and runs frames (all, or the count given).</summary>
         public static int Main(string[] args)
@@ -84,28 +89,48 @@ namespace Start
             if (Environment.GetEnvironmentVariable("SUPABASE_URL") is string url)
                 (SupabaseConfig.Url, SupabaseConfig.AnonKey) = (url, Environment.GetEnvironmentVariable("SUPABASE_ANON_KEY"));
             var created = new List<GameObject>();
+            var assets = new Dictionary<Type, ScriptableObject>();
             Assembly game = LoadPart("Assembly-CSharp");
             foreach (string name in BootClasses)
             {
-                Type type = game?.GetType(name);
+                Type type = game?.GetType(name) ?? Type.GetType(name);
                 if (type == null || !typeof(Component).IsAssignableFrom(type))
                 {
                     Console.WriteLine($"boot: {name} is not in the build");
                     continue;
                 }
                 // As a scene loads: the object's component gets its asset references, then it wakes.
-                var obj = new GameObject(name);
+                var obj = new GameObject(type.Name);
                 obj.SetActive(false);
                 Component component = obj.AddComponent(type);
                 foreach (var (cls, field) in SceneAssets)
-                    if (cls == name && type.GetField(field) is FieldInfo f && typeof(ScriptableObject).IsAssignableFrom(f.FieldType))
-                        f.SetValue(component, typeof(ScriptableObject).GetMethod("CreateInstance", Type.EmptyTypes).MakeGenericMethod(f.FieldType).Invoke(null, null));
+                    if (cls == type.Name && type.GetField(field) is FieldInfo f && typeof(ScriptableObject).IsAssignableFrom(f.FieldType))
+                        f.SetValue(component, assets.TryGetValue(f.FieldType, out ScriptableObject asset) ? asset : assets[f.FieldType] = SceneAsset(f.FieldType));
                 if (component is UIManager ui)
                     created.AddRange(AssignUIManagerPrefabs(ui));
+                if (component is ITB.Modding.ITBModLoader loader)
+                    loader.loadOnStart = true; // the scene's loader loads the mods folders at start
                 obj.SetActive(true);
                 created.Add(obj);
             }
             return created;
+        }
+
+        /// <summary>
+        /// A scene asset of that type. The leaderboards the Steam settings list are native data of the
+        /// game, which is not here: the STEAM_LEADERBOARDS setting names them (comma-separated).
+        /// </summary>
+        private static ScriptableObject SceneAsset(Type type)
+        {
+            var asset = (ScriptableObject)typeof(ScriptableObject).GetMethod("CreateInstance", Type.EmptyTypes).MakeGenericMethod(type).Invoke(null, null);
+            if (asset is SteamSettings steam)
+                foreach (string name in (Environment.GetEnvironmentVariable("STEAM_LEADERBOARDS") ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries))
+                {
+                    var board = ScriptableObject.CreateInstance<LeaderboardObject>();
+                    board.config = name.Trim();
+                    steam.sharedBoards.Add(new SteamSettings.Board { boardInstance = board });
+                }
+            return asset;
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace Tests
     public class P027_ModLoaderTests
     {
         /// <summary>A pack: header, manifest, a 2 x 1 icon, the slice table, then the slices.</summary>
-        static void WritePack(string folder, string name, string type, params byte[][] slices)
+        internal static void WritePack(string folder, string name, string type, params byte[][] slices)
         {
             Directory.CreateDirectory(folder);
             using var stream = new MemoryStream();
@@ -45,7 +45,7 @@ namespace Tests
                 File.WriteAllBytes(Path.Combine(root, run + "_broken", "Broken.itbm"), Encoding.ASCII.GetBytes("not a mod pack at all, no header here"));
 
                 var loader = new GameObject("ModLoader").AddComponent<ITBModLoader>();
-                loader.Initialize();
+                loader.Reinitialize();
                 for (int waited = 0; !ITBModLoader.ModLoadFinished && waited < 200; waited++)
                     Thread.Sleep(50);
                 Assert.True(ITBModLoader.Initialized);
@@ -65,6 +65,8 @@ namespace Tests
                 BaseModInfo first = PathfinderPaths.Singleton.AllMods.First(m => m is EntityModInfo);
                 Assert.False(ITBModLoader.TryGetActiveEntityMod(first.manifest.Guid, out _));
                 Assert.Equal(ITBModLoader.MAX_ACTIVE_ENTITIES, Enumerable.Range(0, 9).Count(i => ITBModLoader.TryGetActiveEntityMod("guid-Entity" + i, out _)));
+                UnityEngine.Object.Destroy(loader.gameObject);
+                Engine.RunFrame();
             }
             finally
             {

@@ -74,6 +74,18 @@ namespace AlrimexEngineering.SteamworksIntegration
         {
         }
 
+        /// <summary>
+        /// Steam is initialised on first use (SteamManager); once it is, the one-time initialization
+        /// runs, after the settings were assigned.
+        /// </summary>
+        private void Start()
+        {
+            if (SteamManager.Initialized)
+                HandleInitalization();
+            else
+                abortedInitalization = true;
+        }
+
         private void Update()
         {
             // Steam callbacks and CallResults, including the leaderboard lookups, are only
@@ -150,6 +162,7 @@ namespace AlrimexEngineering.SteamworksIntegration
                 CallResult<LeaderboardFindResult_t> call = CallResult<LeaderboardFindResult_t>.Create((LeaderboardFindResult_t param, bool bIOFailure) =>
                 {
                     board.SetDataSource(param, bIOFailure);
+                    Debug.Log("Leaderboard " + board.config + (board.leaderboardId.HasValue ? " found" : " not found"));
 
                     waiting = false;
                 });

@@ -29,6 +29,15 @@ public partial class AchievmentManager : MonoBehaviour
 		this.info.ClearLocalCache();
 		this.m_StatsReceived = false;
 		AchievmentManager.m_Singleton = this;
+		// Steam's answers: the stats requested at Start, and each achievement newly stored.
+		this.m_StatsReceivedCallback = Callback<UserStatsReceived_t>.Create(_ => this.OnAchievementsAndStatsLoaded());
+		this.m_AchievementStoredCallback = Callback<UserAchievementStored_t>.Create(this.HandleAchievementStored);
+	}
+
+	public void OnDestroy()
+	{
+		this.m_StatsReceivedCallback?.Dispose();
+		this.m_AchievementStoredCallback?.Dispose();
 	}
 
 	public void Start()
@@ -88,9 +97,6 @@ public partial class AchievmentManager : MonoBehaviour
 					}
 					if (achievement.IsAchieved)
 					{
-						// The platform's stat index is cast straight to Achievement, so this
-						// relies on each level's stat value matching an Achievement ordinal, not
-						// on nativeName.
 						AchievmentManager.MarkLevelAchievementEarned(num);
 					}
 				}
@@ -113,11 +119,16 @@ public partial class AchievmentManager : MonoBehaviour
 		// Set even when both lists are null, so it marks that loading finished, not that any data
 		// arrived.
 		this.m_StatsReceived = true;
+		Debug.Log("Steam stats and achievements loaded");
 	}
 
 	public SteamSettings info;
 
 	private bool m_StatsReceived;
+
+	private Callback<UserStatsReceived_t> m_StatsReceivedCallback;
+
+	private Callback<UserAchievementStored_t> m_AchievementStoredCallback;
 
 	public static AchievmentManager m_Singleton;
 

@@ -45,6 +45,9 @@ public class SupabaseAuth : MonoBehaviour
 
 	private void Awake() { if (Instance == null) Instance = this; }
 
+	/// <summary>Signs in at start, so SupabaseClient's requests carry the session.</summary>
+	private void Start() => Login(null);
+
 	/// <summary>
 	/// Signs in with a Steam ticket through the backend's sign-in function; callers that ask while a
 	/// sign-in runs are answered, true or false, when it ends.
@@ -81,6 +84,7 @@ public class SupabaseAuth : MonoBehaviour
 			SteamId = response.steam_id;
 			SteamName = SteamFriends.GetPersonaName();
 			_issuedAt = Time.realtimeSinceStartup;
+			Debug.Log("Supabase signed in as " + SteamId);
 		}
 		else
 			Debug.LogWarning("Supabase sign-in failed: " + req.downloadHandler.text);
