@@ -41,9 +41,9 @@ namespace Tests
             Assert.Same(other, spectator.ActivePlayer);
             Assert.Equal(1, SpectatorManager.CountSpectatablePlayers());
             Assert.False(RoomCameraSystem.roomCameraActive);
-            // Four units behind the watched player, looking along +z.
-            Assert.Equal(new Vector3(10, 0, 4), spectator.spectatorCamera.transform.position);
-            Assert.Contains("0 spectators", status.messages.Keys);
+            // Four units behind the watched player, looking along +z at it, and counted as its spectator.
+            Assert.Equal(new Vector3(10, 0, -4), spectator.spectatorCamera.transform.position);
+            Assert.Contains("1 spectator", status.messages.Keys);
             // Next wraps past the end and skips the local and the hidden player.
             SpectatorManager.SpectateNext();
             Assert.Same(other, spectator.ActivePlayer);

@@ -226,11 +226,10 @@ public class SpectatorManager : MonoBehaviour
         }
 
         Vector3 rotateAround = m_ActivePlayer.centerBodyPoint.position;
-        // Orbit direction from yaw (angleX) and pitch (angleY); the same Euler rotation is applied
-        // again at line 244, so localPos is built in unrotated space and turned into world space
-        // there.
-        Vector3 pointing = Quaternion.Euler(angleY, angleX, 0) * Vector3.forward;
-        Vector3 localPos = (pointing.normalized * spectateDistance) - cameraLookOffset ;
+        // The camera sits spectateDistance behind the target in unrotated space; the Euler rotation
+        // of yaw (angleX) and pitch (angleY) below turns it into world space, so the camera looks
+        // at the target.
+        Vector3 localPos = (Vector3.forward * -spectateDistance) - cameraLookOffset ;
         
         // https://discussions.unity.com/t/solved-avoid-wall-clipping-with-camera/94426/3
 
@@ -496,7 +495,7 @@ public class SpectatorManager : MonoBehaviour
 
         // The old target's spectator count is dropped before switching, and the new target's is
         // raised after, so each change moves one count from one player to the other.
-        if (IsSpectating && m_ActivePlayer != null && m_ActivePlayer.isLocalPlayer)
+        if (IsSpectating && m_ActivePlayer != null)
         {
             m_ActivePlayer.PlayerSpectator.DecreaseFpsSpectatorCount();
         }
@@ -504,7 +503,7 @@ public class SpectatorManager : MonoBehaviour
         if (player != null)
         {
             m_ActivePlayer = player.gameObject.GetComponent<PlayerController>();
-            if (IsSpectating && m_ActivePlayer != null && m_ActivePlayer.isLocalPlayer)
+            if (IsSpectating && m_ActivePlayer != null)
             {
                 m_ActivePlayer.PlayerSpectator.IncreaseFpsSpectatorCount();
             }
