@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using Xunit;
 using Object = UnityEngine.Object;
 
@@ -27,6 +28,30 @@ namespace Tests
             Assert.Same(map, ui.playerUI.felixMapMarker.parent);
             Assert.NotNull(map.GetComponent<GhostMap>());
             Assert.True(ui.closeAction.enabled);
+            foreach (GameObject go in boot)
+                Object.Destroy(go);
+            Engine.RunFrame();
+        }
+
+        [Fact]
+        public void AnOpenedWindowIsClosedByTheEscapeHandler()
+        {
+            Start.Program.LoadParts();
+            List<GameObject> boot = Start.Program.BootMenuScene();
+            Engine.RunFrame();
+            var ui = UIManager.singleton;
+            var eventSystem = new GameObject("EventSystem").AddComponent<EventSystem>();
+            ui.playersMenuUI = new GameObject("PlayersMenu").AddComponent<PlayersConnectedMenuUI>();
+            var window = new GameObject("Window").AddComponent<UIMenu>();
+            ui.SetOpennedUI(window);
+            Assert.True(UIManager.windowOpenned);
+
+            ui.InputCloseMenu(default);
+            Assert.False(UIManager.windowOpenned);
+            Assert.False(window.gameObject.activeSelf);
+            Assert.Null(ui.m_CurrentActiveUI);
+            foreach (Component c in new Component[] { eventSystem, ui.playersMenuUI, window })
+                Object.Destroy(c.gameObject);
             foreach (GameObject go in boot)
                 Object.Destroy(go);
             Engine.RunFrame();

@@ -211,6 +211,7 @@ public class UIManager : MonoBehaviour
     public void SetOpennedUI(UIMenu menu)
     {
         m_CurrentActiveUI = menu;
+        windowOpenned = true;
     }
     public void ClearOpennedUI()
     {
