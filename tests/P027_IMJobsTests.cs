@@ -68,13 +68,6 @@ namespace Tests
             Assert.Equal(1f, ui.deathsText.color.a);
             Assert.True(ui.mainMenuBtn.interactable);
             Assert.False(ui.nextLevelBtn.interactable);
-
-            // Main menu: the title screen loads, unpaused.
-            Time.timeScale = 0f;
-            ui.mainMenuBtn.onClick.Invoke();
-            Engine.RunFrame();
-            Assert.Equal(1f, Time.timeScale);
-            Assert.Equal("TitleScreen", SceneManager.GetActiveScene().name);
             Object.Destroy(go);
             Engine.RunFrame();
         }

@@ -40,13 +40,4 @@ public partial class LevelEscapeUI {
     public static BasicLevelInfo GetScenarioLevel(string sceneName) =>
       Resources.FindObjectsOfTypeAll<BasicLevelInfo>().FirstOrDefault(l => l.sceneName == sceneName);
   }
-
-  // Loads a scene (the caller asks for the transition; the scene change is the same).
-  private static class sceneLoader {
-    public static void LoadAsyncWithTransition(string sceneName, bool transition, string message, float delay, Action onLoaded, bool unpause) {
-      if (unpause) Time.timeScale = 1f;
-      SceneManager.LoadSceneAsync(sceneName);
-      onLoaded?.Invoke();
-    }
-  }
 }

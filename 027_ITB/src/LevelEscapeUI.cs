@@ -207,15 +207,18 @@ public partial class LevelEscapeUI : MonoBehaviour {
 
   private void OnMainMenuClicked() {
     this.m_Pressed = true;
-    sceneLoader.LoadAsyncWithTransition("TitleScreen", true, "", 0f, null, true);
+    GameNetworkManager.instance.LeaveSteamLobby();
   }
 
   private void OnNextLevelClicked() {
     this.m_Pressed = true;
+    GameNetworkManager.instance.ServerChangeScene(m_NextLevelSceneName);
   }
 
   private void OnSpectateClicked() {
     this.m_Pressed = true;
+    this.gameObject.SetActive(false);
+    SpectatorManager.ActiveSpectatorMode(ReopenAfterSpectate);
   }
 
   // Called after a spectate session ends: refresh the waiting label, then reshow the screen.
