@@ -1,7 +1,8 @@
-// Stands in for Steamworks.SubmitItemUpdateResult_t: a callback's data (the plain client sends none of its fields yet).
+// Stands in for Steamworks.SubmitItemUpdateResult_t: a call result's data as the plain Steam client sends it.
 namespace Steamworks
 {
 	public struct SubmitItemUpdateResult_t
 	{
+		public EResult m_eResult;
 	}
 }
