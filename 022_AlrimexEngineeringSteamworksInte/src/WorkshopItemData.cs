@@ -14,7 +14,7 @@ namespace AlrimexEngineering.SteamworksIntegration
 	/// wrapper points to, so copies of the wrapper share one value rather than holding separate
 	/// ones.
 	/// </summary>
-	public sealed class WorkshopItemData : Il2CppSystem.ValueType
+	public sealed partial class WorkshopItemData : Il2CppSystem.ValueType
 	{
 		public unsafe bool IsValid
 		{

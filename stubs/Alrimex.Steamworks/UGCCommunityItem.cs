@@ -1,5 +1,6 @@
 // Stands in for the integration's UGCCommunityItem (missing from part 022): one workshop item as
-// the workshop lists it (title, description, preview, rating, whether the user subscribed).
+// the workshop lists it (title, description, preview, rating, whether the user subscribed, and its
+// state on this client as Steam reports it: installed, needing an update, downloading).
 // Subscribing, unsubscribing and voting go to Steam's UGC calls; their results come back through
 // SteamAPI.RunCallbacks, and a successful subscribe or unsubscribe updates isSubscribed first.
 // A plain class on its own native class, so the proxies that hold items (lists, mod data) hand
@@ -46,6 +47,11 @@ namespace AlrimexEngineering.SteamworksIntegration
 		/// <summary>The share of up votes, or no value when the item has no rating.</summary>
 		public double? upVotePercentage;
 		public bool isSubscribed;
+		public bool isInstalled => Has(EItemState.k_EItemStateInstalled);
+		public bool needsUpdate => Has(EItemState.k_EItemStateNeedsUpdate);
+		public bool isDownloading => Has(EItemState.k_EItemStateDownloading);
+
+		bool Has(EItemState state) => (SteamUGC.GetItemState(fileId) & (uint)state) != 0;
 
 		public void Subscribe(Action<RemoteStorageSubscribePublishedFileResult_t, bool> callback)
 		{
