@@ -33,6 +33,7 @@ namespace Start
         {
             "GameManager", "GameNetworkManager", "UIManager", "MainMenu", "AchievmentManager", "SupabaseClient",
             "ScreenEffectsManager", "AudioManager",
+            "WorkshopManager",
         };
 
         /// <summary>Scene objects the boot classes look up by name, with the component they take from each.</summary>

@@ -8,8 +8,6 @@ using UnityEngine.UI;
 using Steamworks;
 using AlrimexEngineering.SteamworksIntegration;
 using UnityEngine.Events;
-using com.absence.unityextensions;
-using com.absence.unityextensions.unitypackage;
 using ITB.Modding;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -135,7 +133,7 @@ public partial class WorkshopManager : MonoBehaviour
 
         // Only installed, subscribed items that need an update and are not already downloading are
         // queued. Uninstalled subscriptions are not queued here.
-        ResourceDownloadManager.Singleton.StartDownload(from x in itemsCsharpList where x.IsSubscribedItem && x.isInstalled && x.needsUpdate && !x.isDownloading select x.WorkshopItem.handle);
+        ResourceDownloadManager.Singleton.StartDownload(from x in itemsCsharpList where x.isSubscribed && x.isInstalled && x.needsUpdate && !x.isDownloading select x.fileId);
 
         // This is read after StartDownload so the queue already includes the items just added. An
         // empty queue means no restart is needed.
@@ -497,6 +495,7 @@ public partial class WorkshopManager : MonoBehaviour
             }
             // Content and Preview must be set before this call, because the change note is sent
             // with whatever they point to at that moment.
+            itemToUpload.FileId = fileIdToUpdate;
             itemToUpload.UpdateContent(changeNote);
         }
         else
@@ -675,5 +674,38 @@ public partial class WorkshopManager : MonoBehaviour
         m_CurrentUploadingItem = item;
 
         return true;
+    }
+
+    /// <summary>Steam answered the creation of the item: the upload is reported, and a failure to create it.</summary>
+    void OnWorkshopItemCreated(WorkshopItemDataCreateStatus status)
+    {
+        if (status.result != EResult.k_EResultOK)
+            onWorkshopItemCreateFailed.Invoke(status.result.ToString());
+        onWorkshopUploadFinish.Invoke(status);
+    }
+
+    /// <summary>An update of the item began: its handle is kept while it uploads.</summary>
+    void OnItemUploadBegin(UGCUpdateHandle_t handle)
+    {
+        currentUploadingItemHandle = handle;
+        IsUploading = true;
+    }
+
+    void OnItemUpdateFinish(EResult result)
+    {
+        currentUploadingItemHandle = UGCUpdateHandle_t.Invalid;
+        IsUploading = false;
+        onWorkshopItemUpdate.Invoke(result);
+    }
+
+    void OnItemDeleted(EResult result) => onWorkshopItemDelete.Invoke(result);
+
+    /// <summary>A copy of the texture, to resize and destroy while the original stays in use.</summary>
+    Texture2D DuplicateTexture(Texture2D source)
+    {
+        var copy = new Texture2D(source.width, source.height, TextureFormat.RGBA32, false);
+        copy.SetPixels32(source.GetPixels32());
+        copy.Apply();
+        return copy;
     }
 }

@@ -17,7 +17,7 @@ namespace ITB.Modding;
 /// it was built from.
 /// </summary>
 [Serializable]
-public class StreamingModData : Il2CppSystem.Object
+public partial class StreamingModData : Il2CppSystem.Object
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 445238, XrefRangeEnd = 445245, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
