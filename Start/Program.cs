@@ -37,7 +37,7 @@ namespace Start
         {
             "GameManager", "GameNetworkManager", "UIManager", "MainMenu", "AchievmentManager", "SupabaseClient",
             "ScreenEffectsManager", "AudioManager", "SupabaseAuth", "ITB.Modding.ITBModLoader",
-            "AlrimexEngineering.SteamworksIntegration.SteamworksBehaviour, Alrimex.Steamworks",
+            "AlrimexEngineering.SteamworksIntegration.SteamworksBehaviour, Alrimex.Steamworks", "WorkshopManager",
         };
 
         /// <summary>Scene objects the boot classes look up by name, with the component they take from each.</summary>
