@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.Rendering;
@@ -133,6 +134,53 @@ namespace Tests
             var tracked = Field<Dictionary<Transform, Vector3Int>>(grids, "m_TrackingTargets");
             Assert.Single(tracked);
             Object.Destroy(go);
+            Engine.RunFrame();
+        }
+
+        [Fact]
+        public void LightGridsCellsTakeTheirSceneLightsWhichChangeColourWithTheCellAndGoBackWhenTheTargetLeaves()
+        {
+            if (LightGrids.Instance != null) Object.DestroyImmediate(LightGrids.Instance.gameObject);
+            var player = new GameObject("player").transform;
+            player.position = new Vector3(5f, 5f, 5f);                    // cell (1, 1, 1)
+            var lamp = new GameObject("lamp").AddComponent<Light>();
+            lamp.transform.position = new Vector3(15f, 5f, 5f);           // a neighbouring cell
+            lamp.color = Color.red;
+            var far = new GameObject("far lamp").AddComponent<Light>();
+            far.transform.position = new Vector3(55f, 5f, 5f);
+            far.color = Color.blue;
+            var go = new GameObject("grids");
+            go.SetActive(false);
+            var grids = go.AddComponent<LightGrids>();
+            grids.gridSize = 10;
+            grids.initialTargets = new[] { player };
+            go.SetActive(true);
+            var log = new System.IO.StringWriter();
+            var stdout = System.Console.Out;
+            System.Console.SetOut(log);
+            try
+            {
+                Random.InitState(7);
+                for (int i = 0; i < 600; i++) Engine.RunFrame();
+                Assert.InRange(lamp.color.g, 120f, 127.5f);                // toward the cell's grey, 0.5 * 255
+                Assert.Equal(Color.blue, far.color);
+                // Each cell restarts its fade every half second; the one it stops ends, so they don't pile up.
+                var running = (System.Collections.IList)typeof(Engine).GetField("Coroutines", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                FieldInfo owner = typeof(Coroutine).GetField("Owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                int Fades() => running.Cast<object>().Count(c => owner.GetValue(c) == (object)grids);
+                Assert.Equal(26, Fades());
+                for (int i = 0; i < 120; i++) Engine.RunFrame();
+                Assert.Equal(26, Fades());
+                player.position = new Vector3(105f, 5f, 5f);
+                for (int i = 0; i < 600; i++) Engine.RunFrame();
+                Assert.InRange(lamp.color.g, 0f, 5f);                      // back toward its own red
+            }
+            finally
+            {
+                System.Console.SetOut(stdout);
+            }
+            Assert.DoesNotContain("Exception:", log.ToString());
+            foreach (var o in new[] { go, player.gameObject, lamp.gameObject, far.gameObject }) Object.Destroy(o);
             Engine.RunFrame();
         }
 

@@ -89,7 +89,9 @@ public class LightGrids : MonoBehaviour
 				bool isMissing = !this.m_Grids.ContainsKey(activeGrid);
 				if (isMissing)
 				{
-					this.m_Grids.Add(activeGrid, new LightGrids.LightGridInfo());
+					// A new cell takes the scene lights that stand in it, with their colours as its base colours.
+					List<UnityEngine.Light> lights = UnityEngine.Object.FindObjectsOfType<UnityEngine.Light>().Where(light => this.GetGridIndexByPosition(light.transform.position) == activeGrid).ToList();
+					this.m_Grids.Add(activeGrid, new LightGrids.LightGridInfo { lights = lights, lightBaseColors = lights.Select(light => light.color).ToList() });
 				}
 			}
 			foreach (KeyValuePair<Vector3Int, LightGrids.LightGridInfo> gridPair in this.m_Grids)
@@ -204,7 +206,7 @@ public class LightGrids : MonoBehaviour
 			bool isRunning = this.m_FadeCoroutine != null;
 			if (isRunning)
 			{
-				Instance.StopCoroutine(LightGrids.Instance.behaviour.ToString());
+				Instance.StopCoroutine(this.m_FadeCoroutine);
 			}
 			bool notFlickering = !this.m_Flickering;
 			if (notFlickering)
@@ -344,7 +346,7 @@ public class LightGrids : MonoBehaviour
 			bool isRunning = this.m_FadeCoroutine != null;
 			if (isRunning)
 			{
-				Instance.StopCoroutine(LightGrids.Instance.behaviour.ToString());
+				Instance.StopCoroutine(this.m_FadeCoroutine);
 			}
 			this.m_FadeCoroutine = Instance.StartCoroutine(this._FadeColors(false));
 		}
@@ -354,7 +356,7 @@ public class LightGrids : MonoBehaviour
 			bool isRunning = this.m_FadeCoroutine != null;
 			if (isRunning)
 			{
-				Instance.StopCoroutine(LightGrids.Instance.behaviour.ToString());
+				Instance.StopCoroutine(this.m_FadeCoroutine);
 				this.m_FadeCoroutine = Instance.StartCoroutine(this._FadeColors(true));
 			}
 		}
