@@ -54,6 +54,39 @@ namespace Tests
                 Object.Destroy(o.gameObject);
         }
 
+        static void Trigger(SceneLight light, string message, Collider other)
+            => typeof(SceneLight).GetMethod(message, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(light, new object[] { other });
+
+        [Fact]
+        public void ASceneLightEnteringAZoneRegistersFollowsTheZonesStateAndLeavesOnExit()
+        {
+            var controller = new GameObject("controller").AddComponent<SqueakyLightController>();
+            var zone = new GameObject("zone").AddComponent<LightZone>();
+            var trigger = zone.gameObject.AddComponent<SphereCollider>();
+            trigger.isTrigger = true;
+            var other = new GameObject("wall").AddComponent<BoxCollider>();
+            var lamp = new GameObject("lamp").AddComponent<Light>();
+            var light = lamp.gameObject.AddComponent<SceneLight>();
+            light.workingIntensity = 3f;
+
+            Trigger(light, "OnTriggerEnter", other);               // not a zone: nothing registers
+            Trigger(light, "OnTriggerEnter", trigger);
+            Trigger(light, "OnTriggerEnter", trigger);
+            Assert.Equal(new[] { light }, zone.GetRegisteredLights());
+            zone.ApplyState(LightState.Faulty, FaultySubState.Off);
+            Assert.Equal(LightState.Faulty, light.currentState);
+            Assert.Equal(0f, lamp.intensity);
+            zone.ApplyState(LightState.Working, FaultySubState.Off);
+            Assert.Equal(3f, lamp.intensity);
+
+            Trigger(light, "OnTriggerExit", trigger);
+            Assert.Empty(zone.GetRegisteredLights());
+            zone.ApplyState(LightState.Faulty, FaultySubState.Off);
+            Assert.Equal(3f, lamp.intensity);
+            foreach (var o in new Component[] { controller, zone, other, lamp })
+                Object.Destroy(o.gameObject);
+        }
+
         [Fact]
         public void BoxLightZoneTestsItsLocalLimitsNarrowerAboveTheLineOfABetweenZone()
         {

@@ -6,8 +6,8 @@ using UnityEngine.Rendering.HighDefinition;
 namespace BELSAVEL.SYSTEMS.LIGHTS;
 
 /// <summary>
-/// Fixture state holder only; no behaviour is defined here, so every field is read and written by
-/// other components.
+/// Fixture state, read and written by LightZone and SqueakyLightController; the light registers itself with the
+/// LightZones whose triggers it enters and leaves.
 /// </summary>
 public class SceneLight : MonoBehaviour
 {
@@ -45,4 +45,41 @@ public class SceneLight : MonoBehaviour
 	public Coroutine flickerCoroutine;
 
 	public LightZone ownerZone;
+
+	// Populated by OnTriggerEnter. LightZone confirms which of these are actually inside.
+	public HashSet<LightZone> nearbyZones = new();
+
+	/// <summary>
+	/// Registration is two-sided: the light records the zone and the zone records the light, guarded so
+	/// repeated enter events add nothing twice.
+	/// </summary>
+	private void OnTriggerEnter(Collider other)
+	{
+		var zone = other.GetComponent<LightZone>();
+		if (zone == null)
+			return;
+
+		if (!this.nearbyZones.Contains(zone))
+		{
+			this.nearbyZones.Add(zone);
+			zone.RegisterLight(this);
+		}
+	}
+
+	/// <summary>
+	/// Exit undoes both sides of the registration; an exit without a matching enter changes
+	/// nothing.
+	/// </summary>
+	private void OnTriggerExit(Collider other)
+	{
+		var zone = other.GetComponent<LightZone>();
+		if (zone == null)
+			return;
+
+		if (this.nearbyZones.Contains(zone))
+		{
+			this.nearbyZones.Remove(zone);
+			zone.UnregisterLight(this);
+		}
+	}
 }

@@ -13,9 +13,6 @@ public class SceneLight : MonoBehaviour
     // Populate via inspector per-light or at schematic setup time.
     public List<string> ignoredEffectTags = new();
 
-    // Populated by OnTriggerEnter. LightZone confirms which of these are actually inside.
-    public HashSet<LightZone> nearbyZones = new();
-
     // Whether this light currently has active electricity passing through it.
 [SerializeField]
     private bool isElectricityActive;
@@ -58,40 +55,6 @@ public class SceneLight : MonoBehaviour
                 if (bestCandidate >= LightState.ELECTRIC)
                     SqueakyLightController.Instance.ApplyStateDirectly(bestCandidate, this);
             }
-        }
-    }
-
-/// <summary>
-/// Registration is two-sided: the light records the zone and the zone records the light, guarded so
-/// repeated enter events add nothing twice.
-/// </summary>
-private void OnTriggerEnter(Collider other)
-    {
-        var zone = other.GetComponent<LightZone>();
-        if (zone == null)
-            return;
-
-        if (!this.nearbyZones.Contains(zone))
-        {
-            this.nearbyZones.Add(zone);
-            zone.RegisterLight(this);
-        }
-    }
-
-    /// <summary>
-    /// Exit undoes both sides of the registration; an exit without a matching enter changes
-    /// nothing.
-    /// </summary>
-    private void OnTriggerExit(Collider other)
-    {
-        var zone = other.GetComponent<LightZone>();
-        if (zone == null)
-            return;
-
-        if (this.nearbyZones.Contains(zone))
-        {
-            this.nearbyZones.Remove(zone);
-            zone.UnregisterLight(this);
         }
     }
 }
