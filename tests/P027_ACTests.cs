@@ -149,6 +149,55 @@ namespace Tests
         }
 
         [Fact]
+        public void OnAHostThePlayerWhoBringsTheGiftsToWinWinsTheRoundWithTheCountAndTheStat()
+        {
+            Start.Program.LoadParts();
+            List<GameObject> boot = Start.Program.BootMenuScene();
+            Engine.RunFrame(); Engine.RunFrame();
+            GameNetworkManager.instance.CreateGameRoom();
+            Engine.RunFrame();
+            var player = new GameObject("player", typeof(NetworkIdentity));
+            if (NetworkClient.localPlayer == null)
+                NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player);
+            var rival = new GameObject("rival", typeof(NetworkIdentity));
+            NetworkServer.Spawn(rival);
+            int me = (int)NetworkClient.localPlayer.netId, them = (int)rival.GetComponent<NetworkIdentity>().netId;
+            var xmas = XmasEvent(5);
+            var ui = xmas.eventUI.GetComponent<ChristmasEvent25_UI>();
+            ui.winUI = new GameObject("win").AddComponent<RectTransform>();
+            ui.winUI.gameObject.SetActive(false);
+            xmas.winSfx = xmas.tickSfx;
+            xmas.giftsToWin = 2;
+            xmas.giftsPrefabs = new GameObject[0];
+            xmas.giftSpawnpoints = new List<GameObject>();
+            NetworkServer.Spawn(xmas.gameObject);
+            for (int i = 0; i < 400 && (xmas.Waiting || xmas.StartingGame); i++) Engine.RunFrame();
+            var banner = new GameObject("banner").AddComponent<AnnouncementController>();
+            LocalPlayerStates.IsBaggyActive = true;
+            int wins = ChristmasEvent25.WinCount;
+
+            xmas.AddGift(them);
+            Assert.Equal("Gift Delivered!", banner.Title);   // the gifts dictionary announces through its hook
+            xmas.AddGift(me);
+            Assert.False(ui.winUI.gameObject.activeSelf || xmas.GameOver);
+            xmas.AddGift(me);
+            Assert.True(ui.winUI.gameObject.activeSelf && xmas.GameOver);
+            Assert.Equal(wins + 1, ChristmasEvent25.WinCount);
+            Assert.Contains(AchievmentManager.SteamStat.CHRISTMAS_EV_25, AchievmentManager.ReachedStats);
+            xmas.AddGift(me);                                 // the round is over: no second win
+            xmas.AddGift(them); xmas.AddGift(them);
+            Assert.Equal(wins + 1, ChristmasEvent25.WinCount);
+
+            LocalPlayerStates.IsBaggyActive = false;
+            GameNetworkManager.instance.LeaveSteamLobby();
+            foreach (var o in new[] { xmas.gameObject, xmas.eventUI, ui.winUI.gameObject, banner.gameObject, player, rival })
+                Object.Destroy(o);
+            foreach (GameObject go in boot)
+                Object.Destroy(go);
+            Engine.RunFrame(); Engine.RunFrame();
+        }
+
+        [Fact]
         public void ChristmasEventKeepsItsFirstCopyAndAnnouncesGiftsOnlyInBaggyMode()
         {
             var xmas = XmasEvent(1);

@@ -80,6 +80,7 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 		}
 		ChristmasEvent25.Instance = this;
 		this.m_Waiting = true;
+		this.m_PlayersGifts.Callback += this.OnGiftsDictionaryUpdated;
 	}
 
 	private void OnGiftsDictionaryUpdated(SyncIDictionary<int, int>.Operation op, int key, int item)
@@ -307,6 +308,41 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 		this.loseSfx.Play();
 	}
 
+	/// <summary>
+	/// The server counts a gift the player (by net id) brought to the tree; the first whose count reaches
+	/// giftsToWin wins the round. Gifts brought after the round is over count no more.
+	/// </summary>
+	[Server]
+	public void AddGift(int player)
+	{
+		if (this.m_GameOver)
+		{
+			return;
+		}
+		this.m_PlayersGifts[player] = (this.m_PlayersGifts.ContainsKey(player) ? this.m_PlayersGifts[player] : 0) + 1;
+		if (this.m_PlayersGifts[player] >= this.giftsToWin)
+		{
+			this.m_GameOver = true;
+			this.RpcWinPlayer(player);
+		}
+	}
+
+	/// <summary>
+	/// Every client shows the win screen and plays the winning sound; the winner's own game counts the win
+	/// and gets the event's stat.
+	/// </summary>
+	[ClientRpc]
+	private void RpcWinPlayer(int player)
+	{
+		this.eventUI.GetComponent<ChristmasEvent25_UI>().winUI.gameObject.SetActive(true);
+		this.winSfx.Play();
+		if (NetworkClient.localPlayer != null && NetworkClient.localPlayer.netId == (uint)player)
+		{
+			ChristmasEvent25.WinCount++;
+			AchievmentManager.MarkUnlockedLevelByStat(AchievmentManager.SteamStat.CHRISTMAS_EV_25);
+		}
+	}
+
 	private bool IsGiftItem(string name)
 	{
 		return base.transform.root.gameObject.name.Contains("Gift") && name == "m_Gift";
@@ -425,7 +461,8 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 
 	private bool m_GnomesSpawned;
 
-	private global::System.Collections.Generic.List<ConnectedPlayerData> m_PlayersGifts = new global::System.Collections.Generic.List<ConnectedPlayerData>();
+	/// <summary>The gifts each player (by net id) brought to the tree.</summary>
+	private SyncDictionary<int, int> m_PlayersGifts = new SyncDictionary<int, int>();
 
 	private global::System.Collections.Generic.List<GameObject> m_SpawnpointList = new global::System.Collections.Generic.List<GameObject>();
 }
