@@ -48,5 +48,25 @@ namespace Tests
             Assert.Equal(PlayState.Playing, ev.eventCinematic.state);
             Assert.Contains(AchievmentManager.SteamStat.CHRISTMAS_EV_22, AchievmentManager.ReachedStats);
         }
+
+        [Fact]
+        public void OnAHostTheEventBecomesActive()
+        {
+            Start.Program.LoadParts();
+            var boot = Start.Program.BootMenuScene();
+            Engine.RunFrame(); Engine.RunFrame();
+            GameNetworkManager.instance.CreateGameRoom();
+            Engine.RunFrame();
+            var ev = new GameObject("xmas22", typeof(NetworkIdentity)).AddComponent<Xmas22Event>();
+            NetworkServer.Spawn(ev.gameObject);
+            Assert.False(Xmas22Event.EventActive);
+            Engine.RunFrame();
+            Assert.True(Xmas22Event.EventActive);
+            GameNetworkManager.instance.LeaveSteamLobby();
+            Object.Destroy(ev.gameObject);
+            foreach (GameObject go in boot)
+                Object.Destroy(go);
+            Engine.RunFrame(); Engine.RunFrame();
+        }
     }
 }

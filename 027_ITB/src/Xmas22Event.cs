@@ -46,8 +46,8 @@ public partial class Xmas22Event : NetworkBehaviour
     }
 
     private void Start() {
-        // Without an active network session, the event starts locally on Start.
-        if (!NetworkManager.singleton.isNetworkActive) {
+        // The server (a host too) starts the event on Start; without an active network session it starts locally.
+        if (!NetworkManager.singleton.isNetworkActive || NetworkServer.active) {
             // Start the event
             StartEvent();
         }

@@ -22,5 +22,6 @@ public class Xmas23Invitation : LocalInteractable
 
 	public override void Interact()
 	{
+		this.invitationUI.OpenUI();
 	}
 }

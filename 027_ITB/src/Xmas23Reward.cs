@@ -11,9 +11,9 @@ using static UnityEngine.GraphicsBuffer;
 public class Xmas23Reward : UnityEngine.MonoBehaviour
 {
 	/// <summary>
-	/// Get-only, so only the constructor can set it.
+	/// Set once the reward is claimed, so it is claimed only once.
 	/// </summary>
-	public bool HasReward { get; }
+	public bool HasReward { get; private set; }
 	public AudioClip rewardSound;
 	public Il2CppReferenceArray<XmasEvent23.RewardObject> rewardsInfos;
 	public XmasEvent23.RewardObject selectedReward;
@@ -23,11 +23,18 @@ public class Xmas23Reward : UnityEngine.MonoBehaviour
 	/// </summary>
 	private void OnTriggerEnter(Collider other)
 	{
-        
-    }
+		PlayerController player = other.GetComponentInParent<PlayerController>();
+		if (player != null && player.isLocalPlayer && !this.HasReward)
+		{
+			this.ClaimReward();
+		}
+	}
 
+	/// <summary>The local player gets the selected reward's stat, with the reward sound.</summary>
 	private void ClaimReward()
 	{
-		
+		this.HasReward = true;
+		AchievmentManager.MarkUnlockedLevelByStat(AchievmentManager.SteamStat.XMAS_EV_23_RWD1 + (int)this.selectedReward.rewardNameId);
+		AudioSource.PlayClipAtPoint(this.rewardSound, base.transform.position);
 	}
 }
