@@ -62,5 +62,26 @@ namespace Tests
             Assert.False(level.CheckForErrors(out error));
             Assert.Equal("Sector 3 has too high weight\nA weather of a sector isnt supported by a light in the scene\n", error);
         }
+
+        [Fact]
+        public void ALevelWhoseSectorGizmoHoldsAHeavyWaveIsRefusedAfterFindingItsSpawnpoints()
+        {
+            var root = new GameObject("level");
+            var level = root.AddComponent<ITBCustomLevel>();
+            level.sceneVolume = root.AddComponent<Volume>();
+            new GameObject("light").AddComponent<ITBSceneLight>().transform.SetParent(root.transform);
+            foreach (var sector in new[] { Sector(0, 60, 0), Sector(3, 61, 0) })
+            {
+                var gizmo = new GameObject("sector").AddComponent<ITBSpawnSectorGizmo>();
+                gizmo.transform.SetParent(root.transform);
+                gizmo.spawnSector = sector;
+            }
+            level.FindSpawnpoints();
+            Assert.Equal(new[] { 0, 3 }, level.sectorsValues.ConvertAll(s => s.spawnIndex));
+            Assert.Equal(2, root.GetComponentsInChildren<ITBSpawnSectorGizmo>().Length);   // switched back on
+            Assert.False(level.CheckForErrors(out string error));
+            Assert.Equal("Sector 3 has too high weight\n", error);
+            Object.Destroy(root);
+        }
     }
 }

@@ -53,6 +53,9 @@ namespace ITB.Modding
             }
 
             ITBSpawnpoint[] spawnpoints = GetComponentsInChildren<ITBSpawnpoint>();
+            // The gizmos are switched back on once the search is done, so their sectors are collected below.
+            foreach (var spawnSector in spawnSectorGizmos)
+                spawnSector.gameObject.SetActive(true);
             List<ITBSpawnpoint> actualSpawnpoints = new List<ITBSpawnpoint>();
             foreach (var spawnpoint in spawnpoints)
             {
