@@ -15,6 +15,12 @@ namespace Tests
             public override bool CheckRuleOn(FieldModification mod, ref SpawnData spawn, FieldSetup preset, FieldCell cell, FGenGraph<FieldCell, FGenPoint> grid) => cell.Pos.x != 1;
         }
 
+        /// <summary>A rule that lets a spawn through on half the draws of the seeded random.</summary>
+        public class SR_Chance : SpawnRuleBase
+        {
+            public override bool CheckRuleOn(FieldModification mod, ref SpawnData spawn, FieldSetup preset, FieldCell cell, FGenGraph<FieldCell, FGenPoint> grid) => Random.value < 0.5f;
+        }
+
         static (FieldSetup setup, FieldModification mod, FGenGraph<FieldCell, FGenPoint> grid, List<FieldCell> cells) Field()
         {
             var grid = new FGenGraph<FieldCell, FGenPoint>(true);
@@ -52,6 +58,34 @@ namespace Tests
             mod2.Spawners[0].Enabled = false;
             Assert.Empty(setup2.RunModificatorOnGrid(grid2, cells2, null, mod2, false, null));
             Assert.All(cells2, c => Assert.Empty(c.Spawns));
+        }
+
+        /// <summary>The cells a field setup's own modificators place on, run over the grid's approved cells.</summary>
+        static string[] RunSetup(int seed, int size)
+        {
+            Random.InitState(seed);
+            var grid = new FGenGraph<FieldCell, FGenPoint>(true);
+            for (int i = 0; i < size * size; i++)
+                grid.AddCell(i % size, 0, i / size);
+            var mod = ScriptableObject.CreateInstance<FieldModification>();
+            var spawner = new FieldSpawner { Prefab = new GameObject("Crate") };
+            spawner.Rules.Add(ScriptableObject.CreateInstance<SR_Chance>());
+            mod.Spawners.Add(spawner);
+            var setup = ScriptableObject.CreateInstance<FieldSetup>();
+            setup.RootPack = new ModificatorsPack();
+            setup.RootPack.Modificators.Add(mod);
+            setup.RunRulesOnGraph(grid, null, null);
+            Object.Destroy(spawner.Prefab);
+            return grid.AllCells.Where(c => c.Spawns.Count > 0).Select(c => c.Pos.ToString()).ToArray();
+        }
+
+        [Fact]
+        public void AFieldSetupRunThroughItsOwnCellListPlacesBySeedAndNothingOnAnEmptyGrid()
+        {
+            string[] one = RunSetup(1, 4), two = RunSetup(2, 4);
+            Assert.NotEmpty(one);
+            Assert.NotEqual(one, two);
+            Assert.Empty(RunSetup(1, 0));
         }
     }
 }

@@ -343,6 +343,7 @@ namespace FIMSpace.Generating
             Cells.ArrangeCell(cell);
             if (AllCells.Contains(cell)) return cell;
             AllCells.Add(cell);
+            if (cell.Approved) AllApprovedCells.Add(cell);
             return cell;
         }
 
@@ -359,7 +360,7 @@ namespace FIMSpace.Generating
             return cell;
         }
 
-        public void Clear() { AllCells.Clear(); Cells.Clear(); CheckForMinMax(null); }
+        public void Clear() { AllCells.Clear(); AllApprovedCells.Clear(); Cells.Clear(); CheckForMinMax(null); }
 
         /// <summary>
         /// Comparing given cell with existing ones for min max analyze (slow method)
