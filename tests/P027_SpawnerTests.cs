@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Threading.Tasks;
 using SybeNor.Placer3.Profiles;
 using SybeNor.Placer3.Systems.Main;
@@ -10,7 +11,7 @@ namespace Tests
     public class P027_SpawnerTests
     {
         [Fact]
-        public async Task NoiseSpawnerSeedsItsNoiseAndAStepGeneratorWithoutEarlierPlacementsPlacesNothing()
+        public async Task NoiseSpawnerSeedsItsNoise()
         {
             var noise = new GameObject("Noise").AddComponent<NoiseSpawner>();
             for (int i = 0; i < 6; i++) noise.v.possibleSpawners.Add(new GameObject("S" + i));
@@ -25,14 +26,70 @@ namespace Tests
             await noise.spawn();
             Assert.NotEqual(0, noise.noiseSettings.seed);
             Assert.Equal(noise.noiseSettings.seed, noise.v.tperlin.seed);
+            Object.Destroy(noise.gameObject);
+        }
 
+        /// <summary>Where a noise spawner started in the scene placed its spawners (cell x, z).</summary>
+        static string[] Noise(long seed, int spawners)
+        {
+            var go = new GameObject("Noise");
+            go.SetActive(false);
+            var noise = go.AddComponent<NoiseSpawner>();
+            for (int i = 0; i < spawners; i++) noise.v.possibleSpawners.Add(new GameObject("S" + i));
+            noise.v.imageSize = 20;
+            noise.v.tperlin.frequency = 0.1f;
+            noise.noiseSettings.seed = seed;
+            go.SetActive(true);
+            Engine.RunFrame();                                     // Start runs the spawn
+            string[] placed = go.GetComponentsInChildren<Transform>().Where(t => t != go.transform)
+                .Select(t => $"{t.name} {t.localPosition.x},{t.localPosition.z}").ToArray();
+            foreach (GameObject s in noise.v.possibleSpawners) Object.DestroyImmediate(s);
+            Object.DestroyImmediate(go);
+            return placed;
+        }
+
+        [Fact]
+        public void NoiseSpawnerPlacesItsSpawnersOnNoiseCellsBySeedAndNothingWithoutSpawners()
+        {
+            Assert.Equal(new[] { "S0(Clone) 0,0" }, Noise(1, 20));
+            Assert.Equal(new[] { "S0(Clone) 0,2", "S1(Clone) 0,4" }, Noise(2, 20));
+            Assert.Empty(Noise(1, 0));
+        }
+
+        /// <summary>What a step generator 8 units before a surface wall places (none without the wall).</summary>
+        static async Task<Vector3[]> Steps(int seed, bool wall)
+        {
+            Random.InitState(seed);
+            var surface = new GameObject("wall") { tag = "surface" };
+            surface.transform.position = new Vector3(0f, 0f, 10f);
+            surface.AddComponent<BoxCollider>().size = new Vector3(40f, 40f, 1f);
+            surface.SetActive(wall);
             var step = new GameObject("Steps").AddComponent<stepGenerator>();
+            step.transform.position = new Vector3(0f, 0f, 2f);
             step.stepSettingsSO = ScriptableObject.CreateInstance<stepSettings>();
+            step.stepSettingsSO.roadLayer = 1;
+            step.stepSettingsSO.spawnablesSingle = new Il2CppSystem.Collections.Generic.List<GameObject>();
+            step.stepSettingsSO.spawnablesSingle.Add(new GameObject("rock"));
             step.iterations = 3;
-            step.minMaxCount = new Vector2Int(1, 4);
+            step.minMaxCount = new Vector2Int(5, 8);
             step.spawnChance = 1f;
-            step.randPlacementRange = new Vector2(1, 3);
-            Assert.Empty(await step.Spawn());
+            step.randPlacementRange = new Vector2(2f, 6f);
+            step.minMaxStepSpawnDistance = new Vector2(1f, 50f);
+            Vector3[] placed = (await step.Spawn()).Select(p => p.transform.position).ToArray();
+            Object.DestroyImmediate(step.stepSettingsSO.spawnablesSingle[0]);
+            Object.DestroyImmediate(step.gameObject);
+            Object.DestroyImmediate(surface);
+            return placed;
+        }
+
+        [Fact]
+        public async Task StepGeneratorGrowsFromItselfOntoTheSurfaceBySeedAndPlacesNothingWithoutOne()
+        {
+            Vector3[] one = await Steps(1, true), two = await Steps(2, true);
+            Assert.NotEmpty(one);
+            Assert.All(one, p => Assert.Equal(9.5f, p.z));         // on the wall's face
+            Assert.NotEqual(one, two);
+            Assert.Empty(await Steps(1, false));
         }
     }
 }

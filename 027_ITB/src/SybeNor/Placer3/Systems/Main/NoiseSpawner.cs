@@ -73,6 +73,8 @@ namespace SybeNor.Placer3.Systems.Main
                             await Task.Yield();
                         }
                         
+                        // This turn's spawner is placed on its cell, under this object.
+                        Instantiate(v.possibleSpawners.Where(x => x != null).ElementAt(curLoop), transform.position + new Vector3(pix.x, 0f, pix.y), Quaternion.identity, transform);
                         curLoop++;
                         setDistanceArray(value, pix, ref disCheck);
                     }

@@ -31,7 +31,8 @@ namespace SybeNor.Placer3.Systems.Main
             // minMaxCount.x to minMaxCount.y - 1, or is exactly x when both are equal.
             var iter = UnityEngine.Random.Range(minMaxCount.x, minMaxCount.y);
             int count = 0;
-            var iSpawned = new List<GameObject>();
+            // The generator itself is the first placement the rounds grow from.
+            var iSpawned = new List<GameObject> { this.gameObject };
             for (var i = 0; i < iterations; i++)
             {
                 Debug.Log("iteration " + i);
