@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Reflection;
+using Mirror;
 using TMPro;
 using Pathfinding;
 using UnityEngine;
@@ -87,6 +88,32 @@ namespace Tests
             Assert.True(rat.pathfinder.canMove);
             Assert.False(rat.m_Eating || rat.HaveMeatTarget);
             foreach (var o in new Object[] { rat.gameObject, player, meat.gameObject }) Object.Destroy(o);
+        }
+
+        [Fact]
+        public void BabyRatNearAPlayerTargetsItClosesInAndAttacksAgainAfterItsCoolDown()
+        {
+            Start.Program.LoadParts();
+            var boot = Start.Program.BootMenuScene();
+            var player = new GameObject("player", typeof(NetworkIdentity)).AddComponent<PlayerController>();
+            player.transform.position = new Vector3(100f, 0f, 0f);
+            var rat = Rat();
+            rat.attackRate = 2f;
+            rat.transform.position = new Vector3(110f, 0f, 0f);
+            var attacks = new System.Collections.Generic.List<float>();
+            for (int i = 0; i < 60 * 9; i++)
+            {
+                float next = rat.nextAttackAllowed;
+                Engine.RunFrame();
+                if (rat.nextAttackAllowed != next) attacks.Add(Time.time);
+            }
+            Assert.Same(player.transform, rat.target);
+            Assert.True(Vector3.Distance(rat.transform.position, player.transform.position) < 3.5f);
+            Assert.True(attacks.Count >= 2);
+            Assert.True(attacks[1] - attacks[0] >= 2f);       // the next attack waits for the cool-down
+            foreach (var o in new Object[] { rat.gameObject, player.gameObject }) Object.Destroy(o);
+            foreach (var o in boot) Object.Destroy(o);
+            Engine.RunFrame();
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System.Reflection;
+using Mirror;
 using Pathfinding;
 using UnityEngine;
 using Xunit;
@@ -6,7 +7,7 @@ using Object = UnityEngine.Object;
 
 namespace Tests
 {
-    /// <summary>DeathRatAI's script piece: hiding in and emerging from its zone, and an outside move handing it back.</summary>
+    /// <summary>DeathRatAI's script piece: hunting a player, hiding in and emerging from its zone, and an outside move handing it back.</summary>
     public class P027_DeathRatAITests
     {
         static void Call(object target, string method)
@@ -17,12 +18,42 @@ namespace Tests
         {
             var go = new GameObject("rat");
             go.SetActive(false);
-            go.AddComponent<SkinnedMeshRenderer>();
+            go.AddComponent<SkinnedMeshRenderer>().sharedMaterial = new Material((Shader)null);
             var rat = go.AddComponent<DeathRatAI>();
             rat.pathfinder = go.AddComponent<FollowerEntity>();
             rat.animator = go.AddComponent<Animator>();
             go.SetActive(true);
             return rat;
+        }
+
+        [Fact]
+        public void RatNearAPlayerTargetsItRunsAtItAndKillsItOnceInReachThenWaitsNineSeconds()
+        {
+            Start.Program.LoadParts();
+            var boot = Start.Program.BootMenuScene();
+            var player = new GameObject("player", typeof(NetworkIdentity)).AddComponent<PlayerController>();
+            player.transform.position = new Vector3(200f, 0f, 0f);
+            var rat = Rat();
+            rat.attackDistance = 1.5f;
+            rat.transform.position = new Vector3(200f, 0f, 8f);
+            var kills = new System.Collections.Generic.List<float>();
+            for (int i = 0; i < 60 * 4; i++)
+            {
+                bool killing = rat.m_Killing;
+                Engine.RunFrame();
+                if (rat.m_Killing && !killing)
+                {
+                    kills.Add(Time.time);
+                    Assert.True(Vector3.Distance(rat.transform.position, player.transform.position) <= 1.5f);
+                }
+            }
+            Assert.Same(player.transform, rat.target);
+            Assert.Single(kills);                                 // the next kill waits nine seconds
+            Assert.InRange(rat.nextAttackAllowed - kills[0], 9f, 9.05f);
+            Assert.Equal(0f, rat.attackProgress);
+            foreach (var o in new Object[] { rat.gameObject, player.gameObject }) Object.Destroy(o);
+            foreach (var o in boot) Object.Destroy(o);
+            Engine.RunFrame();
         }
 
         [Fact]

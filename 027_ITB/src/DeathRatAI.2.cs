@@ -46,6 +46,15 @@ public partial class DeathRatAI : BaseAIEntity
 		{
 			UpdateVisualsClient();
 		}
+		// With emerge zones the rat follows its zone's cycle; without, it hunts.
+		if (HasZones)
+		{
+			TickZoneLifecycle();
+		}
+		else
+		{
+			ControlState();
+		}
 	}
 
 	private void TickZoneLifecycle()
@@ -189,6 +198,24 @@ public partial class DeathRatAI : BaseAIEntity
 	private void SearchForTarget()
 	{
 		m_Searching = true;
+		// The nearest player in sight becomes the target: the rat runs at it and kills it once in reach.
+		target = null;
+		foreach (PlayerController player in PlayerController.s_Players)
+		{
+			if (IsTargetVisible(player.transform) && (target == null || (player.transform.position - transform.position).sqrMagnitude < (target.position - transform.position).sqrMagnitude))
+			{
+				target = player.transform;
+			}
+		}
+		if (target == null)
+		{
+			return;
+		}
+		pathfinder.destination = target.position;
+		if (!m_Killing && Time.time >= nextAttackAllowed && (target.position - transform.position).sqrMagnitude <= attackDistance * attackDistance)
+		{
+			StartCoroutine(KillPlayer(new TargetPlayer(target) { m_PlayerTransform = target }));
+		}
 	}
 
 	public void BeginExternalMove()
@@ -242,7 +269,7 @@ public partial class DeathRatAI : BaseAIEntity
 
 	private void BeginKill(TargetPlayer target)
 	{
-		Debug.Log($"[DeathRatAI] BeginKill: tearing into {target.player.name}");
+		Debug.Log($"[DeathRatAI] BeginKill: tearing into {target.m_PlayerTransform.name}");
 		BeginKill_Hook(this, target);
 	}
 
@@ -347,7 +374,7 @@ public partial class DeathRatAI : BaseAIEntity
 	private static void BeginKill_Hook(DeathRatAI ai, TargetPlayer target)
 	{
 		ai.m_Killing = true;
-		ai.target = target.player;
+		ai.target = target.m_PlayerTransform;
 		ai.attackProgress = 1f;
 	}
 }

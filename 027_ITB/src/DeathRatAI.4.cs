@@ -82,6 +82,18 @@ public partial class DeathRatAI : BaseAIEntity
 		}
 	}
 
+	public unsafe float attackDistance
+	{
+		get
+		{
+			return *(float*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DeathRatAI.NativeFieldInfoPtr_attackDistance)));
+		}
+		set
+		{
+			*(float*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DeathRatAI.NativeFieldInfoPtr_attackDistance))) = value;
+		}
+	}
+
 	/// <summary>
 	/// The sound clip properties below share one pattern: null in and out stands for no clip, and
 	/// assigning goes through the write barrier.

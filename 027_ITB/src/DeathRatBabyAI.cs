@@ -52,6 +52,9 @@ public class DeathRatBabyAI : BaseAIEntity
 		this.animator.SetFloat("pitch", Mathf.Sin(vector2.x));
 		this.animator.SetFloat("speed", this.pathfinder.velocity.magnitude);
 		this.animator.SetBool("Eating", this.m_Eating);
+		// An attack's progress runs down over the attack rate, so the next one can start after the cool-down.
+		this.attackProgress = Mathf.MoveTowards(this.attackProgress, 0f, Time.deltaTime / base.GetAttackRate());
+		this.UpdateDestination();
 	}
 
 	private void ControlState()
@@ -59,7 +62,7 @@ public class DeathRatBabyAI : BaseAIEntity
 		if (!base.IsDead())
 		{
 			AIState aistate;
-			if (this.HaveMeatTarget)
+			if (this.HaveMeatTarget || this.target != null)
 			{
 				aistate = AIState.ALERT_MODE;
 			}
@@ -79,6 +82,15 @@ public class DeathRatBabyAI : BaseAIEntity
 
 	private void SearchForTarget()
 	{
+		// The nearest player the rat sees becomes its target (none when it sees none).
+		this.target = null;
+		foreach (PlayerController player in PlayerController.s_Players)
+		{
+			if (base.IsTargetVisible(player.transform) && (this.target == null || (player.transform.position - base.transform.position).sqrMagnitude < (this.target.position - base.transform.position).sqrMagnitude))
+			{
+				this.target = player.transform;
+			}
+		}
 		if (this.route != null)
 		{
 			// Random.Range with integers excludes the upper bound, so every waypoint index can be
