@@ -7,9 +7,53 @@ using Object = UnityEngine.Object;
 
 namespace Tests
 {
-    /// <summary>TrainstationStalkerAI, left out of HEAD's build: rename to .cs once it joins.</summary>
+    /// <summary>TrainstationStalkerAI: its appearance in the local player's view and its walk over its movement points.</summary>
     public class P027_TrainstationStalkerAITests
     {
+        [Fact]
+        public void StalkerHoldsEachPointForItsWaitTimeThenFinishesItAndGoesToTheNextInOrder()
+        {
+            Start.Program.LoadParts();
+            var boot = Start.Program.BootMenuScene();
+            var player = new GameObject("player", typeof(NetworkIdentity)).AddComponent<PlayerController>();
+            player.playerCamera = new GameObject("cam").AddComponent<Camera>();
+            PlayerController.main = player;
+            var go = new GameObject("stalker", typeof(Animator), typeof(BoxCollider), typeof(MonsterObject));
+            var stalker = go.AddComponent<TrainstationStalkerAI>();
+            stalker.cameraLookPoint = new GameObject("look").transform;
+            stalker.movementPoints = new Il2CppSystem.Collections.Generic.List<StalkerMovePoint>();
+            stalker.delayBeforeFirstMove = 2f;
+            var log = new System.Collections.Generic.List<string>();
+            var points = new StalkerMovePoint[3];
+            for (int i = 0; i < 3; i++)
+            {
+                var point = points[i] = new GameObject("p" + i).AddComponent<StalkerMovePoint>();
+                point.transform.position = new Vector3(i, 0, 9);
+                point.waitTime = 1f;
+                point.OnStartMove = p => log.Add($"start {p.name} at {go.transform.position.x}");
+                point.OnPlayerFinishWaypoint = p => log.Add("finish " + p.name);
+                stalker.movementPoints.Add(point);
+            }
+            try
+            {
+                stalker.Appearance();
+                for (int i = 0; i < 60 * 2 + 30; i++) Engine.RunFrame();
+                Assert.Equal(new[] { "start p0 at 0" }, log);                     // p0 held for its wait time
+                for (int i = 0; i < 60 * 3; i++) Engine.RunFrame();
+                Assert.Equal(new[] { "start p0 at 0", "finish p0", "start p1 at 1", "finish p1", "start p2 at 2", "finish p2" }, log);
+                Assert.True(stalker.HasReachedEnd);
+            }
+            finally
+            {
+                PlayerController.main = null;
+                foreach (var p in points) Object.DestroyImmediate(p.gameObject);
+                foreach (var o in new[] { player.gameObject, go, player.playerCamera.gameObject, stalker.cameraLookPoint.gameObject })
+                    Object.DestroyImmediate(o);
+                foreach (var o in boot) Object.Destroy(o);
+                Engine.RunFrame();
+            }
+        }
+
         [Fact]
         public void TheLocalPlayerEnteringMakesTheStalkerFlashUpInViewThenGoToItsFirstPoint()
         {

@@ -57,9 +57,8 @@ public partial class HoundPlayerController : BaseMonsterController
     {
         if (this.isLocalPlayer)
         {
-            // While walking, or during an attack, local input is ignored unless the state is Idle,
-            // so an attack or walk cycle is never interrupted here.
-            if ((this.isWalking && this.m_CurrentState != BaseMonsterController.State.Idle) || this.m_CurrentState == BaseMonsterController.State.Attack)
+            // During an attack local input is ignored, so an attack is never interrupted here.
+            if (this.m_CurrentState == BaseMonsterController.State.Attack)
             {
                 return;
             }

@@ -223,7 +223,11 @@ public partial class TrainstationStalkerAI : MonoBehaviour
 
             m_Moving = true;
             point.OnStartMove?.Invoke(point);
-            while (m_Moving) yield return null;
+            // The stalker holds each point for the point's wait time, then finishes it and goes on to the next.
+            yield return new WaitForSeconds(point.waitTime);
+            m_Moving = false;
+            point.OnPlayerFinishWaypoint?.Invoke(point);
+            m_CurrentIndex++;
         }
     }
 
