@@ -28,9 +28,6 @@ namespace Tests
             var moth = new GameObject("moth").AddComponent<MothAI>();
             try
             {
-                BalanceCvps._instance = null;
-                Assert.Throws<Exception>(() => processor.OnEntitySpawn(moth));   // no balance loaded
-
                 LoadBalance(moths: false, clumps: true);
                 processor.OnEntitySpawn(moth);
                 Assert.False(moth.alwaysFlying);
@@ -52,11 +49,28 @@ namespace Tests
         }
 
         [Fact]
+        public void WithNoBalanceLoadedTheKitsDefaultsLetTheMothProcessorAdjustASpawnedMoth()
+        {
+            Start.Program.LoadParts();
+            var boot = Start.Program.BootMenuScene();
+            BalanceCvps._instance = null;
+            var processor = new GameObject("moths").AddComponent<MothSpawnProcessor>();
+            processor.alwaysFlies = processor.overrideVisionDistance = true;
+            var moth = new GameObject("moth").AddComponent<MothAI>();
+            processor.OnEntitySpawn(moth);
+            Assert.True(moth.alwaysFlying);
+            Assert.Equal(3f, moth.visionDistance);
+            foreach (var o in new Object[] { processor.gameObject, moth.gameObject }) Object.DestroyImmediate(o);
+            foreach (var o in boot) Object.Destroy(o);
+            Engine.RunFrame();
+        }
+
+        [Fact]
         public void LurkClumpsProcessorKillsASpawnOverTheCapAndCountsTheOthers()
         {
             var processor = new GameObject("clumps").AddComponent<LurkClumpsSpawnProcessor>();
-            var first = new GameObject("clump").AddComponent<MothAI>();
-            var second = new GameObject("clump2").AddComponent<MothAI>();
+            var first = new GameObject("clump").AddComponent<ClumpsAI>();
+            var second = new GameObject("clump2").AddComponent<ClumpsAI>();
             try
             {
                 LoadBalance(moths: true, clumps: false);

@@ -5,9 +5,15 @@ namespace AIRLab.Mothbats
 {
     public class BalanceCvps
     {
-        /// <summary>The loaded balance, or null before the kit loads one.</summary>
-        public static BalanceCvps _instance;
+        private static BalanceCvps s_Instance;
 
-        public NodeGraph<BalanceCvps, BalanceData> balance = new NodeGraph<BalanceCvps, BalanceData>();
+        /// <summary>The kit's balance: made with its defaults when first read, unless one was loaded.</summary>
+        public static BalanceCvps _instance
+        {
+            get => s_Instance ??= new BalanceCvps();
+            set => s_Instance = value;
+        }
+
+        public NodeGraph<BalanceCvps, BalanceData> balance = new NodeGraph<BalanceCvps, BalanceData> { _nodes = { _first = new SingleNode<BalanceCvps, BalanceData> { Data = new BalanceData() } } };
     }
 }

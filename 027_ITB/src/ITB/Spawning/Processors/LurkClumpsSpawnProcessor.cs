@@ -19,7 +19,7 @@ public class LurkClumpsSpawnProcessor : EntitySpawnProcessor
 
     public override void OnEntitySpawn(BaseAIEntity spawnedEntity)
     {
-        // Throws if the balance singleton is missing, before base processing runs.
+        // The balance node is read before base processing runs.
         SingleNode<BalanceCvps, BalanceData> node = (BalanceCvps._instance ?? throw new((string)null)).balance._nodes._first;
         // forward spawn processing
         base.OnEntitySpawn(spawnedEntity);
@@ -29,9 +29,9 @@ public class LurkClumpsSpawnProcessor : EntitySpawnProcessor
 
         // The scene count is taken before the type check and may already include this new entity,
         // so a cap of 3 can leave fewer alive.
-        int totalLurkClumps = GameObject.FindObjectsOfType<MothAI>().Length; // Count total instances in the scene
+        int totalLurkClumps = GameObject.FindObjectsOfType<ClumpsAI>().Length; // Count total instances in the scene
 
-        if (!node.Data.EnableSpawnLurkClumps || !entity.TryCast<MothAI>().IsNotNull())
+        if (!node.Data.EnableSpawnLurkClumps || !entity.TryCast<ClumpsAI>().IsNotNull())
         {
             return; // Cancel if the spawned entity is not a Lurk Clump
         }
