@@ -1,3 +1,6 @@
+using System.Linq;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using ITB.Modding;
 using ITB.RespawnSystem;
 using ITB.Spawning;
 using UnityEngine;
@@ -24,6 +27,33 @@ namespace Tests
         }
 
         [Fact]
+        public void SpawnZoneGivesOneOfItsSpawnWaypointsElseOfItsPhysicalSpawnpoints()
+        {
+            Start.Program.LoadParts();
+            var boot = Start.Program.BootMenuScene();
+            var go = new GameObject("zone");
+            var route = go.AddComponent<WaypointList>();
+            var spawns = go.AddComponent<WaypointList>();
+            route.waypoints = new Il2CppSystem.Collections.Generic.List<Vector3>();
+            route.waypoints.Add(new Vector3(9f, 0f, 9f));
+            spawns.waypoints = new Il2CppSystem.Collections.Generic.List<Vector3>();
+            var three = new[] { new Vector3(1f, 0f, 0f), new Vector3(2f, 0f, 0f), new Vector3(3f, 0f, 0f) };
+            foreach (var p in three) spawns.waypoints.Add(p);
+            var zone = new SpawnZone(route, spawns);
+            var seen = new System.Collections.Generic.HashSet<Vector3>();
+            for (int i = 0; i < 60; i++) seen.Add(zone.GetRandomSpawnpoint());
+            Assert.Equal(three, seen.OrderBy(p => p.x));
+
+            var marker = new GameObject("spawnpoint").AddComponent<ITBSpawnpoint>();
+            marker.transform.position = new Vector3(4f, 0f, 4f);
+            var physical = new SpawnZone(new Il2CppReferenceArray<ITBSpawnpoint>(new[] { marker }), route);
+            Assert.Equal(marker.transform.position, physical.GetRandomSpawnpoint());
+            foreach (var o in new[] { go, marker.gameObject }) Object.Destroy(o);
+            foreach (var o in boot) Object.Destroy(o);
+            Engine.RunFrame();
+        }
+
+        [Fact]
         public void SpawnZoneFromWaypointListsLeavesPhysicalSpawnpointsUnset()
         {
             var go = new GameObject("zone");
@@ -33,7 +63,6 @@ namespace Tests
             Assert.Same(route, zone.waypoint);
             Assert.Same(spawns, zone.spawnPoints);
             Assert.Null(zone.physicalSpawnpoints);
-            Assert.Equal(Vector3.zero, zone.GetRandomSpawnpoint());
             Object.Destroy(go);
         }
     }

@@ -50,9 +50,14 @@ namespace ITB.Spawning
             waypoint = waypoints;
         }
 
+        /// <summary>One of the zone's own points: a spawn waypoint, else a physical spawnpoint, else a waypoint.</summary>
         public Vector3 GetRandomSpawnpoint()
         {
-            return new Vector3(0, 0);
+            if (spawnPoints != null)
+                return spawnPoints.waypoints[UnityEngine.Random.Range(0, spawnPoints.waypoints.Count)];
+            if (physicalSpawnpoints != null)
+                return physicalSpawnpoints[UnityEngine.Random.Range(0, physicalSpawnpoints.Length)].transform.position;
+            return waypoint.waypoints[UnityEngine.Random.Range(0, waypoint.waypoints.Count)];
         }
     }
 }
