@@ -53,6 +53,7 @@ namespace Tests
             SteamMatchmaking.CreateLobby(ELobbyType.k_ELobbyTypePublic, 4);
             Frames(1);
             created.Dispose();
+            SteamMatchmaking.SetLobbyData(new CSteamID(listed), "HostAddress", "76561190000000001");
             bool joined = false;
             manager.onJoinSuccess = () => joined = true;
             manager.OnInviteRequest(new GameLobbyJoinRequested_t { m_steamIDLobby = new CSteamID(listed) });
@@ -61,7 +62,10 @@ namespace Tests
             Assert.Equal(StateSwitcher.OnlineLoadingScreen, StateSwitcher.Current);
             Assert.Equal(2, KeyManager.Shortcuts.Count);
             Assert.False(manager.m_AttempingToJoin);
+            Assert.True(joined && NetworkClient.isConnected && !NetworkServer.active);
+            Assert.Equal("76561190000000001", manager.networkAddress);
             manager.LeaveSteamLobby();
+            manager.OnLobbyJoinedCallBack.Dispose();   // else a later lobby entered in this process would join again
             foreach (GameObject go in boot)
                 Object.Destroy(go);
             Frames(1);

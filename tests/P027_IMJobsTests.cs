@@ -102,6 +102,7 @@ namespace Tests
             ui.addressInput.text = "host.lan";
             ui.connectBtn.onClick.Invoke();
             Assert.Equal("host.lan", manager.networkAddress);
+            manager.StopClient();
             Object.DestroyImmediate(manager.gameObject);
             Object.Destroy(go);
             Engine.RunFrame();

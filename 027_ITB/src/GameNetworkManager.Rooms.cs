@@ -12,9 +12,6 @@ public partial class GameNetworkManager
     /// <summary>A client's message to the host (handled once the lobby exists).</summary>
     public struct CustomMessage { }
 
-    /// <summary>The host's message to a client that has connected.</summary>
-    public struct ConnectMessage { }
-
     /// <summary>Raised when the players in the room change.</summary>
     public static System.Action OnUpdatePlayerList;
 

@@ -225,6 +225,8 @@ public partial class GameNetworkManager : NetworkManager
         ExpandableMenu.LoadingSwitch(m_LoadingSwitch: false);
         NetworkClient.ReplaceHandler(new Action<ConnectMessage>(OnConnect), false);
         m_AttempingToJoin = false;
+        networkAddress = SteamMatchmaking.GetLobbyData(m_CurrentLobby, "HostAddress");
+        StartClient();
     }
 
     public void JoinToGameRoom(CSteamID gameRoom)

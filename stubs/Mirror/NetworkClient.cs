@@ -1,6 +1,6 @@
 // Stand-in for Mirror (outside library; part 019 is its assembly): NetworkClient, the client side of the
 // one-process host: connected to the local server, it sees the server's spawned objects as its own, and
-// each network update handles the Rpcs the server sent it.
+// each network update handles the Rpcs the server sent it. Started alone, it connects to a host on another machine.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -34,6 +34,16 @@ namespace Mirror
             NetworkLoop.Ensure();
             foreach (NetworkIdentity identity in NetworkServer.spawned.Values.ToArray())
                 NetworkServer.StartOnClient(identity);
+        }
+
+        /// <summary>Connects to a host on another machine, as the transport would: connected, the client's ConnectMessage handler runs.</summary>
+        internal static void Connect()
+        {
+            connection = new NetworkConnectionToServer();
+            active = true;
+            NetworkLoop.Ensure();
+            if (handlers.TryGetValue(typeof(ConnectMessage), out Delegate handler))
+                ((Action<ConnectMessage>)handler)(default);
         }
 
         /// <summary>Handles the messages T with this handler (replacing an earlier one).</summary>

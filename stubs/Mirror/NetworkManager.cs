@@ -17,7 +17,7 @@ namespace Mirror
 
         public static NetworkManager singleton { get; internal set; }
 
-        /// <summary>The server address a client joins (no transport here: kept for the callers that set it).</summary>
+        /// <summary>The server address a client joins (the transport's; any address reaches the other machine here).</summary>
         public string networkAddress = "localhost";
 
         /// <summary>The scene the server is in (set by ServerChangeScene).</summary>
@@ -78,13 +78,13 @@ namespace Mirror
             NetworkServer.SpawnObjects();
         }
 
-        /// <summary>A client in this process connects to its server, which must be running (there is no transport).</summary>
+        /// <summary>A client connects to the server of this process, or else to the host at networkAddress, another machine.</summary>
         public void StartClient()
         {
             if (NetworkClient.active)
                 Debug.LogWarning("Client already started.");
             else if (!NetworkServer.active)
-                Debug.LogError("StartClient: no server in this process to connect to (host mode only).");
+                NetworkClient.Connect();
             else
                 NetworkClient.ConnectHost();
         }
