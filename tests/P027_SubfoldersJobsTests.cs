@@ -47,9 +47,9 @@ namespace Tests
                 var sender = new NetworkConnectionToClient(7);
                 typeof(NetworkConnection).GetProperty("identity").SetValue(sender, player);
 
-                Call(floater, "CmdPickup", other, sender);     // a client picking up for another player
+                Call(floater, "UserCode_CmdPickup__NetworkIdentity__NetworkConnectionToClient", other, sender);     // a client picking up for another player
                 Assert.False(floater.IsCarried);
-                Call(floater, "CmdPickup", player, sender);
+                Call(floater, "UserCode_CmdPickup__NetworkIdentity__NetworkConnectionToClient", player, sender);
                 Assert.Equal(player.netId, floater.m_CarrierNetId);
                 Engine.RunFrame();
                 Assert.True(rb.isKinematic);
@@ -58,11 +58,11 @@ namespace Tests
 
                 var otherSender = new NetworkConnectionToClient(8);
                 typeof(NetworkConnection).GetProperty("identity").SetValue(otherSender, other);
-                Call(floater, "CmdDrop", other, otherSender);  // only the carrier drops
+                Call(floater, "UserCode_CmdDrop__NetworkIdentity__NetworkConnectionToClient", other, otherSender);  // only the carrier drops
                 Assert.True(floater.IsCarried);
 
                 player.transform.position = new Vector3(1f, 0f, 0f);
-                Call(floater, "CmdDrop", player, sender);
+                Call(floater, "UserCode_CmdDrop__NetworkIdentity__NetworkConnectionToClient", player, sender);
                 Assert.False(floater.IsCarried);
                 Assert.False(rb.isKinematic);
                 Assert.True(col.enabled);

@@ -30,7 +30,7 @@ namespace Tests
             var sender = new NetworkConnectionToClient(1);
             // The server's record of the connection's player object.
             typeof(NetworkConnection).GetProperty("identity").SetValue(sender, identity);
-            MethodInfo insert = typeof(TrainstationAccessMachine).GetMethod("CmdInsertTicket", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo insert = typeof(TrainstationAccessMachine).GetMethod("UserCode_CmdInsertTicket__NetworkIdentity__NetworkConnectionToClient", BindingFlags.Instance | BindingFlags.NonPublic);
             void Insert(NetworkConnectionToClient from) => insert.Invoke(machine, new object[] { identity, from });
 
             // No sender, or another client's connection: the ticket stays and the turnstile stays shut.

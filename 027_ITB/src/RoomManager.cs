@@ -73,4 +73,17 @@ public partial class RoomManager : NetworkBehaviour
        
     // Game state management
     public bool m_GameStarted;
+
+    /// <summary>The level starts on the server: each connection gets its player from playerPrefab at the next available spawn point (else the default one).</summary>
+    public override void OnStartServer()
+    {
+        foreach (NetworkConnectionToClient conn in NetworkServer.connections.Values)
+        {
+            Transform point = aviableSpawnpoints is { Count: > 0 } points ? points[0] : defaultSpawnpoint;
+            aviableSpawnpoints?.Remove(point);
+            GameObject player = Instantiate(playerPrefab, point.position, point.rotation);
+            NetworkServer.AddPlayerForConnection(conn, player);
+            onPlayerSpawned?.Invoke(player.GetComponent<NetworkIdentity>());
+        }
+    }
 }

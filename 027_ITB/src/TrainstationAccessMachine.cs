@@ -40,6 +40,24 @@ public class TrainstationAccessMachine : InteractableProp
     [Command(requiresAuthority = false)]
     void CmdInsertTicket(NetworkIdentity playerConn, NetworkConnectionToClient sender = null)
     {
+        NetworkWriterPooled writer = NetworkWriterPool.Get();
+        writer.WriteNetworkIdentity(playerConn);
+        SendCommandInternal("System.Void TrainstationAccessMachine::CmdInsertTicket(Mirror.NetworkIdentity,Mirror.NetworkConnectionToClient)", 307218235, writer, 0, false);
+        NetworkWriterPool.Return(writer);
+    }
+
+    protected static void InvokeUserCode_CmdInsertTicket__NetworkIdentity__NetworkConnectionToClient(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
+    {
+        if (!NetworkServer.active)
+        {
+            Debug.LogError("Command CmdInsertTicket called on client.");
+            return;
+        }
+        ((TrainstationAccessMachine)obj).UserCode_CmdInsertTicket__NetworkIdentity__NetworkConnectionToClient(reader.ReadNetworkIdentity(), senderConnection);
+    }
+
+    protected void UserCode_CmdInsertTicket__NetworkIdentity__NetworkConnectionToClient(NetworkIdentity playerConn, NetworkConnectionToClient sender)
+    {
         // Runs on the server with no authority required, so any client may call it; the sender's
         // own player object must match the passed identity, or one client could spend another
         // player's ticket.

@@ -29,7 +29,7 @@ namespace Mirror
         internal static void ConnectHost()
         {
             connection = new NetworkConnectionToServer();
-            NetworkServer.localConnection = new NetworkConnectionToClient(0) { isReady = true };
+            NetworkServer.connections[0] = NetworkServer.localConnection = new NetworkConnectionToClient(0) { isReady = true };
             active = ready = true;
             NetworkLoop.Ensure();
             foreach (NetworkIdentity identity in NetworkServer.spawned.Values.ToArray())

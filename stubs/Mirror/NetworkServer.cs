@@ -17,6 +17,9 @@ namespace Mirror
 
         public static readonly Dictionary<uint, NetworkIdentity> spawned = new Dictionary<uint, NetworkIdentity>();
 
+        /// <summary>The clients' connections, by id (here the host's own client, connection 0).</summary>
+        public static readonly Dictionary<int, NetworkConnectionToClient> connections = new Dictionary<int, NetworkConnectionToClient>();
+
         public static bool active { get; private set; }
 
         public static NetworkConnectionToClient localConnection { get; internal set; }
@@ -76,7 +79,7 @@ namespace Mirror
                 return false;
             conn.identity = identity;
             if (conn == localConnection)
-                NetworkClient.localPlayer = identity;
+                NetworkClient.localPlayer = NetworkClient.connection.identity = identity;
             Spawn(player, conn);
             return true;
         }
@@ -115,7 +118,7 @@ namespace Mirror
                 if (identity.isLocalPlayer)
                 {
                     identity.Each(b => b.OnStopLocalPlayer());
-                    NetworkClient.localPlayer = null;
+                    NetworkClient.localPlayer = NetworkClient.connection.identity = null;
                 }
                 if (identity.isOwned)
                     identity.Each(b => b.OnStopAuthority());
@@ -145,6 +148,7 @@ namespace Mirror
                     UnityEngine.Object.Destroy(identity.gameObject);
             }
             handlers.Clear();
+            connections.Clear();
             localConnection = null;
             active = false;
         }

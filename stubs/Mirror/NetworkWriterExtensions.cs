@@ -10,6 +10,8 @@ namespace Mirror
 
         public static void WriteULong(this NetworkWriter writer, ulong value) => writer.WriteBlittable(value);
 
+        public static void WriteNetworkIdentity(this NetworkWriter writer, NetworkIdentity value) => writer.WriteBlittable(value == null ? 0u : value.netId);
+
         public static void WriteNetworkBehaviour(this NetworkWriter writer, NetworkBehaviour value)
         {
             writer.WriteBlittable(value == null ? 0u : value.netId);

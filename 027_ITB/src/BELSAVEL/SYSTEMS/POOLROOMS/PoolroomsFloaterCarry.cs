@@ -65,6 +65,24 @@ namespace BELSAVEL.SYSTEMS.POOLROOMS
         [Command(requiresAuthority = false)]
         private void CmdPickup(NetworkIdentity player, NetworkConnectionToClient sender = null)
         {
+            NetworkWriterPooled writer = NetworkWriterPool.Get();
+            writer.WriteNetworkIdentity(player);
+            SendCommandInternal("System.Void BELSAVEL.SYSTEMS.POOLROOMS.PoolroomsFloaterCarry::CmdPickup(Mirror.NetworkIdentity,Mirror.NetworkConnectionToClient)", 2120302503, writer, 0, false);
+            NetworkWriterPool.Return(writer);
+        }
+
+        protected static void InvokeUserCode_CmdPickup__NetworkIdentity__NetworkConnectionToClient(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
+        {
+            if (!NetworkServer.active)
+            {
+                Debug.LogError("Command CmdPickup called on client.");
+                return;
+            }
+            ((PoolroomsFloaterCarry)obj).UserCode_CmdPickup__NetworkIdentity__NetworkConnectionToClient(reader.ReadNetworkIdentity(), senderConnection);
+        }
+
+        protected void UserCode_CmdPickup__NetworkIdentity__NetworkConnectionToClient(NetworkIdentity player, NetworkConnectionToClient sender)
+        {
             if (IsCarried)
             {
                 return;
@@ -91,6 +109,24 @@ namespace BELSAVEL.SYSTEMS.POOLROOMS
 
         [Command(requiresAuthority = false)]
         private void CmdDrop(NetworkIdentity requester, NetworkConnectionToClient sender = null)
+        {
+            NetworkWriterPooled writer = NetworkWriterPool.Get();
+            writer.WriteNetworkIdentity(requester);
+            SendCommandInternal("System.Void BELSAVEL.SYSTEMS.POOLROOMS.PoolroomsFloaterCarry::CmdDrop(Mirror.NetworkIdentity,Mirror.NetworkConnectionToClient)", 517398112, writer, 0, false);
+            NetworkWriterPool.Return(writer);
+        }
+
+        protected static void InvokeUserCode_CmdDrop__NetworkIdentity__NetworkConnectionToClient(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
+        {
+            if (!NetworkServer.active)
+            {
+                Debug.LogError("Command CmdDrop called on client.");
+                return;
+            }
+            ((PoolroomsFloaterCarry)obj).UserCode_CmdDrop__NetworkIdentity__NetworkConnectionToClient(reader.ReadNetworkIdentity(), senderConnection);
+        }
+
+        protected void UserCode_CmdDrop__NetworkIdentity__NetworkConnectionToClient(NetworkIdentity requester, NetworkConnectionToClient sender)
         {
             if (!IsCarried)
             {
