@@ -448,6 +448,16 @@ namespace Il2CppInterop.Runtime
                 return Objects.Contains(ptr);
         }
 
+        /// <summary>An object the code keeps from a runtime invoke's block: the block's data moves to memory of its own, which later invokes don't reuse.</summary>
+        internal static IntPtr KeepResult(IntPtr obj)
+        {
+            if (obj == IntPtr.Zero || !IsNoObject(obj))
+                return obj;
+            IntPtr kept = (IntPtr)NativeMemory.Alloc(ResultBlockSize);
+            Buffer.MemoryCopy((void*)obj, (void*)kept, ResultBlockSize, ResultBlockSize);
+            return Track(kept);
+        }
+
         /// <summary>True for the block that a runtime invoke hands back in place of an object.</summary>
         internal static bool IsNoObject(IntPtr obj)
         {
@@ -546,6 +556,7 @@ namespace Il2CppInterop.Runtime
         /// <summary>
         /// Runs no native code, as the game binary is not here: the result is a zeroed block that
         /// reads as no object and, unboxed, as the zero of any value type; no exception is raised.
+        /// A proxy made over the block keeps its own copy (KeepResult), as the block is reused.
         /// </summary>
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {

@@ -13,7 +13,7 @@ namespace Il2CppInterop.Runtime.InteropTypes
         {
             if (pointer == IntPtr.Zero)
                 throw new NullReferenceException();
-            this.pointer = pointer;
+            this.pointer = pointer = IL2CPP.KeepResult(pointer);
             Il2CppObjectPool.Register(pointer, this);
         }
 
