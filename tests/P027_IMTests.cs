@@ -115,7 +115,6 @@ namespace Tests
             var pin = new GameObject("pin").AddComponent<MeshRenderer>();
             pin.material = new Material((Shader)null);
             system.pinsObjects = new[] { pin };
-            system.selectedHardPins = new List<int>();
 
             // Stopping a system nobody entered changes nothing.
             system.StopSystem();
@@ -125,6 +124,7 @@ namespace Tests
             system.animState = 3;
             Engine.RunFrame();
             Engine.RunFrame();
+            // The pin goes into the list the added component was given.
             Assert.Equal(new List<int> { 0 }, system.selectedHardPins);
             Assert.Equal(4, system.animState);
             Assert.Equal(new Color(0f, 0.9f, 0.1f), pin.material.color);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Il2CppInterop.Runtime;
 using Mirror;
 using UnityEngine;
@@ -12,7 +13,7 @@ namespace Tests
     /// <summary>ItemInspectionUI, left out of HEAD's build: rename to .cs once it joins.</summary>
     public class P027_ItemInspectionTests
     {
-        static ItemInspectionUI Viewer()
+        static ItemInspectionUI Viewer(GameObject noteModel = null)
         {
             var go = new GameObject("inspection");
             go.SetActive(false);
@@ -24,15 +25,15 @@ namespace Tests
                 icon.controlAltText = icon.gameObject.AddComponent<Text>();
                 typeof(ItemInspectionUI).GetField(hint).SetValue(ui, icon);
             }
-            ui.documentModels = new[] { new DocumentModelEntry { modelType = NoteDocument.DocumentModelType.BASIC_NOTE, modelPrefab = new GameObject("note model") } };
+            ui.documentModels = new[] { new DocumentModelEntry { modelType = NoteDocument.DocumentModelType.BASIC_NOTE, modelPrefab = noteModel ?? new GameObject("note model") } };
             ui.inspectionCamera = new GameObject("camera").AddComponent<Camera>();
             ui.inspectionAnchor = new GameObject("anchor").transform;
             go.SetActive(true);
             return ui;
         }
 
-        [Fact]
-        public void ANoteIsShownOnItsPooledModelAndClosedInPlace()
+        /// <summary>A host with its local player, whose input has the inspection actions.</summary>
+        static (NetworkManager, PlayerController) Host()
         {
             GameManager.ApplyConfig(new ConfigData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfigData>.NativeClassPtr)));
             var manager = new GameObject("NetworkManager").AddComponent<NetworkManager>();
@@ -45,6 +46,38 @@ namespace Tests
                 map.AddAction(action);
             PlayerController.main = player;
             NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+            return (manager, player);
+        }
+
+        [Fact]
+        public void ThePrewarmedCopyOfANoteKeepsItsMeshAndABoxOfItsSize()
+        {
+            var (manager, player) = Host();
+            var model = new GameObject("note model");
+            var mesh = new Mesh { bounds = new Bounds(Vector3.zero, new Vector3(0.2f, 0.01f, 0.3f)) };
+            model.AddComponent<MeshFilter>().sharedMesh = mesh;
+            model.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+            var ui = Viewer(model);
+            try
+            {
+                ui.Start();
+                MeshFilter copy = Object.FindObjectsOfType<MeshFilter>(true).Single(f => f.transform.root.name == "DocInspection_BASIC_NOTE");
+                Assert.Same(mesh, copy.sharedMesh);
+                Assert.Equal(new Vector3(0.2f, 0.01f, 0.3f), copy.GetComponent<BoxCollider>().size);
+            }
+            finally
+            {
+                PlayerController.main = null;
+                manager.StopHost();
+                foreach (var go in new[] { manager.gameObject, player.gameObject, ui.gameObject, model })
+                    Object.DestroyImmediate(go);
+            }
+        }
+
+        [Fact]
+        public void ANoteIsShownOnItsPooledModelAndClosedInPlace()
+        {
+            var (manager, player) = Host();
             var ui = Viewer();
             try
             {

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (a host not rebuilt here): the player loop. The program's start calls
-// RunFrame() until QuitRequested (set by Application.Quit). A frame: pending scene loads, Start of new
+// RunFrame() until QuitRequested (set by Application.Quit). A frame: the input update, pending scene loads, Start of new
 // scripts, FixedUpdate steps (with WaitForFixedUpdate), Update, Invoke timers, coroutines, LateUpdate,
 // WaitForEndOfFrame, then the Destroy calls that are due. Scripts' messages are found by name, as Unity does.
 using System;
@@ -49,6 +49,7 @@ namespace UnityEngine
         public static void RunFrame()
         {
             Time.Advance();
+            InputDevices.Update();
             SceneManager.ProcessLoads();
             RunStarts();
             while (Time.NextFixedStep())
@@ -139,14 +140,34 @@ namespace UnityEngine
             try
             {
                 ConstructorInfo ctor = type.GetConstructor(Any, null, Type.EmptyTypes, null);
-                if (ctor != null)
-                    return ctor.Invoke(null);
-                return Activator.CreateInstance(type, Any, null, new object[] { IL2CPP.il2cpp_object_new(IL2CPP.ClassPointerFor(type)) }, null);
+                object made = ctor != null ? ctor.Invoke(null)
+                    : Activator.CreateInstance(type, Any, null, new object[] { IL2CPP.il2cpp_object_new(IL2CPP.ClassPointerFor(type)) }, null);
+                Deserialize(made, 0);
+                return made;
             }
             catch (TargetInvocationException e) when (e.InnerException != null)
             {
                 throw e.InnerException;
             }
+        }
+
+        /// <summary>What Unity's serializer gives a new object: each serialized field (public or [SerializeField]) left null,
+        /// of a List or of a [Serializable] class (UnityEvent, the game's data classes), gets an empty one, to its depth limit.</summary>
+        private static void Deserialize(object obj, int depth)
+        {
+            for (Type t = obj.GetType(); depth < 10 && t != null && t.Assembly != typeof(Engine).Assembly && t != typeof(Il2CppSystem.Object); t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                {
+                    Type ft = f.FieldType;
+                    if (f.IsInitOnly || f.IsNotSerialized || !f.IsPublic && !f.IsDefined(typeof(SerializeFieldAttribute)) || f.GetValue(obj) != null)
+                        continue;
+                    if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) || ft.IsClass && ft.IsSerializable && !ft.IsAbstract
+                        && ft.Assembly != typeof(object).Assembly && !typeof(Object).IsAssignableFrom(ft) && ft.GetConstructor(Type.EmptyTypes) != null)
+                    {
+                        f.SetValue(obj, Activator.CreateInstance(ft));
+                        Deserialize(f.GetValue(obj), depth + 1);
+                    }
+                }
         }
 
         /// <summary>A behaviour was added: Awake and OnEnable run now if its object is active.</summary>
@@ -280,7 +301,7 @@ namespace UnityEngine
         // ---- Instantiate ---------------------------------------------------------------------
 
         /// <summary>A copy of an object (a GameObject with its children and components, or a component's
-        /// object, or an asset): script fields and native fields are copied, references into the copied
+        /// object, or an asset): script fields, engine components' fields and native fields are copied, references into the copied
         /// hierarchy point at the copies, then the copies' scripts wake.</summary>
         internal static Object Clone(Object original, Transform parent, Vector3? position, Quaternion? rotation, bool worldPositionStays = false)
         {
@@ -367,7 +388,10 @@ namespace UnityEngine
                 if (size > 0)
                     Buffer.MemoryCopy((byte*)from.Pointer + IL2CPP.ObjectHeaderSize, (byte*)to.Pointer + IL2CPP.ObjectHeaderSize, size, size);
             }
-            for (Type t = from.GetType(); t != null && t.Assembly != typeof(Engine).Assembly && t != typeof(Il2CppSystem.Object); t = t.BaseType)
+            // An engine component's own fields (a MeshFilter's mesh, a collider's size) are copied; the engine's bookkeeping is not.
+            bool engineOnly = from is not Component || from is Transform;
+            for (Type t = from.GetType(); t != null && t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component)
+                && t != typeof(Il2CppSystem.Object) && !(engineOnly && t.Assembly == typeof(Engine).Assembly); t = t.BaseType)
                 foreach (FieldInfo f in t.GetFields(BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
                     f.SetValue(to, Remap(f.GetValue(from), map));
         }

@@ -70,6 +70,9 @@ namespace UnityEngine
 
         public Component AddComponent(Type componentType)
         {
+            foreach (RequireComponentAttribute r in componentType.GetCustomAttributes(typeof(RequireComponentAttribute), true))
+                if (GetComponent(r.m_Type0) == null)
+                    AddComponent(r.m_Type0);
             if (typeof(RectTransform).IsAssignableFrom(componentType))
                 return transform as RectTransform ?? UseRectTransform();
             var c = (Component)Engine.Create(componentType);

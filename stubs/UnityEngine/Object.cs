@@ -9,7 +9,7 @@ namespace UnityEngine
     public class Object : Il2CppSystem.Object
     {
         private static readonly HashSet<IntPtr> Destroyed = new HashSet<IntPtr>();
-        private string m_Name;
+        private string m_Name = "";
 
         public Object(IntPtr pointer) : base(pointer) { }
 
@@ -51,7 +51,7 @@ namespace UnityEngine
 
         public override int GetHashCode() => Pointer.GetHashCode();
 
-        public override string ToString() => (m_Name ?? name) + " (" + GetType().FullName + ")";
+        public override string ToString() => name + " (" + GetType().FullName + ")";
 
         public static T Instantiate<T>(T original) where T : Object => (T)Engine.Clone(original, null, null, null);
 

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.RequireComponentAttribute: an editor attribute; no effect at run time
+// Stands in for UnityEngine.RequireComponentAttribute: AddComponent adds the required component first, where the object lacks it.
 using System;
 
 namespace UnityEngine
@@ -6,6 +6,8 @@ namespace UnityEngine
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class RequireComponentAttribute : Attribute
 	{
-		public RequireComponentAttribute(Type requiredComponent) { }
+		public Type m_Type0;
+
+		public RequireComponentAttribute(Type requiredComponent) { m_Type0 = requiredComponent; }
 	}
 }

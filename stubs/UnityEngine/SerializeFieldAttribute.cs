@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.SerializeFieldAttribute: an editor attribute; no effect at run time
+// Stands in for UnityEngine.SerializeFieldAttribute: marks a private field as serialized, so a new object gets its value as a public one does (Engine.Create)
 using System;
 
 namespace UnityEngine
