@@ -1,8 +1,8 @@
+using Mirror;
 using System.Collections.Generic;
 using System.Reflection;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Events;
 using Xunit;
 using Object = UnityEngine.Object;
 
@@ -81,23 +81,24 @@ namespace Tests
         [Fact]
         public void GramophoneShowsTheRecordAndFiresOnceLoadedAndIgnoresAMissingPlayer()
         {
+            var manager = new GameObject("NetworkManager").AddComponent<NetworkManager>();
+            manager.StartHost();
             var g = new GameObject("gramophone").AddComponent<Gramophone>();
             g.vinylPreview = new GameObject("vinyl").transform;
             int fired = 0;
-            g.onVinylAdded = new UnityEvent();
+            // The event the added component was given is listened to as it is.
             g.onVinylAdded.AddListener(() => fired++);
             Call(g, "CmdAddVynil", new object[] { null });
             Assert.False(g.haveVinylDish);
+            // On the host, Mirror runs the hook as the synced flag changes.
             g.NetworkhaveVinylDish = true;
-            Assert.True(g.haveVinylDish);
-            // The hook, as Mirror runs it on every client when the flag syncs.
-            Call(g, "OnVynilAdd", false, true);
             Assert.True(g.vinylPreview.gameObject.activeSelf);
             Assert.Equal(1, fired);
-            Call(g, "OnVynilAdd", true, false);
+            g.NetworkhaveVinylDish = false;
             Assert.False(g.vinylPreview.gameObject.activeSelf);
             Assert.Equal(1, fired);
-            Object.Destroy(g.gameObject); Object.Destroy(g.vinylPreview.gameObject);
+            manager.StopHost();
+            Object.Destroy(g.gameObject); Object.Destroy(g.vinylPreview.gameObject); Object.Destroy(manager.gameObject);
         }
 
         [Fact]
