@@ -13,6 +13,9 @@ namespace Tests
         static void Call(object target, string method, params object[] args)
             => target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
 
+        // Turning a knob has the panels' manager evaluate its chains (none here).
+        static EnergyStatePanelManager Manager() => new GameObject("manager").AddComponent<EnergyStatePanelManager>();
+
         static EnergyStatePanel Panel(EnergyStatePanel previous)
         {
             var p = new GameObject("panel").AddComponent<EnergyStatePanel>();
@@ -27,9 +30,8 @@ namespace Tests
             var first = Panel(null);
             var second = Panel(first);
             var third = Panel(second);
-            first.ForceEnergy(true);
+            var manager = Manager();
             Call(first, "CmdSetKnobIndex", 1);
-            third.ForceEnergy(true);
             Call(third, "CmdSetKnobIndex", 1);
             Assert.Equal(ID.B2, first.CurrentKnobValue);
             Assert.Equal(EnergyStatePanel.PanelZone.B, first.Zone);
@@ -48,15 +50,18 @@ namespace Tests
             second.SetKnobToIncorrect();
             Assert.Equal(0, second.KnobIndex);
             foreach (var p in new[] { first, second, third }) Object.Destroy(p.gameObject);
+            Object.Destroy(manager.gameObject);
         }
 
         [Fact]
-        public void AKnobMovesOnlyToAnOptionItHasAndOnlyWhileItsPanelHasEnergy()
+        public void AKnobMovesOnlyToAnOptionItHasAndOnlyWhileItsPanelHasNoEnergy()
         {
             var p = Panel(null);
-            Call(p, "CmdSetKnobIndex", 2);                  // no energy: the knob stays
-            Assert.Equal(0, p.KnobIndex);
+            var manager = Manager();
             p.ForceEnergy(true);
+            Call(p, "CmdSetKnobIndex", 2);                  // energy: the knob stays
+            Assert.Equal(0, p.KnobIndex);
+            p.ForceEnergy(false);
             Call(p, "CmdSetKnobIndex", 3);                  // past the last option
             Call(p, "CmdSetKnobIndex", -1);                 // what AngleToIndex gives with no options
             Assert.Equal(0, p.KnobIndex);
@@ -64,6 +69,7 @@ namespace Tests
             Assert.Equal(ID.C3, p.CurrentKnobValue);
             Assert.Equal(EnergyStatePanel.PanelZone.C, p.Zone);
             Object.Destroy(p.gameObject);
+            Object.Destroy(manager.gameObject);
         }
 
         [Fact]

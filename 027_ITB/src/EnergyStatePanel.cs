@@ -250,7 +250,9 @@ public class EnergyStatePanel : InteractableProp
 
     /// <summary>
     /// The value is an option index, not degrees. Out-of-range values are ignored, and the server
-    /// only moves the knob while this panel has energy.
+    /// only moves the knob while this panel has no energy (a powered panel's chain holds). The knob
+    /// turns the link knob to the panel it points at to the power that panel needs, the others to
+    /// none, and the manager evaluates the chains.
     /// </summary>
     [Command(requiresAuthority = false)]
     private void CmdSetKnobIndex(int angle)
@@ -259,7 +261,11 @@ public class EnergyStatePanel : InteractableProp
             return;
 
         if (m_HasEnergy)
-            m_KnobIndex = angle;
+            return;
+        m_KnobIndex = angle;
+        foreach (PanelKnob knob in associatedKnobs)
+            knob.SetPowerID(knob.optionID == CurrentKnobValue ? EnergyStatePanelManager.Singleton.panels.Find(p => p.ID == knob.optionID).m_Power : default, false);
+        EnergyStatePanelManager.Singleton.EvaluateChain();
     }
 
     private void OnKnobIndexChanged(int oldAngle, int newAngle)

@@ -94,11 +94,6 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
 
     public override void OnStartClient()
     {
-        // This runs on clients too, and on a host it runs after OnStartServer has already built
-        // the chains once. The random pairing is redone locally.
-        ActivatePuzzle();
-
-
         if (panels != null)
         {
             // The loop runs backwards so panels appended at the end are not visited in this pass.
@@ -132,6 +127,8 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
     }
     public void ActivatePuzzle()
     {
+        // Every panel's knob offers every panel; a panel that links nowhere is right on itself.
+        foreach (var p in panels) p.SetKnobOptions(panels.ConvertAll(x => x.ID), p.ID);
         switch (puzzleMode)
         {
             case PuzzleMode.Interleaved: ActivateInterleaved(); break;
@@ -204,10 +201,8 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
                     knob.shadowCounterpart.SetPowerID(knobId, true);
 
                 targetPanel.hasBeenSetID = true;      // mark this one as chosen
-                // Consuming the knob from the source panel's list makes the inner loop finish:
-                // each pass removes one knob or breaks, so a panel with N knobs links at most N
-                // times.
-                randomPanel.associatedKnobs.Remove(knob);
+                // The source panel's knob offers every panel; it is right on the one this knob links to.
+                randomPanel.SetKnobOptions(panels.ConvertAll(p => p.ID), knob.optionID);
 
 
                 randomPanel = targetPanel;
@@ -361,7 +356,7 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
                 // 标记这个面板已经被 ID 处理过（变成 star panel）
                 targetPanel.hasBeenSetID = true;
 
-                randomPanel.associatedKnobs.Remove(knob);
+                randomPanel.SetKnobOptions(panels.ConvertAll(p => p.ID), knob.optionID);
 
 
                 randomPanel = targetPanel;
@@ -427,7 +422,7 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
                 // 标记这个面板已经被 ID 处理过（变成 circle panel）
                 targetPanel.hasBeenSetID = true;
 
-               randomPanel.associatedKnobs.Remove(knob);
+                randomPanel.SetKnobOptions(panels.ConvertAll(p => p.ID), knob.optionID);
 
 
                 randomPanel = targetPanel;
