@@ -97,6 +97,46 @@ namespace Tests
             Assert.Equal(0f, stick.localEulerAngles.x, 2);
             Object.Destroy(panel.gameObject); Object.Destroy(player.gameObject);
         }
+
+        [Fact]
+        public void ControlPanelLoadsAnInsertedDisketteToItsMenuAndOnlyItsDoorProgramOpensTheGate()
+        {
+            var boot = HostedLevel.Host();
+            var panel = Panel(out Collider option);
+            panel.gameObject.AddComponent<NetworkIdentity>();
+            var gate = new GameObject("gate").AddComponent<RollupGate>();
+            gate.SpeedMultiplier = 1f;
+            Set(panel, "attachedGate", gate);
+            var player = LocalPlayer("Ann");
+            player.GetComponent<PlayerInventory>().items.Add(new PlayerInventory.ItemClass { itemName = "floppy", count = 1 });
+            NetworkServer.Spawn(panel.gameObject);
+            try
+            {
+                panel.OnUseItem("floppy");
+                HostedLevel.Frames(1);
+                Assert.Equal(ControlPanel.ControlPanelScreen.LOADING, panel.CurrentScreen);
+                Assert.True(Get<RectTransform>(panel, "loadingScreen").gameObject.activeSelf);
+                for (int f = 0; f < 3000 && panel.CurrentScreen == ControlPanel.ControlPanelScreen.LOADING; f++)
+                    Engine.RunFrame();
+                Assert.Equal(ControlPanel.ControlPanelScreen.MAIN_MENU, panel.CurrentScreen);
+                Assert.True(Get<RectTransform[]>(panel, "restoreProgressBars")[0].gameObject.activeSelf);
+
+                // A press on the menu or on another program completes nothing; on the door program it opens the gate.
+                panel.OnUseItem("floppy");
+                panel.Exec_ImageOption();
+                panel.OnUseItem("floppy");
+                Assert.False(Get<bool>(panel, "m_Completed"));
+                panel.Exec_DoorExeOption();
+                panel.OnUseItem("floppy");
+                HostedLevel.Frames(600);
+                Assert.True(Get<bool>(panel, "m_Completed"));
+                Assert.Equal(134f / 24f, gate.ManualAnimationTime, 2);
+            }
+            finally
+            {
+                HostedLevel.Leave(boot, panel, gate, player);
+            }
+        }
     
 
         static ChristmasEvent25 XmasEvent(int minutes)

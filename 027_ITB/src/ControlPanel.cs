@@ -401,7 +401,8 @@ public partial class ControlPanel : InteractableProp
   {
     RpcPressButton();
     m_Audio.PlayOneShot(buttonPressSfx);
-    if (isServer)
+    // The press runs the door program once its tab is open.
+    if (isServer && m_CurrentScreen == ControlPanelScreen.DOOR_EXE)
     {
       CompletePanelPuzzle();
     }
@@ -439,6 +440,8 @@ public partial class ControlPanel : InteractableProp
         item.count--;
         m_DisketteInserted = true;
         RpcAddDiskette();
+        ServerSwitchTab(ControlPanelScreen.LOADING);
+        m_NextProgressAddTime = Time.time + UnityEngine.Random.Range(2f, 5f);
         break;
       }
     }
@@ -499,12 +502,14 @@ public partial class ControlPanel : InteractableProp
 
   public void CompletePanelPuzzle()
   {
+    m_Completed = true;
     RpcCompletePanel();
   }
 
   [ClientRpc]
   void RpcCompletePanel()
   {
-    
+    m_Audio.PlayOneShot(successSfx);
+    OpenAttachedGate();
   }
 }
