@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using TMPro;
 using UnityEngine;
@@ -26,44 +27,61 @@ namespace Tests
         }
 
         [Fact]
-        public void ArtRoomPuzzleGivesEachRoomOnePictureOfItsOwnFramesAndRecordsNineMatches()
+        public void ArtRoomCodesSolveItOnceEveryRoomShowsItsPictureAndOpenTheRewardBox()
         {
-            var puzzle = new GameObject("art").AddComponent<ArtRoomPuzzle>();
+            var boot = HostedLevel.Host();
+            var go = new GameObject("art", typeof(Mirror.NetworkIdentity));
+            go.SetActive(false);
+            var puzzle = go.AddComponent<ArtRoomPuzzle>();
             var frames = new List<ArtFrame>();
             for (int r = 0; r < 9; r++) frames.Add(Frame(r, "pic" + r));
             frames.Add(Frame(0, "other"));   // room 0 holds two frames: only one of them can match
             puzzle.artRoomFrames = frames.ToArray();
-            puzzle.artInfos = new Dictionary<string, ArtRoomPuzzle.ArtFrameInfo>();
-            foreach (var f in frames) puzzle.artInfos[f.frameName] = new ArtRoomPuzzle.ArtFrameInfo { name = f.frameName };
+            puzzle.arts = frames.ConvertAll(f => new ArtRoomPuzzle.ArtFrameInfo { name = f.frameName }).ToArray();
+            var pad = new GameObject("pad").AddComponent<NumericPad3>();
+            pad.onCodeChange = new ITB.Modding.Runtime.ITBDefaultEvent();
+            puzzle.attachedPads = new[] { pad };
+            puzzle.rewardBox = new GameObject("box").AddComponent<OpenableBox>();
             puzzle.rewardItems = new CollectableItem[0];
-            puzzle.OnStartClient();
-            Call(puzzle, "SetupPuzzle");
+            go.SetActive(true);
+            Mirror.NetworkServer.Spawn(go);
+            try
+            {
+                Assert.Equal(9, puzzle.m_PicturesIndexes.Count);
+                Assert.Contains(puzzle.m_PicturesIndexes[0], new[] { "pic0", "other" });
+                Assert.Equal("pic5", puzzle.m_PicturesIndexes[5]);
+                // The order holds 1 .. arts - 1 (10 pictures: 1..9), shuffled.
+                var order = new List<int>(puzzle.m_ArtRoomPictureOrder); order.Sort();
+                Assert.Equal(System.Linq.Enumerable.Range(1, 9), order);
 
-            Assert.Equal(9, puzzle.m_PicturesIndexes.Count);
-            Assert.Contains(puzzle.m_PicturesIndexes[0], new[] { "pic0", "other" });
-            Assert.Equal("pic5", puzzle.m_PicturesIndexes[5]);
-            // The order holds 1 .. artInfos.Count - 1 (10 pictures: 1..9), shuffled.
-            var order = new List<int>(puzzle.m_ArtRoomPictureOrder); order.Sort();
-            Assert.Equal(System.Linq.Enumerable.Range(1, 9), order);
-
-            // A wrong picture in one room leaves eight matches: nothing is recorded.
-            GameManager.onGameSolvedStatus.localStatuses.Remove("Phone12");
-            frames[3].frameName = "wrong";
-            Call(puzzle, "CheckForCodes");
-            Assert.False(GameManager.onGameSolvedStatus.localStatuses.ContainsKey("Phone12"));
-            frames[3].frameName = "pic3";
-            Call(puzzle, "CheckForCodes");
-            Assert.True(GameManager.onGameSolvedStatus.localStatuses["Phone12"]);
-            foreach (var f in frames) Object.Destroy(f.gameObject);
-            Object.Destroy(puzzle.gameObject);
+                // A code entered while room 3's picture hangs elsewhere leaves eight matches: nothing is solved.
+                GameManager.onGameSolvedStatus.localStatuses.Remove("Phone12");
+                frames[3].roomIndex = 4;
+                pad.onCodeChange.Invoke();
+                HostedLevel.Frames(1);
+                Assert.False(puzzle.m_Solved || puzzle.rewardBox.enabled);
+                frames[3].roomIndex = 3;
+                pad.onCodeChange.Invoke();
+                HostedLevel.Frames(1);
+                Assert.True(GameManager.onGameSolvedStatus.localStatuses["Phone12"]);
+                Assert.True(puzzle.m_Solved && puzzle.rewardBox.enabled);
+            }
+            finally
+            {
+                HostedLevel.Leave(boot, new Object[] { pad, puzzle.rewardBox }.Concat(frames).ToArray());
+            }
         }
 
         [Fact]
         public void ArtRoomPuzzleFillsTheRewardBoxOnTheServerAndOpensItWhenSolved()
         {
-            var puzzle = new GameObject("art").AddComponent<ArtRoomPuzzle>();
+            var go = new GameObject("art");
+            go.SetActive(false);
+            var puzzle = go.AddComponent<ArtRoomPuzzle>();
             puzzle.artRoomFrames = new ArtFrame[0];
-            puzzle.artInfos = new Dictionary<string, ArtRoomPuzzle.ArtFrameInfo>();
+            puzzle.arts = new ArtRoomPuzzle.ArtFrameInfo[0];
+            puzzle.attachedPads = new NumericPad3[0];
+            go.SetActive(true);
             var box = new GameObject("box").AddComponent<OpenableBox>();
             var item = new GameObject("key").AddComponent<CollectableItem>();
             puzzle.rewardBox = box;

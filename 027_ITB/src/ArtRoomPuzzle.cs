@@ -20,6 +20,21 @@ public partial class ArtRoomPuzzle : NetworkBehaviour
     private void Awake()
     {
         Instance = this;
+        // The pictures by name, and the frames grouped by roomIndex, so that each room key maps to
+        // every frame placed in that room, before the server assigns pictures to the rooms.
+        artInfos = new Dictionary<string, ArtRoomPuzzle.ArtFrameInfo>();
+        foreach (ArtRoomPuzzle.ArtFrameInfo art in arts)
+        {
+            artInfos[art.name] = art;
+        }
+        foreach (ArtFrame artFrame in artRoomFrames)
+        {
+            if (!m_RoomInfos.ContainsKey(artFrame.roomIndex))
+            {
+                m_RoomInfos.Add(artFrame.roomIndex, new List<ArtFrame>());
+            }
+            m_RoomInfos[artFrame.roomIndex].Add(artFrame);
+        }
     }
 
     /// <summary>
@@ -39,16 +54,6 @@ public partial class ArtRoomPuzzle : NetworkBehaviour
     public override void OnStartClient()
     {
         base.OnStartClient();
-        // Groups the frames by roomIndex, so that each room key maps to every frame placed in that
-        // room.
-        foreach (ArtFrame artFrame in artRoomFrames)
-        {
-            if (!m_RoomInfos.ContainsKey(artFrame.roomIndex))
-            {
-                m_RoomInfos.Add(artFrame.roomIndex, new List<ArtFrame>());
-            }
-            m_RoomInfos[artFrame.roomIndex].Add(artFrame);
-        }
         // Both hooks are registered only after the rooms are grouped.
         m_PicturesIndexes.Callback += M_PicturesIndexes_Callback;
         m_ArtRoomPictureOrder.Callback += M_ArtRoomPictureOrder_Callback;
@@ -136,6 +141,11 @@ public partial class ArtRoomPuzzle : NetworkBehaviour
                 rewardBox.CmdAddItem(rewardItems[i]);
             }
         }
+        // Each pad's code change checks the codes.
+        foreach (NumericPad3 pad in attachedPads)
+        {
+            pad.onCodeChange.AddListener(CheckForCodes);
+        }
         SetupPuzzle();
     }
 
@@ -174,10 +184,11 @@ public partial class ArtRoomPuzzle : NetworkBehaviour
             }
             i++;
         }
-        // Nine matching frames record the solved status locally.
+        // Nine matching frames record the solved status locally and solve the puzzle.
         if (num == 9)
         {
             GameManager.onGameSolvedStatus.AddLocalStatus("Phone12", true);
+            m_Solved = true;
         }
     }
 
@@ -185,6 +196,9 @@ public partial class ArtRoomPuzzle : NetworkBehaviour
     private void M_PicturesIndexes_Callback(SyncIDictionary<int, string>.Operation op, int key, string item) => UpdateArtFrames();
 
     private void M_ArtRoomPictureOrder_Callback(SyncList<int>.Operation op, int index, int oldItem, int newItem) => UpdateArtFrames();
+
+    // The m_PuzzleSize hook: the size sets how many pictures a client's frames wait for.
+    private void OnPuzzleSizeChanged(int oldValue, int newValue) => UpdateArtFrames();
 
     /// <summary>The m_Solved hook: once solved, the reward box is enabled again.</summary>
     public void OnSolve(bool oldValue, bool newValue)
