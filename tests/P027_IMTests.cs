@@ -116,6 +116,8 @@ namespace Tests
             pin.material = new Material((Shader)null);
             system.pinsObjects = new[] { pin };
             system.selectedHardPins = new List<int>();
+            system.trigger = new GameObject("zone").transform;
+            system.onSuccess = new UnityEngine.Events.UnityEvent();
 
             // Stopping a system nobody entered changes nothing.
             system.StopSystem();
@@ -132,9 +134,68 @@ namespace Tests
 
             system.StopSystem();
             Assert.False(system.hasEntered || parent.gameObject.activeSelf || system.fireAction.enabled);
-            foreach (var o in new Object[] { go, cam.gameObject, parent.gameObject, system.lockPick, pin.gameObject })
+            foreach (var o in new Object[] { go, cam.gameObject, parent.gameObject, system.lockPick, pin.gameObject, system.trigger.gameObject })
                 Object.Destroy(o);
             Engine.RunFrame();
+        }
+
+        [Fact]
+        public void LockpickSucceedsOnAPressInTheZoneAndFailsWhenThePointerLeavesItUnpicked()
+        {
+            var boot = HostedLevel.Host();
+            var go = new GameObject("lockpick");
+            go.SetActive(false);
+            var system = go.AddComponent<LockpickTriggerSystem>();
+            var cam = new GameObject("cam").AddComponent<Camera>();
+            cam.tag = "MainCamera";
+            var ui = new GameObject("PlayerUI").AddComponent<PlayerUI>();
+            system.parentObject = new GameObject("minigame").transform;
+            system.lockPick = new GameObject("pick");
+            system.cAnim = go.AddComponent<Animator>();
+            system.fireAction = new InputAction("fire");
+            var pin = new GameObject("pin").AddComponent<MeshRenderer>();
+            pin.material = new Material((Shader)null);
+            system.pinsObjects = new[] { pin };
+            system.selectedHardPins = new List<int>();
+            system.trigger = new GameObject("zone").transform;
+            (system.minSize, system.maxSize, system.minOffset, system.maxOffset) = (0.1f, 0.3f, -1f, 1f);
+            int succeeded = 0, failed = 0;
+            system.onSuccess = new UnityEngine.Events.UnityEvent();
+            system.onSuccess.AddListener(() => succeeded++);
+            system.onFailed = new UnityEngine.Events.UnityEvent<bool>();
+            system.onFailed.AddListener(_ => failed++);
+            go.SetActive(true);
+            var pointer = new GameObject("pointer").AddComponent<SphereCollider>();
+            // The pointer's trigger messages, as physics sends them, and what the fire action's performed event calls
+            // (no device performs it here).
+            void Send(string message, object arg) => typeof(LockpickTriggerSystem).GetMethod(message, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(system, new[] { arg });
+            void Fire() => Send("OnFire", default(InputAction.CallbackContext));
+            try
+            {
+                HostedLevel.Frames(1);
+                // A press before the pointer reaches the zone, then a pass through it unpicked: the pick fails and the zone moves.
+                Fire();
+                Send("OnTriggerEnter", pointer);
+                HostedLevel.Frames(1);
+                Assert.True(system.fireAction.enabled);
+                Send("OnTriggerExit", pointer);
+                Assert.Equal((0, 1), (succeeded, failed));
+                Assert.False(system.fireAction.enabled || system.parentObject.gameObject.activeSelf);
+                Assert.InRange(system.trigger.localScale.x, 0.1f, 0.3f);
+                Assert.InRange(system.trigger.localPosition.x, -1f, 1f);
+
+                // A press in the zone picks the pin; leaving after it is no failure.
+                Send("OnTriggerEnter", pointer);
+                Fire();
+                HostedLevel.Frames(1);
+                Send("OnTriggerExit", pointer);
+                Assert.Equal((1, 1), (succeeded, failed));
+                Assert.Equal(new List<int> { 0 }, system.selectedHardPins);
+            }
+            finally
+            {
+                HostedLevel.Leave(boot, go, cam, ui, system.parentObject, system.lockPick, pin, system.trigger, pointer);
+            }
         }
     }
 }

@@ -65,7 +65,13 @@ public class LockpickTriggerSystem : MonoBehaviour
 
     void Start()
     {
-        
+        fireAction.performed += OnFire;
+    }
+
+    // A press while the pointer is inside the zone picks the pin.
+    void OnFire(InputAction.CallbackContext context)
+    {
+        animState = 3;
     }
 
 
@@ -95,9 +101,13 @@ public class LockpickTriggerSystem : MonoBehaviour
     void OnTriggerExit(Collider gPointer) {
 
         // The flag keeps exit and StopSystem from disabling twice or disabling a system that was
-        // never entered.
+        // never entered. Leaving the zone unpicked fails the pick.
         if(hasEntered)
+        {
+            if(animState == 0)
+                onFailed.Invoke(true);
             DisableSystem();
+        }
     }
 
     public void StopSystem() {
@@ -159,13 +169,17 @@ public class LockpickTriggerSystem : MonoBehaviour
                 // Leaving state 3 straight away makes this block run once, so the pin is added and
                 // the sound plays a single time.
                 animState = 4;
-                
+                onSuccess.Invoke();
+
             }
         }
     }
 
 
+    // The zone gets a new width and place along the pointer's path for the next pass.
     public void RandomizeTrigger()
     {
+        trigger.localScale = new Vector3(Random.Range(minSize, maxSize), trigger.localScale.y, trigger.localScale.z);
+        trigger.localPosition = new Vector3(Random.Range(minOffset, maxOffset), trigger.localPosition.y, trigger.localPosition.z);
     }
 }
