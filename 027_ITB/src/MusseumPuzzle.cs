@@ -25,5 +25,14 @@ public class MusseumPuzzle : Mirror.NetworkBehaviour {
     [SyncVar(hook = "OnEmergency")]
     public bool EmergencyMode;
 
+    // In emergency mode the emergency lights are on, the alarm sounds and the gates close.
+    private void OnEmergency(bool oldValue, bool newValue) {
+        foreach (Transform emergencyLight in emergencyLights)
+            emergencyLight.gameObject.SetActive(newValue);
+        if (newValue) emergencySound.Play(); else emergencySound.Stop();
+        gatesAnimator.SetBool("Open", !newValue);
+        emergencySound.PlayOneShot(gatesSound);
+    }
+
     public MusseumPuzzle() {}
 }
