@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Mirror;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -255,6 +256,55 @@ namespace Tests
             Assert.False(puzzle.TryGetPregeneratedNumber(out morse, out roman));
             Assert.True(puzzle.CodesUsed[0] && !puzzle.CodesUsed[1]);
             Object.DestroyImmediate(puzzle.gameObject);
+        }
+
+        static MorseCodeRadio Radio(string name)
+        {
+            var go = new GameObject(name, typeof(NetworkIdentity), typeof(AudioSource), typeof(MeshRenderer));
+            var radio = go.AddComponent<MorseCodeRadio>();
+            radio.antennas = new List<AntennaProp>();
+            radio.led = go.AddComponent<LedObject>();
+            radio.led.ledMesh = go.GetComponent<MeshRenderer>();
+            radio.led.additionalMeshes = new MeshRenderer[0];
+            radio.soundPlayer = go.GetComponent<AudioSource>();
+            radio.startCodeSfx = new AudioClip(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioClip>.NativeClassPtr));
+            radio.codePlayTime = 1f;
+            radio.beepSpacing = 0.2f;
+            return radio;
+        }
+
+        [Fact]
+        public void CommsRadiosEachPlayADrawnCodeAndARadioPastTheDrawnPairsGetsNone()
+        {
+            var boot = HostedLevel.Host();
+            var go = new GameObject("comms", typeof(NetworkIdentity));
+            go.SetActive(false);
+            var puzzle = go.AddComponent<CommsRadiosPuzzle>();
+            puzzle.commsRadioZone = new GameObject("zone", typeof(SphereCollider)).transform;
+            puzzle.antennaItem = new GameObject("probe", typeof(NetworkIdentity), typeof(CommsRadiosPuzzle_AntennaProbe));
+            puzzle.antennaItem.SetActive(false);
+            puzzle.antennaCountOnePlayer = puzzle.antennaCountTwoPlayer = puzzle.antennaCountThreePlayer = puzzle.antennaCountFourPlayer = 2;
+            var zones = new[] { new GameObject("spawn0"), new GameObject("spawn1") };
+            foreach (var z in zones)
+                z.AddComponent<AntennasPuzzle_SpawnZone>().AntennaModel = new GameObject("model");
+            var radios = new[] { Radio("main"), Radio("second"), Radio("third") };
+            puzzle.mainRadio = radios[0];
+            go.SetActive(true);
+            NetworkServer.Spawn(go);
+            foreach (var radio in radios)
+                NetworkServer.Spawn(radio.gameObject);
+            try
+            {
+                var codes = puzzle.m_RadiosPregeneratedCodes;
+                Assert.Equal(4, codes.Count);
+                Assert.Equal(new[] { codes[0].ToString(), codes[2].ToString(), null }, radios.Select(r => r.CurrentCode));
+                HostedLevel.Frames(90);
+                Assert.True(Get<bool>(radios[0], "m_PlayingCode") && Get<bool>(radios[1], "m_PlayingCode"));
+            }
+            finally
+            {
+                HostedLevel.Leave(boot, new Object[] { puzzle.commsRadioZone, puzzle.antennaItem, zones[0], zones[1] }.Concat(radios).ToArray());
+            }
         }
     }
 }

@@ -7,6 +7,11 @@ public class CommsRadiosPuzzle : NetworkBehaviour
 {
     public static CommsRadiosPuzzle Instance { get; private set; }
 
+    private void Awake()
+    {
+        Instance = this;
+    }
+
     private void Start()
     {
         this.InitializeZones();

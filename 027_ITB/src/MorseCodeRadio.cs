@@ -88,6 +88,11 @@ public class MorseCodeRadio : NetworkBehaviour
 	[Server]
 	public override void OnStartServer()
 	{
+		// The radio plays the morse number of the next pair the comms puzzle drew.
+		if (CommsRadiosPuzzle.Instance.TryGetPregeneratedNumber(out int morse, out _))
+		{
+			CurrentCode = morse.ToString();
+		}
 		// Delay is one codePlayTime plus one beepSpacing after the server starts; Invoke runs only
 		// on the server, so the RPC goes out from there.
 		Invoke("RpcPlayMorseCode", codePlayTime + beepSpacing);
