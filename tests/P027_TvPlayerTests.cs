@@ -55,5 +55,41 @@ namespace Tests
                 PlayerController.main = null;
             }
         }
+
+        [Fact]
+        public void APlayStateTurnedOnReachesTheTvOnTheClientAndATurnedOffOneDoesNot()
+        {
+            var boot = HostedLevel.Host();
+            PlayerController.main = new GameObject("self").AddComponent<PlayerController>();
+            var go = new GameObject("tv", typeof(Mirror.NetworkIdentity));
+            go.SetActive(false);
+            var tv = go.AddComponent<TvPlayer>();
+            tv.screenMesh = new GameObject("screen").transform;
+            tv.videoPlayer = tv.screenMesh.gameObject.AddComponent<VideoPlayer>();
+            tv.screenMesh.gameObject.AddComponent<ScreenVisual>();
+            tv.personsPuzzle = new GameObject("puzzle").AddComponent<LostPersonsPuzzle>();
+            tv.personsPuzzle.personNames = new Il2CppReferenceArray<LostPersonTag>(new LostPersonTag[0]);
+            tv.mainVideo = new VideoClip(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VideoClip>.NativeClassPtr));
+            go.SetActive(true);
+            Mirror.NetworkServer.Spawn(go);
+            try
+            {
+                HostedLevel.Frames(1);
+                // The host unlocks the TV: the play state turned on reaches the client's TV, which plays its intro.
+                tv.UnlockTV();
+                HostedLevel.Frames(2);
+                Assert.True(tv.PlayingVideo);
+                Assert.Same(tv.mainVideo, tv.videoPlayer.clip);
+                Assert.Equal("lostpersons.intro1", DlgManager.Current);
+                tv.videoPlayer.clip = null;
+                tv.SetPlayStatus(false);
+                HostedLevel.Frames(2);
+                Assert.Null(tv.videoPlayer.clip);
+            }
+            finally
+            {
+                HostedLevel.Leave(boot, PlayerController.main, tv.screenMesh, tv.personsPuzzle);
+            }
+        }
     }
 }

@@ -99,6 +99,13 @@ public partial class TvPlayer : NetworkBehaviour {
 		this.m_PlayingVideo = status;
 	}
 
+	// The m_PlayingVideo hook: the play state turning on reaches this client's TV, which plays.
+	private void OnPlayStateChange(bool oldValue, bool newValue) {
+		if (newValue) {
+			this.PlayLostPersonsVideo();
+		}
+	}
+
 	[Command(requiresAuthority = false)]
 	public void CmdTurnOnTV() {
 		ScreenVisual componentInChildren = this.screenMesh.GetComponentInChildren<ScreenVisual>();
