@@ -15,24 +15,14 @@ namespace Tests
     /// <summary>The escape screen's buttons on a level hosted from the menu scene the start boots.</summary>
     public class P027_LevelEscapeUITests
     {
-        static void Frames(int n)
-        {
-            for (int i = 0; i < n; i++)
-                Engine.RunFrame();
-        }
+        static void Frames(int n) => HostedLevel.Frames(n);
 
         static T Ui<T>(string name) where T : Component => new GameObject(name).AddComponent<T>();
 
         /// <summary>Boots, hosts a room on "Level" and shows the escape screen (with the next level, if named) once its reveal is done.</summary>
         static (List<GameObject> boot, LevelEscapeUI ui) HostAndEscape(string next)
         {
-            Start.Program.LoadParts();
-            List<GameObject> boot = Start.Program.BootMenuScene();
-            Frames(2);
-            GameNetworkManager.instance.CreateGameRoom();
-            Frames(1);
-            GameNetworkManager.instance.ServerChangeScene("Level");
-            Frames(2);
+            List<GameObject> boot = HostedLevel.Host();
             var scenario = Ui<ScenarioManager>("Scenario");
             if (next != null)
             {

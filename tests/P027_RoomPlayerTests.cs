@@ -11,22 +11,12 @@ namespace Tests
     /// <summary>The host's player in a level (RoomManager, PlayerController.main, Mirror's local player) and the commands that carry their sender.</summary>
     public class P027_RoomPlayerTests
     {
-        static void Frames(int n)
-        {
-            for (int i = 0; i < n; i++)
-                Engine.RunFrame();
-        }
+        static void Frames(int n) => HostedLevel.Frames(n);
 
         /// <summary>From the start: hosts, loads a level whose room (with the player prefab and spawn points the scene assigns) starts on the server.</summary>
         static (List<GameObject> boot, RoomManager room) HostLevel()
         {
-            Start.Program.LoadParts();
-            List<GameObject> boot = Start.Program.BootMenuScene();
-            Frames(2);
-            GameNetworkManager.instance.CreateGameRoom();
-            Frames(1);
-            GameNetworkManager.instance.ServerChangeScene("Level");
-            Frames(2);
+            List<GameObject> boot = HostedLevel.Host();
             var prefab = new GameObject("Player", typeof(NetworkIdentity), typeof(PlayerInventory));
             prefab.AddComponent<PlayerController>();
             var room = new GameObject("Room", typeof(NetworkIdentity)).AddComponent<RoomManager>();
