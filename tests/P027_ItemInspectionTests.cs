@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Il2CppInterop.Runtime;
 using Mirror;
+using TMPro;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
@@ -99,6 +100,41 @@ namespace Tests
                 manager.StopHost();
                 foreach (var go in new[] { manager.gameObject, player.gameObject, ui.gameObject })
                     Object.DestroyImmediate(go);
+            }
+        }
+
+        [Fact]
+        public void ANoteWithAMeshModelOpensWithItsTitleAndBodyOnTheDocumentAndCloses()
+        {
+            var boot = HostedLevel.Host();
+            var player = new GameObject("player", typeof(NetworkIdentity)).AddComponent<PlayerController>();
+            player.playerInput = player.gameObject.AddComponent<PlayerInput>();
+            player.playerInput.actions = ScriptableObject.CreateInstance<InputActionAsset>();
+            var map = player.playerInput.actions.AddActionMap("Inspection");
+            foreach (string action in new[] { "XZ Panning", "Mouse Rotation", "Click", "Mouse Scroll Wheel", "Close" })
+                map.AddAction(action);
+            PlayerController.main = player;
+            NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+            var model = new GameObject("note model");
+            model.AddComponent<MeshFilter>().sharedMesh = new Mesh { bounds = new Bounds(Vector3.zero, Vector3.one) };
+            model.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+            var ui = Viewer(model);
+            (ui.readTitle, ui.readBody) = (new GameObject("title").AddComponent<TextMeshProUGUI>(), new GameObject("body").AddComponent<TextMeshProUGUI>());
+            var note = new GameObject("note").AddComponent<NoteDocument>();
+            (note.title, note.documentText, note.documentPhoto) = ("Dear Ann", "The key is under the mat.", new Texture2D(4, 4));
+            try
+            {
+                ui.Start();
+                ui.InspectDocument(note);
+                InspectableDocument document = GameObject.Find("DocInspection_BASIC_NOTE").GetComponentInChildren<InspectableDocument>();
+                Assert.Equal("Dear Ann", document.textFront.text);
+                Assert.Equal("The key is under the mat.", document.textBody.text);
+                ui.CloseUI();
+                Assert.False(ItemInspectionUI.IsInspecting);
+            }
+            finally
+            {
+                HostedLevel.Leave(boot, player, ui, model, note, ui.readTitle, ui.readBody);
             }
         }
 

@@ -89,6 +89,7 @@ public partial class ItemInspectionUI : UIMenu
     bool m_DocTranslate;
     bool m_DocTranslateParams;
     string m_DocTitle, m_DocBody;
+    UnityEngine.Texture m_DocTextureFront, m_DocTextureBack;
 
     /// <summary>
     /// Initial buffer only. ShowDocument replaces it with the note's own array, so the note's array
@@ -255,11 +256,13 @@ public partial class ItemInspectionUI : UIMenu
         m_DocTranslateParams = translateParams;
         m_DocTitle = title;
         m_DocBody = body;
+        m_DocTextureFront = textureFront;
+        m_DocTextureBack = textureBack;
         m_DocTextParams = textParams; 
         m_DocCustomUI = customUI;
 
-        // Pooled by model type, so every letter shares one 3D copy. Only the texts change between
-        // notes.
+        // Pooled by model type, so every letter shares one 3D copy. Only the textures and texts
+        // change between notes.
         ItemInspectionUI.InspectableEntry entry = GetOrCreateDocumentInspectable(type.ToString(), GetDocumentModelPrefab(type));
         ShowInspectable(entry);
     }
@@ -303,6 +306,11 @@ public partial class ItemInspectionUI : UIMenu
 
         if (entry.document != null)
         {
+            // The document shows the note through its textures; its texts are the reading view's
+            // title and body.
+            entry.document.SetTextures(m_DocTextureFront, m_DocTextureBack);
+            entry.document.textFront = readTitle;
+            entry.document.textBody = readBody;
 
             // A document with its own reading UI has it hidden. Otherwise it receives the note's
             // custom UI instead.
