@@ -86,5 +86,59 @@ namespace Tests
                 Object.Destroy(c.gameObject);
             Engine.RunFrame();
         }
+
+        /// <summary>From the start: a hosted level whose room spawns, from a prefab kept under an inactive holder, the host's player and a joined client's, which a spectator watches.</summary>
+        static (List<GameObject> boot, PlayerController other, SpectatorManager spectator, Object[] made) HostTwoPlayers()
+        {
+            List<GameObject> boot = HostedLevel.Host();
+            var prefabs = new GameObject("Prefabs");
+            prefabs.SetActive(false);
+            var prefab = new GameObject("Player", typeof(NetworkIdentity), typeof(PlayerSpectator)).AddComponent<PlayerController>();
+            prefab.transform.SetParent(prefabs.transform);
+            (prefab.PlayerAnimator, prefab.centerBodyPoint, prefab.playerCamera) = (new GameObject("Model").AddComponent<Animator>(), new GameObject("Center").transform, new GameObject("Eyes").AddComponent<Camera>());
+            foreach (Transform t in new[] { prefab.PlayerAnimator.transform, prefab.centerBodyPoint, prefab.playerCamera.transform })
+                t.SetParent(prefab.transform);
+            prefab.centerBodyPoint.localPosition = Vector3.up;
+            var room = new GameObject("Room", typeof(NetworkIdentity)).AddComponent<RoomManager>();
+            (room.playerPrefab, room.defaultSpawnpoint) = (prefab.gameObject, new GameObject("Spawn").transform);
+            room.defaultSpawnpoint.position = new Vector3(6, 0, 0);
+            NetworkServer.connections[1] = new NetworkConnectionToClient(1);
+            NetworkServer.Spawn(room.gameObject);
+            var spectator = new GameObject("spectator").AddComponent<SpectatorManager>();
+            (spectator.players, spectator.spectatorCamera) = (new List<PlayerController>(), new GameObject("cam").AddComponent<Camera>());
+            return (boot, NetworkServer.connections[1].identity.GetComponent<PlayerController>(), spectator, new Object[] { prefabs, room, room.defaultSpawnpoint, spectator, spectator.spectatorCamera });
+        }
+
+        [Fact]
+        public void APlayerSpawnedFromThePrefabHasItsOwnBodyAndCameraAndTheSpectatorLooksAtIt()
+        {
+            var (boot, other, spectator, made) = HostTwoPlayers();
+            Assert.Same(other.transform, other.PlayerAnimator.transform.parent);
+            Assert.Same(other.transform, other.centerBodyPoint.parent);
+            Assert.Same(other.transform, other.playerCamera.transform.parent);
+            SpectatorManager.ActiveSpectatorMode();
+            HostedLevel.Frames(1);
+            Assert.Same(other, spectator.ActivePlayer);
+            Assert.Equal(new Vector3(6, 1, -4), spectator.spectatorCamera.transform.position);
+            SpectatorManager.DisableSpectatorMode();
+            HostedLevel.Leave(boot, made);
+        }
+
+        [Fact]
+        public void TheSamePlayerWatchedTwiceCountsOneSpectatorEachTimeAndNoneAfter()
+        {
+            var (boot, other, spectator, made) = HostTwoPlayers();
+            for (int watch = 0; watch < 2; watch++)
+            {
+                SpectatorManager.ActiveSpectatorMode();
+                HostedLevel.Frames(1);
+                Assert.Same(other, spectator.ActivePlayer);
+                Assert.Equal(1, other.PlayerSpectator.SpectatorCount());
+                SpectatorManager.DisableSpectatorMode();
+                HostedLevel.Frames(1);
+                Assert.Equal(0, other.PlayerSpectator.SpectatorCount());
+            }
+            HostedLevel.Leave(boot, made);
+        }
     }
 }

@@ -451,6 +451,7 @@ public class SpectatorManager : MonoBehaviour
 
             if (IsValidTarget(activePlayer))
             {
+                activePlayer.PlayerSpectator.IncreaseFpsSpectatorCount();
                 return true;
             }
         }

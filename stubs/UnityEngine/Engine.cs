@@ -387,6 +387,9 @@ namespace UnityEngine
                 long size = IL2CPP.il2cpp_class_instance_size(cls) - IL2CPP.ObjectHeaderSize;
                 if (size > 0)
                     Buffer.MemoryCopy((byte*)from.Pointer + IL2CPP.ObjectHeaderSize, (byte*)to.Pointer + IL2CPP.ObjectHeaderSize, size, size);
+                for (var slot = (IntPtr*)((byte*)to.Pointer + IL2CPP.ObjectHeaderSize); slot < (IntPtr*)((byte*)to.Pointer + IL2CPP.ObjectHeaderSize + size); slot++)
+                    foreach (var pair in map)
+                        if (*slot == pair.Key.Pointer) { *slot = pair.Value.Pointer; break; }
             }
             // An engine component's own fields (a MeshFilter's mesh, a collider's size) are copied; the engine's bookkeeping is not.
             bool engineOnly = from is not Component || from is Transform;
