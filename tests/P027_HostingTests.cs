@@ -65,10 +65,80 @@ namespace Tests
             Assert.True(joined && NetworkClient.isConnected && !NetworkServer.active);
             Assert.Equal("76561190000000001", manager.networkAddress);
             manager.LeaveSteamLobby();
-            manager.OnLobbyJoinedCallBack.Dispose();   // else a later lobby entered in this process would join again
+            KeyManager.SetShortcuts(null);
             foreach (GameObject go in boot)
                 Object.Destroy(go);
             Frames(1);
+        }
+
+        /// <summary>Boots the menu scene and lists a lobby another user might host (no "HostAddress" yet).</summary>
+        static CSteamID BootAndListLobby(out List<GameObject> boot)
+        {
+            Start.Program.LoadParts();
+            boot = Start.Program.BootMenuScene();
+            Frames(2);
+            ulong listed = 0;
+            var created = Callback<LobbyCreated_t>.Create(c => listed = c.m_ulSteamIDLobby);
+            SteamMatchmaking.CreateLobby(ELobbyType.k_ELobbyTypePublic, 4);
+            Frames(1);
+            created.Dispose();
+            return new CSteamID(listed);
+        }
+
+        static void Leave(List<GameObject> boot)
+        {
+            GameNetworkManager.instance.LeaveSteamLobby();
+            KeyManager.SetShortcuts(null);
+            foreach (GameObject go in boot)
+                Object.Destroy(go);
+            Frames(1);
+        }
+
+        [Fact]
+        public void JoiningALobbyWithNoHostAddressConnectsNowhere()
+        {
+            CSteamID lobby = BootAndListLobby(out List<GameObject> boot);
+            bool joined = false;
+            GameNetworkManager.instance.onJoinSuccess = () => joined = true;
+            GameNetworkManager.instance.JoinToGameRoom(lobby);
+            Frames(2);
+            Assert.Equal(StateSwitcher.OnlineLoadingScreen, StateSwitcher.Current);
+            Assert.False(joined || NetworkClient.active);
+            Leave(boot);
+        }
+
+        [Fact]
+        public void EscapeWhileAJoinIsPendingReturnsToTheMainMenuAndDropsTheJoin()
+        {
+            CSteamID lobby = BootAndListLobby(out List<GameObject> boot);
+            GameNetworkManager.instance.JoinToGameRoom(lobby);
+            InputDevices.Set("<Keyboard>/escape", true);
+            Frames(1);
+            InputDevices.Set("<Keyboard>/escape", false);
+            Assert.Equal(StateSwitcher.mainMenu, StateSwitcher.Current);
+            SteamMatchmaking.JoinLobby(lobby);   // Steam enters the lobby again: the join is no longer listened for
+            Frames(1);
+            Assert.Equal(StateSwitcher.mainMenu, StateSwitcher.Current);
+            Leave(boot);
+        }
+
+        [Fact]
+        public void HostingAfterAJoinAndLeaveStartsNoClientOfTheJoin()
+        {
+            CSteamID lobby = BootAndListLobby(out List<GameObject> boot);
+            SteamMatchmaking.SetLobbyData(lobby, "HostAddress", "76561190000000001");
+            GameNetworkManager manager = GameNetworkManager.instance;
+            manager.JoinToGameRoom(lobby);
+            Frames(1);
+            Assert.True(NetworkClient.isConnected && !NetworkServer.active);
+            manager.LeaveSteamLobby();
+            Frames(1);
+            StateSwitcher.SwitchState(StateSwitcher.mainMenu);   // back on the main menu
+            manager.CreateGameRoom();
+            Frames(1);
+            Assert.True(NetworkServer.active);
+            Assert.Equal(StateSwitcher.mainMenu, StateSwitcher.Current);
+            Leave(boot);
         }
     }
 }

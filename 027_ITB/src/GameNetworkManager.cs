@@ -227,6 +227,7 @@ public partial class GameNetworkManager : NetworkManager
         m_AttempingToJoin = false;
         networkAddress = SteamMatchmaking.GetLobbyData(m_CurrentLobby, "HostAddress");
         StartClient();
+        OnLobbyJoinedCallBack.Dispose();
     }
 
     public void JoinToGameRoom(CSteamID gameRoom)

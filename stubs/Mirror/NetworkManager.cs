@@ -17,7 +17,7 @@ namespace Mirror
 
         public static NetworkManager singleton { get; internal set; }
 
-        /// <summary>The server address a client joins (the transport's; any address reaches the other machine here).</summary>
+        /// <summary>The server address a client joins (the transport's; any address set reaches the other machine here).</summary>
         public string networkAddress = "localhost";
 
         /// <summary>The scene the server is in (set by ServerChangeScene).</summary>
@@ -78,11 +78,13 @@ namespace Mirror
             NetworkServer.SpawnObjects();
         }
 
-        /// <summary>A client connects to the server of this process, or else to the host at networkAddress, another machine.</summary>
+        /// <summary>A client connects to the server of this process, or else to the host at networkAddress, another machine; with no address set, nowhere.</summary>
         public void StartClient()
         {
             if (NetworkClient.active)
                 Debug.LogWarning("Client already started.");
+            else if (string.IsNullOrWhiteSpace(networkAddress))
+                Debug.LogError("Must set the Network Address field in the manager");
             else if (!NetworkServer.active)
                 NetworkClient.Connect();
             else
