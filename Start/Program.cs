@@ -135,7 +135,8 @@ namespace Start
 
         /// <summary>
         /// The objects the menu scene hands UIManager before it wakes: the game-over screen (whose "Map"
-        /// child its Start copies), the world canvas, and the player UI with its map marker (a native field).
+        /// child its Start copies), the world canvas, the player UI with its map marker (a native field), the
+        /// players menu and the event system (a window's closing reads both).
         /// </summary>
         private static unsafe GameObject[] AssignUIManagerPrefabs(UIManager ui)
         {
@@ -144,10 +145,12 @@ namespace Start
             ui.gameOverUI = gameOver.AddComponent<EndGameManager>();
             ui.WorldCanvas = new GameObject("WorldCanvas").AddComponent<Canvas>();
             ui.playerUI = new GameObject("PlayerUI").AddComponent<BasePlayerUI>();
+            ui.playersMenuUI = new GameObject("PlayersMenuUI").AddComponent<PlayersConnectedMenuUI>();
+            ui.eventSystem = new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>().gameObject;
             var marker = new GameObject("FelixMapMarker").AddComponent<RectTransform>();
             IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BasePlayerUI>.NativeClassPtr, "felixMapMarker");
             *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(ui.playerUI) + (int)IL2CPP.il2cpp_field_get_offset(field)) = IL2CPP.Il2CppObjectBaseToPtr(marker);
-            return new[] { gameOver, ui.WorldCanvas.gameObject, ui.playerUI.gameObject, marker.gameObject };
+            return new[] { gameOver, ui.WorldCanvas.gameObject, ui.playerUI.gameObject, marker.gameObject, ui.playersMenuUI.gameObject, ui.eventSystem };
         }
 
         /// <summary>The part's assembly, where it is in the build.</summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using Xunit;
 using Object = UnityEngine.Object;
 
@@ -34,24 +33,23 @@ namespace Tests
         }
 
         [Fact]
-        public void AnOpenedWindowIsClosedByTheEscapeHandler()
+        public void EscapeClosesAnOpenedWindowInTheStartsMenuScene()
         {
             Start.Program.LoadParts();
             List<GameObject> boot = Start.Program.BootMenuScene();
             Engine.RunFrame();
             var ui = UIManager.singleton;
-            var eventSystem = new GameObject("EventSystem").AddComponent<EventSystem>();
-            ui.playersMenuUI = new GameObject("PlayersMenu").AddComponent<PlayersConnectedMenuUI>();
             var window = new GameObject("Window").AddComponent<UIMenu>();
             ui.SetOpennedUI(window);
             Assert.True(UIManager.windowOpenned);
 
-            ui.InputCloseMenu(default);
+            InputDevices.Set("<Keyboard>/escape", true);
+            Engine.RunFrame();
+            InputDevices.Set("<Keyboard>/escape", false);
             Assert.False(UIManager.windowOpenned);
             Assert.False(window.gameObject.activeSelf);
             Assert.Null(ui.m_CurrentActiveUI);
-            foreach (Component c in new Component[] { eventSystem, ui.playersMenuUI, window })
-                Object.Destroy(c.gameObject);
+            Object.Destroy(window.gameObject);
             foreach (GameObject go in boot)
                 Object.Destroy(go);
             Engine.RunFrame();

@@ -77,11 +77,10 @@ namespace Tests
 
         static string TempFolder(string name) => $"{Application.persistentDataPath}/{name.Replace(' ', '_')}_Temp";
 
-        /// <summary>The mod prepared for upload, then created on the workshop through the item it left (the native menu's part).</summary>
+        /// <summary>The mod uploaded: created on the workshop, then its content submitted.</summary>
         PublishedFileId_t Upload(StreamingModData mod)
         {
             manager.UploadWorkshopItem(mod, "", "Levels", "A level");
-            manager.CurrentUploadingItem.UpdateContent("first");
             Frames();
             Directory.Delete(TempFolder(mod.Info.ModName), true);
             return manager.CurrentUploadingItem.FileId;
@@ -106,8 +105,40 @@ namespace Tests
             }
             finally
             {
+                Frames();
+                manager.DeleteItem(manager.CurrentUploadingItem.FileId);
+                Frames();
                 Directory.Delete(temp, true);
             }
+        }
+
+        [Fact]
+        public void AnUploadCreatesTheItemAndReportsItsCreation()
+        {
+            var finished = new List<EResult>();
+            manager.onWorkshopUploadFinish.AddListener(s => finished.Add(s.result));
+            PublishedFileId_t id = Upload(MakeMod("Upload Mod", core: true));
+            Assert.Equal(new[] { EResult.k_EResultOK }, finished);
+            Assert.Equal(new[] { EResult.k_EResultOK }, updates);
+            manager.DeleteItem(id);
+            Frames();
+        }
+
+        [Fact]
+        public void AModWithoutPreviewTakesTheRenderViewImageResizedTo512()
+        {
+            StreamingModData mod = MakeMod("Render Mod", core: true);
+            File.Delete(Path.Combine(root, "Render Mod", "preview.png"));
+            var image = new GameObject("_RenderViewImage").AddComponent<UnityEngine.UI.Image>();
+            image.sprite = Sprite.Create(new Texture2D(64, 32), new Rect(0, 0, 64, 32), Vector2.zero);
+            manager.UploadWorkshopItem(mod, "", "Levels", "A level");
+            Object.Destroy(image.gameObject);
+            Frames();
+            byte[] png = File.ReadAllBytes(TempFolder("Render Mod") + "/preview.png");
+            Directory.Delete(TempFolder("Render Mod"), true);
+            manager.DeleteItem(manager.CurrentUploadingItem.FileId);
+            Frames();
+            Assert.Equal(new byte[] { 0, 0, 2, 0, 0, 0, 2, 0 }, png[16..24]);
         }
 
         [Fact]

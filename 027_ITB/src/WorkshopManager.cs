@@ -336,6 +336,8 @@ public partial class WorkshopManager : MonoBehaviour
                 }
 
             }
+            // The item is ready: Steam creates it, then its content is submitted with no change note.
+            itemToUpload.UpdateContent(null);
         }
         else
         {

@@ -1,8 +1,10 @@
 // Stands in for UnityEngine.Texture2D: an image of width by height RGBA pixels, row 0 at the bottom, kept in
-// memory (nothing is drawn). Render targets hold nothing here, so ReadPixels reads transparent black.
+// memory (nothing is drawn); whiteTexture is the engine's white one. Render targets hold nothing here, so
+// ReadPixels reads transparent black.
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -18,6 +20,11 @@ namespace UnityEngine
 			this.height = height;
 			m_Pixels = new Color32[width * height];
 		}
+
+		static Texture2D s_WhiteTexture;
+
+		/// <summary>A 4x4 texture of opaque white pixels.</summary>
+		public static Texture2D whiteTexture => s_WhiteTexture ??= new Texture2D(4, 4) { m_Pixels = Enumerable.Repeat(new Color32(255, 255, 255, 255), 16).ToArray() };
 
 		public Color32[] GetPixels32() => (Color32[])m_Pixels.Clone();
 

@@ -1,4 +1,5 @@
-// Stands in for UnityEngine.UI.Image: a UI image; it holds its fill amount (nothing is drawn).
+// Stands in for UnityEngine.UI.Image: a UI image of a sprite; it holds its fill amount and shows its sprite's
+// texture, else the white texture (nothing is drawn).
 using System;
 
 namespace UnityEngine.UI
@@ -14,5 +15,7 @@ namespace UnityEngine.UI
 		public float fillAmount { get => m_FillAmount; set => m_FillAmount = Mathf.Clamp01(value); }
 
 		public Sprite sprite { get; set; }
+
+		public override Texture mainTexture => sprite == null ? Texture2D.whiteTexture : sprite.texture;
 	}
 }
