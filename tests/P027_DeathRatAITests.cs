@@ -86,5 +86,28 @@ namespace Tests
             Assert.Equal(DeathRatAI.ZonePhase.RETURNING, rat.m_ZonePhase);
             Object.Destroy(rat.gameObject);
         }
+
+        [Fact]
+        public void BabyRatWithNoRouteThatFirstSeesAPlayerCloseByHeadsForItAndAttacks()
+        {
+            Start.Program.LoadParts();
+            var boot = Start.Program.BootMenuScene();
+            var player = new GameObject("player", typeof(NetworkIdentity)).AddComponent<PlayerController>();
+            player.transform.position = new Vector3(300f, 0f, 0f);
+            var go = new GameObject("baby rat", typeof(RichAI), typeof(Animator));
+            go.SetActive(false);
+            var rat = go.AddComponent<DeathRatBabyAI>();
+            rat.animator = go.GetComponent<Animator>();
+            rat.baseSpeed = 3f;
+            go.transform.position = new Vector3(305f, 0f, 0f);      // within 7 units, and no route
+            go.SetActive(true);
+            HostedLevel.Frames(60 * 8);
+            Assert.Same(player.transform, rat.target);
+            Assert.True(rat.nextAttackAllowed > 0f);
+            Assert.True(Vector3.Distance(rat.transform.position, player.transform.position) < 3.5f);
+            foreach (var o in new Object[] { go, player.gameObject }) Object.Destroy(o);
+            foreach (var o in boot) Object.Destroy(o);
+            Engine.RunFrame();
+        }
     }
 }

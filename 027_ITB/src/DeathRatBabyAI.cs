@@ -82,7 +82,7 @@ public class DeathRatBabyAI : BaseAIEntity
 
 	private void SearchForTarget()
 	{
-		// The nearest player the rat sees becomes its target (none when it sees none).
+		// The nearest player the rat sees becomes its target (none when it sees none), and the rat heads for it.
 		this.target = null;
 		foreach (PlayerController player in PlayerController.s_Players)
 		{
@@ -90,6 +90,10 @@ public class DeathRatBabyAI : BaseAIEntity
 			{
 				this.target = player.transform;
 			}
+		}
+		if (this.target != null)
+		{
+			this.pathfinder.destination = this.target.position;
 		}
 		if (this.route != null)
 		{
