@@ -56,6 +56,23 @@ namespace Tests
             Assert.Empty(Noise(1, 0));
         }
 
+        [Fact]
+        public async Task NoiseSpawnerScansEveryColumnOfItsGrid()
+        {
+            var go = new GameObject("Noise");
+            go.SetActive(false);
+            var noise = go.AddComponent<NoiseSpawner>();
+            for (int i = 0; i < 12; i++) noise.v.possibleSpawners.Add(new GameObject("S" + i));
+            noise.v.imageSize = 4;
+            noise.v.objectOverlap = true;                          // every cell free
+            await noise.spawn();
+            Assert.Equal(12, go.transform.childCount);             // one per cell of the 3 x 4 grid
+            foreach (GameObject s in noise.v.possibleSpawners) Object.DestroyImmediate(s);
+            Object.DestroyImmediate(go);
+            Assert.Equal(7, Noise(2, 60).Length);                  // the noise cells of all three columns of 20
+            Assert.NotEqual(Noise(1, 60), Noise(2, 60));
+        }
+
         /// <summary>What a step generator 8 units before a surface wall places (none without the wall).</summary>
         static async Task<Vector3[]> Steps(int seed, bool wall)
         {

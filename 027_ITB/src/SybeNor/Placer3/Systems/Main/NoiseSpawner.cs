@@ -27,8 +27,8 @@ namespace SybeNor.Placer3.Systems.Main
             var curLoop = 0;
 
             // Cells are laid out imageSize per column. Non-null spawners give the column count,
-            // e.g. 25 spawners at imageSize 10 give Ceil(2.5) = 3 when the division is fractional.
-            var xLen = (int)Mathf.Ceil((curSpawners) / v.imageSize);
+            // e.g. 25 spawners at imageSize 10 give Ceil(2.5) = 3.
+            var xLen = (int)Mathf.Ceil((float)(curSpawners) / v.imageSize);
             var yLen = v.imageSize;
 
             // The grid is one cell larger per axis than the scan range, so indices from
@@ -78,11 +78,11 @@ namespace SybeNor.Placer3.Systems.Main
                         curLoop++;
                         setDistanceArray(value, pix, ref disCheck);
                     }
-                    
-                    if (tPos.y == yLen)
-                    {
-                        tPos.y = 0;
-                    }
+                }
+
+                if (tPos.y == yLen)
+                {
+                    tPos.y = 0;
                 }
 
                 if (tPos.x == xLen)
