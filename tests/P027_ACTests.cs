@@ -322,8 +322,10 @@ namespace Tests
             return radio;
         }
 
-        [Fact]
-        public void CommsRadiosEachPlayADrawnCodeAndARadioPastTheDrawnPairsGetsNone()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void CommsRadiosEachPlayADrawnCodeInEitherSpawnOrderAndARadioPastTheDrawnPairsGetsNone(bool radiosFirst)
         {
             var boot = HostedLevel.Host();
             var go = new GameObject("comms", typeof(NetworkIdentity));
@@ -339,15 +341,14 @@ namespace Tests
             var radios = new[] { Radio("main"), Radio("second"), Radio("third") };
             puzzle.mainRadio = radios[0];
             go.SetActive(true);
-            NetworkServer.Spawn(go);
-            foreach (var radio in radios)
-                NetworkServer.Spawn(radio.gameObject);
+            foreach (var spawn in radiosFirst ? radios.Append<Component>(puzzle) : radios.Prepend<Component>(puzzle))
+                NetworkServer.Spawn(spawn.gameObject);
             try
             {
+                HostedLevel.Frames(90);
                 var codes = puzzle.m_RadiosPregeneratedCodes;
                 Assert.Equal(4, codes.Count);
                 Assert.Equal(new[] { codes[0].ToString(), codes[2].ToString(), null }, radios.Select(r => r.CurrentCode));
-                HostedLevel.Frames(90);
                 Assert.True(Get<bool>(radios[0], "m_PlayingCode") && Get<bool>(radios[1], "m_PlayingCode"));
             }
             finally

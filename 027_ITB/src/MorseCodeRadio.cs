@@ -88,11 +88,6 @@ public class MorseCodeRadio : NetworkBehaviour
 	[Server]
 	public override void OnStartServer()
 	{
-		// The radio plays the morse number of the next pair the comms puzzle drew.
-		if (CommsRadiosPuzzle.Instance.TryGetPregeneratedNumber(out int morse, out _))
-		{
-			CurrentCode = morse.ToString();
-		}
 		// Delay is one codePlayTime plus one beepSpacing after the server starts; Invoke runs only
 		// on the server, so the RPC goes out from there.
 		Invoke("RpcPlayMorseCode", codePlayTime + beepSpacing);
@@ -102,6 +97,11 @@ public class MorseCodeRadio : NetworkBehaviour
 	public void RpcPlayMorseCode()
 	{
 		Log.Out("Received RPC to start playing the code on the network!");
+		// The radio plays the morse number of the next pair the comms puzzle drew.
+		if (CommsRadiosPuzzle.Instance.TryGetPregeneratedNumber(out int morse, out _))
+		{
+			CurrentCode = morse.ToString();
+		}
 		StartCoroutine(PlayCode());
 		IEnumerator PlayCode()
 		{
