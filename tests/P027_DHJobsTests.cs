@@ -31,7 +31,9 @@ namespace Tests
             var second = Panel(first);
             var third = Panel(second);
             var manager = Manager();
+            first.ForceEnergy(true);
             Call(first, "CmdSetKnobIndex", 1);
+            third.ForceEnergy(true);
             Call(third, "CmdSetKnobIndex", 1);
             Assert.Equal(ID.B2, first.CurrentKnobValue);
             Assert.Equal(EnergyStatePanel.PanelZone.B, first.Zone);
@@ -54,14 +56,13 @@ namespace Tests
         }
 
         [Fact]
-        public void AKnobMovesOnlyToAnOptionItHasAndOnlyWhileItsPanelHasNoEnergy()
+        public void AKnobMovesOnlyToAnOptionItHasAndOnlyWhileItsPanelHasEnergy()
         {
             var p = Panel(null);
             var manager = Manager();
-            p.ForceEnergy(true);
-            Call(p, "CmdSetKnobIndex", 2);                  // energy: the knob stays
+            Call(p, "CmdSetKnobIndex", 2);                  // no energy: the knob stays
             Assert.Equal(0, p.KnobIndex);
-            p.ForceEnergy(false);
+            p.ForceEnergy(true);
             Call(p, "CmdSetKnobIndex", 3);                  // past the last option
             Call(p, "CmdSetKnobIndex", -1);                 // what AngleToIndex gives with no options
             Assert.Equal(0, p.KnobIndex);

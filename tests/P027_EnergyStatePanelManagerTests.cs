@@ -4,11 +4,12 @@ using System.Reflection;
 using Mirror;
 using UnityEngine;
 using Xunit;
+using Object = UnityEngine.Object;
 using ID = EnergyStatePanel.PanelID;
 
 namespace Tests
 {
-    /// <summary>EnergyStatePanelManager: knobs link the energy panels into one chain, which powers up when every knob holds.</summary>
+    /// <summary>EnergyStatePanelManager: knobs link the energy panels into one chain; power passes along it in order, and it is restored when every knob is right.</summary>
     public class P027_EnergyStatePanelManagerTests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic;
@@ -38,43 +39,49 @@ namespace Tests
             => typeof(EnergyStatePanel).GetMethod("CmdSetKnobIndex", Any).Invoke(p, new object[] { p.KnobOptions.ToList().IndexOf(to) });
 
         [Fact]
-        public void TurningEachPanelsKnobToItsLinkedPanelRestoresTheChainAndAWrongTurnDoesNot()
+        public void TheFirstPanelHasEnergyAndRightTurnsInChainOrderPassItOnUntilRestored()
         {
-            var boot = HostedLevel.Host();
-            Random.InitState(3);
-            // The knobs link the panels in a ring: whichever panel the chain starts at, it links on through two knobs.
-            var panels = new List<EnergyStatePanel> { Panel(ID.A1, ID.B2), Panel(ID.B2, ID.C3), Panel(ID.C3, ID.A1) };
-            var go = new GameObject("manager", typeof(NetworkIdentity));
-            go.SetActive(false);
-            var manager = go.AddComponent<EnergyStatePanelManager>();
-            manager.panels = panels;
-            go.SetActive(true);
-            panels.ForEach(p => NetworkServer.Spawn(p.gameObject));
-            NetworkServer.Spawn(go);
-            try
+            foreach (int seed in new[] { 1, 2, 3, 7 })
             {
-                var chain = manager.OrderedChain;
-                Assert.Equal(new[] { 3, 3, 3 }, chain.Select(p => p.OptionCount));
-                Assert.Equal(chain[1].ID, chain[0].CorrectKnobValue);
-                Assert.Equal(chain[2].ID, chain[1].CorrectKnobValue);
-
-                Turn(chain[0], chain[2].ID);
-                Assert.Equal(EnergyStatePanelManager.PuzzleStatus.STABLE, manager.Status);
-                Assert.False(chain.Any(p => p.HasEnergy));
-
-                // A failed evaluation may turn knobs back; the players turn each panel right until the chain holds.
-                for (int round = 0; round < 20 && manager.Status != EnergyStatePanelManager.PuzzleStatus.RESTORED; round++)
-                    foreach (var p in chain)
-                        Turn(p, p.CorrectKnobValue);
-                Assert.Equal(EnergyStatePanelManager.PuzzleStatus.RESTORED, manager.Status);
-                Assert.True(chain.All(p => p.HasEnergy && p.IsKnobCorrect));
-                // A powered panel's knob no longer turns.
-                Turn(chain[0], chain[2].ID);
-                Assert.Equal(chain[1].ID, chain[0].CurrentKnobValue);
-            }
-            finally
-            {
-                HostedLevel.Leave(boot, panels.ToArray());
+                var boot = HostedLevel.Host();
+                Random.InitState(seed);
+                // The knobs link the panels in a ring: whichever panel the chain starts at, it links on through two knobs.
+                var panels = new List<EnergyStatePanel> { Panel(ID.A1, ID.B2), Panel(ID.B2, ID.C3), Panel(ID.C3, ID.A1) };
+                var go = new GameObject("manager", typeof(NetworkIdentity));
+                go.SetActive(false);
+                var manager = go.AddComponent<EnergyStatePanelManager>();
+                manager.panels = panels;
+                go.SetActive(true);
+                int restored = 0;
+                manager.onStateRestored.AddListener(() => restored++);
+                panels.ForEach(p => NetworkServer.Spawn(p.gameObject));
+                NetworkServer.Spawn(go);
+                try
+                {
+                    var chain = manager.OrderedChain;
+                    string Energy() => string.Concat(chain.Select(p => p.HasEnergy ? '1' : '0'));
+                    Assert.Equal("100", Energy());
+                    Turn(chain[1], chain[1].CorrectKnobValue);      // no energy: refused
+                    Assert.False(chain[1].IsKnobCorrect);
+                    Turn(chain[0], chain[0].CorrectKnobValue);
+                    Assert.Equal("110", Energy());
+                    Turn(chain[1], chain[1].CorrectKnobValue);
+                    Assert.Equal("111", Energy());
+                    Turn(chain[0], chain[0].ID);                    // a wrong turn cuts the later panels off
+                    Assert.Equal("100", Energy());
+                    Turn(chain[0], chain[0].CorrectKnobValue);
+                    foreach (var wrong in chain[2].KnobOptions.Where(o => o != chain[2].CorrectKnobValue))
+                        Turn(chain[2], wrong);
+                    HostedLevel.Frames(1);
+                    Assert.Equal((EnergyStatePanelManager.PuzzleStatus.STABLE, 0), (manager.Status, restored));
+                    Turn(chain[2], chain[2].CorrectKnobValue);
+                    HostedLevel.Frames(1);
+                    Assert.Equal((EnergyStatePanelManager.PuzzleStatus.RESTORED, 1, "111"), (manager.Status, restored, Energy()));
+                }
+                finally
+                {
+                    HostedLevel.Leave(boot, panels.Append<Object>(go).ToArray());
+                }
             }
         }
     }

@@ -105,16 +105,17 @@ public class EnergyStatePanel : InteractableProp
     public PowerSignage blackSignage;
     public PowerSignage whiteSignage;
     [NonSerialized] public bool hasBeenSetID;
-    [SyncVar] private global::PanelID m_Power;
+    [SyncVar] private global::PanelID? m_Power;
 
     public bool LinkedDoorClosed => linkedDoor != null && !linkedDoor.NetworkdoorOpen;
 
     public void SetPower(global::PanelID power) => m_Power = power;
 
     /// <summary>
-    /// The panel has energy while every knob on it is turned to the power its link needs.
+    /// A panel after another has energy while the one before it has energy and its knob is right; the first panel
+    /// keeps the energy it is given.
     /// </summary>
-    public void EvaluateBySuccessCondition() => ForceEnergy(associatedKnobs.TrueForAll(k => k.AreaEquivalent));
+    public void EvaluateBySuccessCondition() => ForceEnergy(m_PreviousPanel != null ? m_PreviousPanel.HasEnergy && m_PreviousPanel.IsKnobCorrect : m_HasEnergy);
 
     public void ActivateOrDeactivateDoorLockSound(bool on)
     {
@@ -250,9 +251,9 @@ public class EnergyStatePanel : InteractableProp
 
     /// <summary>
     /// The value is an option index, not degrees. Out-of-range values are ignored, and the server
-    /// only moves the knob while this panel has no energy (a powered panel's chain holds). The knob
-    /// turns the link knob to the panel it points at to the power that panel needs, the others to
-    /// none, and the manager evaluates the chains.
+    /// only moves the knob while this panel has energy. The knob turns the link knob to the panel it
+    /// points at to the power that panel needs, the others to none, and the manager passes the energy
+    /// along its chain.
     /// </summary>
     [Command(requiresAuthority = false)]
     private void CmdSetKnobIndex(int angle)
@@ -261,11 +262,10 @@ public class EnergyStatePanel : InteractableProp
             return;
 
         if (m_HasEnergy)
-            return;
-        m_KnobIndex = angle;
+            m_KnobIndex = angle;
         foreach (PanelKnob knob in associatedKnobs)
             knob.SetPowerID(knob.optionID == CurrentKnobValue ? EnergyStatePanelManager.Singleton.panels.Find(p => p.ID == knob.optionID).m_Power : default, false);
-        EnergyStatePanelManager.Singleton.EvaluateChain();
+        EnergyStatePanelManager.Singleton.EvaluateInOrder();
     }
 
     private void OnKnobIndexChanged(int oldAngle, int newAngle)

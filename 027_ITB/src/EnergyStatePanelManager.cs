@@ -134,6 +134,12 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
             case PuzzleMode.Interleaved: ActivateInterleaved(); break;
             case PuzzleMode.IndependentZones: ActivateIndependentZones(); break;
         }
+        // No knob starts right; each panel after the first takes its energy from the one before it.
+        for (int i = 0; i < m_OrderedChain.Count; i++)
+        {
+            m_OrderedChain[i].SetKnobToIncorrect();
+            if (i > 0) m_OrderedChain[i].SetPreviousPanel(m_OrderedChain[i - 1]);
+        }
     }
     #endregion
 
@@ -484,6 +490,16 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
     #endregion
 
     #region Puzzle Loop
+    /// <summary>
+    /// Power passes along the ordered chain in order, so one wrong knob leaves every later panel
+    /// without; the chains are evaluated once every knob is right.
+    /// </summary>
+    public void EvaluateInOrder()
+    {
+        foreach (var p in m_OrderedChain) p.EvaluateBySuccessCondition();
+        if (m_OrderedChain.TrueForAll(p => p.IsKnobCorrect)) EvaluateChain();
+    }
+
     /// <summary>
     /// Any completed chain stays enabled and every incomplete chain is disabled. When no chain is
     /// complete yet, the puzzle is also scrambled.

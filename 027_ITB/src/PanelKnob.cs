@@ -11,16 +11,16 @@ public class PanelKnob : NetworkBehaviour
 
     public PanelKnob shadowCounterpart;
 
-    [SyncVar] private PanelID m_Power;
+    [SyncVar] private PanelID? m_Power;
 
-    [SyncVar] private PanelID m_TargetPower;
+    [SyncVar] private PanelID? m_TargetPower;
 
     public bool AreaEquivalent => m_Power == m_TargetPower;
 
     /// <summary>
     /// target: the value becomes the power this knob needs; otherwise the knob is turned to it.
     /// </summary>
-    public void SetPowerID(PanelID id, bool target)
+    public void SetPowerID(PanelID? id, bool target)
     {
         if (target) m_TargetPower = id;
         else m_Power = id;
@@ -33,6 +33,6 @@ public class PanelKnob : NetworkBehaviour
     {
         int count = System.Enum.GetValues(typeof(PanelID)).Length;
         int step = anyWay && Random.Range(0, 2) == 0 ? -2 : 2;
-        m_Power = (PanelID)((((int)m_Power + step) % count + count) % count);
+        m_Power = (PanelID)((((int)m_Power.GetValueOrDefault() + step) % count + count) % count);
     }
 }
