@@ -11,7 +11,7 @@ using Object = UnityEngine.Object;
 
 namespace Tests
 {
-    /// <summary>ItemInspectionUI, left out of HEAD's build: rename to .cs once it joins.</summary>
+    /// <summary>ItemInspectionUI: inspecting items and reading notes.</summary>
     public class P027_ItemInspectionTests
     {
         static ItemInspectionUI Viewer(GameObject noteModel = null)
