@@ -136,7 +136,8 @@ namespace Start
         /// <summary>
         /// The objects the menu scene hands UIManager before it wakes: the game-over screen (whose "Map"
         /// child its Start copies), the world canvas, the player UI with its map marker (a native field), the
-        /// players menu and the event system (a window's closing reads both).
+        /// players menu and the event system (a window's closing reads both). They lie under UIManager's own
+        /// object, so they live as long as it does, across scene loads.
         /// </summary>
         private static unsafe GameObject[] AssignUIManagerPrefabs(UIManager ui)
         {
@@ -150,7 +151,10 @@ namespace Start
             var marker = new GameObject("FelixMapMarker").AddComponent<RectTransform>();
             IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BasePlayerUI>.NativeClassPtr, "felixMapMarker");
             *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(ui.playerUI) + (int)IL2CPP.il2cpp_field_get_offset(field)) = IL2CPP.Il2CppObjectBaseToPtr(marker);
-            return new[] { gameOver, ui.WorldCanvas.gameObject, ui.playerUI.gameObject, marker.gameObject, ui.playersMenuUI.gameObject, ui.eventSystem };
+            var handed = new[] { gameOver, ui.WorldCanvas.gameObject, ui.playerUI.gameObject, marker.gameObject, ui.playersMenuUI.gameObject, ui.eventSystem };
+            foreach (GameObject obj in handed)
+                obj.transform.SetParent(ui.transform);
+            return handed;
         }
 
         /// <summary>The part's assembly, where it is in the build.</summary>

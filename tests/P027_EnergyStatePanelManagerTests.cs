@@ -41,6 +41,7 @@ namespace Tests
         [Fact]
         public void TheFirstPanelHasEnergyAndRightTurnsInChainOrderPassItOnUntilRestored()
         {
+            foreach (var mode in new[] { EnergyStatePanelManager.PuzzleMode.Interleaved, EnergyStatePanelManager.PuzzleMode.IndependentZones })
             foreach (int seed in new[] { 1, 2, 3, 7 })
             {
                 var boot = HostedLevel.Host();
@@ -51,6 +52,7 @@ namespace Tests
                 go.SetActive(false);
                 var manager = go.AddComponent<EnergyStatePanelManager>();
                 manager.panels = panels;
+                manager.puzzleMode = mode;
                 go.SetActive(true);
                 int restored = 0;
                 manager.onStateRestored.AddListener(() => restored++);

@@ -54,5 +54,29 @@ namespace Tests
                 Object.Destroy(go);
             Engine.RunFrame();
         }
+
+        [Fact]
+        public void EscapeStartAndCloseCurrentWindowCloseAWindowInTheMenuAfterAGame()
+        {
+            List<GameObject> boot = HostedLevel.Host();
+            GameNetworkManager.instance.LeaveSteamLobby();
+            HostedLevel.Frames(2);
+            Assert.Equal("Menu", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+            void Press(string key)
+            {
+                InputDevices.Set(key, true);
+                Engine.RunFrame();
+                InputDevices.Set(key, false);
+            }
+            foreach (System.Action close in new System.Action[] { () => Press("<Keyboard>/escape"), () => Press("<Gamepad>/start"), UIManager.CloseCurrentWindow })
+            {
+                var window = new GameObject("Window").AddComponent<UIMenu>();
+                UIManager.singleton.SetOpennedUI(window);
+                close();
+                Assert.False(UIManager.windowOpenned || window.gameObject.activeSelf);
+                Object.Destroy(window.gameObject);
+            }
+            HostedLevel.Leave(boot);
+        }
     }
 }

@@ -452,8 +452,8 @@ public partial class EnergyStatePanelManager : NetworkBehaviour
         m_Chains.Add(collectionOfStars);
 
         // Circles come before stars, so the first circle panel is the one enabled at start and the
-        // sequence text lists circles first.
-        m_OrderedChain = collectionOfCircles.Concat(collectionOfStars).ToList();
+        // sequence text lists circles first; a panel in both collections is listed once.
+        m_OrderedChain = collectionOfCircles.Concat(collectionOfStars).Distinct().ToList();
 
         // Enable in order
         bool isFirst = true;

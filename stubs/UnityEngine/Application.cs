@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine (a host not rebuilt here): UnityEngine.Application. Data folders lie under
-// the folder named by the UNITY_DATA_PATH environment setting, else under the temp folder; Quit asks the
-// start to stop running frames.
+// the folder named by the UNITY_DATA_PATH environment setting, else under the temp folder, and exist as a
+// player build's do; Quit asks the start to stop running frames.
 using System;
 using System.IO;
 using System.Linq;
@@ -24,7 +24,7 @@ namespace UnityEngine
 
         public static string persistentDataPath => Directory.CreateDirectory(Path.Combine(Root, "persistent")).FullName;
 
-        public static string streamingAssetsPath => Path.Combine(Root, "StreamingAssets");
+        public static string streamingAssetsPath => Directory.CreateDirectory(Path.Combine(Root, "StreamingAssets")).FullName;
 
         /// <summary>Calls OnApplicationQuit on the scripts, then sets Engine.QuitRequested.</summary>
         public static void Quit()
