@@ -38,12 +38,12 @@ namespace Unity.Entities
         public bool IsCreated => ComponentStore != null && ManagedStore != null;
 
         /// <summary>
-        /// Returns false if the chunk list has spare capacity, if any chunk's count exceeds its
+        /// Returns false if the chunk list holds more chunks than its capacity, if any chunk's count exceeds its
         /// capacity, or if the per-chunk counts don't add up to the archetype's entity count.
         /// </summary>
         public static bool SanityCheckArchetype(Archetype* archetype)
         {
-            if(archetype->Chunks.Capacity != archetype->Chunks.Count)
+            if(archetype->Chunks.Count > archetype->Chunks.Capacity)
                 return false;
 
             // TempJob allocation must be disposed on every return path after this point, including
@@ -78,6 +78,7 @@ namespace Unity.Entities
                 var chunkCapacity = archetype->ChunkCapacity;
                 if (cCount > capacity || cCount > chunkCapacity || capacity != chunkCapacity)
                 {
+                    JobHandle.CombineDependencies(entityCountJobHandle, memsetJobHandle).Complete();
                     counts.Dispose();
                     return false;
                 }
