@@ -129,7 +129,7 @@ namespace Unity.Entities
 
                 // Called on the same per-thread chain as the Execute call that follows, in this
                 // order.
-                Add(data, e, type);
+                Add(data, sortKey, e, type);
                 // header is only usable after this call assigns it through the out parameter. The
                 // handle below is built from it.
                 AppendToBufferCommand.Execute(data, e, length, alignment, type, out header);
@@ -165,7 +165,7 @@ namespace Unity.Entities
                 BufferHeader* header = null;
                 EntityCommandBufferData* data = EntityCommandBufferData.GetBufferChainPtrForThread(m_Data, m_ThreadIndex);
 
-                Add(data, e, type);
+                Add(data, sortKey, e, type);
                 // header is assigned here through the out parameter, before the handle below
                 // dereferences it.
                 SetBufferCommand.Execute(data, e, length, alignment, type, out header);
@@ -199,7 +199,7 @@ namespace Unity.Entities
 
                 EntityCommandBufferData* data = EntityCommandBufferData.GetBufferChainPtrForThread(m_Data, m_ThreadIndex);
 
-                Add(data, e, type);
+                Add(data, sortKey, e, type);
                 // Written right after Add on the same chain, so the element bytes directly follow
                 // the entity and type record for this call.
                 Write(data, length, alignment, ref element);
@@ -227,7 +227,7 @@ namespace Unity.Entities
 
                 EntityCommandBufferData* data = EntityCommandBufferData.GetBufferChainPtrForThread(m_Data, m_ThreadIndex);
 
-                Add(data, e, t);
+                Add(data, sortKey, e, t);
                 // component is a by-value parameter, so the value passed here is the one captured
                 // at record time. Changing the caller's variable afterwards has no effect on this
                 // call.
@@ -545,7 +545,7 @@ namespace Unity.Entities
 
                 EntityCommandBufferData* data = EntityCommandBufferData.GetBufferChainPtrForThread(m_Data, m_ThreadIndex);
 
-                Add(data, e, t);
+                Add(data, sortKey, e, t);
                 SetSharedComponentCommand.Execute(data, cs, bs, alignment, t, ref component);
             }
 

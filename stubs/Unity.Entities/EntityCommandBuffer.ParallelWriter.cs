@@ -58,10 +58,6 @@ namespace Unity.Entities
                 data->m_LastCommand->Header.CommandType = (int)kind;
             }
 
-            /// <summary>A command for e and type t under the sort key of the chain's last command.</summary>
-            private static void Add(EntityCommandBufferData* data, Entity e, ComponentTypeHandler t)
-                => Add(data, data->m_LastCommand == null ? 0 : data->m_LastCommand->Header.SortKey, e, t);
-
             private static void Add(EntityCommandBufferData* data, int sortKey, Entity e, ComponentTypeHandler t)
             {
                 var command = Header(data, sortKey, t, 0);
