@@ -127,11 +127,10 @@ namespace Unity.Entities
                                 ? slot->Archetype->NumSharedComponents
                                 : slot->Archetype->NumManagedArrays;
 
-                        // Walks from the current chunk to the end of its list and releases every
-                        // shared value the chunk references.
+                        // Releases every shared value the current chunk references.
                         for (chunk = slot;
                             chunk != null;
-                            chunk = Chunk.GetNextChunkInList(chunk))
+                            chunk = null)
                         {
                             // The null chunk has no archetype and no shared values to release.
                             if (chunk->Archetype == null)
@@ -168,11 +167,13 @@ namespace Unity.Entities
                 ++archetypeIndex)
             {
                 var slot = ChunkListMap.GetChunkList(ref m_ArchetypeChunkListMap, archetypeIndex).ChunkListSentinel;
+                var next = Chunk.GetNextChunkInList(slot);
                 while (true)
                 {
-                    slot = Chunk.GetNextChunkInList(slot);
+                    slot = next;
                     if (slot == null)
                         break;
+                    next = Chunk.GetNextChunkInList(slot);
                     // The null chunk is left in its list and not freed.
                     if (slot->Archetype == null)
                         continue; // skip nullchunk
@@ -235,16 +236,15 @@ namespace Unity.Entities
                     continue;
                 }
 
-                // Pre-increment changes remapIndex itself, so the chunk info lookup below uses the
-                // incremented value. For example, target index 0 with next free 40 gives
-                // remapIndex 1 and newIndex 41.
-                var newIndex = ++remapIndex + m_NextFreeEntityIndex;
+                // The placeholder index follows from the entry's position, so entries never share
+                // an index. For example, entry 1 with next free 40 gives newIndex 41.
+                var newIndex = i + m_NextFreeEntityIndex;
                 remapInfo.Target = new Entity {Index = newIndex, Version = 1};
                 remapInfo.TargetArchetype = EntityArchetype.Null;
 
                 // Placeholders take the zero-sized archetype, so they hold an index without
                 // needing chunk storage for components.
-                SetArchetype(GetChunkInfo_Ptr(remapIndex), ArchetypeManager.GetZeroSizedInChunkArchetype(), out _);
+                SetArchetype(GetChunkInfo_Ptr(newIndex), ArchetypeManager.GetZeroSizedInChunkArchetype(), out _);
             }
 
             // Update highest entity index
