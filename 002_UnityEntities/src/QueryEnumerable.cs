@@ -23,6 +23,32 @@ public sealed class QueryEnumerable<T1> : Il2CppSystem.ValueType
     
     private static readonly nint NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerable_1_T1_0;
     
+    private static readonly nint NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_1_T1_1;
+    
+    private static readonly nint NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_1_T1_2;
+    
+    private static readonly nint NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_1_T1_1;
+    
+    private static readonly nint NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_1_T1_2;
+    
+    private static readonly nint NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_1_T1_1;
+    
+    private static readonly nint NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_1_T1_2;
+    
+    private static readonly nint NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_1_T1_1;
+    
+    private static readonly nint NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_1_T1_2;
+    
+    private static readonly nint NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_1_T1_1;
+    
+    private static readonly nint NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_1_T1_2;
+    
+    private static readonly nint NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_1_T1_1;
+    
+    private static readonly nint NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_1_T1_2;
+    
+    private static readonly nint NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerable_1_T1_1;
+    
     private static readonly nint NativeMethodInfoPtr_WithOptions_Public_QueryEnumerable_1_T1_EntityQueryOptions_0;
     
     private static readonly nint NativeMethodInfoPtr_WithSharedComponentFilterManaged_Public_QueryEnumerable_1_T1_TSharedComponent1_0;
@@ -51,25 +77,25 @@ public sealed class QueryEnumerable<T1> : Il2CppSystem.ValueType
         // this having run.
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr);
         NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667226);
-        NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667227);
-        NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667228);
+        NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667227);
+        NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_1_T1_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667228);
         NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667229);
-        NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667230);
-        NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667231);
+        NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667230);
+        NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_1_T1_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667231);
         NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667232);
-        NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667233);
-        NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667234);
+        NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667233);
+        NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_1_T1_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667234);
         NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667235);
-        NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667236);
-        NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667237);
+        NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667236);
+        NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_1_T1_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667237);
         NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667238);
-        NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667239);
-        NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667240);
+        NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667239);
+        NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_1_T1_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667240);
         NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667241);
-        NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667242);
-        NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667243);
+        NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667242);
+        NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_1_T1_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667243);
         NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667244);
-        NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerable_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667245);
+        NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerable_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667245);
         // Method handles are resolved by metadata token against the closed class pointer, so these
         // tokens are tied to the exact native assembly the runtime loaded.
         NativeMethodInfoPtr_WithOptions_Public_QueryEnumerable_1_T1_EntityQueryOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr, 100667246);
@@ -106,7 +132,7 @@ public sealed class QueryEnumerable<T1> : Il2CppSystem.ValueType
     /// </summary>
     private sealed class MethodInfoStoreGeneric_WithDisabled_Public_QueryEnumerable_1_T1_0<TComponent2>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_1_T1_1, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
     }
     
     /// <summary>
@@ -115,7 +141,7 @@ public sealed class QueryEnumerable<T1> : Il2CppSystem.ValueType
     /// </summary>
     private sealed class MethodInfoStoreGeneric_WithDisabled_Public_QueryEnumerable_1_T1_0<TComponent2, TComponent3>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_1_T1_2, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
     }
     
     private sealed class MethodInfoStoreGeneric_WithAbsent_Public_QueryEnumerable_1_T1_0
@@ -125,12 +151,12 @@ public sealed class QueryEnumerable<T1> : Il2CppSystem.ValueType
     
     private sealed class MethodInfoStoreGeneric_WithAbsent_Public_QueryEnumerable_1_T1_0<TComponent2>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_1_T1_1, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
     }
     
     private sealed class MethodInfoStoreGeneric_WithAbsent_Public_QueryEnumerable_1_T1_0<TComponent2, TComponent3>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_1_T1_2, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
     }
     
     private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerable_1_T1_0
@@ -140,12 +166,12 @@ public sealed class QueryEnumerable<T1> : Il2CppSystem.ValueType
     
     private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerable_1_T1_0<TComponent2>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_1_T1_1, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
     }
     
     private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerable_1_T1_0<TComponent2, TComponent3>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_1_T1_2, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
     }
     
     private sealed class MethodInfoStoreGeneric_WithAny_Public_QueryEnumerable_1_T1_0
@@ -155,12 +181,12 @@ public sealed class QueryEnumerable<T1> : Il2CppSystem.ValueType
     
     private sealed class MethodInfoStoreGeneric_WithAny_Public_QueryEnumerable_1_T1_0<TComponent2>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_1_T1_1, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
     }
     
     private sealed class MethodInfoStoreGeneric_WithAny_Public_QueryEnumerable_1_T1_0<TComponent2, TComponent3>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_1_T1_2, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
     }
     
     private sealed class MethodInfoStoreGeneric_WithNone_Public_QueryEnumerable_1_T1_0
@@ -170,12 +196,12 @@ public sealed class QueryEnumerable<T1> : Il2CppSystem.ValueType
     
     private sealed class MethodInfoStoreGeneric_WithNone_Public_QueryEnumerable_1_T1_0<TComponent2>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_1_T1_1, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
     }
     
     private sealed class MethodInfoStoreGeneric_WithNone_Public_QueryEnumerable_1_T1_0<TComponent2, TComponent3>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_1_T1_2, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
     }
     
     private sealed class MethodInfoStoreGeneric_WithPresent_Public_QueryEnumerable_1_T1_0
@@ -185,12 +211,12 @@ public sealed class QueryEnumerable<T1> : Il2CppSystem.ValueType
     
     private sealed class MethodInfoStoreGeneric_WithPresent_Public_QueryEnumerable_1_T1_0<TComponent2>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_1_T1_1, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
     }
     
     private sealed class MethodInfoStoreGeneric_WithPresent_Public_QueryEnumerable_1_T1_0<TComponent2, TComponent3>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_1_T1_2, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
     }
     
     private sealed class MethodInfoStoreGeneric_WithChangeFilter_Public_QueryEnumerable_1_T1_0
@@ -204,7 +230,7 @@ public sealed class QueryEnumerable<T1> : Il2CppSystem.ValueType
     /// </summary>
     private sealed class MethodInfoStoreGeneric_WithChangeFilter_Public_QueryEnumerable_1_T1_0<TChangeFilter2>
     {
-        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerable_1_T1_0, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TChangeFilter2>.NativeClassPtr)) }))));
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerable_1_T1_1, Il2CppClassPointerStore<QueryEnumerable<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TChangeFilter2>.NativeClassPtr)) }))));
     }
     
     private sealed class MethodInfoStoreGeneric_WithSharedComponentFilterManaged_Public_QueryEnumerable_1_T1_TSharedComponent1_0
