@@ -18,9 +18,16 @@ namespace Unity.Entities
         private static readonly IntPtr NativeMethodInfoPtr_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_1_T1_TSharedComponent1_0;
         private static readonly IntPtr NativeMethodInfoPtr_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_1_T1_TSharedComponent1_TSharedComponent2_0;
         private static readonly IntPtr NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_1_T1_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_1_T1_1;
         private static readonly IntPtr NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_1_T1_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_1_T1_1;
+        private static readonly IntPtr NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_1_T1_2;
         private static readonly IntPtr NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_1_T1_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_1_T1_1;
+        private static readonly IntPtr NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_1_T1_2;
         private static readonly IntPtr NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_1_T1_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_1_T1_1;
+        private static readonly IntPtr NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_1_T1_2;
         private static readonly IntPtr NativeMethodInfoPtr_WithOptions_Public_QueryEnumerableWithEntity_1_T1_EntityQueryOptions_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_ValueTuple_2_T1_Entity_0;
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
@@ -50,16 +57,16 @@ namespace Unity.Entities
             NativeMethodInfoPtr_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_1_T1_TSharedComponent1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667256);
             NativeMethodInfoPtr_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_1_T1_TSharedComponent1_TSharedComponent2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667257);
             NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667258);
-            NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667259);
+            NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667259);
             NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667260);
-            NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667261);
-            NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667262);
+            NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667261);
+            NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_1_T1_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667262);
             NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667263);
-            NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667264);
-            NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667265);
+            NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667264);
+            NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_1_T1_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667265);
             NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667266);
-            NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667267);
-            NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667268);
+            NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667267);
+            NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_1_T1_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667268);
             NativeMethodInfoPtr_WithOptions_Public_QueryEnumerableWithEntity_1_T1_EntityQueryOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr, 100667269);
             // The typed enumerator and the non-generic interface enumerator are separate native
             // methods with their own pointers, so each managed wrapper calls its own counterpart.
@@ -121,7 +128,7 @@ namespace Unity.Entities
             
             static MethodInfoStoreGeneric_WithChangeFilter_Public_QueryEnumerableWithEntity_1_T1_0()
             {
-                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TChangeFilter2>.NativeClassPtr)) }))));
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_1_T1_1, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TChangeFilter2>.NativeClassPtr)) }))));
             }
         }
         
@@ -185,7 +192,7 @@ namespace Unity.Entities
             
             static MethodInfoStoreGeneric_WithAll_Public_QueryEnumerableWithEntity_1_T1_0()
             {
-                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_1_T1_1, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
             }
         }
         
@@ -199,7 +206,7 @@ namespace Unity.Entities
             
             static MethodInfoStoreGeneric_WithAll_Public_QueryEnumerableWithEntity_1_T1_0()
             {
-                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_1_T1_2, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
             }
         }
         
@@ -257,7 +264,7 @@ namespace Unity.Entities
             
             static MethodInfoStoreGeneric_WithAny_Public_QueryEnumerableWithEntity_1_T1_0()
             {
-                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_1_T1_1, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
             }
         }
         
@@ -267,7 +274,7 @@ namespace Unity.Entities
             
             static MethodInfoStoreGeneric_WithAny_Public_QueryEnumerableWithEntity_1_T1_0()
             {
-                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_1_T1_2, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
             }
         }
         
@@ -323,7 +330,7 @@ namespace Unity.Entities
             
             static MethodInfoStoreGeneric_WithNone_Public_QueryEnumerableWithEntity_1_T1_0()
             {
-                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_1_T1_1, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)) }))));
             }
         }
         
@@ -333,7 +340,7 @@ namespace Unity.Entities
             
             static MethodInfoStoreGeneric_WithNone_Public_QueryEnumerableWithEntity_1_T1_0()
             {
-                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_1_T1_2, Il2CppClassPointerStore<QueryEnumerableWithEntity<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
             }
         }
         
