@@ -24,6 +24,7 @@ namespace Unity.Entities
         private static readonly System.IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_Hash128_Hash128_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_Hash128_Hash128_1;
 
         static Hash128()
         {
@@ -56,7 +57,7 @@ namespace Unity.Entities
             NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPointer, 100668723);
             NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPointer, 100668724);
             NativeMethodInfoPtr_op_Implicit_Public_Static_Hash128_Hash128_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPointer, 100668725);
-            NativeMethodInfoPtr_op_Implicit_Public_Static_Hash128_Hash128_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPointer, 100668726);
+            NativeMethodInfoPtr_op_Implicit_Public_Static_Hash128_Hash128_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPointer, 100668726);
         }
 
         public static unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<char> k_HexToLiteral
