@@ -77,10 +77,9 @@ namespace Unity.Rendering
         public static float GetWorldSpaceSize(LODGroup lodGroup)
         {
             float worldSpaceSize = lodGroup.size;
-            // Only the parent's scale is applied, not the group's own transform; with no parent
-            // the local size is used unchanged.
-            if (lodGroup.transform.parent != null)
-                worldSpaceSize *= GetWorldSpaceScale(lodGroup.transform.parent);
+            // The group's own lossy scale, which includes every parent, is applied to the local size.
+            if (lodGroup.transform != null)
+                worldSpaceSize *= GetWorldSpaceScale(lodGroup.transform);
 
             return worldSpaceSize;
         }
@@ -88,9 +87,9 @@ namespace Unity.Rendering
         // (experimental)
         internal static float GetWorldSpaceScale(Transform t)
         {
-            // Takes the largest axis of the lossy scale, so scale (1, 3, 2) multiplies size by 3;
+            // Takes the largest axis magnitude of the lossy scale, so scale (1, 3, 2) multiplies size by 3;
             // a null transform gives 1.
-            return t != null ? (float)Math.Max(Math.Max(t.lossyScale.x, t.lossyScale.y), t.lossyScale.z) : 1.0f;
+            return t != null ? (float)Math.Max(Math.Max(Math.Abs(t.lossyScale.x), Math.Abs(t.lossyScale.y)), Math.Abs(t.lossyScale.z)) : 1.0f;
         }
 
         public static int CalculateCurrentLODIndex(float4 lod0, float size, float3 worldReferencePoint, ref LODParams lodParams)
@@ -131,7 +130,9 @@ namespace Unity.Rendering
         // If there are multiple cameras then we need to do this transform for every camera: worldSpaceCameraPos
         private static float CalculateDistanceSqr(float3 worldReferencePoint, ref LODParams lodParams)
         {
-                return math.distancesq(worldReferencePoint, lodParams.cameraPos);
+            if (lodParams.isOrtho)
+                return lodParams.distanceScale * lodParams.distanceScale;
+            return math.distancesq(worldReferencePoint, lodParams.cameraPos) * (lodParams.distanceScale * lodParams.distanceScale);
         }
     }
 }
