@@ -141,6 +141,8 @@ namespace Unity.Rendering
 
                         bool registerMeshesPassed = true;
 
+                        bool handled = false;
+
                         if (!noRegisteredMaterials)
                         {
                             BRGTransformUpdater.GetOrCreateSingletonRW(EntityManager, out var brgTransformData);
@@ -180,6 +182,7 @@ namespace Unity.Rendering
                                 if (registerMaterialsAndMeshesResult == RegisterMeshesResult.AllMeshesRegistered)
                                 {
                                     // Bookkeeping will also fail if all the meshes failed to register with BRG backend.
+                                    handled = true;
                                     if (!m_BRGRenderMeshArrays.TryAdd(renderMeshArray.GetHashCode(), brgRenderMeshArray))
                                     {
                                         // This should never happen, but fail-safe behavior is to
@@ -208,6 +211,9 @@ namespace Unity.Rendering
                         }
 
                         registeredMeshesAndMaterials.Add(brgRenderMeshArray.ComputeHash(), true);
+
+                        if (!handled)
+                            UnregisterMaterialsMeshes(brgRenderMeshArray);
                     }
                     else if (alreadyRegistered)
                     {
