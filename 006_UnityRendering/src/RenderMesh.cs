@@ -173,6 +173,7 @@ namespace Unity.Rendering
                 ShadowCastingMode = renderer.shadowCastingMode,
                 ReceiveShadows = renderer.receiveShadows,
                 MotionMode = renderer.motionVectorGenerationMode,
+                Layer = renderer.gameObject.layer,
                 RenderingLayerMask = renderer.renderingLayerMask,
                 StaticShadowCaster = renderer.gameObject.isStatic
             };
@@ -194,6 +195,7 @@ namespace Unity.Rendering
                 ShadowCastingMode = shadowCastingMode,
                 ReceiveShadows = receiveShadows,
                 MotionMode = motionVectorGenerationMode,
+                Layer = layerMask,
                 RenderingLayerMask = renderingLayerMask,
                 StaticShadowCaster = staticShadowCaster
             };
