@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -86,9 +87,12 @@ namespace Unity.Serialization.Json
         /// <exception cref="InvalidOperationException">Thrown if this token is not an object.</exception>
         public SerializedValueView GetValue(in string name)
         {
-            // The found flag is discarded, so a missing member is not reported here. Callers who
+            // A missing member throws KeyNotFoundException. Callers who
             // need to tell a miss apart from a hit use TryGetValue.
-            TryGetValue(name, out var value);
+            if (!TryGetValue(name, out var value))
+            {
+                throw new KeyNotFoundException($"Member '{name}' was not found.");
+            }
             return value;
         }
 
@@ -114,9 +118,12 @@ namespace Unity.Serialization.Json
         /// <returns>The <see cref="SerializedValueView"/> for the specified member.</returns>
         public SerializedValueView GetValue<T>(in T name) where T : unmanaged, IEquatable<T>
         {
-            // The found flag is dropped here as well. TryGetValue<T> is the only way to detect a
-            // missing member.
-            TryGetValue(name, out var value);
+            // A missing member throws KeyNotFoundException here as well. TryGetValue<T> detects a
+            // missing member without throwing.
+            if (!TryGetValue(name, out var value))
+            {
+                throw new KeyNotFoundException($"Member '{name}' was not found.");
+            }
             return value;
         }
 
