@@ -118,6 +118,9 @@ namespace AlrimexEngineering.SteamworksIntegration
         public void Store()
         {
 #if STEAMWORKS_NET && !DISABLESTEAMWORKS
+            if (Controller.Client == null)
+                return;
+
             Controller.Client.StoreStats();
 #endif
         }
