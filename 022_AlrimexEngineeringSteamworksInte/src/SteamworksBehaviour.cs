@@ -186,7 +186,7 @@ namespace AlrimexEngineering.SteamworksIntegration
                 // changes.
                 if(r.lobbyId == param.m_ulSteamIDLobby)
                 {
-                    r.PlayerCount = (int)param.m_rgfChatPermissions;
+                    r.PlayerCount = SteamMatchmaking.GetNumLobbyMembers(new CSteamID(param.m_ulSteamIDLobby));
                     break;
                 }
             }
