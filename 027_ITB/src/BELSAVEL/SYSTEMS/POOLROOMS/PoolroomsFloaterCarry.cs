@@ -193,9 +193,19 @@ namespace BELSAVEL.SYSTEMS.POOLROOMS
             }
 
             var basePosition = player.position + (forward * dropDistance);
-            // The sphere starts 4 units above the drop point and travels 8 down, so it searches
-            // from 4 above to 4 below that point.
-            var hits = Physics.SphereCastAll(basePosition + (Vector3.up * 4f), floaterRadius, Vector3.down, 8f, ~0, QueryTriggerInteraction.Ignore);
+            // The sphere starts up to 4 units above the drop point, below any ceiling, and
+            // searches down to 4 below that point.
+            var castHeight = 4f;
+            foreach (var upHit in Physics.SphereCastAll(basePosition, floaterRadius, Vector3.up, 4f, ~0, QueryTriggerInteraction.Ignore))
+            {
+                if (upHit.distance > 0f && upHit.collider != null && !upHit.collider.transform.IsChildOf(player))
+                {
+                    castHeight = Mathf.Min(castHeight, upHit.distance);
+                }
+            }
+
+            var castStart = basePosition + (Vector3.up * castHeight);
+            var hits = Physics.SphereCastAll(castStart, floaterRadius, Vector3.down, castHeight + 4f, ~0, QueryTriggerInteraction.Ignore);
             // SphereCastAll returns hits in no set order, so they are sorted nearest first to take
             // the highest surface below the start.
             Array.Sort(hits, new Comparison<RaycastHit>((a, b) => a.distance.CompareTo(b.distance)));
@@ -204,7 +214,7 @@ namespace BELSAVEL.SYSTEMS.POOLROOMS
             {
                 // The carrier's own colliders are skipped so the floater is never placed on the
                 // player who drops it.
-                if (hit.collider != null && hit.collider.transform.IsChildOf(player))
+                if (hit.distance <= 0f || (hit.collider != null && hit.collider.transform.IsChildOf(player)))
                 {
                     continue;
                 }
@@ -214,7 +224,7 @@ namespace BELSAVEL.SYSTEMS.POOLROOMS
                 return hit.point + (hit.normal * (floaterRadius + 0.08f));
             }
 
-            if (Physics.Raycast(basePosition + (Vector3.up * 4f), Vector3.down, out var groundHit, 8f, ~0, QueryTriggerInteraction.Ignore))
+            if (Physics.Raycast(castStart, Vector3.down, out var groundHit, castHeight + 4f, ~0, QueryTriggerInteraction.Ignore))
             {
                 return groundHit.point + (groundHit.normal * (floaterRadius + 0.08f));
             }
