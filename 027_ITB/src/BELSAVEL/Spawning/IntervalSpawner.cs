@@ -35,7 +35,7 @@ namespace BELSAVEL.Spawning
         {
             // Strict comparison, and the next time is set only after a spawn, so each interval
             // yields at most one spawn attempt.
-            if (Time.time > m_NextSpawnTime && m_SpawnEnabled)
+            if (NetworkServer.active && Time.time > m_NextSpawnTime && m_SpawnEnabled)
             {
                 Spawn();
 
