@@ -385,7 +385,7 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 		for (int i = 0; i < array.Length; i++)
 		{
 			NPCCharacter component = array[i].GetComponent<NPCCharacter>();
-			if (!(component == null) && component.name == "ChristmasGnome1")
+			if (!(component == null) && (component.name == "ChristmasGnome1" || component.name == "ChristmasGnome1(Clone)"))
 			{
 				NetworkServer.Destroy(array[i]);
 			}
