@@ -175,8 +175,8 @@ public class CreateGameUI : MonoBehaviour {
 		{
 			modSettingsBtn.interactable = CharacterManager.Local_01.IsNoob;
 		});
-		// GetComponents only looks at Buttons on the footer object itself, not its children.
-		foreach (Button component in footer.GetComponents<Button>()) {
+		// GetComponentsInChildren looks at Buttons on the footer object and its children.
+		foreach (Button component in footer.GetComponentsInChildren<Button>()) {
 			// Buttons whose names contain "quit" or "back" keep their own listeners and are left
 			// out of the rebinding.
 			if (component.name.ToLower().Contains("quit") || component.name.ToLower().Contains("back")) {
