@@ -45,7 +45,6 @@ public class CylinderDoorLock(IntPtr ptr) : NetworkSimpleInteractable(ptr)
         CmdSetLock(false);
     }
 
-    [Server]
     private void OnLockStateChange(bool oldLockState, bool newLockState)
     {
         if (newLockState == oldLockState) return;
