@@ -145,26 +145,20 @@ public partial class DeathRatAI : BaseAIEntity
 		}
 		// Colour equal to the default: restore every property from the default material, not just
 		// the tint.
-		if (val.Equals(DefaultMat.color))
+		if (val.Equals((Color32)DefaultMat.color))
 		{
 			m_Mat.CopyPropertiesFromMaterial(DefaultMat);
 		}
 		else
 		{
-			if (m_Mat.color.r != DefaultMat.color.r)
-			{
-				m_Mat.color = c_red;
-			}
+			m_Mat.color = val;
 			string text = "_EmitIntensity";
 			if (m_Mat.HasFloat(text))
 			{
 				// Emission scales with anger: 0.5 gives 15.5, 1 gives 30.
 				m_Mat.SetFloat(text, Mathf.Lerp(1f, 30f, attackProgress));
 			}
-			if (m_Mat.color.r != DefaultMat.color.r)
-			{
-				m_Mat.color = c_red;
-			}
+			m_Mat.color = val;
 			string text2 = "_Gloss";
 			if (m_Mat.HasFloat(text2))
 			{
