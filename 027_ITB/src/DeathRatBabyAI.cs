@@ -311,7 +311,6 @@ public class DeathRatBabyAI : BaseAIEntity
 	protected void UserCode_RpcAttack()
 	{
 		this.animator.SetTrigger("Attack");
-		this.PerformAttack();
 	}
 
 	protected static void InvokeUserCode_RpcAttack(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
