@@ -54,7 +54,7 @@ public partial class EyeballsObserverAI : BaseAIEntity
 			Vector3 b = this.hand.position - this.shoulder.position;
 			this.m_NaturalArmLength = (this.shoulder.TransformPoint(new Vector3(d, 0f, -num)) - this.shoulder.position).magnitude;
 			Vector3 to = this.shoulder.TransformPoint(new Vector3(d, -num, num)) - this.shoulder.position;
-			this.m_NaturalArmLength = Mathf.Max(this.m_NaturalArmLength, Vector3.Angle(b, to));
+			this.m_NaturalArmLength = Mathf.Max(this.m_NaturalArmLength, to.magnitude);
 			this.m_Cached = true;
 			this.m_CurrentStretch = 0f;
 			this.m_VisibleAmount = 0f;
