@@ -556,6 +556,9 @@ namespace FIMSpace.Generating
             {
                 int id = AllCells.IndexOf(get);
                 AllCells.Remove(get);
+                Cells.Remove(pos);
+                newCell.SetPos(pos.x, pos.y, pos.z);
+                Cells.ArrangeCell(newCell);
                 AllCells.Insert(id, newCell);
             }
             else
@@ -679,9 +682,13 @@ namespace FIMSpace.Generating
         {
             var get = GetCell(newPos);
             if (get != null && get != cell) return;
+            bool wasApproved = cell.Approved;
+            bool wasInApprovedList = AllApprovedCells.Contains(cell);
             RemoveCell(cell.Points[0].Position);
             cell.SetPos(newPos);
             AddCell(cell);
+            cell.Approved = wasApproved;
+            if (wasInApprovedList && !AllApprovedCells.Contains(cell)) AllApprovedCells.Add(cell);
         }
 
         /// <summary>
@@ -786,7 +793,7 @@ namespace FIMSpace.Generating
 
             var planed = cell.Points[0].Position;
 
-            var results = new T1[length];
+            var results = new T1[4];
 
             for (int dir = 0; dir < 4; dir++)
             {
@@ -867,6 +874,7 @@ namespace FIMSpace.Generating
                 }
             }
 
+            if (!useNulls) return results.Where(r => r != null).ToArray();
             return results;
         }
 
@@ -973,7 +981,7 @@ namespace FIMSpace.Generating
                 var get = GetCell(cells[i].Points[0].Position, true);
                 if (get == null) continue;
 
-                if (get.IsEmpty) count += 1;
+                if (!get.IsEmpty) count += 1;
             }
 
             return count;
@@ -1118,6 +1126,7 @@ namespace FIMSpace.Generating
         {
             List<float> distances = new List<float>();
             List<T1> results = new List<T1>();
+            cells = new List<T1>(cells);
 
             var planedPos = new Vector2(cell.Points[0].Position.x, cell.Points[0].Position.z);
 
@@ -1138,7 +1147,7 @@ namespace FIMSpace.Generating
 
             for (int i = 0; i < maxCount; i++)
             {
-                float min = 100f;
+                float min = float.MaxValue;
 
                 for (int j = 0; j < cells.Count; j++)
                 {
@@ -1157,7 +1166,7 @@ namespace FIMSpace.Generating
                     }
                 }
 
-                if (min < 100f) max = min;
+                if (min < float.MaxValue) max = min;
 
                 for (int j = 0; j < cells.Count; j++)
                 {
