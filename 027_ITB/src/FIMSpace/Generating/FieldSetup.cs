@@ -97,6 +97,8 @@ namespace FIMSpace.Generating
                 newSetup.CellsInstructions.Add(copy);
             }
 
+            newSetup.UtilityModificators = new List<FieldModification>();
+
             // Preparing root pack
             if (RootPack != null)
             {
@@ -107,8 +109,6 @@ namespace FIMSpace.Generating
                 PrepareRuntimeModPack(newSetup, newSetup.RootPack, RootPack);
             }
             else { newSetup.RootPack = new ModificatorsPack(); newSetup.RootPack.Modificators = new List<FieldModification>(); }
-
-            newSetup.UtilityModificators = new List<FieldModification>();
 
             for (int i = 0; i < UtilityModificators.Count; i++)
             {
@@ -241,8 +241,8 @@ namespace FIMSpace.Generating
             int index = sourcePack.RootUtilityIndex;
             if (index >= 0)
             {
-                newSetup.RootPack.Modificators[index].IndexInSpawner = newSetup.UtilityModificators.Count;
-                newSetup.UtilityModificators.Add(newSetup.RootPack.Modificators[index]);
+                pack.Modificators[index].IndexInSpawner = newSetup.UtilityModificators.Count;
+                newSetup.UtilityModificators.Add(pack.Modificators[index]);
             }
         }
 
@@ -456,19 +456,13 @@ namespace FIMSpace.Generating
 
             Vector3 pos = Vector3.zero;
             int loops = (int)cell.Key.X;
-            for (int x = 0; x < loops; x++) pos += new Vector3(CellSize, 0, 0);
+            pos += new Vector3(loops * (NonUniformSize ? NonUniformCellSize.x : CellSize), 0, 0);
 
             loops = (int)cell.Key.Z;
-            for (int y = 0; y < loops; y++)
-            {
-                if (NonUniformSize)
-                    pos += new Vector3(0, NonUniformCellSize.y, 0);
-                else
-                    pos += new Vector3(0, CellSize, 0);
-            }
+            pos += new Vector3(0, loops * (NonUniformSize ? NonUniformCellSize.y : CellSize), 0);
 
             loops = (int)cell.Key.Y;
-            for (int z = 0; z < loops; z++) pos += new Vector3(0, 0, CellSize);
+            pos += new Vector3(0, 0, loops * (NonUniformSize ? NonUniformCellSize.z : CellSize));
 
             return pos;
         }
@@ -491,6 +485,8 @@ namespace FIMSpace.Generating
         {
             FieldVariable var = variablesMemory.Find( (x) => x.Name == name);
             if( var != null) return var;
+            var = Variables.Find((x) => x.Name == name);
+            if (var != null) return var;
             foreach (var mod in ModificatorPacks) 
             {
                 if (mod.Modificators != null)
