@@ -73,9 +73,9 @@ namespace FIMSpace.Generating
 
         Vector3 DivV3(Vector3 target, Vector3 secondVector)
         {
-            // Multiplies component-wise, so extents (3, 1, 4) with scale (0.5, 1, 0.5) give (1.5,
-            // 1, 2).
-            return new Vector3(target.x * secondVector.x, target.y * secondVector.y, target.z * secondVector.z);
+            // Divides component-wise, so extents (3, 1, 4) with scale (0.5, 1, 0.5) give (6,
+            // 1, 8).
+            return new Vector3(target.x / secondVector.x, target.y / secondVector.y, target.z / secondVector.z);
         }
 
         protected virtual Vector2 GetUISize(Vector3 GetOrTargetScale)
