@@ -72,12 +72,13 @@ public partial class FossilCase : InteractableProp
     #region Main Code
     private void Start()
     {
-        m_CaseObject = defaultObject;
+        if (isServer || !isClient)
+            m_CaseObject = defaultObject;
         foreach (var item in caseObjects)
         {
             if (item.objectModel != null)
             {
-                if (item.objectID == defaultObject)
+                if (item.objectID == m_CaseObject)
                 {
                     item.objectModel.gameObject.SetActive(true);
                 }
