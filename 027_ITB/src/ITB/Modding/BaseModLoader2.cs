@@ -517,7 +517,20 @@ namespace ITB.Modding
         /// <returns>True if an entity mod with the specified name is active in the level</returns>
         public static bool TryGetActiveEntityMod(string modName, out EntityModInfo modData)
         {
-            return Singleton.ActiveEntitiesMods.TryGetValue(modName, out modData);
+            if (Singleton.ActiveEntitiesMods.TryGetValue(modName, out modData))
+                return true;
+
+            foreach (EntityModInfo mod in Singleton.ActiveEntitiesMods.Values)
+            {
+                if (mod.manifest.ModName == modName)
+                {
+                    modData = mod;
+                    return true;
+                }
+            }
+
+            modData = default;
+            return false;
         }
 
         /// <summary>
