@@ -106,8 +106,18 @@ namespace ITB.Modding
             {
                 // CurrentZipBytes is replaced only when the file contents differ from it, so
                 // reloading the same archive keeps the existing array.
-                if (!ByteArraysEqual(new FileStream(filePath, FileMode.Open).ReadAllBytes(), PackageInfo.CurrentZipBytes))
-                    PackageInfo.CurrentZipBytes = new FileStream(filePath, FileMode.Open).ReadAllBytes();
+                var readStream = new FileStream(filePath, FileMode.Open);
+                try
+                {
+                    var fileBytes = readStream.ReadAllBytes();
+                    if (!ByteArraysEqual(fileBytes, PackageInfo.CurrentZipBytes))
+                        PackageInfo.CurrentZipBytes = fileBytes;
+                }
+                finally
+                {
+                    readStream.Close();
+                }
+                PackageInfo.CurrentZipFile?.Close();
                 PackageInfo.CurrentZipFile = new FileStream(filePath, FileMode.Open);
                 UnzipFile(filePath);
 
@@ -130,8 +140,18 @@ namespace ITB.Modding
             // extension. This works only for ".itbm" names.
             var previewPath = filePath.Replace(".itbm", ".png");
 
-            if (!ByteArraysEqual(new FileStream(filePath, FileMode.Open).ReadAllBytes(), PackageInfo.CurrentZipBytes))
-                PackageInfo.CurrentZipBytes = new FileStream(filePath, FileMode.Open).ReadAllBytes();
+            var readStream = new FileStream(filePath, FileMode.Open);
+            try
+            {
+                var fileBytes = readStream.ReadAllBytes();
+                if (!ByteArraysEqual(fileBytes, PackageInfo.CurrentZipBytes))
+                    PackageInfo.CurrentZipBytes = fileBytes;
+            }
+            finally
+            {
+                readStream.Close();
+            }
+            PackageInfo.CurrentZipFile?.Close();
             PackageInfo.CurrentZipFile = new FileStream(filePath, FileMode.Open);
 
             var package = await UnzipFileAsync(filePath);
