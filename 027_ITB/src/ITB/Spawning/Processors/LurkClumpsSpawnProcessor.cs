@@ -27,8 +27,8 @@ public class LurkClumpsSpawnProcessor : EntitySpawnProcessor
         if (spawnedEntity is not { } entity)
             return;
 
-        // The scene count is taken before the type check and may already include this new entity,
-        // so a cap of 3 can leave fewer alive.
+        // The scene count is taken before the type check and already includes this new entity,
+        // so the cap is compared with a strict greater-than.
         int totalLurkClumps = GameObject.FindObjectsOfType<ClumpsAI>().Length; // Count total instances in the scene
 
         if (!node.Data.EnableSpawnLurkClumps || !entity.TryCast<ClumpsAI>().IsNotNull())
@@ -37,7 +37,7 @@ public class LurkClumpsSpawnProcessor : EntitySpawnProcessor
         }
 
         // A cap of zero or below disables the limit, so every Lurk Clump is kept.
-        if (maxLurkClumpsCount > 0 && totalLurkClumps >= maxLurkClumpsCount)
+        if (maxLurkClumpsCount > 0 && totalLurkClumps > maxLurkClumpsCount)
         {
             entity.Kill(true, instantKill); // Kill spawned Lurk Clump if the maximum is reached and max is above 0
         }
