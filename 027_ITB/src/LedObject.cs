@@ -125,6 +125,7 @@ public class LedObject : MonoBehaviour
         {
             case LedStatus.OFF:
                 Reset();
+                meshRenderer.material = offLed;
                 break;
             case LedStatus.CORRECT:
                 meshRenderer.material = greenLed;
@@ -149,12 +150,12 @@ public class LedObject : MonoBehaviour
         // Mesh Renderer is at 0, Additional Meshes are on one.
         if (materialMode == LedMaterialMode.SWITCH_COLOR)
         {
-            ledMesh.material.color = status == LedStatus.CORRECT ? correctColor : redColor;
+            ledMesh.material.color = status == LedStatus.CORRECT ? correctColor : status == LedStatus.OFF ? offColor : redColor;
             int length = additionalMeshes.Length;
             for (int i = 0; i < length; i++)
             {
                 MeshRenderer additionalMesh = additionalMeshes[i];
-                Color newColor = status == LedStatus.CORRECT ? correctColor : redColor;
+                Color newColor = status == LedStatus.CORRECT ? correctColor : status == LedStatus.OFF ? offColor : redColor;
                 // The first additional mesh gets the full colour and the rest get half of it.
                 // Color times a float scales alpha too, so (1, 0, 0, 1) becomes (0.5, 0, 0, 0.5).
                 additionalMesh.material.color = i == 0 ? newColor : newColor * 0.5f;
@@ -163,7 +164,7 @@ public class LedObject : MonoBehaviour
             return;
         }
 
-        Material selectedMaterial = status == LedStatus.CORRECT ? greenLed : redLed;
+        Material selectedMaterial = status == LedStatus.CORRECT ? greenLed : status == LedStatus.OFF ? offLed : redLed;
         ledMesh.material = selectedMaterial;
 
         int length2 = additionalMeshes.Length;
@@ -175,7 +176,7 @@ public class LedObject : MonoBehaviour
         }
 
         if (additionalMeshes.Length > 0)
-            additionalMeshes[0].material = status == LedStatus.CORRECT ? greenLed : redLed;
+            additionalMeshes[0].material = selectedMaterial;
     }
 
     /// <summary>Lights the LED (CORRECT) or turns it off (OFF).</summary>
