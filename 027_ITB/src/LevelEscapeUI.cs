@@ -148,9 +148,9 @@ public partial class LevelEscapeUI : MonoBehaviour {
   // --- Reveal sequence ------------------------------------------------
 
   private IEnumerator __RevealSequence() {
-    // This delay uses scaled time, unlike the fades that follow, so a time scale of zero holds the
-    // reveal at this point.
-    yield return new WaitForSeconds(0.2f);
+    // This delay uses unscaled time, like the fades that follow, so the reveal runs while the game
+    // is paused.
+    yield return new WaitForSecondsRealtime(0.2f);
 
     float a = 0f;
     while (a < 1f) {
@@ -198,8 +198,8 @@ public partial class LevelEscapeUI : MonoBehaviour {
   }
 
   private void OnDisable() {
-    // Deactivating the object stops the reveal. ReopenAfterSpectate does not restart it, so the
-    // buttons stay disabled after reopening.
+    // Deactivating the object stops the reveal. ReopenAfterSpectate restarts it when the screen is
+    // shown again.
     StopAllCoroutines();
   }
 
@@ -226,6 +226,7 @@ public partial class LevelEscapeUI : MonoBehaviour {
     RefreshSpectateButton();
     this.gameObject.SetActive(true);
     DisableButtons();
+    this.StartCoroutine(this.__RevealSequence());
   }
 
   // --- Misc ---------------------------------------------------------------
