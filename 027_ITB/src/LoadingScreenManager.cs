@@ -62,10 +62,11 @@ public abstract class LoadingScreenManager
         get
         {
             // A hold blocks auto-hide until Hide() clears it. Once a spawn gate is set,
-            // s_SpawnGate stays non-null until Show() resets it, so auto-hide needs that reset and
-            // then the deadline to be zero or past. Example: a hold set at Time.time 42 gives a
-            // deadline of 52.
-            return s_Hold == false && s_SpawnGate == null && (s_SpawnGateDeadline <= 0 || Time.time > s_SpawnGateDeadline);
+            // auto-hide waits until the gate returns true or the deadline is past. Example: a hold
+            // set at Time.time 42 gives a deadline of 52.
+            return s_SpawnGate != null
+                ? (s_SpawnGate() || Time.time > s_SpawnGateDeadline)
+                : (s_Hold == false && (s_SpawnGateDeadline <= 0 || Time.time > s_SpawnGateDeadline));
         }
     }
 
@@ -132,8 +133,8 @@ public abstract class LoadingScreenManager
             yield return null;
         }
 
-        var prefab = load.assetBundle.LoadAsset<GameObject>("assets/ssms_loadingscreenpack/prefabs/loading.prefab");
-        // The loaded prefab is kept across scene loads and hidden from the hierarchy and from
+        var prefab = Object.Instantiate(load.assetBundle.LoadAsset<GameObject>("assets/ssms_loadingscreenpack/prefabs/loading.prefab"));
+        // The instantiated prefab is kept across scene loads and hidden from the hierarchy and from
         // saving, so one controller serves every level.
         Object.DontDestroyOnLoad(prefab);
         prefab.hideFlags |= HideFlags.HideAndDontSave;
@@ -142,11 +143,11 @@ public abstract class LoadingScreenManager
         s_Controller.m_BackgroundRotate.enabled = false;
         s_Preloading = false;
 
-        // A Show() made during loading only set s_WantVisible; this call applies it now. It starts
-        // a fresh default info, so the earlier info and hold state are replaced.
+        // A Show() made during loading only set s_WantVisible; this call applies it now. It keeps
+        // the info and hold state set during loading.
         if (s_WantVisible)
         {
-            Show();
+            ApplyVisibility();
         }
     }
 
