@@ -69,7 +69,7 @@ public class MorseCodeRadio : NetworkBehaviour
 			}
 			return;
 		}
-		if (!soundPlayer.isPlaying)
+		if (Time.time >= m_NextMorseSoundPlay)
 		{
 			soundPlayer.PlayOneShot(startCodeSfx);
 		}
