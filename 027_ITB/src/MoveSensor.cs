@@ -77,7 +77,10 @@ public partial class MoveSensor : MonoBehaviour
 					SensorWave = 0;
 
 				if (m_UpdateTimer >= updateInterval)
+				{
+					m_UpdateTimer = 0;
 					SearchTargets();
+				}
 				break;
 			}
 
@@ -106,7 +109,7 @@ public partial class MoveSensor : MonoBehaviour
 		// "3\n42/100". It shows 0 before any scan.
 		GetComponentInChildren<TMPro.TMP_Text>().text = $"{SensorDetections?.Length ?? 0}\n{Mathf.FloorToInt(SensorWave)}/{Mathf.FloorToInt(detectionRadius)}";
 
-		m_UpdateTimer += updateInterval;
+		m_UpdateTimer += Time.deltaTime;
 	}
 
 	void SearchTargets()
