@@ -14,7 +14,7 @@ public class MoveWorld : MonoBehaviour
 	void Start() {
 		Vector3 camdir = camtrans.forward;
 		foreach (Transform t in GetComponentsInChildren<Transform>()) {
-			Vector3 pos = thistrans.position + t.position;
+			Vector3 pos = t.position;
 			Vector3 dir = pos - camtrans.position;
 			// Dot of unit vectors is the cosine of the angle, so 0.9 picks pieces within about 26
 			// degrees of the camera's forward.
