@@ -36,6 +36,7 @@ public class MusicPuzzle : NetworkBehaviour
 			yield return new WaitForSecondsRealtime(this.secondsToActivatePiano);
 			UnityEvent onTriggerEnter = new UnityEvent();
 			onTriggerEnter.AddListener(new UnityAction(this.HideWall));
+			onTriggerEnter.Invoke();
 			yield break;
 		}
 		base.StartCoroutine(Spawn());
