@@ -24,9 +24,11 @@ public class OptionListSelection : MonoBehaviour
     public int Value { get; private set; }
 
     Graphic[] m_OptionSliders;
+    bool m_ListenersAdded;
 
     void Awake()
     {
+		SetValue(defaultValue);
 		if (sliderContents != null)
 		{
 			m_OptionSliders = new Graphic[options.Length];
@@ -42,19 +44,22 @@ public class OptionListSelection : MonoBehaviour
 			}
 
 			// Buttons are wired only when sliderContents is set.
-			prevBtn?.onClick.AddListener(()=>
+			if (!m_ListenersAdded)
 			{
-				SetValue(Value - 1);
-				UpdateSliders();
-			});
-			nextBtn?.onClick.AddListener(() =>
-			{
-				SetValue(Value + 1);
-				UpdateSliders();
-			});
+				m_ListenersAdded = true;
+				prevBtn?.onClick.AddListener(()=>
+				{
+					SetValue(Value - 1);
+					UpdateSliders();
+				});
+				nextBtn?.onClick.AddListener(() =>
+				{
+					SetValue(Value + 1);
+					UpdateSliders();
+				});
+			}
 			UpdateSliders();
 		}
-		SetValue(defaultValue);
 	}
 	public void SetValue(int val)
 	{
@@ -67,8 +72,8 @@ public class OptionListSelection : MonoBehaviour
     public void SetOptions(string[] Options, int defaultValue = 0)
 	{
 		options = Options;
-		SetValue(defaultValue);
-		// Awake runs again here so bars and button listeners are rebuilt for the new list.
+		this.defaultValue = defaultValue;
+		// Awake runs again here so bars are rebuilt for the new list.
 		Awake();
 	}
     void UpdateSliders()
