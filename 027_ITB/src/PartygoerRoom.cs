@@ -157,6 +157,7 @@ public partial class PartygoerRoom : NetworkBehaviour
                     _hideSearchTime = 50f;
                     break;
                 case (PartygoerGame.SignalPull):
+                    _hideSearchTime = 20f;
                     break;
             }
             if(Singleton._balloon != null)
@@ -442,7 +443,7 @@ public partial class PartygoerRoom : NetworkBehaviour
         {
             if (gameCount >= 0)
             {
-                SubScript.debug("gameCount + 1: " + (gameCount + 1) + " LootObjs: " + LootBoxObjs.Length + " Hiders: " + GameDataHandler.HidersCount.Value + " GameCount % 3: " + (gameCount + 1) % 3 + $" \t Divide Result: {(LootBoxObjs.Length / ((GameDataHandler.HidersCount.Value - 3) / 4))}");
+                SubScript.debug("gameCount + 1: " + (gameCount + 1) + " LootObjs: " + LootBoxObjs.Length + " Hiders: " + GameDataHandler.HidersCount.Value + " GameCount % 3: " + (gameCount + 1) % 3 + $" \t Divide Result: {(((GameDataHandler.HidersCount.Value - 3) / 4) != 0 ? LootBoxObjs.Length / ((GameDataHandler.HidersCount.Value - 3) / 4) : 0)}");
                 switch ((gameCount + 1) % 3)
                 {
                     case 0: //%3
@@ -504,7 +505,7 @@ public partial class PartygoerRoom : NetworkBehaviour
                             isThreeGiftsLeft = false;
                             GameDataHandler.MessageClientsBehavior(GlobalMessageType.OpenLootBox, LootBoxObjs.Length.ToString(), 0);
 
-                            if (LootBoxObjs.Length % (GameDataHandler.HidersCount.Value / 4) == 0 //%4
+                            if (GameDataHandler.HidersCount.Value / 4 != 0 && LootBoxObjs.Length % (GameDataHandler.HidersCount.Value / 4) == 0 //%4
                                 && LootBoxObjs.Length / GameDataHandler.HidersCount.Value > 2)
                             {
                                 GameObject[] lootArray = new GameObject[LootBoxObjs.Length - (3 / 4)]; //Subtract number of unopened gifts - /4
