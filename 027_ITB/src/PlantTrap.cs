@@ -54,6 +54,7 @@ public class PlantTrap : NetworkBehaviour
         // resolve against it. An empty namespace means PlantTrap is declared in the global
         // namespace of Assembly-CSharp.
         Il2CppClassPointerStore<PlantTrap>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlantTrap");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlantTrap>.NativeClassPtr);
         PlantTrap.NativeFieldInfoPtr_Health = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTrap>.NativeClassPtr, "Health");
         PlantTrap.NativeFieldInfoPtr_damage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTrap>.NativeClassPtr, "damage");
         PlantTrap.NativeFieldInfoPtr_damageInterval = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTrap>.NativeClassPtr, "damageInterval");
