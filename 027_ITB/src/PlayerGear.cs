@@ -479,7 +479,7 @@ public partial class PlayerGear : NetworkBehaviour
     [ClientRpc]
     private void RpcStab(bool A)
     {
-        this.SetActionAnim((A ? AnimatorActionID.StabA : AnimatorActionID.StabB) + 1, GearEquipHand.DefaultHand);
+        this.SetActionAnim(A ? AnimatorActionID.StabA : AnimatorActionID.StabB, GearEquipHand.DefaultHand);
         if (!base.isLocalPlayer)
         {
             this.DisplayWeapons(true);
@@ -741,7 +741,7 @@ public partial class PlayerGear : NetworkBehaviour
 
     public void OnInput_EquipNote(CallbackContext ctx)
     {
-        if (this.m_CurrentEquipedTool == GearTool.GRAFFITI_SPRAY_CAN || GameInstance.CurrentGameMode != GameMode.Game)
+        if (this.m_CurrentEquipedTool != GearTool.GRAFFITI_SPRAY_CAN || GameInstance.CurrentGameMode != GameMode.Game)
         {
             return;
         }
@@ -764,7 +764,7 @@ public partial class PlayerGear : NetworkBehaviour
 
     public void OnInput_UnequipTool(CallbackContext ctx)
     {
-        this.ServerEquipTool(GearTool.TOOL_NONE);
+        this.CmdUnequipCurrentTool();
     }
 
     public void OnInput_RotateGrafitti(CallbackContext ctx)
