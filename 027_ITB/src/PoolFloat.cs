@@ -124,9 +124,8 @@ public partial class PoolFloat : MonoBehaviour
 
             if (waterParticles.isPlaying)
             {
-                // While splashing, this object is moved to the particle system's position, not the
-                // other way round.
-                transform.position = waterParticles.transform.position;
+                // While splashing, the particle system is moved to this object's position.
+                waterParticles.transform.position = transform.position;
             }
         }
         else
@@ -178,7 +177,7 @@ public partial class PoolFloat : MonoBehaviour
                 Vector3 push = rb.velocity - other.rb.velocity;
                 push.y = 0;
 
-                other.Push(-push, ForceMode.Impulse);
+                other.Push(push, ForceMode.Impulse);
             }
         }
     }
@@ -195,7 +194,7 @@ public partial class PoolFloat : MonoBehaviour
                 Vector3 push = rb.velocity - other.rb.velocity;
                 push.y = 0;
 
-                other.Push(-push, ForceMode.Impulse);
+                other.Push(push, ForceMode.Impulse);
             }
         }
     }
@@ -258,10 +257,9 @@ public partial class PoolFloat : MonoBehaviour
         Vector3 correctionTorque = Vector3.Cross(currentUp, targetUpright) * tiltSensitivity * 10f;
         rb.AddTorque(correctionTorque, ForceMode.Acceleration);
 
-        // This scales spin by 1 - tiltRecovery * fixedDeltaTime. At 60 and 0.02 s the factor is
-        // -0.2, so angular velocity reverses each step instead of decaying. The factor stays in
-        // 0..1 only while tiltRecovery * fixedDeltaTime <= 1.
-        rb.angularVelocity *= (1f - (tiltRecovery * Time.fixedDeltaTime));
+        // This scales spin by exp(-tiltRecovery * fixedDeltaTime). The factor always stays in
+        // 0..1, so angular velocity decays each step and never reverses.
+        rb.angularVelocity *= Mathf.Exp(-tiltRecovery * Time.fixedDeltaTime);
     }
 
     private void ApplyBobbing()
@@ -269,13 +267,14 @@ public partial class PoolFloat : MonoBehaviour
         if (rb == null) return;
 
         bobbingTimer += Time.fixedDeltaTime * bobbingSpeed;
+        float previousOffset = bobbingOffset;
         // bobbingTimer grows without bound, so sin keeps the offset within plus or minus
         // bobbingAmplitude. One full cycle takes 2π / bobbingSpeed seconds.
         bobbingOffset = Mathf.Sin(bobbingTimer) * bobbingAmplitude;
 
-        Vector3 bobPosition = transform.position + new Vector3(0f, bobbingOffset, 0f);
-        // The offset is added to the current position rather than to a fixed base. The motion
-        // therefore accumulates from step to step instead of oscillating around a rest height.
+        Vector3 bobPosition = transform.position + new Vector3(0f, bobbingOffset - previousOffset, 0f);
+        // Only the change in offset since the last step is applied, so the motion oscillates
+        // around a rest height instead of accumulating from step to step.
         rb.MovePosition(bobPosition);
     }
 
