@@ -65,6 +65,10 @@ public class RandomDecalCodePuzzle : NetworkBehaviour
 
 	public override void OnStartServer()
 	{
+		if (m_DecalsValuesIndexes.Count > 0)
+		{
+			return;
+		}
 		if (!repeatValues)
 		{
 			DecalValue[] array = new DecalValue[decalsZones.Length];
