@@ -21,12 +21,14 @@ public class SimpleNetworkActionTrigger : NetworkBehaviour
 	}
 
 	/// <summary>
-	/// Clients run this on every change of m_Triggered, including a reset to false, because the new
-	/// value is ignored.
+	/// Clients run this when m_Triggered changes to true; a reset to false runs no actions.
 	/// </summary>
 	private void OnTrigger(bool _, bool value)
 	{
-		this.clientOnTriggerActions.Invoke();
+		if (value)
+		{
+			this.clientOnTriggerActions.Invoke();
+		}
 	}
 
 	/// <summary>
