@@ -15,6 +15,9 @@ namespace UnityEngine
 		public bool useOcclusionCulling { get; set; } = true;
 		public RenderTexture targetTexture { get; set; }
 
+		/// <summary>Renders the camera's view; nothing is drawn.</summary>
+		public void Render() { }
+
 		public static Camera[] allCameras => Engine.FindObjects(typeof(Camera), false).Cast<Camera>().Where(c => c.enabled).ToArray();
 
 		public static Camera main => allCameras.FirstOrDefault(c => c.CompareTag("MainCamera"));

@@ -100,6 +100,7 @@ namespace SybeNor.Placer3.Shared
         {
             RenderTexture map = RenderTexture.GetTemporary(Screen.currentResolution.width, Screen.currentResolution.height);
             cam.targetTexture = map;
+            cam.Render();
             Texture2D tex = new Texture2D(300, 300);
             RenderTexture.active = map;
             // ReadPixels copies from RenderTexture.active, so map must be made active first. It
