@@ -59,6 +59,7 @@ namespace SybeNor.Placer3.Systems.Main
                         var candidatePos = points.Select(t => t.pos).ToArray().GetRandom();
                         var candidate = points.First(t => t.pos == candidatePos);
 
+                        if (count >= iter) break;
                         spawnerSpawned.Add(spawnObj(candidatePos, candidate.normal, iter, 0));
                         count++;
                         // count is never reset between rounds, so iter limits placements across
