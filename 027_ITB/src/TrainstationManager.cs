@@ -104,7 +104,7 @@ public partial class TrainstationManager : NetworkBehaviour
             TrainstationProp t = props[i].prop;
             t.ResetLight(false);
 
-            if (isEnergyFailure)
+            if (isZoneVis)
             {
                 t.ToggleRed(true);
                 t.SetFaulty(true);
