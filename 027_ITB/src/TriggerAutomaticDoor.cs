@@ -16,6 +16,14 @@ public class TriggerAutomaticDoor : MonoBehaviour
     private int m_PlayersInside = 0;
     private bool m_Openning = false;
     private Coroutine m_MoveCoroutine;
+    private Vector3 m_OriginPosition;
+    private Quaternion m_OriginRotation;
+
+    private void Start()
+    {
+        m_OriginPosition = targetDoor.position;
+        m_OriginRotation = targetDoor.rotation;
+    }
 
     private void OnTriggerEnter(Collider other)
     {
@@ -39,7 +47,7 @@ public class TriggerAutomaticDoor : MonoBehaviour
 
     private void Open()
     {
-        if (m_Openning)
+        if (m_MoveCoroutine != null)
             StopCoroutine(m_MoveCoroutine);
 
         m_Openning = true;
@@ -60,14 +68,13 @@ public class TriggerAutomaticDoor : MonoBehaviour
         float t = 0f;
 
         var basePosition = targetDoor.position;
-        // Each move is relative: the open or closed offset is added to wherever the door stands
-        // when the move starts, not to a fixed origin.
-        var newPosition = open ? this.openPosition + basePosition : this.closedPosition + basePosition;
+        // The open or closed offset is added to the door's original pose, captured at Start.
+        var newPosition = open ? this.openPosition + m_OriginPosition : this.closedPosition + m_OriginPosition;
 
         var baseRotation = this.targetDoor.rotation;
-        // The target rotation likewise applies the Euler offset on top of the door's current
+        // The target rotation likewise applies the Euler offset on top of the door's original
         // rotation.
-        var newRotation = Quaternion.Euler(open ? this.openRotation : this.closedRotation) * baseRotation;
+        var newRotation = Quaternion.Euler(open ? this.openRotation : this.closedRotation) * m_OriginRotation;
         
         while (t <= 1f)
         {
