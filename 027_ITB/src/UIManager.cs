@@ -164,7 +164,7 @@ public class UIManager : MonoBehaviour
                     // When the inventory is mostly faded out (alpha of 0.3 or less), fixed screen
                     // fractions replace the map rect as the pointer bounds.
                     float left = xrGhostUI.inventoryCanvasGroup.alpha <= 0.3f ? 0.05f : xrGhostUI.inventory.map.rect.left;
-                    float right = xrGhostUI.inventoryCanvasGroup.alpha <= 0.3f ? 0.05f : xrGhostUI.inventory.map.rect.right;
+                    float right = xrGhostUI.inventoryCanvasGroup.alpha <= 0.3f ? 0.95f : xrGhostUI.inventory.map.rect.right;
                     float top = xrGhostUI.inventoryCanvasGroup.alpha <= 0.3f ? 0.95f : xrGhostUI.inventory.map.rect.top;
                     float bottom = xrGhostUI.inventoryCanvasGroup.alpha <= 0.3f ? 0.05f : xrGhostUI.inventory.map.rect.bottom;
                     // The rect edges are treated as fractions of the screen, so 0.5 on a 1920-wide
@@ -217,12 +217,14 @@ public class UIManager : MonoBehaviour
     {
         // m_CurrentActiveUI stays set until the end of the current frame, so code that runs later
         // in this frame still sees the menu as open.
+        UIMenu closingMenu = m_CurrentActiveUI;
         StartCoroutine(_DelayUICloseup());
 
         IEnumerator _DelayUICloseup()
         {
             yield return new WaitForEndOfFrame();
-            m_CurrentActiveUI = null;
+            if (m_CurrentActiveUI == closingMenu)
+                m_CurrentActiveUI = null;
         }
     }
 
