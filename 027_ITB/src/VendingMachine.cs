@@ -219,11 +219,12 @@ public class VendingMachine : InteractableProp
 
     private void SubmitCode()
     {
+        ApplySyncedDataToItems();
         VendingItem item = items.Find((System.Predicate<VendingItem>)((i) => i.code == m_CurrentInput));
         if (item != null)
         {
-            // A sold-out code returns without feedback and keeps the typed input.
-            if (item.availableQuantity <= 0) return;
+            // A sold-out code, or an occupied tray, returns without feedback and keeps the typed input.
+            if (item.availableQuantity <= 0 || HasSpawnedItem) return;
             m_CurrentInput = string.Empty;
             UpdateInputText();
             // Buttons stay off until DispenseRoutine ends and turns them back on.
@@ -264,7 +265,7 @@ public class VendingMachine : InteractableProp
     private void CmdRequestItem(string code)
     {
         var item = items.Find((System.Predicate<VendingItem>)((i) => i.code == code));
-        if (item == null || item.availableQuantity <= 0) return;
+        if (item == null || item.availableQuantity <= 0 || HasSpawnedItem) return;
 
         int index = items.IndexOf(item);
         item.availableQuantity--;
