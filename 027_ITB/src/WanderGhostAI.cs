@@ -52,9 +52,11 @@ public class WanderGhostAI : NetworkBehaviour
     {
         // Find distance between current position and destination
         Vector2 currentPos = new Vector2(transform.position.x, transform.position.z);
-        // Distance is taken on the XZ plane to the steering target, not the final destination, so
-        // height differences are ignored.
-        Vector2 targetPos = new Vector2(pathfinder.steeringTarget.x, pathfinder.steeringTarget.z);
+        // Distance is taken on the XZ plane to the destination, not to the steering target (the
+        // next corner), so height differences are ignored. With no destination yet the ghost
+        // stands on it.
+        Vector3 destination = float.IsInfinity(pathfinder.destination.x) ? transform.position : pathfinder.destination;
+        Vector2 targetPos = new Vector2(destination.x, destination.z);
         float distance = Vector2.Distance(currentPos, targetPos);
         // Example: with stopDistance 1, a gap of 0.8 picks a new waypoint, while 1.2 keeps the
         // current one.
