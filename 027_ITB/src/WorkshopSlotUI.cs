@@ -20,6 +20,10 @@ public class WorkshopSlotUI : MonoBehaviour
 
     public UGCCommunityItem slotItem { get; private set; }
 
+    private bool barColorsCaptured;
+    private Color defaultFillColor;
+    private Color defaultBackgroundColor;
+
     public void Setup(UGCCommunityItem item)
     {
         // Clears the preview on the previous item so it no longer holds the texture once this slot
@@ -30,6 +34,13 @@ public class WorkshopSlotUI : MonoBehaviour
         }
 
         slotItem = item;
+
+        if (!barColorsCaptured)
+        {
+            defaultFillColor = likedFill.color;
+            defaultBackgroundColor = likeBackgroundBar.color;
+            barColorsCaptured = true;
+        }
 
         iconImg.texture = item.previewTexture.texture;
         iconImg.color = item.previewTexture.texture != null ? Color.white : new Color32(95, 95, 95, 255);
@@ -95,6 +106,9 @@ public class WorkshopSlotUI : MonoBehaviour
         // when it fires, this slot may already hold a different item.
         slotItem.FindMyVote(res => 
         {
+            likedFill.color = defaultFillColor;
+            likeBackgroundBar.color = defaultBackgroundColor;
+
             if (res.result == Steamworks.EResult.k_EResultOK)
             {
                 //we did a vote
