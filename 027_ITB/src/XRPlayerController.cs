@@ -83,6 +83,14 @@ public partial class XRPlayerController : BasePlayerController
     protected int m_CurrentSnapValue = 0;
 
     protected Stopwatch m_NextSyncMoveStatusUpdate = Stopwatch.StartNew();
+
+    private Action<UnityEngine.InputSystem.InputAction.CallbackContext> m_OnLocomotionPerformed;
+    private Action<UnityEngine.InputSystem.InputAction.CallbackContext> m_OnLocomotionCanceled;
+    private Action<UnityEngine.InputSystem.InputAction.CallbackContext> m_OnAttackPerformed;
+    private Action<UnityEngine.InputSystem.InputAction.CallbackContext> m_OnTriggerRightPerformed;
+    private Action<UnityEngine.InputSystem.InputAction.CallbackContext> m_OnTriggerLeftPerformed;
+    private Action<UnityEngine.InputSystem.InputAction.CallbackContext> m_OnTriggerRightCanceled;
+    private Action<UnityEngine.InputSystem.InputAction.CallbackContext> m_OnTriggerLeftCanceled;
     #endregion
 
     #region Methods
@@ -98,58 +106,61 @@ public partial class XRPlayerController : BasePlayerController
     
     protected virtual void Start()
     {
-        OSXR.Input.Actions.Player_Locomotion.performed += (c) =>
+        m_OnLocomotionPerformed = (c) =>
         {
             if (!isLocalPlayer) return;
             InputRunning = true;
         };
+        OSXR.Input.Actions.Player_Locomotion.performed += m_OnLocomotionPerformed;
 
-        OSXR.Input.Actions.Player_Locomotion.canceled += (c) =>
+        m_OnLocomotionCanceled = (c) =>
         {
             if (!isLocalPlayer) return;
             InputRunning = false;
         };
+        OSXR.Input.Actions.Player_Locomotion.canceled += m_OnLocomotionCanceled;
 
-        OSXR.Input.Actions.Attack.performed += (c) => OnScreamInput(c);
+        m_OnAttackPerformed = (c) =>
+        {
+            if (!isLocalPlayer) return;
+            OnScreamInput(c);
+        };
+        OSXR.Input.Actions.Attack.performed += m_OnAttackPerformed;
 
-        OSXR.Input.Actions.TriggerRight.performed += (c) =>
+        m_OnTriggerRightPerformed = (c) =>
         {
             R_controller_Trigger = true;
             interactionController?.BeginInteraction();
         };
+        OSXR.Input.Actions.TriggerRight.performed += m_OnTriggerRightPerformed;
 
-        OSXR.Input.Actions.TriggerLeft.performed += (c) =>
+        m_OnTriggerLeftPerformed = (c) =>
         {
             L_controller_Trigger = true;
             interactionController?.BeginInteraction();
         };
+        OSXR.Input.Actions.TriggerLeft.performed += m_OnTriggerLeftPerformed;
 
-        OSXR.Input.Actions.TriggerRight.canceled += (c) => R_controller_Trigger = false;
-        OSXR.Input.Actions.TriggerLeft.canceled += (c) => L_controller_Trigger = false;
+        m_OnTriggerRightCanceled = (c) => R_controller_Trigger = false;
+        m_OnTriggerLeftCanceled = (c) => L_controller_Trigger = false;
+        OSXR.Input.Actions.TriggerRight.canceled += m_OnTriggerRightCanceled;
+        OSXR.Input.Actions.TriggerLeft.canceled += m_OnTriggerLeftCanceled;
     }
 
     private void OnDestroy()
     {
-        OSXR.Input.Actions.Player_Locomotion.performed -= (c) =>
-        {
-            if (!isLocalPlayer) return;
-            InputRunning = true;
-        };
+        OSXR.Input.Actions.Player_Locomotion.performed -= m_OnLocomotionPerformed;
 
-        OSXR.Input.Actions.Player_Locomotion.canceled -= (c) =>
-        {
-            if (!isLocalPlayer) return;
-            InputRunning = false;
-        };
+        OSXR.Input.Actions.Player_Locomotion.canceled -= m_OnLocomotionCanceled;
 
-        OSXR.Input.Actions.Attack.performed -= (c) => OnScreamInput(c);
+        OSXR.Input.Actions.Attack.performed -= m_OnAttackPerformed;
 
 
-        OSXR.Input.Actions.TriggerRight.performed -= (c) => R_controller_Trigger = true;
-        OSXR.Input.Actions.TriggerLeft.performed -= (c) => L_controller_Trigger = true;
+        OSXR.Input.Actions.TriggerRight.performed -= m_OnTriggerRightPerformed;
+        OSXR.Input.Actions.TriggerLeft.performed -= m_OnTriggerLeftPerformed;
 
-        OSXR.Input.Actions.TriggerRight.canceled -= (c) => R_controller_Trigger = false;
-        OSXR.Input.Actions.TriggerLeft.canceled -= (c) => L_controller_Trigger = false;
+        OSXR.Input.Actions.TriggerRight.canceled -= m_OnTriggerRightCanceled;
+        OSXR.Input.Actions.TriggerLeft.canceled -= m_OnTriggerLeftCanceled;
 
         interactionController.EndInteraction();
 
@@ -732,6 +743,11 @@ public partial class XRPlayerController : BasePlayerController
             TargetMonsterKill(mo.fromConnection, netIdentity, seed, EntityID);
             return;
         }
+
+        if (mo == null) return;
+
+        if (endHealth == 0)
+            onCooldown = true;
 
         TargetMonsterAttack(mo.fromConnection, netIdentity, EntityID, seed, endHealth);
 
