@@ -300,31 +300,31 @@ namespace Unity.Entities
             // Method lookups by token are made against the closed class pointer stored above, so
             // every one of them depends on the two steps before it having run first.
             NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667502);
-            NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667503);
-            NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667504);
+            NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667503);
+            NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667504);
 
             NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667505);
-            NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667506);
-            NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667507);
+            NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667506);
+            NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667507);
 
             NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667508);
-            NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667509);
-            NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667510);
+            NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667509);
+            NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667510);
 
             NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667511);
-            NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667512);
-            NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667513);
+            NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667512);
+            NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667513);
 
             NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667514);
-            NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667515);
-            NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667516);
+            NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667515);
+            NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667516);
 
             NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667517);
-            NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667518);
-            NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667519);
+            NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667518);
+            NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667519);
             
             NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667520);
-            NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667521);
+            NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667521);
         
             NativeMethodInfoPtr_WithOptions_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_EntityQueryOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667522);
 
@@ -336,19 +336,6 @@ namespace Unity.Entities
             NativeMethodInfoPtr_WithEntityAccess_Public_QueryEnumerableWithEntity_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667527);
             NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_ValueTuple_7_T1_T2_T3_T4_T5_T6_T7_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667528);
             NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, 100667529);
-            NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithAbsent", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
-            NativeMethodInfoPtr_WithAbsent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithAbsent", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
-            NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithAll", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
-            NativeMethodInfoPtr_WithAll_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithAll", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
-            NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithAny", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
-            NativeMethodInfoPtr_WithAny_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithAny", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
-            NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithChangeFilter", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
-            NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithDisabled", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
-            NativeMethodInfoPtr_WithDisabled_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithDisabled", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
-            NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithNone", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
-            NativeMethodInfoPtr_WithNone_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithNone", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
-            NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithPresent", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
-            NativeMethodInfoPtr_WithPresent_Public_QueryEnumerable_7_T1_T2_T3_T4_T5_T6_T7_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Entities.QueryEnumerable<T1, T2, T3, T4, T5, T6, T7>>.NativeClassPtr, false, "WithPresent", "QueryEnumerable<T1,T2,T3,T4,T5,T6,T7>");
         }
     }
 }
