@@ -70,11 +70,14 @@ namespace Tests
             Assert.False(DebuggerDataAccess.SanityCheckArchetype(&archetype));
             archetype.EntityCount = 0;
             archetype.Chunks.Capacity = 3;
+            Assert.True(DebuggerDataAccess.SanityCheckArchetype(&archetype));
+            archetype.Chunks.Capacity = 1;
             Assert.False(DebuggerDataAccess.SanityCheckArchetype(&archetype));
         }
 
         struct Health : IComponentData { public int Value; }
         struct Loot : IBufferElementData { public long Id; }
+        struct Zone : ISharedComponentData { public int Id; }
 
         [Fact]
         public void ParallelWriterRecordsOnItsThreadsChain()
@@ -90,11 +93,14 @@ namespace Tests
             EntityCommandBufferCommand* set = chains[1].m_LastCommand;
             Assert.True(chains[0].m_LastCommand == null);
             Assert.Equal((5, 2, 4, 1), (set->Entity.Index, set->Entity.Version, set->BatchSize, set->BatchCount));
+            Assert.Equal(3, set->Header.SortKey);
             Assert.Equal(42, ((Health*)(set + 1))->Value);
             DynamicBuffer<Loot> loot = writer.AddBuffer<Loot>(3, e);
             Assert.Equal((int)EntityCommandBufferCommand.Type.AppendToBuffer, chains[1].m_LastCommand->Header.CommandType);
             Assert.True(loot.IsCreated);
             Assert.Equal(0, loot.Length);
+            writer.SetSharedComponent(9, e, new Zone { Id = 1 });
+            Assert.Equal(9, chains[1].m_LastCommand->Header.SortKey);
         }
     }
 }
