@@ -23,5 +23,16 @@ namespace Tests
             component.overrideAsset = null;
             Assert.Null(component.overrideAsset);
         }
+
+        [Fact]
+        public void LodSizeTakesTheGroupsOwnScaleAndTheLevelTheCameraDistanceScale()
+        {
+            var group = new UnityEngine.GameObject("lod").AddComponent<UnityEngine.LODGroup>();
+            group.transform.localScale = new UnityEngine.Vector3(1, -3, 2);
+            group.size = 2;
+            Assert.Equal(6f, Unity.Rendering.LODGroupExtensions.GetWorldSpaceSize(group));
+            var lodParams = new Unity.Rendering.LODGroupExtensions.LODParams { distanceScale = 2, cameraPos = new Unity.Mathematics.float3(0, 0, 5) };
+            Assert.Equal(2, Unity.Rendering.LODGroupExtensions.CalculateCurrentLODIndex(new Unity.Mathematics.float4(4, 8, 16, 0), 1, default, ref lodParams));
+        }
     }
 }

@@ -18,6 +18,7 @@ namespace Tests
             Assert.Equal(2.5, root["weight"].AsDouble());
             Assert.True(root["open"].AsBoolean() && root["lid"].IsNull() && root["size"].IsMember());
             Assert.False(root.TryGetValue("missing", out _));
+            Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => root["missing"]);
             string text = root.ToString();
             Assert.Equal("{\n    \"name\": \"crate \\\"A\\\"\",\n    \"size\": 3,\n    \"weight\": 2.5,\n    \"tags\": [\n        \"wood\",\n        [\n            1,\n            2\n        ]\n    ],\n    \"open\": true,\n    \"lid\": null,\n    \"empty\": {}\n}", text);
             using var again = new UnsafeJsonSerializedDocument(text);
