@@ -109,6 +109,42 @@ namespace Tests
         }
 
         [Fact]
+        public void FloaterDroppedUnderACeilingLandsOnTheFloorBelowIt()
+        {
+            var floater = new GameObject("floater", typeof(NetworkIdentity)).AddComponent<PoolroomsFloaterCarry>();
+            var player = new GameObject("player").transform;
+            player.position = new Vector3(900f, 0f, 900f);   // away from other tests' colliders
+            var floor = new GameObject("floor").AddComponent<BoxCollider>();
+            floor.transform.position = new Vector3(900f, -0.5f, 900.8f);
+            floor.size = new Vector3(4f, 1f, 4f);
+            var ceiling = new GameObject("ceiling").AddComponent<BoxCollider>();
+            ceiling.transform.position = new Vector3(900f, 2.75f, 900.8f);
+            ceiling.size = new Vector3(4f, 0.5f, 4f);
+            var drop = (Vector3)floater.GetType().GetMethod("GetSafeDropPosition", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(floater, new object[] { player });
+            Assert.True(Vector3.Distance(new Vector3(900f, 0.53f, 900.8f), drop) < 1e-3f);   // on the floor, not on the ceiling
+            foreach (var o in new Object[] { floater.gameObject, player.gameObject, floor.gameObject, ceiling.gameObject })
+                Object.DestroyImmediate(o);
+        }
+
+        [Fact]
+        public void IntervalSpawnerWithNoServerSpawnsNothing()
+        {
+            var points = new GameObject("points").AddComponent<WaypointList>();
+            points.waypoints = new Il2CppSystem.Collections.Generic.List<Vector3>();
+            points.waypoints.Add(new Vector3(4f, 0f, 2f));
+            var prefab = new GameObject("lonely prefab", typeof(NetworkIdentity));
+            var spawner = new GameObject("spawner", typeof(NetworkIdentity)).AddComponent<IntervalSpawner>();
+            spawner.spawnPoints = points;
+            spawner.prefab = prefab;
+            spawner.maxSpawnInterval = 0f;
+            Engine.RunFrame();
+            Engine.RunFrame();
+            Assert.Null(GameObject.Find("lonely prefab(Clone)"));   // a client makes no local copy
+            foreach (var o in new Object[] { points.gameObject, prefab, spawner.gameObject })
+                Object.DestroyImmediate(o);
+        }
+
+        [Fact]
         public void IntervalSpawnerSpawnsAtAWaypointAndKeepsAnOccupiedPointFree()
         {
             var manager = StartHost();
