@@ -239,6 +239,21 @@ namespace Tests
         }
 
         [Fact]
+        public void ChristmasEventDespawnsTheGnomesItSpawnedFromThePrefab()
+        {
+            var manager = new GameObject("NetworkManager").AddComponent<NetworkManager>();
+            manager.StartHost();
+            var xmas = XmasEvent(1);
+            var gnome = Object.Instantiate(new GameObject("ChristmasGnome1", typeof(NetworkIdentity), typeof(NPCCharacter)) { tag = Tags.NPC });
+            NetworkServer.Spawn(gnome);
+            Call(xmas, "DespawnGnomes");
+            Engine.RunFrame();
+            Assert.True(gnome == null);   // the spawned copy, named with its clone suffix, is gone
+            manager.StopHost();
+            foreach (var o in new[] { xmas.gameObject, xmas.eventUI, GameObject.Find("ChristmasGnome1"), manager.gameObject }) Object.DestroyImmediate(o);
+        }
+
+        [Fact]
         public void ChristmasEventKeepsItsFirstCopyAndAnnouncesGiftsOnlyInBaggyMode()
         {
             var xmas = XmasEvent(1);
@@ -289,6 +304,26 @@ namespace Tests
             Assert.Equal("You can't use bad language in the game name", ui.gameNameErrorLog.text);
             Assert.Equal(1f, ui.gameNameErrorLog.color.a);
             Object.DestroyImmediate(go);
+        }
+
+        [Fact]
+        public void CreateGameFooterButtonsUnderTheFooterAreBoundToCreateTheGame()
+        {
+            var go = new GameObject("create");
+            go.SetActive(false);
+            var ui = go.AddComponent<CreateGameUI>();
+            ui.menu = new GameObject("menu").AddComponent<MainMenuUI>();
+            ui.levelSelectContainer = new GameObject("levels").transform;
+            ui.moddingContainer = new GameObject("mods").transform;
+            ui.footer = new GameObject("footer").AddComponent<RectTransform>();
+            var start = new GameObject("StartButton").AddComponent<Button>();
+            start.transform.SetParent(ui.footer);
+            go.SetActive(true);
+            ui.moddingContainer.gameObject.SetActive(true);
+            start.onClick.Invoke();
+            Assert.False(ui.moddingContainer.gameObject.activeSelf);   // the footer's child button runs the create call
+            foreach (var o in new Object[] { go, ui.menu.gameObject, ui.levelSelectContainer.gameObject, ui.moddingContainer.gameObject, ui.footer.gameObject })
+                Object.DestroyImmediate(o);
         }
 
         [Fact]
