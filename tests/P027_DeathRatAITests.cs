@@ -88,6 +88,40 @@ namespace Tests
         }
 
         [Fact]
+        public void AngryRatIsTintedWithItsAngerColour()
+        {
+            var rat = Rat();
+            var mat = (Material)typeof(DeathRatAI).GetField("m_Mat", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(rat);
+            rat.attackProgress = 0.5f;
+            Call(rat, "UpdateVisualsClient");
+            Assert.Equal(Color32.Lerp(Color.yellow, Color.red, 0.5f), (Color32)mat.color);   // half way from yellow to red
+            Object.Destroy(rat.gameObject);
+        }
+
+        [Fact]
+        public void BabyRatAttackOnAHostPlaysOnceAndIsNotResentByItsOwnRpc()
+        {
+            var manager = new GameObject("NetworkManager").AddComponent<NetworkManager>();
+            manager.StartHost();
+            var go = new GameObject("baby rat", typeof(NetworkIdentity), typeof(RichAI), typeof(Animator));
+            go.SetActive(false);
+            var rat = go.AddComponent<DeathRatBabyAI>();
+            rat.animator = go.GetComponent<Animator>();
+            go.SetActive(true);
+            NetworkServer.Spawn(go);
+            var parameters = (System.Collections.Generic.Dictionary<int, float>)typeof(Animator)
+                .GetField("parameters", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(rat.animator);
+            rat.PerformAttack();
+            Engine.RunFrame();
+            Assert.True(parameters.Remove(Animator.StringToHash("Attack")));
+            Engine.RunFrame(); Engine.RunFrame();
+            Assert.False(parameters.ContainsKey(Animator.StringToHash("Attack")));   // the RPC's handler sends no new RPC
+            manager.StopHost();
+            Object.DestroyImmediate(manager.gameObject);
+            Object.DestroyImmediate(go);
+        }
+
+        [Fact]
         public void BabyRatWithNoRouteThatFirstSeesAPlayerCloseByHeadsForItAndAttacks()
         {
             Start.Program.LoadParts();
