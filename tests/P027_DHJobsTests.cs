@@ -89,6 +89,21 @@ namespace Tests
         }
 
         [Fact]
+        public void AnArmReachesItsNaturalLengthTimesItsStretch()
+        {
+            var shoulder = new GameObject("shoulder").transform;
+            var forearm = new GameObject("forearm").transform;
+            var hand = new GameObject("hand").transform;
+            forearm.SetParent(shoulder);
+            hand.SetParent(forearm);
+            forearm.localPosition = hand.localPosition = new Vector3(1f, 0f, 0f);
+            var arm = new EyeballsObserverAI.ArmIK { shoulder = shoulder, forearm = forearm, hand = hand };
+            arm.SetupCache();
+            Assert.Equal(new Vector3(1f, -0.15f, 0.15f).magnitude * 10.2f, arm.MaxReach, 2);
+            Object.Destroy(shoulder.gameObject);
+        }
+
+        [Fact]
         public void TheRelayIsReadyOnlyWhileItsAvailabilityIsCurrent()
         {
             var go = new GameObject("network");

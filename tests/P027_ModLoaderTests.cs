@@ -65,6 +65,7 @@ namespace Tests
                 BaseModInfo first = PathfinderPaths.Singleton.AllMods.First(m => m is EntityModInfo);
                 Assert.False(ITBModLoader.TryGetActiveEntityMod(first.manifest.Guid, out _));
                 Assert.Equal(ITBModLoader.MAX_ACTIVE_ENTITIES, Enumerable.Range(0, 9).Count(i => ITBModLoader.TryGetActiveEntityMod("guid-Entity" + i, out _)));
+                Assert.Equal(ITBModLoader.MAX_ACTIVE_ENTITIES, Enumerable.Range(0, 9).Count(i => ITBModLoader.TryGetActiveEntityMod("Entity" + i, out _)));   // by mod name too
                 UnityEngine.Object.Destroy(loader.gameObject);
                 Engine.RunFrame();
             }

@@ -93,6 +93,10 @@ namespace Tests
                 processor.OnEntitySpawn(second);
                 Assert.True(second == null);
                 Assert.Equal(2, processor.currentProcessed);
+
+                processor.OnEntitySpawn(first);                                   // the only clump left, cap 1: it lives
+                Assert.True(first != null);
+                Assert.Equal(3, processor.currentProcessed);
             }
             finally
             {
