@@ -56,9 +56,12 @@ namespace Tests
             Assert.Equal(MoveSensor.SensorStatus.SEARCH, sensor.Status);
             Assert.Equal(10f, sensor.NearestTarget);
 
-            // Only the prop in range: a scan that keeps nothing still reports, with no detections.
+            // Only the prop in range: scans come once per interval (1 s); one that keeps nothing still reports, with no detections.
             heard = null;
             Engine.RunFrame();
+            Assert.Null(heard);
+            for (int i = 0; i < 61 && heard == null; i++)
+                Engine.RunFrame();
             Assert.Empty(heard);
             Object.Destroy(go); Object.Destroy(prop);
             Engine.RunFrame();
