@@ -156,6 +156,11 @@ namespace Tests
             Assert.Equal("Low Quality", list.log.text);
             list.SetValue(1);
             Assert.Equal("High Quality", list.log.text);
+            // A new list starts at the given index, and each click still steps once.
+            list.SetOptions(new[] { "a", "b", "c", "d" }, 1);
+            Assert.Equal(1, list.Value);
+            list.nextBtn.onClick.Invoke();
+            Assert.Equal(2, list.Value);
 
             Assert.Throws<System.IndexOutOfRangeException>(() => list.SetOptions(new string[0]));
             Object.Destroy(go);

@@ -99,6 +99,9 @@ namespace Tests
             Assert.False(SpectatorManager.IsSpectating);
             Assert.Equal(0, other.PlayerSpectator.SpectatorCount());
             Assert.True(ui.gameObject.activeSelf);
+            // The reopened screen plays its reveal again and then lets the player on.
+            Frames(200);
+            Assert.True(ui.nextLevelBtn.interactable && ui.mainMenuBtn.interactable);
             Leave(boot);
         }
 
