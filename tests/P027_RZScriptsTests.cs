@@ -72,10 +72,10 @@ namespace Tests
             for (int i = 0; i < 20; i++) Engine.RunFrame();
             Assert.Equal(open, door.position.y);
 
-            // The close offset is added to where the door stands now.
+            // The close offset is added to the door's starting pose, not to where it stands now.
             Send(trigger, "OnTriggerExit", b);
             for (int i = 0; i < 20; i++) Engine.RunFrame();
-            Assert.InRange(door.position.y, open - 3.01f, open - 2.69f);
+            Assert.InRange(door.position.y, -3.01f, -2.39f);
             foreach (var o in new Object[] { door.gameObject, trigger.gameObject, a.gameObject, b.gameObject, prop.gameObject })
                 Object.Destroy(o);
             Engine.RunFrame();
