@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using Mirror;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering.HighDefinition;
@@ -123,6 +124,25 @@ namespace Tests
             Engine.RunFrame();
         }
 
+        [Fact]
+        public void SimpleNetworkActionTriggerRunsClientActionsWhenTriggeredNotOnReset()
+        {
+            var boot = HostedLevel.Host();
+            var trigger = new GameObject("action", typeof(NetworkIdentity)).AddComponent<SimpleNetworkActionTrigger>();
+            int ran = 0;
+            trigger.serverOnTriggerActions = new UnityEvent();
+            trigger.clientOnTriggerActions = new UnityEvent();
+            trigger.clientOnTriggerActions.AddListener(() => ran++);
+            NetworkServer.Spawn(trigger.gameObject);
+            HostedLevel.Frames(1);
+            trigger.Trigger();
+            HostedLevel.Frames(1);
+            trigger.ResetTrigger();
+            HostedLevel.Frames(1);
+            Assert.Equal(1, ran);
+            HostedLevel.Leave(boot, trigger);
+        }
+
         static RandomDecalCodePuzzle Puzzle(int zones, params string[] values)
         {
             var go = new GameObject("decals");
@@ -153,6 +173,11 @@ namespace Tests
                 Assert.Same(puzzle.valueInfos[info.decalValueIndex].decalMaterial, shown.material);
                 Assert.Equal(puzzle.valueInfos[info.decalValueIndex].value, puzzle.m_Code[i].ToString());
             }
+
+            // Start and the server's spawn both run OnStartServer: the second run keeps the code.
+            string code = puzzle.m_Code;
+            puzzle.OnStartServer();
+            Assert.Equal((3, code), (puzzle.m_DecalsValuesIndexes.Count, puzzle.m_Code));
 
             // Two zones, one value, no repeats: the second draw has nothing left.
             var tooFew = Puzzle(2, "9");
