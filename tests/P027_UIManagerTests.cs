@@ -56,6 +56,29 @@ namespace Tests
         }
 
         [Fact]
+        public void AWindowOpenedInTheFrameAnotherClosesStaysTracked()
+        {
+            Start.Program.LoadParts();
+            List<GameObject> boot = Start.Program.BootMenuScene();
+            Engine.RunFrame();
+            var ui = UIManager.singleton;
+            var first = new GameObject("First").AddComponent<UIMenu>();
+            var second = new GameObject("Second").AddComponent<UIMenu>();
+            ui.SetOpennedUI(first);
+            ui.ClearOpennedUI();
+            ui.SetOpennedUI(second);
+            Engine.RunFrame();
+            Assert.Same(second, ui.m_CurrentActiveUI);
+            ui.ClearOpennedUI();
+            Engine.RunFrame();
+            Assert.Null(ui.m_CurrentActiveUI);
+            Object.Destroy(first.gameObject); Object.Destroy(second.gameObject);
+            foreach (GameObject go in boot)
+                Object.Destroy(go);
+            Engine.RunFrame();
+        }
+
+        [Fact]
         public void EscapeStartAndCloseCurrentWindowCloseAWindowInTheMenuAfterAGame()
         {
             List<GameObject> boot = HostedLevel.Host();
