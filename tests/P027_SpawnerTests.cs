@@ -106,6 +106,7 @@ namespace Tests
             Assert.NotEmpty(one);
             Assert.All(one, p => Assert.Equal(9.5f, p.z));         // on the wall's face
             Assert.NotEqual(one, two);
+            Assert.All(new[] { one, two }, p => Assert.InRange(p.Length, 1, 7));   // minMaxCount (5, 8) caps them at 7
             Assert.Empty(await Steps(1, false));
         }
     }
