@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using Mirror;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering.HighDefinition;
@@ -72,10 +73,10 @@ namespace Tests
             for (int i = 0; i < 20; i++) Engine.RunFrame();
             Assert.Equal(open, door.position.y);
 
-            // The close offset is added to where the door stands now.
+            // The close offset is added to the door's starting pose, not to where it stands now.
             Send(trigger, "OnTriggerExit", b);
             for (int i = 0; i < 20; i++) Engine.RunFrame();
-            Assert.InRange(door.position.y, open - 3.01f, open - 2.69f);
+            Assert.InRange(door.position.y, -3.01f, -2.39f);
             foreach (var o in new Object[] { door.gameObject, trigger.gameObject, a.gameObject, b.gameObject, prop.gameObject })
                 Object.Destroy(o);
             Engine.RunFrame();
@@ -123,6 +124,25 @@ namespace Tests
             Engine.RunFrame();
         }
 
+        [Fact]
+        public void SimpleNetworkActionTriggerRunsClientActionsWhenTriggeredNotOnReset()
+        {
+            var boot = HostedLevel.Host();
+            var trigger = new GameObject("action", typeof(NetworkIdentity)).AddComponent<SimpleNetworkActionTrigger>();
+            int ran = 0;
+            trigger.serverOnTriggerActions = new UnityEvent();
+            trigger.clientOnTriggerActions = new UnityEvent();
+            trigger.clientOnTriggerActions.AddListener(() => ran++);
+            NetworkServer.Spawn(trigger.gameObject);
+            HostedLevel.Frames(1);
+            trigger.Trigger();
+            HostedLevel.Frames(1);
+            trigger.ResetTrigger();
+            HostedLevel.Frames(1);
+            Assert.Equal(1, ran);
+            HostedLevel.Leave(boot, trigger);
+        }
+
         static RandomDecalCodePuzzle Puzzle(int zones, params string[] values)
         {
             var go = new GameObject("decals");
@@ -153,6 +173,11 @@ namespace Tests
                 Assert.Same(puzzle.valueInfos[info.decalValueIndex].decalMaterial, shown.material);
                 Assert.Equal(puzzle.valueInfos[info.decalValueIndex].value, puzzle.m_Code[i].ToString());
             }
+
+            // Start and the server's spawn both run OnStartServer: the second run keeps the code.
+            string code = puzzle.m_Code;
+            puzzle.OnStartServer();
+            Assert.Equal((3, code), (puzzle.m_DecalsValuesIndexes.Count, puzzle.m_Code));
 
             // Two zones, one value, no repeats: the second draw has nothing left.
             var tooFew = Puzzle(2, "9");
