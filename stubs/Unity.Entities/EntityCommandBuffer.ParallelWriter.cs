@@ -1,6 +1,7 @@
 // Stands in for the recording internals of Unity.Entities.EntityCommandBuffer.ParallelWriter (Unity.Entities,
-// part 002) that its generic methods (EntityCommandBuffer.7) call: a command goes to the chain of the writer's
-// thread index (EntityCommandBufferData) as an EntityCommandBufferCommand, then its payload.
+// part 002) that its generic methods (EntityCommandBuffer.ParallelWriterGenericCommands.cs) call: a command goes
+// to the chain of the writer's thread index (EntityCommandBufferData) as an EntityCommandBufferCommand, then its
+// payload.
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 
