@@ -128,7 +128,7 @@ namespace Unity.Entities
             var types = Archetype->TypesCount;
             // Uninitialized memory is acceptable because the loop below writes every element from
             // 0 to the count minus one before returning.
-            var res = CollectionHelper.CreateNativeArray<ComponentType>((int)types, allocator,
+            var res = CollectionHelper.CreateNativeArray<ComponentType>(types, allocator,
                 NativeArrayOptions.UninitializedMemory);
 
             var src = Archetype->Types;
@@ -147,7 +147,7 @@ namespace Unity.Entities
         public NativeArray<ComponentType> GetComponentTypes(AllocatorManager.AllocatorHandle allocator)
         {
             var types = Archetype->TypesCount;
-            var res = CollectionHelper.CreateNativeArray<ComponentType>((int)types, allocator,
+            var res = CollectionHelper.CreateNativeArray<ComponentType>(types, allocator,
                 NativeArrayOptions.UninitializedMemory);
 
             var src = Archetype->Types;

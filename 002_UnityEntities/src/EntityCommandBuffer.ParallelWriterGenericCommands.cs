@@ -341,7 +341,7 @@ namespace Unity.Entities
                 // bits. Masking before the shift keeps stray high bits of the type index out of
                 // the shifted field. Any change to the shift or the mask must match the code that
                 // reads ClearFlags back.
-                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>().Value & TypeManager.ClearFlagsMask) << (int)EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
+                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>().Value & TypeManager.ClearFlagsMask) << EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
                 // BatchSize holds the size of T, while the payload stored in the command is a
                 // ManagedArrayIndex.
                 commandPtr->BatchSize = UnsafeUtility.SizeOf<T>();
@@ -432,7 +432,7 @@ namespace Unity.Entities
                 // A batch command names no single entity. The targets live in the trailing entity
                 // array and BatchCount gives how many there are, so Entity is left as Entity.Null.
                 commandPtr->Entity = Entity.Null;
-                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>().Value & TypeManager.ClearFlagsMask) << (int)EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
+                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>().Value & TypeManager.ClearFlagsMask) << EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
                 commandPtr->BatchSize = UnsafeUtility.SizeOf<T>();
                 commandPtr->BatchCount = entities.Length;
 
@@ -509,7 +509,7 @@ namespace Unity.Entities
                 commandPtr->Entity = e;
                 // Same packing as the add variant: the masked type index goes above
                 // StructuralChangeComponentTypeShift, with EntityIsDeferred in the low bits.
-                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>().Value & TypeManager.ClearFlagsMask) << (int)EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
+                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>().Value & TypeManager.ClearFlagsMask) << EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
                 commandPtr->BatchSize = UnsafeUtility.SizeOf<T>();
                 commandPtr->BatchCount = 1;
 
@@ -581,7 +581,7 @@ namespace Unity.Entities
                 // Targets come from the trailing entity array, so the single Entity field stays
                 // Entity.Null.
                 commandPtr->Entity = Entity.Null;
-                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>().Value & TypeManager.ClearFlagsMask) << (int)EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
+                commandPtr->ClearFlags = ((TypeManager.GetTypeIndex<T>().Value & TypeManager.ClearFlagsMask) << EntityCommandBufferCommand.StructuralChangeComponentTypeShift) | (int)EntityCommandBufferCommand.Flags.EntityIsDeferred;
                 commandPtr->BatchSize = UnsafeUtility.SizeOf<T>();
                 commandPtr->BatchCount = entities.Length;
 
