@@ -60,7 +60,7 @@ namespace Unity.Rendering
         private static readonly IntPtr NativeMethodInfoPtr_EndMeshAndMaterialRegistration_Public_JobHandle_0;
 
         /// <summary>
-        /// Binds the native class first, then its field handles (declared in EntitiesGraphicsSystem.2.cs) and
+        /// Binds the native class first, then its field handles (declared in EntitiesGraphicsSystem.NativeFields.cs) and
         /// its methods; no metadata tokens are known for these, so the methods are found by name and signature.
         /// </summary>
         static EntitiesGraphicsSystem()
