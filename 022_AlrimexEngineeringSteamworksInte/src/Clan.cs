@@ -17,13 +17,12 @@ namespace AlrimexEngineering.SteamworksIntegration
                 // A null or empty officer list gives an empty array, so callers never get null.
                 if ((officers?.Length ?? 0) != 0)
                 {
-                    List<UserData> list = new List<UserData>();
-                    CSteamID[] array = officers;
-                    foreach (CSteamID val in array)
+                    List<UserData> officerUsers = new List<UserData>();
+                    foreach (CSteamID officer in officers)
                     {
-                        list.Add(UserData.Get(val));
+                        officerUsers.Add(UserData.Get(officer));
                     }
-                    return list.ToArray();
+                    return officerUsers.ToArray();
                 }
                 return new UserData[0];
             }
@@ -46,21 +45,21 @@ namespace AlrimexEngineering.SteamworksIntegration
             {
                 // A zero id means no clan is set, so no member lookup is made and an empty array
                 // is returned.
-                if (id == (CSteamID)0UL)
+                if (id == CSteamID.Nil)
                 {
                     return new UserData[0];
                 }
-                int nextAnnounceableChatGroupClanMemberCount = SteamworksUser.ClanApi.GetNextAnnounceableChatGroupClanMemberCount(id);
-                List<UserData> list = new List<UserData>();
+                int memberCount = SteamworksUser.ClanApi.GetNextAnnounceableChatGroupClanMemberCount(id);
+                List<UserData> members = new List<UserData>();
                 // Members are fetched by index from 0 up to the count read just before; each call
                 // to the API is separate, so the count and the members can differ if the chat
                 // changes in between.
-                for (int i = 0; i < nextAnnounceableChatGroupClanMemberCount; i++)
+                for (int i = 0; i < memberCount; i++)
                 {
-                    CSteamID nextAnnounceableChatGroupClanMember = SteamworksUser.ClanApi.GetNextAnnounceableChatGroupClanMember(id, i);
-                    list.Add(UserData.Get(nextAnnounceableChatGroupClanMember));
+                    CSteamID member = SteamworksUser.ClanApi.GetNextAnnounceableChatGroupClanMember(id, i);
+                    members.Add(UserData.Get(member));
                 }
-                return list.ToArray();
+                return members.ToArray();
             }
         }
 
