@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 public partial class AotStubs
   : Object
 {
-  // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+  // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.cs).
   private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_RotationLimitAngle_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_RotationLimitAngle_op_Equality");
   private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_RotationLimitAngle_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_RotationLimitAngle_op_Inequality");
   private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_RotationLimitHinge_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_RotationLimitHinge_op_Implicit");

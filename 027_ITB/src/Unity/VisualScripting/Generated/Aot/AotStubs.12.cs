@@ -6,7 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Il2CppSystem.Object
 {
-	// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+	// Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.cs).
 	private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_HitReactionVRIK_op_Inequality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_HitReactionVRIK_op_Inequality");
 	private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_Inertia_op_Implicit_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_Inertia_op_Implicit");
 	private static readonly IntPtr NativeMethodInfoPtr_RootMotion_FinalIK_Inertia_op_Equality_Public_Static_Void_0 = StubMethod("RootMotion_FinalIK_Inertia_op_Equality");

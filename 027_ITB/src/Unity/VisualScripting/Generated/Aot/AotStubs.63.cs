@@ -5,7 +5,7 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs : Il2CppSystem.Object
     {
-        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.cs).
         private static readonly System.IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Logic_PR_TrueFalseSwitch_op_Equality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Logic_PR_TrueFalseSwitch_op_Equality");
         private static readonly System.IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Logic_PR_TrueFalseSwitch_op_Inequality_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Logic_PR_TrueFalseSwitch_op_Inequality");
         private static readonly System.IntPtr NativeMethodInfoPtr_FIMSpace_Generating_Planning_PlannerNodes_Logic_PR_ValueBetweenSwitch_op_Implicit_Public_Static_Void_0 = StubMethod("FIMSpace_Generating_Planning_PlannerNodes_Logic_PR_ValueBetweenSwitch_op_Implicit");

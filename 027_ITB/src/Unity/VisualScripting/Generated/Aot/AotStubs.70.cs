@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot;
 
 public partial class AotStubs : Object
 {
-    // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+    // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.cs).
     private static readonly IntPtr NativeMethodInfoPtr_Dissonance_Integrations_MirrorIgnorance_MirrorIgnoranceCommsNetwork_op_Implicit_Public_Static_Void_0 = StubMethod("Dissonance_Integrations_MirrorIgnorance_MirrorIgnoranceCommsNetwork_op_Implicit");
     private static readonly IntPtr NativeMethodInfoPtr_Dissonance_Integrations_MirrorIgnorance_MirrorIgnoranceCommsNetwork_op_Equality_Public_Static_Void_0 = StubMethod("Dissonance_Integrations_MirrorIgnorance_MirrorIgnoranceCommsNetwork_op_Equality");
     private static readonly IntPtr NativeMethodInfoPtr_Dissonance_Integrations_MirrorIgnorance_MirrorIgnoranceCommsNetwork_op_Inequality_Public_Static_Void_0 = StubMethod("Dissonance_Integrations_MirrorIgnorance_MirrorIgnoranceCommsNetwork_op_Inequality");

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Unity.VisualScripting.Generated.Aot {
     public partial class AotStubs : Il2CppSystem.Object {
-        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.78.cs).
+        // Method handles of the stubs in this piece, bound by name (StubMethod, in AotStubs.cs).
         private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_SelectOriginal_op_Equality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_SelectOriginal_op_Equality");
         private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_SelectOriginal_op_Inequality_Public_Static_Void_0 = StubMethod("MeshCombineStudio_SelectOriginal_op_Inequality");
         private static readonly IntPtr NativeMethodInfoPtr_MeshCombineStudio_DisabledLODGroup_op_Implicit_Public_Static_Void_0 = StubMethod("MeshCombineStudio_DisabledLODGroup_op_Implicit");
