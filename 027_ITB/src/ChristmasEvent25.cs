@@ -161,12 +161,12 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 
 	private void UpdatePlayersList()
 	{
-		global::System.Collections.Generic.List<GameObject> list = new global::System.Collections.Generic.List<GameObject>();
+		global::System.Collections.Generic.List<GameObject> templateNpcs = new global::System.Collections.Generic.List<GameObject>();
 		foreach (GameObject gameObject in GameObject.FindGameObjectsWithTag(Tags.NPC))
 		{
 			if (gameObject.name.Contains("(Clone)") && gameObject.name.Contains("Template"))
 			{
-				list.Add(gameObject);
+				templateNpcs.Add(gameObject);
 			}
 		}
 	}
@@ -178,7 +178,7 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 		if (this.m_LevelTimer >= (float)(this.gameplayMinutes * 60) && !this.m_GameOver)
 		{
 			this.m_GameOver = true;
-			global::System.Collections.Generic.List<ConnectedPlayerData> list = new global::System.Collections.Generic.List<ConnectedPlayerData>();
+			global::System.Collections.Generic.List<ConnectedPlayerData> connectedPlayers = new global::System.Collections.Generic.List<ConnectedPlayerData>();
 			CharactersManager charactersManager = CharactersManager.Instance;
 			foreach (CharacterInfo characterInfo in charactersManager.CharactersDex)
 			{
@@ -195,7 +195,7 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 						}
 						if (!(serverUnit == null) && serverUnit.m_connection != null)
 						{
-							list.Add(serverUnit.m_connection.connectedPlayer);
+							connectedPlayers.Add(serverUnit.m_connection.connectedPlayer);
 						}
 					}
 				}
@@ -230,15 +230,15 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 		{
 			return;
 		}
-		GameObject gameObject = Resources.Load("GiftPackage") as GameObject;
+		GameObject giftPackagePrefab = Resources.Load("GiftPackage") as GameObject;
 		// The integer Random.Range excludes its upper bound, so the index stays within the
 		// non-empty list checked above.
-		int num = Random.Range(0, this.m_SpawnpointList.Count);
-		GameObject gameObject2 = NetworkBehaviourSingleton<LivingWorldDynamicsCore>.Instance.SpawnServerSidedItem(this.giftsPrefabs[Random.Range(0, this.giftsPrefabs.Length)], this.m_SpawnpointList[num].transform.position, Quaternion.identity);
+		int spawnpointIndex = Random.Range(0, this.m_SpawnpointList.Count);
+		GameObject gift = NetworkBehaviourSingleton<LivingWorldDynamicsCore>.Instance.SpawnServerSidedItem(this.giftsPrefabs[Random.Range(0, this.giftsPrefabs.Length)], this.m_SpawnpointList[spawnpointIndex].transform.position, Quaternion.identity);
 		// For example, a timer of 30 with a range of 5 to 10 schedules the next gift between 35
 		// and 40.
-		float num2 = Random.Range(this.minSpawnTime, this.maxSpawnTime);
-		this.m_NextSpawnTime = this.m_LevelTimer + num2;
+		float spawnDelay = Random.Range(this.minSpawnTime, this.maxSpawnTime);
+		this.m_NextSpawnTime = this.m_LevelTimer + spawnDelay;
 	}
 
 	private void StartGame()
@@ -381,13 +381,13 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 	[Server]
 	private void DespawnGnomes()
 	{
-		GameObject[] array = GameObject.FindGameObjectsWithTag(Tags.NPC);
-		for (int i = 0; i < array.Length; i++)
+		GameObject[] npcs = GameObject.FindGameObjectsWithTag(Tags.NPC);
+		for (int i = 0; i < npcs.Length; i++)
 		{
-			NPCCharacter component = array[i].GetComponent<NPCCharacter>();
-			if (!(component == null) && (component.name == "ChristmasGnome1" || component.name == "ChristmasGnome1(Clone)"))
+			NPCCharacter npcCharacter = npcs[i].GetComponent<NPCCharacter>();
+			if (!(npcCharacter == null) && (npcCharacter.name == "ChristmasGnome1" || npcCharacter.name == "ChristmasGnome1(Clone)"))
 			{
-				NetworkServer.Destroy(array[i]);
+				NetworkServer.Destroy(npcs[i]);
 			}
 		}
 	}
