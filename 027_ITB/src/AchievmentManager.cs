@@ -59,9 +59,9 @@ public partial class AchievmentManager : MonoBehaviour
 	{
 		// Every member of Achievement is locked, not only the four level ones; stats are then
 		// requested again to refresh local state.
-		foreach (object obj in Enum.GetValues(typeof(AchievmentManager.Achievement)))
+		foreach (object boxedAchievement in Enum.GetValues(typeof(AchievmentManager.Achievement)))
 		{
-			AchievmentManager.Achievement achievment = (AchievmentManager.Achievement)obj;
+			AchievmentManager.Achievement achievment = (AchievmentManager.Achievement)boxedAchievement;
 			AchievmentManager.LockAchievement(achievment);
 		}
 		SteamUserStats.RequestCurrentStats();
@@ -69,14 +69,14 @@ public partial class AchievmentManager : MonoBehaviour
 
 	public void HandleAchievementStored(UserAchievementStored_t arg0)
 	{
-		AchievmentManager.Achievement num;
+		AchievmentManager.Achievement storedAchievement;
 		// Only names past ACH_LEVEL_4 are unlocked; the four level achievements and names that
 		// parse to no member are ignored, with case ignored when matching.
-		if (!Enum.TryParse<AchievmentManager.Achievement>(arg0.m_rgchAchievementName, true, out num) || num <= AchievmentManager.Achievement.ACH_LEVEL_4)
+		if (!Enum.TryParse<AchievmentManager.Achievement>(arg0.m_rgchAchievementName, true, out storedAchievement) || storedAchievement <= AchievmentManager.Achievement.ACH_LEVEL_4)
 		{
 			return;
 		}
-		AchievmentManager.UnlockAchievement(num);
+		AchievmentManager.UnlockAchievement(storedAchievement);
 	}
 
 	public void OnAchievementsAndStatsLoaded()
@@ -86,18 +86,18 @@ public partial class AchievmentManager : MonoBehaviour
 			for (int i = 0; i < this.info.achievements.Count; i++)
 			{
 				AchievementObject achievement = this.info.achievements[i];
-				AchievmentManager.Achievement num;
-				if (Enum.TryParse<AchievmentManager.Achievement>(achievement.achievementId, true, out num))
+				AchievmentManager.Achievement parsedAchievement;
+				if (Enum.TryParse<AchievmentManager.Achievement>(achievement.achievementId, true, out parsedAchievement))
 				{
 					// Level achievements 1 to 4 are relocked on every load, even if the platform
 					// reports them unlocked; the IsUnlocked check below still runs for them.
-					if (num <= AchievmentManager.Achievement.ACH_LEVEL_4)
+					if (parsedAchievement <= AchievmentManager.Achievement.ACH_LEVEL_4)
 					{
-						AchievmentManager.LockAchievement(num);
+						AchievmentManager.LockAchievement(parsedAchievement);
 					}
 					if (achievement.IsAchieved)
 					{
-						AchievmentManager.MarkLevelAchievementEarned(num);
+						AchievmentManager.MarkLevelAchievementEarned(parsedAchievement);
 					}
 				}
 			}
@@ -107,12 +107,12 @@ public partial class AchievmentManager : MonoBehaviour
 			for (int j = 0; j < this.info.stats.Count; j++)
 			{
 				StatObject stat = this.info.stats[j];
-				AchievmentManager.SteamStat num2;
+				AchievmentManager.SteamStat steamStat;
 				// Unlike the achievement parse, this match is case-sensitive, so a stat name
 				// differing only in case is skipped.
-				if (Enum.TryParse<AchievmentManager.SteamStat>(stat.nativeName, out num2))
+				if (Enum.TryParse<AchievmentManager.SteamStat>(stat.nativeName, out steamStat))
 				{
-					AchievmentManager.MarkUnlockedLevelByStat(num2);
+					AchievmentManager.MarkUnlockedLevelByStat(steamStat);
 				}
 			}
 		}
