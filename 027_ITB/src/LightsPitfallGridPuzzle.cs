@@ -72,12 +72,12 @@ public partial class LightsPitfallGridPuzzle : NetworkBehaviour
     {
         this.CeilingLightsStatus.Callback += this.CeilingLightsStatus_Callback;
         // The run's seeded random (GameNetworkManager.randomSeed) orders the lights.
-        foreach (object obj in this.rows)
+        foreach (object rowObject in this.rows)
         {
-            LightsPitfallGridPuzzle.LightsRow light_row = (LightsPitfallGridPuzzle.LightsRow)obj;
+            LightsPitfallGridPuzzle.LightsRow light_row = (LightsPitfallGridPuzzle.LightsRow)rowObject;
             light_row.lights.Shuffle<RedlightCeiling>();
         }
-        float num = 0f;
+        float randomizeDelay = 0f;
         for (int i = 0; i < this.rows.Length; i++)
         {
             for (int j = 0; j < this.rows[i].lights.Length; j++)
@@ -91,8 +91,8 @@ public partial class LightsPitfallGridPuzzle : NetworkBehaviour
                 this.CeilingLights.Add(int.Parse(i.ToString() + j.ToString()), this.rows[i].lights[j]);
                 // One delayed RandomizeRows is queued per light, spaced 0.5 s apart: a room with 6
                 // lights schedules calls at 0, 0.5, …, 2.5 s.
-                this.Invoke(nameof(this.RandomizeRows), num);
-                num += 0.5f;
+                this.Invoke(nameof(this.RandomizeRows), randomizeDelay);
+                randomizeDelay += 0.5f;
             }
         }
     }
@@ -109,8 +109,8 @@ public partial class LightsPitfallGridPuzzle : NetworkBehaviour
         {
             // The lerp result is truncated to whole seconds below: min 2, max 5, a lerp of 3.8
             // waits 3 s plus changeDelay.
-            float num = Mathf.Lerp(this.minLightsChangeTime, this.maxLightsChangeTime, UnityEngine.Random.value);
-            this.m_NextChangeLightsTime = Time.fixedTime + (float)((int)num) + this.changeDelay;
+            float changeSeconds = Mathf.Lerp(this.minLightsChangeTime, this.maxLightsChangeTime, UnityEngine.Random.value);
+            this.m_NextChangeLightsTime = Time.fixedTime + (float)((int)changeSeconds) + this.changeDelay;
             return;
         }
         if (!this.m_OpenButtonTriggered && !this.m_Reseting && Time.fixedTime - this.m_UpdateTime >= Time.fixedDeltaTime)
