@@ -151,18 +151,16 @@ public class CreateGameUI : MonoBehaviour {
 	}
 	public void ShowOnlineOptions() {
 		ShowingSinglelplayer = false;
-		RectTransform[] array = onlineOptions;
-		foreach (RectTransform obj in array) {
-			obj.gameObject.SetActive(true);
+		foreach (RectTransform option in onlineOptions) {
+			option.gameObject.SetActive(true);
 		}
 		// Copies the displayed name back into the input, which runs the same validation on it.
 		serverNameInput.text = staticServerName.text;
 	}
 	public void ShowSingleplayersOptions() {
 		ShowingSinglelplayer = true;
-		RectTransform[] array = onlineOptions;
-		foreach (RectTransform obj in array) {
-			obj.gameObject.SetActive(false);
+		foreach (RectTransform option in onlineOptions) {
+			option.gameObject.SetActive(false);
 		}
 	}
 	private void OnEnable() {

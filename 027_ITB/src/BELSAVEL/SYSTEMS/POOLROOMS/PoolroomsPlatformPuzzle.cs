@@ -65,8 +65,7 @@ public partial class PoolroomsPlatformPuzzle : NetworkBehaviour
 		base.OnStartServer();
 		// Cleared first so a restarted server does not append duplicate ids to the synced list.
 		m_CorrectPlatformIds.Clear();
-		PoolroomsActivationPlatform[] array = platforms;
-		foreach (PoolroomsActivationPlatform poolroomsActivationPlatform in array)
+		foreach (PoolroomsActivationPlatform poolroomsActivationPlatform in platforms)
 		{
 			if (poolroomsActivationPlatform.IsCorrectPlatform)
 			{
@@ -123,33 +122,31 @@ public partial class PoolroomsPlatformPuzzle : NetworkBehaviour
 		{
 			return true;
 		}
-		int num = 0;
-		PoolroomsActivationPlatform[] array = platforms;
-		foreach (PoolroomsActivationPlatform poolroomsActivationPlatform in array)
+		int activeCount = 0;
+		foreach (PoolroomsActivationPlatform poolroomsActivationPlatform in platforms)
 		{
 			if (poolroomsActivationPlatform != null && poolroomsActivationPlatform.IsActive)
 			{
-				num++;
+				activeCount++;
 			}
 		}
 		// This counts any activated platform, not only the correct ones.
-		return num >= requiredActiveCount;
+		return activeCount >= requiredActiveCount;
 	}
 
 	public int MaxActivePlatforms => requiredActiveCount;
 
 	public int CountActivePlatforms()
 	{
-		PoolroomsActivationPlatform[] array = platforms;
-		int num = 0;
-		foreach (PoolroomsActivationPlatform poolroomsActivationPlatform in array)
+		int activeCount = 0;
+		foreach (PoolroomsActivationPlatform poolroomsActivationPlatform in platforms)
 		{
 			if (!(poolroomsActivationPlatform == null) && poolroomsActivationPlatform.IsActive)
 			{
-				num++;
+				activeCount++;
 			}
 		}
-		return num;
+		return activeCount;
 	}
 
 	public bool CanActivateAnother()
