@@ -71,34 +71,34 @@ public class RandomDecalCodePuzzle : NetworkBehaviour
 		}
 		if (!repeatValues)
 		{
-			DecalValue[] array = new DecalValue[decalsZones.Length];
-			List<DecalValue> list = new List<DecalValue>(valueInfos.ToList());
+			DecalValue[] drawnValues = new DecalValue[decalsZones.Length];
+			List<DecalValue> remainingValues = new List<DecalValue>(valueInfos.ToList());
 			for (int i = 0; i < decalsZones.Length; i++)
 			{
-				DecalZoneSyncInfo item = default(DecalZoneSyncInfo);
-				item.activeDecalId = i;
+				DecalZoneSyncInfo zoneSyncInfo = default(DecalZoneSyncInfo);
+				zoneSyncInfo.activeDecalId = i;
 				// Without repeats, each drawn value is removed from the pool, so valueInfos needs
 				// at least as many entries as there are zones; otherwise Range returns 0 on an
 				// empty list and indexing throws.
-				int index = UnityEngine.Random.Range(0, list.Count);
-				array[i] = list[index];
-				list.RemoveAt(index);
+				int index = UnityEngine.Random.Range(0, remainingValues.Count);
+				drawnValues[i] = remainingValues[index];
+				remainingValues.RemoveAt(index);
 				// Stores the index into valueInfos rather than the value itself, so clients can
 				// look up the same material and string locally.
-				item.decalValueIndex = Array.IndexOf(valueInfos, array[i]);
-				m_DecalsValuesIndexes.Add(item);
+				zoneSyncInfo.decalValueIndex = Array.IndexOf(valueInfos, drawnValues[i]);
+				m_DecalsValuesIndexes.Add(zoneSyncInfo);
 			}
 		}
 		else
 		{
 			for (int j = 0; j < decalsZones.Length; j++)
 			{
-				DecalZoneSyncInfo item2 = default(DecalZoneSyncInfo);
-				item2.activeDecalId = j;
+				DecalZoneSyncInfo zoneSyncInfo = default(DecalZoneSyncInfo);
+				zoneSyncInfo.activeDecalId = j;
 				// With repeats allowed, values are drawn independently, so two zones may show the
 				// same symbol.
-				item2.decalValueIndex = UnityEngine.Random.Range(0, valueInfos.Length);
-				m_DecalsValuesIndexes.Add(item2);
+				zoneSyncInfo.decalValueIndex = UnityEngine.Random.Range(0, valueInfos.Length);
+				m_DecalsValuesIndexes.Add(zoneSyncInfo);
 			}
 		}
 		UpdateDecals();
@@ -118,21 +118,21 @@ public class RandomDecalCodePuzzle : NetworkBehaviour
 			decalProjector.material.SetTextureScale("_BaseTex", valueInfos[decalValueIndex].tiling);
 			decalProjector.gameObject.SetActive(value: true);
 		}
-		string text = "";
+		string code = "";
 		// The code is the value strings concatenated in zone order, e.g. "3", "7", "1" gives
 		// "371".
 		for (int j = 0; j < m_DecalsValuesIndexes.Count; j++)
 		{
-			text += valueInfos[m_DecalsValuesIndexes[j].decalValueIndex].value;
+			code += valueInfos[m_DecalsValuesIndexes[j].decalValueIndex].value;
 		}
-		UnityEngine.Debug.Log("Updated new code: " + text);
+		UnityEngine.Debug.Log("Updated new code: " + code);
 		// Assigning the SyncVar on the server sends it to clients, whose hook raises
 		// OnCodeChanged.
-		m_Code = text;
+		m_Code = code;
 	}
 
-	private void CodeChanged(string o, string n)
+	private void CodeChanged(string oldCode, string newCode)
 	{
-		OnCodeChanged.Invoke(n);
+		OnCodeChanged.Invoke(newCode);
 	}
 }
