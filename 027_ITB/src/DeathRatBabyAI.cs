@@ -37,19 +37,19 @@ public class DeathRatBabyAI : BaseAIEntity
 
 	private void Update()
 	{
-		Vector3 vector = new Vector3(this.pathfinder.velocity.x, 0f, this.pathfinder.velocity.z);
+		Vector3 horizontalVelocity = new Vector3(this.pathfinder.velocity.x, 0f, this.pathfinder.velocity.z);
 		Vector3 forward = base.transform.forward;
-		Vector3 normalized = vector.normalized;
-		Vector3 normalized2 = Vector3.Cross(Vector3.up, forward).normalized;
-		Vector3 vector2 = Quaternion.LookRotation(normalized).eulerAngles * Mathf.Deg2Rad;
+		Vector3 moveDirection = horizontalVelocity.normalized;
+		Vector3 right = Vector3.Cross(Vector3.up, forward).normalized;
+		Vector3 lookAngles = Quaternion.LookRotation(moveDirection).eulerAngles * Mathf.Deg2Rad;
 		// mag maps facing against movement from 0 to 1. Moving straight ahead gives a dot of 1 and
 		// mag 0, moving sideways gives 0.5, and moving backward gives a dot of -1 and mag 1.
-		float num = 1f - (Vector3.Dot(forward, normalized) * 0.5f + 0.5f);
-		this.animator.SetFloat("xMove", Vector3.Dot(normalized, normalized2));
-		this.animator.SetFloat("zMove", Vector3.Dot(normalized, forward));
-		this.animator.SetFloat("mag", num);
-		this.animator.SetFloat("yaw", Mathf.Sin(vector2.y));
-		this.animator.SetFloat("pitch", Mathf.Sin(vector2.x));
+		float mag = 1f - (Vector3.Dot(forward, moveDirection) * 0.5f + 0.5f);
+		this.animator.SetFloat("xMove", Vector3.Dot(moveDirection, right));
+		this.animator.SetFloat("zMove", Vector3.Dot(moveDirection, forward));
+		this.animator.SetFloat("mag", mag);
+		this.animator.SetFloat("yaw", Mathf.Sin(lookAngles.y));
+		this.animator.SetFloat("pitch", Mathf.Sin(lookAngles.x));
 		this.animator.SetFloat("speed", this.pathfinder.velocity.magnitude);
 		this.animator.SetBool("Eating", this.m_Eating);
 		// An attack's progress runs down over the attack rate, so the next one can start after the cool-down.
