@@ -23,15 +23,13 @@ public class LightFade : MonoBehaviour
 	{
 		this.m_Distance = Mathf.Abs(Vector3.Distance(base.transform.position, target.position));
 		// Writes only when the dimmer is still positive.
-		bool flag = this.m_Distance > this.maxDistance && this.m_Light.lightDimmer > 0f;
-		if (flag)
+		if (this.m_Distance > this.maxDistance && this.m_Light.lightDimmer > 0f)
 		{
 			this.m_Light.lightDimmer = 0f;
 		}
 		else
 		{
-			bool flag2 = this.m_Distance < this.maxDistance && this.m_Distance > this.nearDistance;
-			if (flag2)
+			if (this.m_Distance < this.maxDistance && this.m_Distance > this.nearDistance)
 			{
 				// Example: near 5, max 50, distance 27.5 gives t = 0.5, so the dimmer is half of
 				// maxIntensity. Inside nearDistance, or exactly on either edge, the dimmer keeps

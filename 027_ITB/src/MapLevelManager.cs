@@ -4,13 +4,11 @@ public class MapLevelManager : MonoBehaviour
 {
     private void Awake()
     {
-        bool flag = MapLevelManager.Singleton == null;
-        if (flag)
+        if (MapLevelManager.Singleton == null)
         {
             MapLevelManager.Singleton = this;
         }
-        bool flag2 = MapLevelManager.Singleton != this;
-        if (flag2)
+        if (MapLevelManager.Singleton != this)
         {
             // Destroys only this component, not its GameObject, so a duplicate leaves Singleton
             // unchanged.
