@@ -15,18 +15,18 @@ public class XRUIMenu : MonoBehaviour
 		// The smoothed pose is updated every frame in both modes. At 5 per second and 0.02 s per
 		// frame, it closes 10% of the remaining gap each frame. Lerp clamps t, so a long frame
 		// lands exactly on the camera.
-		Vector3 vector = Vector3.Lerp(this.m_CurrentPosition, this.m_FollowCamera.position, this.adaptSpeed * Time.deltaTime);
-		this.m_CurrentPosition = vector;
-		Quaternion quaternion = Quaternion.Lerp(this.m_CurrentRotation, this.m_FollowCamera.rotation, this.adaptSpeed * Time.deltaTime);
-		this.m_CurrentRotation = quaternion;
+		Vector3 smoothedPosition = Vector3.Lerp(this.m_CurrentPosition, this.m_FollowCamera.position, this.adaptSpeed * Time.deltaTime);
+		this.m_CurrentPosition = smoothedPosition;
+		Quaternion smoothedRotation = Quaternion.Lerp(this.m_CurrentRotation, this.m_FollowCamera.rotation, this.adaptSpeed * Time.deltaTime);
+		this.m_CurrentRotation = smoothedRotation;
 		base.transform.localScale = this.scaleFactor * Vector3.one;
 		// In SnapMove the transform stays still until the smoothed pose is more than 0.5 m or 25°
 		// from the camera.
 		if (this.uiType == XRUIMenu.XRMenuType.SnapMove)
 		{
-			bool flag = Vector3.Distance(vector, this.m_FollowCamera.position) > this.repositionTreshold;
-			bool flag2 = Quaternion.Angle(quaternion, this.m_FollowCamera.rotation) > this.angleTreshold;
-			if (flag || flag2)
+			bool movedTooFar = Vector3.Distance(smoothedPosition, this.m_FollowCamera.position) > this.repositionTreshold;
+			bool turnedTooFar = Quaternion.Angle(smoothedRotation, this.m_FollowCamera.rotation) > this.angleTreshold;
+			if (movedTooFar || turnedTooFar)
 			{
 				base.transform.SetPositionAndRotation(this.m_FollowCamera.position, this.m_FollowCamera.rotation);
 				return;
@@ -34,7 +34,7 @@ public class XRUIMenu : MonoBehaviour
 		}
 		else
 		{
-			base.transform.SetPositionAndRotation(vector, quaternion);
+			base.transform.SetPositionAndRotation(smoothedPosition, smoothedRotation);
 		}
 	}
 

@@ -133,23 +133,23 @@ namespace SybeNor.Placer3.Systems.Main
         /// </summary>
         Vector2Int calculateDistance(float value, int curSpawners)
         {
-            decimal val = 0;
+            decimal scaledValue = 0;
             // Decimal conversion throws OverflowException for NaN or infinite values.
             decimal a = (decimal)value;
             decimal b = (decimal)v.weight;
             decimal c = (decimal)curSpawners;
-            val = Decimal.Divide(a*c, b);
-            if(val > curSpawners)
+            scaledValue = Decimal.Divide(a*c, b);
+            if(scaledValue > curSpawners)
             {
-                val -= curSpawners;
+                scaledValue -= curSpawners;
             }
 
             // Fractions are truncated toward zero.
-            var val2 = decimal.ToInt32(val);
+            var cellIndex = decimal.ToInt32(scaledValue);
             int x = 0, y = 0;
 
-            x = (int)Mathf.Ceil(val2 / v.imageSize);
-            y = val2 % (int)v.imageSize;
+            x = (int)Mathf.Ceil(cellIndex / v.imageSize);
+            y = cellIndex % (int)v.imageSize;
 
             return new Vector2Int(x, y);
         }
