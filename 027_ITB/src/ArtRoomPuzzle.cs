@@ -171,7 +171,7 @@ public partial class ArtRoomPuzzle : NetworkBehaviour
 
     private void CheckForCodes()
     {
-        int num = 0;
+        int matchingFrames = 0;
         GameScore.m_PuzzleCompleteCallback += this.OnSolve;
         int i = 0;
         while (i < artRoomFrames.Length)
@@ -180,12 +180,12 @@ public partial class ArtRoomPuzzle : NetworkBehaviour
             // A frame counts only when its own name matches the picture assigned to its room.
             if (m_PicturesIndexes.ContainsKey(artFrame.roomIndex) && artFrame.frameName == m_PicturesIndexes[artFrame.roomIndex])
             {
-                num++;
+                matchingFrames++;
             }
             i++;
         }
         // Nine matching frames record the solved status locally and solve the puzzle.
-        if (num == 9)
+        if (matchingFrames == 9)
         {
             GameManager.onGameSolvedStatus.AddLocalStatus("Phone12", true);
             m_Solved = true;

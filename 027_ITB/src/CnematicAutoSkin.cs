@@ -19,17 +19,17 @@ public class CnematicAutoSkin : MonoBehaviour
     {
         MultiSkinSystem.SkinSystem skinSystem = PlayerController.main.GetComponent<MultiSkinSystem.SkinSystem>();
         GameObject roleSkin = skinSystem.skins[skinSystem.ActiveSkinIndex].gameObject;
-        string text = roleSkin.name;
+        string skinName = roleSkin.name;
         // Instance names like "Skin (Clone)" carry a suffix; only the part before the first '(' is
         // parsed as the skin ID.
-        if (text.Contains("("))
+        if (skinName.Contains("("))
         {
-            text = text.Split(new char[]
+            skinName = skinName.Split(new char[]
             {
                 '('
             })[0];
         }
-        SkinNameID skinNameID = (SkinNameID)Enum.Parse(typeof(SkinNameID), text);
+        SkinNameID skinNameID = (SkinNameID)Enum.Parse(typeof(SkinNameID), skinName);
         foreach (CnematicAutoSkin.BindSkin bindSkin in this.characters)
         {
             // Every matching entry is applied, so with duplicate skin IDs the camera ends on the

@@ -164,11 +164,11 @@ public partial class GameNetworkManager : NetworkManager
         }
         m_CurrentLobby = new CSteamID(callback.m_ulSteamIDLobby);
         SteamMatchmaking.SetLobbyData(m_CurrentLobby, "HostAddress", SteamUser.GetSteamID().ToString());
-        string text = SteamFriends.GetPersonaName() + "\'s Game";
+        string lobbyName = SteamFriends.GetPersonaName() + "\'s Game";
         // A compatibility hash of any length other than 7 marks the lobby name with " (T)", so
         // browsers can tell such hosts apart.
-        if (JetSteamManager.CompatibilityHash.Length != 7) text += " (T)";
-        SteamMatchmaking.SetLobbyData(m_CurrentLobby, "name", text);
+        if (JetSteamManager.CompatibilityHash.Length != 7) lobbyName += " (T)";
+        SteamMatchmaking.SetLobbyData(m_CurrentLobby, "name", lobbyName);
         SteamMatchmaking.SetLobbyData(m_CurrentLobby, "JetVersion", GameNetworkManager.MyBuild);
         SteamMatchmaking.SetLobbyData(m_CurrentLobby, "CompatibilityHash", JetSteamManager.CompatibilityHash);
         SteamMatchmaking.SetLobbyJoinable(m_CurrentLobby, true);

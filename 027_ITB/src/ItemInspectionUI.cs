@@ -529,8 +529,8 @@ public partial class ItemInspectionUI : UIMenu
         // Find Document under the Camera
         foreach (var camera in Camera.allCameras)
         {
-            var obj = camera.GetComponent<InspectableDocument>();
-            if (obj != null)
+            var cameraDocument = camera.GetComponent<InspectableDocument>();
+            if (cameraDocument != null)
             {
                 var doc = camera.gameObject.GetComponent<InspectableDocument>();
                 if (doc != null)
