@@ -154,7 +154,7 @@ public class LightGrids : MonoBehaviour
 
 	private Vector3Int[] GetSurroundingGrids(Vector3Int _centerGrid, Vector3Int _range, bool _withIndex0)
 	{
-		List<Vector3Int> list = new List<Vector3Int>();
+		List<Vector3Int> grids = new List<Vector3Int>();
 		// This yields (2x+1)(2y+1)(2z+1) offsets, for example 27 for a range of one, or 26 without
 		// the centre.
 		for (int x = -_range.x; x <= _range.x; x++)
@@ -166,12 +166,12 @@ public class LightGrids : MonoBehaviour
 					bool isSkipped = !_withIndex0 && new Vector3Int(x, y, z) == Vector3Int.zero;
 					if (!isSkipped)
 					{
-						list.Add(_centerGrid + new Vector3Int(x, y, z));
+						grids.Add(_centerGrid + new Vector3Int(x, y, z));
 					}
 				}
 			}
 		}
-		return list.ToArray();
+		return grids.ToArray();
 	}
 
 	private Vector3Int GetGridIndexByPosition(Vector3 _pos)

@@ -42,14 +42,14 @@ public class MatchmaingErrorUI : MonoBehaviour
 	/// <summary>Opens the error tab with the title and the info (the extra info on its own line); without an instance the error goes to the log.</summary>
 	public static void ShowError(string title, string info, string extraInfo = "")
 	{
-		string text = string.IsNullOrEmpty(extraInfo) ? info : info + "\n" + extraInfo;
+		string message = string.IsNullOrEmpty(extraInfo) ? info : info + "\n" + extraInfo;
 		if (MatchmaingErrorUI.Singleton == null)
 		{
-			Debug.LogError(title + ": " + text);
+			Debug.LogError(title + ": " + message);
 			return;
 		}
 		MatchmaingErrorUI.Singleton.title.text = title;
-		MatchmaingErrorUI.Singleton.description.text = text;
+		MatchmaingErrorUI.Singleton.description.text = message;
 		MatchmaingErrorUI.Singleton.errorTab.gameObject.SetActive(true);
 	}
 }

@@ -80,8 +80,8 @@ public class MorseCodeRadio : NetworkBehaviour
 		if (Time.time >= m_NextMorseSoundPlay)
 		{
 			m_NextMorseSoundPlay = Time.time + startCodeSfx.length + 0.75f;
-			float num = startCodeSfx.length;
-			m_NextMorseSoundPlay += num;
+			float codeLength = startCodeSfx.length;
+			m_NextMorseSoundPlay += codeLength;
 		}
 	}
 

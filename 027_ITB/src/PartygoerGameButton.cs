@@ -6,8 +6,8 @@ public class PartygoerGameButton : ButtonInteractable
 		{
 			get
 			{
-				bool flag = this.attachedRoof != null;
-				return !flag || true;
+				bool hasRoof = this.attachedRoof != null;
+				return !hasRoof || true;
 			}
 		}
 

@@ -295,18 +295,18 @@ public partial class PlayerUI : BasePlayerUI
 		hintText.text = LocalizationManager.Translate(text);
 		// Half the text's preferred width is spread to both sides of tooltipPosX, keeping the
 		// popup centred; with tooltipPosX 0 and a 300-wide text, offsets become -150 and +150.
-		float num = hintText.preferredWidth * 0.5f;
-		hintPopup.offsetMin = new Vector2(tooltipPosX - num, hintPopup.offsetMin.y);
-		hintPopup.offsetMax = new Vector2(tooltipPosX + num, hintPopup.offsetMax.y);
+		float halfWidth = hintText.preferredWidth * 0.5f;
+		hintPopup.offsetMin = new Vector2(tooltipPosX - halfWidth, hintPopup.offsetMin.y);
+		hintPopup.offsetMax = new Vector2(tooltipPosX + halfWidth, hintPopup.offsetMax.y);
 		hintPopup.gameObject.SetActive(value: true);
 		// Unscaled time keeps the countdown running while the game is paused or slowed.
 		m_TooltipHideTime = Time.unscaledTime + showingTime;
 		// The callback fires after showingTime, but a newer tooltip may have moved the hide time
 		// later or changed the text; it hides only if both still belong to this call, so an older
 		// timer never closes a newer popup.
-		StartCoroutine(DelayedCallback(showingTime, delegate(string a)
+		StartCoroutine(DelayedCallback(showingTime, delegate(string shownText)
 		{
-			if (!(m_TooltipHideTime > Time.unscaledTime) && !(hintText.text != a))
+			if (!(m_TooltipHideTime > Time.unscaledTime) && !(hintText.text != shownText))
 			{
 				hintPopup.gameObject.SetActive(value: false);
 			}

@@ -23,10 +23,10 @@ public partial class TvPlayer : NetworkBehaviour {
 
 	public void PlayLostPersonsVideo() {
 		VideoPlayer vp = this.screenMesh.GetComponent<VideoPlayer>();
-		bool @bool = PlayerPrefs.GetBool("deception-ending-saw-lostpersons", false);
+		bool sawLostPersons = PlayerPrefs.GetBool("deception-ending-saw-lostpersons", false);
 		// The intro plays only once per instance, and never if the saved flag shows the footage
 		// was already seen; that path returns without starting the loop.
-		if (!this.m_IntroPlayed && !@bool) {
+		if (!this.m_IntroPlayed && !sawLostPersons) {
 			this.m_IntroPlayed = true;
 			vp.audioOutputMode = VideoAudioOutputMode.None;
 			vp.clip = this.mainVideo;

@@ -36,10 +36,10 @@ public partial class UnrespawneableZone : MonoBehaviour
 		BasePlayerController primaryController = Player.Controller;
 		if (primaryController != null)
 		{
-			bool flag = ContainsPoint(primaryController.transform.position);
+			bool isInside = ContainsPoint(primaryController.transform.position);
 			// Passing null when outside clears the flag, so leaving the zone is noticed within one
 			// interval.
-			if (flag)
+			if (isInside)
 				primaryController.EnterInUnrespawnZone(this);
 			else
 				primaryController.ExitFromUnrespawnZone(this);

@@ -1055,7 +1055,7 @@ namespace FIMSpace.Generating
 
         public T1[] GetPLUSSquare(T1 cell, bool compareHeights = true)
         {
-            List<T1> list = new List<T1>();
+            List<T1> plusCells = new List<T1>();
             T1 next;
             T1[] checkingNeightbours = { GetCell(cell.Points[0].Position.GetPlanar(cell.Points[0].Position.y, 1)), GetCell(cell.Points[0].Position.GetPlanar(cell.Points[0].Position.y, -1)), GetCell(cell.Points[0].Position.GetPlanar(cell.Points[0].Position.y, 0, 1)), GetCell(cell.Points[0].Position.GetPlanar(cell.Points[0].Position.y, 0, -1)) };
             for (int i = 0; i < checkingNeightbours.Length; i++)
@@ -1091,10 +1091,10 @@ namespace FIMSpace.Generating
                 {
                     if (checkingNeightbours[i].Points[0].Position.y != cell.Points[0].Position.y)
                         if (Vector3.Distance(checkingNeightbours[i].Points[0].Position.GetPlanar(0), cell.Points[0].Position.GetPlanar(0)) >= 2f) continue;
-                    list.Add(checkingNeightbours[i]);
+                    plusCells.Add(checkingNeightbours[i]);
                 }
 
-            return list.ToArray();
+            return plusCells.ToArray();
         }
 
         public T1[] GetDiagonalCross(T1 cell, bool compareHeights = true)
