@@ -117,9 +117,7 @@ public partial class LightZoneOptimizer : MonoBehaviour
             {
                 if (lights[i] == null)
                 {
-                    var list = lights;
-                    ArrayUtilities.RemoveAt(ref list, i);
-                    lights = list;
+                    ArrayUtilities.RemoveAt(ref lights, i);
                     // RemoveAt shifts the next element into slot i, so i is stepped back to check
                     // that slot again.
                     i--;

@@ -8,8 +8,7 @@ public partial class MedallionsStatue : NetworkBehaviour
 	{
 		get
 		{
-			bool flag = this.isUnlocked;
-			return flag;
+			return this.isUnlocked;
 		}
 	}
 

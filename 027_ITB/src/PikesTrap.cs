@@ -78,8 +78,7 @@ public partial class PikesTrap : NetworkBehaviour
         {
             if (enablePikes)
             {
-                Transform[] array = pikes;
-                foreach (Transform pike in array)
+                foreach (Transform pike in pikes)
                 {
                     Vector3 position = base.transform.position;
                     // A new Random per pike is seeded from the clock, so pikes placed in the same
