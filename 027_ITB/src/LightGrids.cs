@@ -292,9 +292,9 @@ public class LightGrids : MonoBehaviour
 					UnityEngine.Light light = this.lights[i];
 					// The target grey for index i is 0.5+0.1i per channel, times 255. For example,
 					// i=2 gives 0.7*255 = 178.5.
-					Color color = resetColors ? (UnityEngine.Color.Lerp(light.color, this.lightBaseColors[i], Mathf.InverseLerp(0f, 0.5f, t))) : (UnityEngine.Color.Lerp(light.color, new Color(0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f) * 255f, Mathf.InverseLerp(0f, 0.5f, t)));
-					colors[i] = color;
-					light.color = color;
+					Color fadedColor = resetColors ? (UnityEngine.Color.Lerp(light.color, this.lightBaseColors[i], Mathf.InverseLerp(0f, 0.5f, t))) : (UnityEngine.Color.Lerp(light.color, new Color(0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f) * 255f, Mathf.InverseLerp(0f, 0.5f, t)));
+					colors[i] = fadedColor;
+					light.color = fadedColor;
 				}
 				t += Time.deltaTime;
 				yield return null;
@@ -303,9 +303,9 @@ public class LightGrids : MonoBehaviour
 			while (j < this.lights.Count)
 			{
 				UnityEngine.Light light = this.lights[j];
-				Color color2 = resetColors ? this.lightBaseColors[j] : (new Color(0.5f + (float)j * 0.1f, 0.5f + (float)j * 0.1f, 0.5f + (float)j * 0.1f) * 255f);
-				colors[j] = color2;
-				light.color = color2;
+				Color targetColor = resetColors ? this.lightBaseColors[j] : (new Color(0.5f + (float)j * 0.1f, 0.5f + (float)j * 0.1f, 0.5f + (float)j * 0.1f) * 255f);
+				colors[j] = targetColor;
+				light.color = targetColor;
 				j++;
 			}
 			// This loop never ends on its own. It keeps lerping by t/25 over 25 s passes until the
@@ -318,9 +318,9 @@ public class LightGrids : MonoBehaviour
 					for (int i = 0; i < this.lights.Count; i++)
 					{
 						UnityEngine.Light light2 = this.lights[i];
-						Color color3 = resetColors ? (UnityEngine.Color.Lerp(light2.color, this.lightBaseColors[i], t / 25f)) : (UnityEngine.Color.Lerp(colors[i], new Color(0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f) * 255f, t / 25f));
-						colors[i] = color3;
-						light2.color = color3;
+						Color fadedColor = resetColors ? (UnityEngine.Color.Lerp(light2.color, this.lightBaseColors[i], t / 25f)) : (UnityEngine.Color.Lerp(colors[i], new Color(0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f) * 255f, t / 25f));
+						colors[i] = fadedColor;
+						light2.color = fadedColor;
 					}
 					t += Time.deltaTime;
 					yield return null;
@@ -331,9 +331,9 @@ public class LightGrids : MonoBehaviour
 					for (int k = 0; k < this.lights.Count; k++)
 					{
 						UnityEngine.Light light3 = this.lights[k];
-						Color color4 = resetColors ? (UnityEngine.Color.Lerp(light3.color, this.lightBaseColors[k], t / 25f)) : (UnityEngine.Color.Lerp(colors[k], new Color(0.5f + (float)k * 0.1f, 0.5f + (float)k * 0.1f, 0.5f + (float)k * 0.1f) * 255f, t / 25f));
-						colors[k] = color4;
-						light3.color = color4;
+						Color fadedColor = resetColors ? (UnityEngine.Color.Lerp(light3.color, this.lightBaseColors[k], t / 25f)) : (UnityEngine.Color.Lerp(colors[k], new Color(0.5f + (float)k * 0.1f, 0.5f + (float)k * 0.1f, 0.5f + (float)k * 0.1f) * 255f, t / 25f));
+						colors[k] = fadedColor;
+						light3.color = fadedColor;
 					}
 					t += Time.deltaTime;
 					yield return null;
