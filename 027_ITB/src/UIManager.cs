@@ -83,9 +83,9 @@ public class UIManager : MonoBehaviour
         // then hosts the player marker and a GhostMap.
         RectTransform inventoryMap = Instantiate(gameOverUI.gameObject, WorldCanvas.transform).FindObject("Map").GetComponent<RectTransform>();
         playerUI.felixMapMarker.parent = inventoryMap;
-        GhostMap component = inventoryMap.gameObject.AddComponent<GhostMap>();
-        component.PlayerIcon = playerUI.felixMapMarker;
-        component.FocusOnSlider = false;
+        GhostMap ghostMap = inventoryMap.gameObject.AddComponent<GhostMap>();
+        ghostMap.PlayerIcon = playerUI.felixMapMarker;
+        ghostMap.FocusOnSlider = false;
 
         gamepadAction = new InputAction("Cursor", binding: "<Gamepad>/rightStick");
         gamepadAction.AddBinding("<Gamepad>/leftStick");
@@ -143,10 +143,10 @@ public class UIManager : MonoBehaviour
         // is closing.
         if (m_UsingGamepadPointer && !closeAction.triggered)
         {
-            Vector2 vector = GamepadScreenPoint;
+            Vector2 pointer = GamepadScreenPoint;
             // Stick deflection in the range -1..1 becomes up to 4 px per frame before the
             // thumbstick multiplier is applied.
-            Vector2 vector2 = gamepadAction.ReadValue<Vector2>() * 4f;
+            Vector2 stickDelta = gamepadAction.ReadValue<Vector2>() * 4f;
             XRGhostPlayerUI xrGhostUI = this.xrGhostUI;
             if (xrGhostUI && GameManager.platform == GameManager.Platform.VR && xrGhostUI.gameObject.activeSelf)
             {
@@ -156,8 +156,8 @@ public class UIManager : MonoBehaviour
                 // ignored and the pointer eases 0.5% per frame toward the screen centre.
                 if (xrGhostUI.inventory.isVisible && componentInChildren && componentInChildren.FocusOnSlider && xrghostSliderInteraction && xrghostSliderInteraction.progress > 0.95f)
                 {
-                    vector.x = vector.x.LerpUncapped(Screen.width / 2f, 0.005f);
-                    vector.y = vector.y.LerpUncapped(Screen.height / 2f, 0.005f);
+                    pointer.x = pointer.x.LerpUncapped(Screen.width / 2f, 0.005f);
+                    pointer.y = pointer.y.LerpUncapped(Screen.height / 2f, 0.005f);
                 }
                 else
                 {
@@ -169,15 +169,15 @@ public class UIManager : MonoBehaviour
                     float bottom = xrGhostUI.inventoryCanvasGroup.alpha <= 0.3f ? 0.05f : xrGhostUI.inventory.map.rect.bottom;
                     // The rect edges are treated as fractions of the screen, so 0.5 on a 1920-wide
                     // screen gives 960 px.
-                    vector.x = Mathf.Clamp(vector.x + vector2.x * xrGhostUI.thumbstickMultiplier, left * Screen.width, right * Screen.width);
-                    vector.y = Mathf.Clamp(vector.y + vector2.y * xrGhostUI.thumbstickMultiplier, bottom * Screen.height, top * Screen.height);
+                    pointer.x = Mathf.Clamp(pointer.x + stickDelta.x * xrGhostUI.thumbstickMultiplier, left * Screen.width, right * Screen.width);
+                    pointer.y = Mathf.Clamp(pointer.y + stickDelta.y * xrGhostUI.thumbstickMultiplier, bottom * Screen.height, top * Screen.height);
                 }
             }
             // While the players menu is visible, the computed point is thrown away and the pointer
             // stays where it was.
             if (m_UsingGamepadPointer && !playersMenuUI.isOpen)
             {
-                GamepadScreenPoint = vector;
+                GamepadScreenPoint = pointer;
             }
         }
     }
@@ -202,10 +202,10 @@ public class UIManager : MonoBehaviour
 
     public NicknameText CreateFloatingName(string name, EmblemName emblem, Transform target, Vector3 offset)
     {
-        GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(nickname3dPrefab);
-        gameObject.name = "Name " + name;
-        gameObject.GetComponent<NicknameText>().SetNickname(name, emblem, target, offset);
-        return gameObject.GetComponent<NicknameText>();
+        GameObject nickname = UnityEngine.Object.Instantiate<GameObject>(nickname3dPrefab);
+        nickname.name = "Name " + name;
+        nickname.GetComponent<NicknameText>().SetNickname(name, emblem, target, offset);
+        return nickname.GetComponent<NicknameText>();
     }
 
     public void SetOpennedUI(UIMenu menu)
