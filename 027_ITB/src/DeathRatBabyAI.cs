@@ -148,22 +148,22 @@ public class DeathRatBabyAI : BaseAIEntity
 		{
 			return;
 		}
-		Vector3 vector;
+		Vector3 destination;
 		// 49 is 7 squared. Within 7 units the rat follows its own path's next point instead of the
 		// raw target position, and it attacks only when that point is under 3.5 units away.
 		if ((base.transform.position - TargetPos).sqrMagnitude <= 49f)
 		{
-			vector = this.GetNextWaypoint();
-			if (this.attackProgress <= 0f && Vector3.Distance(vector, base.transform.position) < 3.5f)
+			destination = this.GetNextWaypoint();
+			if (this.attackProgress <= 0f && Vector3.Distance(destination, base.transform.position) < 3.5f)
 			{
 				this.Attack();
 			}
 		}
 		else
 		{
-			vector = TargetPos;
+			destination = TargetPos;
 		}
-		this.pathfinder.destination = vector;
+		this.pathfinder.destination = destination;
 	}
 
 	private void Attack()

@@ -129,33 +129,33 @@ public partial class HoundPlayerController : BaseMonsterController
         // colliders, and reaches 3 units.
         if (Physics.Raycast(this.playerCamera.position + base.transform.forward / 5f, this.playerCamera.forward, out raycastHit, 3f, hitMask))
         {
-            GraftedPart component = raycastHit.transform.GetComponent<GraftedPart>();
-            if (component)
+            GraftedPart graftedPart = raycastHit.transform.GetComponent<GraftedPart>();
+            if (graftedPart)
             {
                 // A hit on another player's part goes through the server; the local TakeHit still
                 // runs for every grafted part.
-                if (component.owner && !component.owner.isLocalPlayer)
+                if (graftedPart.owner && !graftedPart.owner.isLocalPlayer)
                 {
-                    this.hitReg.CmdHit(component.owner.gameObject, base.transform.position, raycastHit.point, this.playerCamera.forward * 2f, 10f);
+                    this.hitReg.CmdHit(graftedPart.owner.gameObject, base.transform.position, raycastHit.point, this.playerCamera.forward * 2f, 10f);
                 }
-                component.TakeHit(10f, DamageType.NONE);
+                graftedPart.TakeHit(10f, DamageType.NONE);
                 return;
             }
-            Health component2 = raycastHit.transform.GetComponent<Health>();
-            if (component2)
+            Health health = raycastHit.transform.GetComponent<Health>();
+            if (health)
             {
-                if (component2.owner && !component2.owner.isLocalPlayer)
+                if (health.owner && !health.owner.isLocalPlayer)
                 {
-                    this.hitReg.CmdHit(component2.owner.gameObject, base.transform.position, raycastHit.point, this.playerCamera.forward * 2f, 10f);
+                    this.hitReg.CmdHit(health.owner.gameObject, base.transform.position, raycastHit.point, this.playerCamera.forward * 2f, 10f);
                     return;
                 }
             }
             else
             {
-                SwingableFoliage component3 = raycastHit.transform.GetComponent<SwingableFoliage>();
-                if (component3)
+                SwingableFoliage foliage = raycastHit.transform.GetComponent<SwingableFoliage>();
+                if (foliage)
                 {
-                    component3.RpcSwing(raycastHit.point, base.transform.forward * component3.hitForceRange.y);
+                    foliage.RpcSwing(raycastHit.point, base.transform.forward * foliage.hitForceRange.y);
                 }
             }
         }

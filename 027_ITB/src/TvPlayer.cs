@@ -48,22 +48,22 @@ public partial class TvPlayer : NetworkBehaviour {
 					while (this.personsPuzzle.ActiveTv != null) {
 						yield return new WaitForSeconds(5f);
 					}
-					string text = personFootage.m_PersonName.ToLower();
+					string footageName = personFootage.m_PersonName.ToLower();
 					// Two-word names get each space replaced by "-_"; other names get spaces
 					// turned into underscores and a trailing "-_" added. Either way a leading
 					// underscore is added and "poi" is appended below.
-					if (text.Split(' ', StringSplitOptions.None).Length == 2) {
-						text = "_" + text.Replace(" ", "-_");
+					if (footageName.Split(' ', StringSplitOptions.None).Length == 2) {
+						footageName = "_" + footageName.Replace(" ", "-_");
 					} else {
-						text = string.Concat(new string[]
+						footageName = string.Concat(new string[]
 						{
 							"_",
-							text.Replace(" ", "-").Replace("-", "_"),
+							footageName.Replace(" ", "-").Replace("-", "_"),
 							"-_"
 						});
 					}
 					ScreenVisual tv = this.screenMesh.GetComponentInChildren<ScreenVisual>();
-					tv.SetText(text + "poi", false);
+					tv.SetText(footageName + "poi", false);
 					this.videoPlayer.audioOutputMode = VideoAudioOutputMode.Direct;
 					this.videoPlayer.clip = personFootage.m_PersonFootage;
 					tv.TurnOn();
