@@ -139,19 +139,19 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 		this.m_Template1Count = 0;
 		this.m_Template2Count = 0;
 		this.m_Template3Count = 0;
-		foreach (GameObject gameObject in GameObject.FindGameObjectsWithTag(Tags.NPC))
+		foreach (GameObject npc in GameObject.FindGameObjectsWithTag(Tags.NPC))
 		{
-			if (gameObject.name.Contains("(Clone)") && gameObject.name.Contains("Template"))
+			if (npc.name.Contains("(Clone)") && npc.name.Contains("Template"))
 			{
-				if (gameObject.name.Contains("Template1"))
+				if (npc.name.Contains("Template1"))
 				{
 					this.m_Template1Count++;
 				}
-				if (gameObject.name.Contains("Template2"))
+				if (npc.name.Contains("Template2"))
 				{
 					this.m_Template2Count++;
 				}
-				if (gameObject.name.Contains("Template3"))
+				if (npc.name.Contains("Template3"))
 				{
 					this.m_Template3Count++;
 				}
@@ -162,11 +162,11 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 	private void UpdatePlayersList()
 	{
 		global::System.Collections.Generic.List<GameObject> templateNpcs = new global::System.Collections.Generic.List<GameObject>();
-		foreach (GameObject gameObject in GameObject.FindGameObjectsWithTag(Tags.NPC))
+		foreach (GameObject npc in GameObject.FindGameObjectsWithTag(Tags.NPC))
 		{
-			if (gameObject.name.Contains("(Clone)") && gameObject.name.Contains("Template"))
+			if (npc.name.Contains("(Clone)") && npc.name.Contains("Template"))
 			{
-				templateNpcs.Add(gameObject);
+				templateNpcs.Add(npc);
 			}
 		}
 	}
@@ -366,15 +366,15 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 			{
 				route = this.gnomesRoute.AllRoutes[Random.Range(0, this.gnomesRoute.AllRoutes.Length)];
 			}
-			NPCCharacter component = UnityEngine.Object.Instantiate<GameObject>(this.gnomePrefab, route.Position, Quaternion.identity).GetComponent<NPCCharacter>();
+			NPCCharacter gnome = UnityEngine.Object.Instantiate<GameObject>(this.gnomePrefab, route.Position, Quaternion.identity).GetComponent<NPCCharacter>();
 			// The object must be spawned on the server to appear on clients.
-			NetworkServer.Spawn(component.gameObject);
+			NetworkServer.Spawn(gnome.gameObject);
 			NavPoint navPoint = route.RoutePoints[0];
 			if (route.RoutePoints.Count > 1)
 			{
 				navPoint = route.RoutePoints[Random.Range(0, route.RoutePoints.Count)];
 			}
-			component.GetComponent<NavmeshMovement>().SetDestinationTarget(navPoint.transform.position, route.RoutePoints, route.Distances, false, null);
+			gnome.GetComponent<NavmeshMovement>().SetDestinationTarget(navPoint.transform.position, route.RoutePoints, route.Distances, false, null);
 		}
 	}
 
