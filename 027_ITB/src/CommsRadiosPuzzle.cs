@@ -39,24 +39,24 @@ public class CommsRadiosPuzzle : NetworkBehaviour
             // only the newly spawned probe.
             antennasPuzzle_SpawnZone.AntennaModel.transform.DestroyChildren();
 
-            GameObject gameObject;
+            GameObject antenna;
 
-            gameObject = UnityEngine.Object.Instantiate<GameObject>(this.antennaItem, Vector3.zero, Quaternion.identity);
+            antenna = UnityEngine.Object.Instantiate<GameObject>(this.antennaItem, Vector3.zero, Quaternion.identity);
 
-            gameObject.transform.SetParent(antennasPuzzle_SpawnZone.AntennaModel.transform);
-            gameObject.transform.localPosition = Vector3.zero;
+            antenna.transform.SetParent(antennasPuzzle_SpawnZone.AntennaModel.transform);
+            antenna.transform.localPosition = Vector3.zero;
             // Spawn comes after parenting and the local reset, so clients receive the final
             // placement.
-            NetworkServer.Spawn(gameObject);
+            NetworkServer.Spawn(antenna);
 
-            CommsRadiosPuzzle_AntennaProbe component = gameObject.GetComponent<CommsRadiosPuzzle_AntennaProbe>();
+            CommsRadiosPuzzle_AntennaProbe probe = antenna.GetComponent<CommsRadiosPuzzle_AntennaProbe>();
 
             // Each spawned probe appends exactly one morse/roman pair, in that order, which
             // TryGetPregeneratedNumber relies on when it indexes by pairs.
             m_RadiosPregeneratedCodes.Add(il2CppSystemRandom.RandomRange(MorseCodeRadio.MIN_FREQUENCY, MorseCodeRadio.MAX_FREQUENCY));
             m_RadiosPregeneratedCodes.Add(il2CppSystemRandom.RandomRange(MorseCodeRadio.MIN_FREQUENCY, MorseCodeRadio.MAX_FREQUENCY));
 
-            component.AssignedZone = antennasPuzzle_SpawnZone;
+            probe.AssignedZone = antennasPuzzle_SpawnZone;
         }
 
         this.mainRadio.DeactivateAllSignalReceiverObjects();
@@ -105,10 +105,10 @@ public class CommsRadiosPuzzle : NetworkBehaviour
 
     public bool ObjectInsideAntennasZone(Vector3 pos)
     {
-        SphereCollider component = this.commsRadioZone.GetComponent<SphereCollider>();
-        float magnitude = (pos - component.transform.position).magnitude;
+        SphereCollider zoneCollider = this.commsRadioZone.GetComponent<SphereCollider>();
+        float magnitude = (pos - zoneCollider.transform.position).magnitude;
         // The 1.1 margin counts positions just outside the collider radius as inside.
-        bool result = magnitude < component.radius + 1.1f;
+        bool result = magnitude < zoneCollider.radius + 1.1f;
         return result;
     }
 

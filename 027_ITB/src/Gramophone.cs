@@ -44,14 +44,14 @@ public class Gramophone : InteractableProp
 		{
 			return;
 		}
-		NetworkInventory component = player.GetComponent<NetworkInventory>();
-		if (component == null || !component.HaveItem("Vinyl Record"))
+		NetworkInventory inventory = player.GetComponent<NetworkInventory>();
+		if (inventory == null || !inventory.HaveItem("Vinyl Record"))
 		{
 			return;
 		}
 		// The flag is set only after a record was found and removal was requested, so an empty or
 		// record-less inventory leaves the gramophone unloaded.
-		component.CmdRemoveItem("Vinyl Record", 1);
+		inventory.CmdRemoveItem("Vinyl Record", 1);
 		this.NetworkhaveVinylDish = true;
 	}
 
@@ -82,12 +82,12 @@ public class Gramophone : InteractableProp
 		{
 			return;
 		}
-		NetworkInventory component = player.GetComponent<NetworkInventory>();
-		if (component == null || !component.HaveItem("Vinyl Record"))
+		NetworkInventory inventory = player.GetComponent<NetworkInventory>();
+		if (inventory == null || !inventory.HaveItem("Vinyl Record"))
 		{
 			return;
 		}
-		component.CmdRemoveItem("Vinyl Record", 1);
+		inventory.CmdRemoveItem("Vinyl Record", 1);
 		this.NetworkhaveVinylDish = true;
 	}
 

@@ -30,10 +30,10 @@ public partial class OpenableBox : NetworkBehaviour
 	{
 		this.isLocked = false;
 		this.ServerSetOpen(true);
-		LocksAndKeys component = base.GetComponent<LocksAndKeys>();
-		if (component)
+		LocksAndKeys locksAndKeys = base.GetComponent<LocksAndKeys>();
+		if (locksAndKeys)
 		{
-			component.ServerChangeLock(this.IsLocked);
+			locksAndKeys.ServerChangeLock(this.IsLocked);
 		}
 	}
 
