@@ -8,8 +8,8 @@ public class AchievementTrigger : MonoBehaviour
         // object.
         if (other.attachedRigidbody != null)
         {
-            GameObject gameObject = other.attachedRigidbody.gameObject;
-            if (gameObject.layer == 8)
+            GameObject rigidbodyObject = other.attachedRigidbody.gameObject;
+            if (rigidbodyObject.layer == 8)
             {
                 // Runs on every qualifying entry, not just the first.
                 this.achievement.Unlock();

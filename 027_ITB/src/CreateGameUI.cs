@@ -174,21 +174,21 @@ public class CreateGameUI : MonoBehaviour {
 			modSettingsBtn.interactable = CharacterManager.Local_01.IsNoob;
 		});
 		// GetComponentsInChildren looks at Buttons on the footer object and its children.
-		foreach (Button component in footer.GetComponentsInChildren<Button>()) {
+		foreach (Button button in footer.GetComponentsInChildren<Button>()) {
 			// Buttons whose names contain "quit" or "back" keep their own listeners and are left
 			// out of the rebinding.
-			if (component.name.ToLower().Contains("quit") || component.name.ToLower().Contains("back")) {
+			if (button.name.ToLower().Contains("quit") || button.name.ToLower().Contains("back")) {
 				continue;
 			}
 			// Clears earlier listeners so repeated enables do not stack extra OnPressCreateCoop
 			// calls.
-			component.onClick.RemoveAllListeners();
-			component.onClick.AddListener(new UnityEngine.Events.UnityAction(delegate
+			button.onClick.RemoveAllListeners();
+			button.onClick.AddListener(new UnityEngine.Events.UnityAction(delegate
 			{
 				levelSelectContainer.gameObject.SetActive(value: true);
 				moddingContainer.gameObject.SetActive(value: false);
 				// Passes true only for buttons whose lowercased name starts with "start".
-				menu.OnPressCreateCoop(component.name.ToLower().StartsWith("start"));
+				menu.OnPressCreateCoop(button.name.ToLower().StartsWith("start"));
 			}));
 		}
 	}

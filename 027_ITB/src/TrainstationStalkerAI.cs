@@ -246,12 +246,12 @@ public partial class TrainstationStalkerAI : MonoBehaviour
         Debug.LogError($"OnTriggerEnter");
         // A single entry per reset: later overlaps are ignored until ResetEntity runs.
         if (m_AppearingTriggered) return;
-        var component = other.GetComponentInParent<PlayerController>();
-        Debug.LogError($"OnTriggerEnter component {component}, isowner {component?.isOwned}");
+        var player = other.GetComponentInParent<PlayerController>();
+        Debug.LogError($"OnTriggerEnter component {player}, isowner {player?.isOwned}");
         // Only the locally owned player starts the appearance, so other networked players do not
         // turn this client's view.
-        if (component == null ||
-            component.isOwned == false) return;
+        if (player == null ||
+            player.isOwned == false) return;
 
         m_AppearingTriggered = true;
         
