@@ -52,7 +52,7 @@ public class EnergyStatePanel : InteractableProp
         _ => throw new ArgumentOutOfRangeException()
     };
     public PanelID ID => panelID;
-    public PanelID PanelIndexID => (PanelID)m_KnobOptions[KnobIndex];
+    public PanelID PanelIndexID => m_KnobOptions[KnobIndex];
 
     public int OptionCount => m_KnobOptions.Count;
     public IReadOnlyList<PanelID> KnobOptions => m_KnobOptions;

@@ -220,7 +220,7 @@ public class VendingMachine : InteractableProp
     private void SubmitCode()
     {
         ApplySyncedDataToItems();
-        VendingItem item = items.Find((System.Predicate<VendingItem>)((i) => i.code == m_CurrentInput));
+        VendingItem item = items.Find((i) => i.code == m_CurrentInput);
         if (item != null)
         {
             // A sold-out code, or an occupied tray, returns without feedback and keeps the typed input.
@@ -264,7 +264,7 @@ public class VendingMachine : InteractableProp
     [Command(requiresAuthority = false)]
     private void CmdRequestItem(string code)
     {
-        var item = items.Find((System.Predicate<VendingItem>)((i) => i.code == code));
+        var item = items.Find((i) => i.code == code);
         if (item == null || item.availableQuantity <= 0 || HasSpawnedItem) return;
 
         int index = items.IndexOf(item);

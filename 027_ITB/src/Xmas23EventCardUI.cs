@@ -27,7 +27,7 @@ public partial class Xmas23EventCardUI : UIMenu
 
     private void Awake()
     {
-        this.startBtn.onClick.AddListener((UnityAction)delegate
+        this.startBtn.onClick.AddListener(delegate
         {
             this.AcceptEv();
 
