@@ -106,10 +106,9 @@ public class CommsRadiosPuzzle : NetworkBehaviour
     public bool ObjectInsideAntennasZone(Vector3 pos)
     {
         SphereCollider zoneCollider = this.commsRadioZone.GetComponent<SphereCollider>();
-        float magnitude = (pos - zoneCollider.transform.position).magnitude;
+        float distance = (pos - zoneCollider.transform.position).magnitude;
         // The 1.1 margin counts positions just outside the collider radius as inside.
-        bool result = magnitude < zoneCollider.radius + 1.1f;
-        return result;
+        return distance < zoneCollider.radius + 1.1f;
     }
 
     private void OnDrawGizmos()
