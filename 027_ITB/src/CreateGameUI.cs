@@ -151,18 +151,16 @@ public class CreateGameUI : MonoBehaviour {
 	}
 	public void ShowOnlineOptions() {
 		ShowingSinglelplayer = false;
-		RectTransform[] array = onlineOptions;
-		foreach (RectTransform obj in array) {
-			obj.gameObject.SetActive(true);
+		foreach (RectTransform option in onlineOptions) {
+			option.gameObject.SetActive(true);
 		}
 		// Copies the displayed name back into the input, which runs the same validation on it.
 		serverNameInput.text = staticServerName.text;
 	}
 	public void ShowSingleplayersOptions() {
 		ShowingSinglelplayer = true;
-		RectTransform[] array = onlineOptions;
-		foreach (RectTransform obj in array) {
-			obj.gameObject.SetActive(false);
+		foreach (RectTransform option in onlineOptions) {
+			option.gameObject.SetActive(false);
 		}
 	}
 	private void OnEnable() {
@@ -176,21 +174,21 @@ public class CreateGameUI : MonoBehaviour {
 			modSettingsBtn.interactable = CharacterManager.Local_01.IsNoob;
 		});
 		// GetComponentsInChildren looks at Buttons on the footer object and its children.
-		foreach (Button component in footer.GetComponentsInChildren<Button>()) {
+		foreach (Button button in footer.GetComponentsInChildren<Button>()) {
 			// Buttons whose names contain "quit" or "back" keep their own listeners and are left
 			// out of the rebinding.
-			if (component.name.ToLower().Contains("quit") || component.name.ToLower().Contains("back")) {
+			if (button.name.ToLower().Contains("quit") || button.name.ToLower().Contains("back")) {
 				continue;
 			}
 			// Clears earlier listeners so repeated enables do not stack extra OnPressCreateCoop
 			// calls.
-			component.onClick.RemoveAllListeners();
-			component.onClick.AddListener(new UnityEngine.Events.UnityAction(delegate
+			button.onClick.RemoveAllListeners();
+			button.onClick.AddListener(new UnityEngine.Events.UnityAction(delegate
 			{
 				levelSelectContainer.gameObject.SetActive(value: true);
 				moddingContainer.gameObject.SetActive(value: false);
 				// Passes true only for buttons whose lowercased name starts with "start".
-				menu.OnPressCreateCoop(component.name.ToLower().StartsWith("start"));
+				menu.OnPressCreateCoop(button.name.ToLower().StartsWith("start"));
 			}));
 		}
 	}

@@ -37,19 +37,19 @@ public class DeathRatBabyAI : BaseAIEntity
 
 	private void Update()
 	{
-		Vector3 vector = new Vector3(this.pathfinder.velocity.x, 0f, this.pathfinder.velocity.z);
+		Vector3 horizontalVelocity = new Vector3(this.pathfinder.velocity.x, 0f, this.pathfinder.velocity.z);
 		Vector3 forward = base.transform.forward;
-		Vector3 normalized = vector.normalized;
-		Vector3 normalized2 = Vector3.Cross(Vector3.up, forward).normalized;
-		Vector3 vector2 = Quaternion.LookRotation(normalized).eulerAngles * Mathf.Deg2Rad;
+		Vector3 moveDirection = horizontalVelocity.normalized;
+		Vector3 right = Vector3.Cross(Vector3.up, forward).normalized;
+		Vector3 lookAngles = Quaternion.LookRotation(moveDirection).eulerAngles * Mathf.Deg2Rad;
 		// mag maps facing against movement from 0 to 1. Moving straight ahead gives a dot of 1 and
 		// mag 0, moving sideways gives 0.5, and moving backward gives a dot of -1 and mag 1.
-		float num = 1f - (Vector3.Dot(forward, normalized) * 0.5f + 0.5f);
-		this.animator.SetFloat("xMove", Vector3.Dot(normalized, normalized2));
-		this.animator.SetFloat("zMove", Vector3.Dot(normalized, forward));
-		this.animator.SetFloat("mag", num);
-		this.animator.SetFloat("yaw", Mathf.Sin(vector2.y));
-		this.animator.SetFloat("pitch", Mathf.Sin(vector2.x));
+		float mag = 1f - (Vector3.Dot(forward, moveDirection) * 0.5f + 0.5f);
+		this.animator.SetFloat("xMove", Vector3.Dot(moveDirection, right));
+		this.animator.SetFloat("zMove", Vector3.Dot(moveDirection, forward));
+		this.animator.SetFloat("mag", mag);
+		this.animator.SetFloat("yaw", Mathf.Sin(lookAngles.y));
+		this.animator.SetFloat("pitch", Mathf.Sin(lookAngles.x));
 		this.animator.SetFloat("speed", this.pathfinder.velocity.magnitude);
 		this.animator.SetBool("Eating", this.m_Eating);
 		// An attack's progress runs down over the attack rate, so the next one can start after the cool-down.
@@ -148,22 +148,22 @@ public class DeathRatBabyAI : BaseAIEntity
 		{
 			return;
 		}
-		Vector3 vector;
+		Vector3 destination;
 		// 49 is 7 squared. Within 7 units the rat follows its own path's next point instead of the
 		// raw target position, and it attacks only when that point is under 3.5 units away.
 		if ((base.transform.position - TargetPos).sqrMagnitude <= 49f)
 		{
-			vector = this.GetNextWaypoint();
-			if (this.attackProgress <= 0f && Vector3.Distance(vector, base.transform.position) < 3.5f)
+			destination = this.GetNextWaypoint();
+			if (this.attackProgress <= 0f && Vector3.Distance(destination, base.transform.position) < 3.5f)
 			{
 				this.Attack();
 			}
 		}
 		else
 		{
-			vector = TargetPos;
+			destination = TargetPos;
 		}
-		this.pathfinder.destination = vector;
+		this.pathfinder.destination = destination;
 	}
 
 	private void Attack()

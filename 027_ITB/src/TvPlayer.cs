@@ -23,10 +23,10 @@ public partial class TvPlayer : NetworkBehaviour {
 
 	public void PlayLostPersonsVideo() {
 		VideoPlayer vp = this.screenMesh.GetComponent<VideoPlayer>();
-		bool @bool = PlayerPrefs.GetBool("deception-ending-saw-lostpersons", false);
+		bool sawLostPersons = PlayerPrefs.GetBool("deception-ending-saw-lostpersons", false);
 		// The intro plays only once per instance, and never if the saved flag shows the footage
 		// was already seen; that path returns without starting the loop.
-		if (!this.m_IntroPlayed && !@bool) {
+		if (!this.m_IntroPlayed && !sawLostPersons) {
 			this.m_IntroPlayed = true;
 			vp.audioOutputMode = VideoAudioOutputMode.None;
 			vp.clip = this.mainVideo;
@@ -48,22 +48,22 @@ public partial class TvPlayer : NetworkBehaviour {
 					while (this.personsPuzzle.ActiveTv != null) {
 						yield return new WaitForSeconds(5f);
 					}
-					string text = personFootage.m_PersonName.ToLower();
+					string footageName = personFootage.m_PersonName.ToLower();
 					// Two-word names get each space replaced by "-_"; other names get spaces
 					// turned into underscores and a trailing "-_" added. Either way a leading
 					// underscore is added and "poi" is appended below.
-					if (text.Split(' ', StringSplitOptions.None).Length == 2) {
-						text = "_" + text.Replace(" ", "-_");
+					if (footageName.Split(' ', StringSplitOptions.None).Length == 2) {
+						footageName = "_" + footageName.Replace(" ", "-_");
 					} else {
-						text = string.Concat(new string[]
+						footageName = string.Concat(new string[]
 						{
 							"_",
-							text.Replace(" ", "-").Replace("-", "_"),
+							footageName.Replace(" ", "-").Replace("-", "_"),
 							"-_"
 						});
 					}
 					ScreenVisual tv = this.screenMesh.GetComponentInChildren<ScreenVisual>();
-					tv.SetText(text + "poi", false);
+					tv.SetText(footageName + "poi", false);
 					this.videoPlayer.audioOutputMode = VideoAudioOutputMode.Direct;
 					this.videoPlayer.clip = personFootage.m_PersonFootage;
 					tv.TurnOn();
