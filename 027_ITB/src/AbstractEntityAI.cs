@@ -881,6 +881,7 @@ public class AbstractEntityAI : BaseAIEntity
 		// Everything below depends on this class pointer. If the class is not found in
 		// Assembly-CSharp, every field and method handle resolves to zero.
 		Il2CppClassPointerStore<AbstractEntityAI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AbstractEntityAI");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AbstractEntityAI>.NativeClassPtr);
 		// Field handles are looked up by the exact serialized names, including the misspelt
 		// attackTreshold. Renaming the string here without a matching native field breaks the
 		// property that uses it.

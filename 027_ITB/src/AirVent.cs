@@ -23,6 +23,7 @@ public class AirVent : NetworkBehaviour
 		// Every field and method pointer below is resolved against this class pointer. It must be
 		// set first, or each lookup would search a null class.
 		Il2CppClassPointerStore<AirVent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AirVent");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AirVent>.NativeClassPtr);
 		NativeFieldInfoPtr_m_IsOpen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AirVent>.NativeClassPtr, "m_IsOpen");
 		NativeFieldInfoPtr_m_CloseLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AirVent>.NativeClassPtr, "m_CloseLocked");
 		NativeFieldInfoPtr_ventDoor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AirVent>.NativeClassPtr, "ventDoor");

@@ -277,6 +277,7 @@ public class AnniversaryCake : NetworkSimpleInteractable
 		// The class is looked up by assembly name, an empty namespace and the class name. Every
 		// field and method lookup below depends on this pointer, so it must be assigned first.
 		Il2CppClassPointerStore<AnniversaryCake>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AnniversaryCake");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnniversaryCake>.NativeClassPtr);
 		// Fields are resolved by name, so renaming a field on the native side breaks this lookup.
 		AnniversaryCake.NativeFieldInfoPtr_eventMgr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnniversaryCake>.NativeClassPtr, "eventMgr");
 		AnniversaryCake.NativeFieldInfoPtr_cakeCandles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnniversaryCake>.NativeClassPtr, "cakeCandles");

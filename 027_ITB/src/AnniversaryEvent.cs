@@ -19,6 +19,7 @@ public class AnniversaryEvent : NetworkBehaviour
         // is made against it. If the type is not found here, all of those lookups are made against
         // an invalid class.
         Il2CppClassPointerStore<AnniversaryEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AnniversaryEvent");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnniversaryEvent>.NativeClassPtr);
         AnniversaryEvent.NativeFieldInfoPtr_cake = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnniversaryEvent>.NativeClassPtr, "cake");
         AnniversaryEvent.NativeFieldInfoPtr_partygoersGifters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnniversaryEvent>.NativeClassPtr, "partygoersGifters");
         AnniversaryEvent.NativeFieldInfoPtr_rewardsInfos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnniversaryEvent>.NativeClassPtr, "rewardsInfos");

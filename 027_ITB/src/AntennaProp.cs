@@ -909,6 +909,7 @@ public class AntennaProp : InteractableProp
         // The class pointer must be resolved first. Every field and method lookup below passes it,
         // and would fail against a zero class.
         Il2CppClassPointerStore<AntennaProp>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AntennaProp");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AntennaProp>.NativeClassPtr);
         // Fields are found by their native names. The backing field below uses the
         // compiler-generated name including the angle brackets.
         AntennaProp.NativeFieldInfoPtr_antennaObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AntennaProp>.NativeClassPtr, "antennaObject");

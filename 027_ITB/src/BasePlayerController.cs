@@ -84,6 +84,7 @@ public partial class BasePlayerController : NetworkBehaviour
     static BasePlayerController()
     {
         Il2CppClassPointerStore<BasePlayerController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BasePlayerController");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BasePlayerController>.NativeClassPtr);
         IntPtr klass = Il2CppClassPointerStore<BasePlayerController>.NativeClassPtr;
         // No metadata tokens are known for this class, so its methods are bound by name.
         NativeFieldInfoPtr_PlayerAnimator = IL2CPP.GetIl2CppField(klass, "PlayerAnimator");

@@ -133,6 +133,7 @@ public partial class BasicEnemyAI : BaseAIEntity
 		// pointer, and this static constructor runs before any member of the type is used, so all
 		// handles are ready by the first call.
 		Il2CppClassPointerStore<BasicEnemyAI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BasicEnemyAI");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BasicEnemyAI>.NativeClassPtr);
 		// Cached in a local only to shorten the lookups; it is the same value just stored for the
 		// type.
 		IntPtr classPtr = Il2CppClassPointerStore<BasicEnemyAI>.NativeClassPtr;

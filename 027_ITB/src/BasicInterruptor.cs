@@ -461,6 +461,7 @@ public class BasicInterruptor : NetworkSimpleInteractable
 	{
 		// An empty namespace means the class is in the global namespace of the game assembly.
 		Il2CppClassPointerStore<BasicInterruptor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BasicInterruptor");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BasicInterruptor>.NativeClassPtr);
 		BasicInterruptor.NativeFieldInfoPtr_handle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BasicInterruptor>.NativeClassPtr, "handle");
 		BasicInterruptor.NativeFieldInfoPtr_handleSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BasicInterruptor>.NativeClassPtr, "handleSound");
 		BasicInterruptor.NativeFieldInfoPtr_led = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BasicInterruptor>.NativeClassPtr, "led");

@@ -16,6 +16,7 @@ public class BoilersInterruptor : NetworkSimpleInteractable
 		// name or assembly does not match the loaded native image, every later lookup gets a zero
 		// pointer.
 		Il2CppClassPointerStore<BoilersInterruptor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BoilersInterruptor");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BoilersInterruptor>.NativeClassPtr);
 		// Field pointers are resolved once here and only ever used through
 		// il2cpp_field_get_offset. A misspelled name leaves the pointer zero, and the accessors
 		// below would then compute a bad address rather than fail cleanly.

@@ -72,6 +72,7 @@ public class BreakableLock : InteractableProp
 		// The class pointer must be set first, because every field and method lookup below uses
 		// it. If the class can't be found, every lookup after it fails too.
 		Il2CppClassPointerStore<BreakableLock>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BreakableLock");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BreakableLock>.NativeClassPtr);
 		NativeFieldInfoPtr_unlockAnimation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BreakableLock>.NativeClassPtr, "unlockAnimation");
 		NativeFieldInfoPtr_baseMesh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BreakableLock>.NativeClassPtr, "baseMesh");
 		NativeFieldInfoPtr_postLockMesh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BreakableLock>.NativeClassPtr, "postLockMesh");

@@ -70,6 +70,7 @@ public class ButtonInteractable : NetworkBehaviour
 		// The class pointer must be stored before any field or method lookup below, since each
 		// lookup takes it as its first argument.
 		Il2CppClassPointerStore<ButtonInteractable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ButtonInteractable");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ButtonInteractable>.NativeClassPtr);
 		IntPtr classPtr = Il2CppClassPointerStore<ButtonInteractable>.NativeClassPtr;
 		NativeFieldInfoPtr_pressBehaviour = IL2CPP.GetIl2CppField(classPtr, "pressBehaviour");
 		NativeFieldInfoPtr_pressDelay = IL2CPP.GetIl2CppField(classPtr, "pressDelay");

@@ -838,6 +838,7 @@ public class Cabinet : NetworkBehaviour
 	static Cabinet()
 	{
 		Il2CppClassPointerStore<Cabinet>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Cabinet");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cabinet>.NativeClassPtr);
 		nint classPtr = Il2CppClassPointerStore<Cabinet>.NativeClassPtr;
 		NativeFieldInfoPtr_cabinetParts = IL2CPP.GetIl2CppField(classPtr, "cabinetParts");
 		NativeFieldInfoPtr_cabinetOpenSfx = IL2CPP.GetIl2CppField(classPtr, "cabinetOpenSfx");

@@ -215,6 +215,7 @@ public class Candles : Mirror.NetworkBehaviour
         // first and each field and method lookup reuses it; the type must also be registered
         // before any instance is built.
         Il2CppClassPointerStore<Candles>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Candles");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Candles>.NativeClassPtr);
         IntPtr classPointer = Il2CppClassPointerStore<Candles>.NativeClassPtr;
         NativeFieldInfoPtr_candleFire = IL2CPP.GetIl2CppField(classPointer, "candleFire");
         NativeFieldInfoPtr_blowSfx = IL2CPP.GetIl2CppField(classPointer, "blowSfx");

@@ -426,6 +426,7 @@ public class CardinalStatue : NetworkBehaviour
 		// The class pointer must be resolved first, because every field and method lookup below
 		// takes it as input. If this lookup fails, every accessor in the class fails with it.
 		Il2CppClassPointerStore<CardinalStatue>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CardinalStatue");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CardinalStatue>.NativeClassPtr);
 		NativeFieldInfoPtr_stand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardinalStatue>.NativeClassPtr, "stand");
 		NativeFieldInfoPtr_activeOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardinalStatue>.NativeClassPtr, "activeOffset");
 		NativeFieldInfoPtr_statueElement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardinalStatue>.NativeClassPtr, "statueElement");

@@ -282,6 +282,7 @@ public class CassetePlayer : InteractableProp
 	static CassetePlayer()
 	{
 		Il2CppClassPointerStore<CassetePlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CassetePlayer");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CassetePlayer>.NativeClassPtr);
 		CassetePlayer.NativeFieldInfoPtr_anim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CassetePlayer>.NativeClassPtr, "anim");
 		CassetePlayer.NativeFieldInfoPtr_insertCasseteSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CassetePlayer>.NativeClassPtr, "insertCasseteSfx");
 		CassetePlayer.NativeFieldInfoPtr_television = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CassetePlayer>.NativeClassPtr, "television");

@@ -111,6 +111,7 @@ public partial class CaterpillarHumanoid : BaseAIEntity
     static CaterpillarHumanoid()
     {
         Il2CppClassPointerStore<CaterpillarHumanoid>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CaterpillarHumanoid");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CaterpillarHumanoid>.NativeClassPtr);
         IntPtr klass = Il2CppClassPointerStore<CaterpillarHumanoid>.NativeClassPtr;
         // No metadata tokens are known for this class, so its methods are bound by name.
         NativeFieldInfoPtr_alertDetectionAngle = IL2CPP.GetIl2CppField(klass, "alertDetectionAngle");

@@ -319,6 +319,7 @@ public class CathedralPuzzle : NetworkBehaviour
 		// The class pointer must be set first, because every field and method lookup below takes
 		// it as its first argument.
 		Il2CppClassPointerStore<CathedralPuzzle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CathedralPuzzle");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CathedralPuzzle>.NativeClassPtr);
 		// Field names must match the native field names exactly, including case and prefixes.
 		NativeFieldInfoPtr_statues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CathedralPuzzle>.NativeClassPtr, "statues");
 		NativeFieldInfoPtr_stands = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CathedralPuzzle>.NativeClassPtr, "stands");

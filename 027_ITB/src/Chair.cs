@@ -335,6 +335,7 @@ public class Chair : NetworkBehaviour
         // takes it as its first argument; if it is missing or the class is not found, every later
         // lookup has nothing to search.
         Il2CppClassPointerStore<Chair>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Chair");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Chair>.NativeClassPtr);
         // Fields are looked up by their exact native names, including the leading underscores, so
         // renaming the wrapper property does not change what is read.
         NativeFieldInfoPtr_sitPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Chair>.NativeClassPtr, "sitPoint");

@@ -502,6 +502,7 @@ public class ChaliceStand : InteractableProp
 		// The class pointer must be resolved first, because every field and method lookup below
 		// takes it as input. If this lookup fails, every member of the type is unusable.
 		Il2CppClassPointerStore<ChaliceStand>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ChaliceStand");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChaliceStand>.NativeClassPtr);
 		IntPtr classPtr = Il2CppClassPointerStore<ChaliceStand>.NativeClassPtr;
 		ChaliceStand.NativeFieldInfoPtr_puzzle = IL2CPP.GetIl2CppField(classPtr, "puzzle");
 		ChaliceStand.NativeFieldInfoPtr_chalice = IL2CPP.GetIl2CppField(classPtr, "chalice");

@@ -44,6 +44,7 @@ public class ChimneyPuzzle : NetworkBehaviour
 		// The class pointer must be stored before any field or method lookup below, since every
 		// lookup takes it as input.
 		Il2CppClassPointerStore<ChimneyPuzzle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ChimneyPuzzle");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChimneyPuzzle>.NativeClassPtr);
 		nint nativeClass = Il2CppClassPointerStore<ChimneyPuzzle>.NativeClassPtr;
 		NativeFieldInfoPtr_chimneys = IL2CPP.GetIl2CppField(nativeClass, "chimneys");
 		NativeFieldInfoPtr_chimneyEndSfx = IL2CPP.GetIl2CppField(nativeClass, "chimneyEndSfx");

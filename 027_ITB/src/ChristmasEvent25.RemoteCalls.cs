@@ -23,6 +23,7 @@ public partial class ChristmasEvent25 : NetworkBehaviour
 	static ChristmasEvent25()
 	{
 		Il2CppClassPointerStore<ChristmasEvent25>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ChristmasEvent25");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChristmasEvent25>.NativeClassPtr);
 		IntPtr klass = Il2CppClassPointerStore<ChristmasEvent25>.NativeClassPtr;
 		// No metadata tokens are known for this class, so its methods are bound by name.
 		NativeFieldInfoPtr__Instance_k__BackingField = IL2CPP.GetIl2CppField(klass, "<Instance>k__BackingField");

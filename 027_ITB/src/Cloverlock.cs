@@ -53,6 +53,7 @@ public class Cloverlock : InteractableProp
         // The class pointer must be resolved first, since every field and method lookup below
         // depends on it.
         Il2CppClassPointerStore<Cloverlock>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Cloverlock");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr);
         Cloverlock.NativeFieldInfoPtr_keyAnimation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, "keyAnimation");
         Cloverlock.NativeFieldInfoPtr_attachedDoors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, "attachedDoors");
         Cloverlock.NativeFieldInfoPtr_m_Unlocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cloverlock>.NativeClassPtr, "m_Unlocked");

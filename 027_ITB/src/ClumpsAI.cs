@@ -150,6 +150,7 @@ public partial class ClumpsAI : BaseAIEntity
         // resolves against it. The empty namespace argument means the class sits in the global
         // namespace of Assembly-CSharp.dll.
         Il2CppClassPointerStore<ClumpsAI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ClumpsAI");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ClumpsAI>.NativeClassPtr);
         // Cached locally so the many lookups below share one value instead of reading the generic
         // store each time.
         IntPtr classPtr = Il2CppClassPointerStore<ClumpsAI>.NativeClassPtr;

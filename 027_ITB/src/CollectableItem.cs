@@ -55,6 +55,7 @@ public class CollectableItem : NetworkBehaviour
 		// The class pointer must be set before any field or method lookup below, since each lookup
 		// takes it as input.
 		Il2CppClassPointerStore<CollectableItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CollectableItem");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CollectableItem>.NativeClassPtr);
 		NativeFieldInfoPtr_m_ItemName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CollectableItem>.NativeClassPtr, "m_ItemName");
 		NativeFieldInfoPtr_m_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CollectableItem>.NativeClassPtr, "m_Count");
 		NativeFieldInfoPtr_iluminationDisabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CollectableItem>.NativeClassPtr, "iluminationDisabled");

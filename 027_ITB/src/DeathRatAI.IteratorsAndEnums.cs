@@ -25,6 +25,7 @@ public partial class DeathRatAI : BaseAIEntity
 		static _HideAtPoint_d__104()
 		{
 			Il2CppClassPointerStore<_HideAtPoint_d__104>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DeathRatAI>.NativeClassPtr, "<HideAtPoint>d__104");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_HideAtPoint_d__104>.NativeClassPtr);
 			IntPtr klass = Il2CppClassPointerStore<_HideAtPoint_d__104>.NativeClassPtr;
 			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(klass, "<>1__state");
 			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(klass, "<>2__current");

@@ -348,6 +348,7 @@ public partial class DeathRatAI : BaseAIEntity
 		// namespace and the type name, so moving the type into a namespace or another assembly
 		// would leave every pointer in this class unresolved.
 		Il2CppClassPointerStore<DeathRatAI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DeathRatAI");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DeathRatAI>.NativeClassPtr);
 		// The pointer is copied into a local once so the many lookups below read it directly
 		// instead of going through the generic store each time.
 		IntPtr classPtr = Il2CppClassPointerStore<DeathRatAI>.NativeClassPtr;

@@ -20,6 +20,7 @@ public class DigitNumpad : InteractableProp
 		// Every pointer below depends on this class lookup, so it has to come first in this
 		// constructor.
 		Il2CppClassPointerStore<DigitNumpad>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DigitNumpad");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DigitNumpad>.NativeClassPtr);
 		IntPtr classPtr = Il2CppClassPointerStore<DigitNumpad>.NativeClassPtr;
 		DigitNumpad.NativeFieldInfoPtr_inputNumbers = IL2CPP.GetIl2CppField(classPtr, "inputNumbers");
 		DigitNumpad.NativeFieldInfoPtr_mainCollider = IL2CPP.GetIl2CppField(classPtr, "mainCollider");

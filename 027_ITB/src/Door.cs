@@ -816,6 +816,7 @@ public class Door : NetworkDoor {
         // Every later lookup in this constructor uses this class pointer, so it has to be set
         // first.
         Il2CppClassPointerStore<Door>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Door");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Door>.NativeClassPtr);
         // Fields are found by their exact native names. A wrapper property can be renamed, but the
         // string passed here must stay as the native field is named.
         NativeFieldInfoPtr_rotateSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Door>.NativeClassPtr, "rotateSpeed");

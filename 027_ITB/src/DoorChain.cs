@@ -16,6 +16,7 @@ public class DoorChain : InteractableProp
 		// Resolves the native class by assembly, an empty namespace and the type name. Every field
 		// and method lookup below reads this pointer, so it must be assigned first.
 		Il2CppClassPointerStore<DoorChain>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DoorChain");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DoorChain>.NativeClassPtr);
 		DoorChain.NativeFieldInfoPtr_neededItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorChain>.NativeClassPtr, "neededItem");
 		DoorChain.NativeFieldInfoPtr_attachedDoors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorChain>.NativeClassPtr, "attachedDoors");
 		DoorChain.NativeFieldInfoPtr_unlockSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorChain>.NativeClassPtr, "unlockSfx");

@@ -101,6 +101,7 @@ public unsafe class Elevator : NetworkBehaviour
     // The native class is found by assembly file name, an empty namespace and the type name. If
     // that lookup fails, every handle resolved after it fails too.
     Il2CppClassPointerStore<Elevator>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Elevator");
+    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Elevator>.NativeClassPtr);
     // Fields are found by their native names. Each string must match the native field name
     // exactly, including updowmnButtonsPanel as spelled.
     Elevator.NativeFieldInfoPtr_elevatorType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Elevator>.NativeClassPtr, "elevatorType");

@@ -20,6 +20,7 @@ public partial class EyeballsObserverAI : BaseAIEntity
 		static EyeBall()
 		{
 			Il2CppClassPointerStore<EyeBall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EyeballsObserverAI>.NativeClassPtr, "EyeBall");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EyeBall>.NativeClassPtr);
 			IntPtr klass = Il2CppClassPointerStore<EyeBall>.NativeClassPtr;
 			NativeFieldInfoPtr_eyeTransform = IL2CPP.GetIl2CppField(klass, "eyeTransform");
 			NativeFieldInfoPtr__CurrentIdleDirection_k__BackingField = IL2CPP.GetIl2CppField(klass, "<CurrentIdleDirection>k__BackingField");

@@ -108,6 +108,7 @@ public partial class EyeballsObserverAI : BaseAIEntity
     static EyeballsObserverAI()
     {
         Il2CppClassPointerStore<EyeballsObserverAI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EyeballsObserverAI");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EyeballsObserverAI>.NativeClassPtr);
         IntPtr klass = Il2CppClassPointerStore<EyeballsObserverAI>.NativeClassPtr;
         // No metadata tokens are known for this class, so its methods are bound by name.
         NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_m_EntityState = IL2CPP.GetIl2CppField(klass, "_Mirror_SyncVarHookDelegate_m_EntityState");

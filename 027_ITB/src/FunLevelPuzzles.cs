@@ -702,6 +702,7 @@ public unsafe class FunLevelPuzzles : NetworkBehaviour
 		// assembly, empty namespace and name. If that lookup fails, every later lookup here fails
 		// with it.
 		Il2CppClassPointerStore<FunLevelPuzzles>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FunLevelPuzzles");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FunLevelPuzzles>.NativeClassPtr);
 		// Fields are resolved by their exact native names, including spellings such as
 		// ceiligLights. Renaming one on the managed side alone breaks the lookup, because the name
 		// must match the native class.

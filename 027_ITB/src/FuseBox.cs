@@ -861,6 +861,7 @@ public class FuseBox : InteractableProp
 		// The class is found by assembly, empty namespace and name. Every handle below depends on
 		// this pointer, so it is resolved first.
 		Il2CppClassPointerStore<FuseBox>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FuseBox");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FuseBox>.NativeClassPtr);
 		// Fields are bound by name, so renaming a field in the game breaks only its own lookup.
 		FuseBox.NativeFieldInfoPtr_lever = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FuseBox>.NativeClassPtr, "lever");
 		FuseBox.NativeFieldInfoPtr_leverSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FuseBox>.NativeClassPtr, "leverSfx");

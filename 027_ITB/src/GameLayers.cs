@@ -24,6 +24,7 @@ public abstract class GameLayers : Il2CppSystem.Object
         // This must be the first assignment. Every field and method lookup below takes this class
         // pointer, and if the class is not found, each of those lookups receives a zero pointer.
         Il2CppClassPointerStore<GameLayers>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameLayers");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameLayers>.NativeClassPtr);
         IntPtr classPtr = Il2CppClassPointerStore<GameLayers>.NativeClassPtr;
 
         // Backing fields are looked up by their compiler-assigned names, angle brackets included.

@@ -715,6 +715,7 @@ using UnityEngine.Rendering.HighDefinition;
             // The lookup is by assembly file, an empty namespace and the class name. If the class
             // is absent, the pointer is zero and every later lookup fails.
             Il2CppClassPointerStore<GearPuzzle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GearPuzzle");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GearPuzzle>.NativeClassPtr);
             // Field handles are found by exact native name, including misspellings such as
             // stepTreshold and thirstScrewPoint. Correcting the spelling here would break the
             // lookup.

@@ -212,6 +212,7 @@ public class Grafitti : NetworkBehaviour
 		// Looked up by assembly, empty namespace and class name; these must match the native class
 		// exactly.
 		Il2CppClassPointerStore<Grafitti>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Grafitti");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Grafitti>.NativeClassPtr);
 		Grafitti.NativeFieldInfoPtr_grafittiIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Grafitti>.NativeClassPtr, "grafittiIndex");
 		Grafitti.NativeFieldInfoPtr_sizeScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Grafitti>.NativeClassPtr, "sizeScale");
 		Grafitti.NativeFieldInfoPtr_color = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Grafitti>.NativeClassPtr, "color");

@@ -561,6 +561,7 @@ public class GridButtonPadlock : InteractableProp
 		// must run first. The class is looked up by assembly name, an empty namespace and the
 		// class name.
 		Il2CppClassPointerStore<GridButtonPadlock>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GridButtonPadlock");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GridButtonPadlock>.NativeClassPtr);
 		// Fields are resolved by their native names, so a renamed native field would leave its
 		// handle unresolved.
 		GridButtonPadlock.NativeFieldInfoPtr_buttons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GridButtonPadlock>.NativeClassPtr, "buttons");

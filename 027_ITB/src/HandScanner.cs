@@ -1050,6 +1050,7 @@ public class HandScanner : InteractableProp
 	{
 		// Must run first, because every field and method lookup below takes this class handle.
 		Il2CppClassPointerStore<HandScanner>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "HandScanner");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HandScanner>.NativeClassPtr);
 		HandScanner.NativeFieldInfoPtr_items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandScanner>.NativeClassPtr, "items");
 		HandScanner.NativeFieldInfoPtr_minScanTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandScanner>.NativeClassPtr, "minScanTime");
 		HandScanner.NativeFieldInfoPtr_maxScanTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandScanner>.NativeClassPtr, "maxScanTime");

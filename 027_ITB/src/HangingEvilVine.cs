@@ -41,6 +41,7 @@ public class HangingEvilVine : NetworkBehaviour
         // The class pointer must be stored before any field or method lookup below, since every
         // lookup is made against it.
         Il2CppClassPointerStore<HangingEvilVine>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "HangingEvilVine");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HangingEvilVine>.NativeClassPtr);
         IntPtr classPtr = Il2CppClassPointerStore<HangingEvilVine>.NativeClassPtr;
 
         NativeFieldInfoPtr_Health = IL2CPP.GetIl2CppField(classPtr, "Health");

@@ -245,6 +245,7 @@ public class HotelElevator : NetworkBehaviour
         // The class pointer must be stored first because every field and method lookup below
         // resolves against it.
         Il2CppClassPointerStore<HotelElevator>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "HotelElevator");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HotelElevator>.NativeClassPtr);
         NativeFieldInfoPtr_elevatorButtons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelElevator>.NativeClassPtr, "elevatorButtons");
         NativeFieldInfoPtr_openSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelElevator>.NativeClassPtr, "openSfx");
         NativeFieldInfoPtr_m_IsOpen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelElevator>.NativeClassPtr, "m_IsOpen");

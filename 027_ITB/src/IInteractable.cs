@@ -60,6 +60,7 @@ public class IInteractable : Il2CppObjectBase
 	{
 		// The class pointer is stored first because every method lookup below depends on it.
 		Il2CppClassPointerStore<IInteractable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "IInteractable");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IInteractable>.NativeClassPtr);
 		IInteractable.NativeMethodInfoPtr_get_CanInteract_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IInteractable>.NativeClassPtr, 100674026);
 		IInteractable.NativeMethodInfoPtr_set_CanInteract_Public_Abstract_Virtual_New_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IInteractable>.NativeClassPtr, 100674027);
 		IInteractable.NativeMethodInfoPtr_Interact_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IInteractable>.NativeClassPtr, 100674028);

@@ -270,6 +270,7 @@ public class IngredientsTray : InteractableProp
 		// This must run first, because every lookup below takes this class pointer. If it fails,
 		// all the later handles are invalid.
 		Il2CppClassPointerStore<IngredientsTray>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "IngredientsTray");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IngredientsTray>.NativeClassPtr);
 		// Field names must match the native field names exactly, or the handle will not resolve.
 		IngredientsTray.NativeFieldInfoPtr_m_CurrentArms = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IngredientsTray>.NativeClassPtr, "m_CurrentArms");
 		IngredientsTray.NativeFieldInfoPtr_m_CurrentFoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IngredientsTray>.NativeClassPtr, "m_CurrentFoot");

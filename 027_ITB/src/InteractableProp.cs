@@ -774,6 +774,7 @@ public class InteractableProp : NetworkBehaviour
 		// Resolves the native class by assembly, empty namespace and name. Every pointer below
 		// depends on it, so this must run first.
 		Il2CppClassPointerStore<InteractableProp>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "InteractableProp");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteractableProp>.NativeClassPtr);
 		// Fields are found by their native names, including compiler-style names such as the
 		// backing field. A name that does not match yields a zero pointer, and accessors using it
 		// read the wrong memory.

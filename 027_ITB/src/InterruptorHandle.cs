@@ -219,6 +219,7 @@ public class InterruptorHandle : NetworkBehaviour
 		// takes it as input. Field names must match the native declarations exactly, or the lookup
 		// yields no field and later offset reads fail.
 		Il2CppClassPointerStore<InterruptorHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "InterruptorHandle");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InterruptorHandle>.NativeClassPtr);
 		InterruptorHandle.NativeFieldInfoPtr_handle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InterruptorHandle>.NativeClassPtr, "handle");
 		InterruptorHandle.NativeFieldInfoPtr_handleSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InterruptorHandle>.NativeClassPtr, "handleSound");
 		InterruptorHandle.NativeFieldInfoPtr_led = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InterruptorHandle>.NativeClassPtr, "led");

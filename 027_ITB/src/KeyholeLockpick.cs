@@ -14,6 +14,7 @@ public class KeyholeLockpick : InteractableProp
 		// "AlarmTreshold" keeps its spelling. The tokens must come from the same build of the
 		// native assembly that is loaded, or the wrong method would be resolved.
 		Il2CppClassPointerStore<KeyholeLockpick>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "KeyholeLockpick");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<KeyholeLockpick>.NativeClassPtr);
 		IntPtr classPtr = Il2CppClassPointerStore<KeyholeLockpick>.NativeClassPtr;
 		NativeFieldInfoPtr_carhatch = IL2CPP.GetIl2CppField(classPtr, "carhatch");
 		NativeFieldInfoPtr_CarAlarmSound = IL2CPP.GetIl2CppField(classPtr, "CarAlarmSound");

@@ -143,6 +143,7 @@ public class Keylock : InteractableProp
 		// The class pointer must be set first, because every field and method lookup below uses
 		// it.
 		Il2CppClassPointerStore<Keylock>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Keylock");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Keylock>.NativeClassPtr);
 		Keylock.NativeFieldInfoPtr_unlockSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Keylock>.NativeClassPtr, "unlockSfx");
 		Keylock.NativeFieldInfoPtr_m_IsLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Keylock>.NativeClassPtr, "m_IsLocked");
 		Keylock.NativeFieldInfoPtr_onUnlock = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Keylock>.NativeClassPtr, "onUnlock");

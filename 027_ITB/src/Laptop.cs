@@ -163,6 +163,7 @@ public class Laptop : InteractableProp
 		// The native class pointer has to be resolved first, because every field and method lookup
 		// below passes it in. If it is zero, all the handles below will be unusable.
 		Il2CppClassPointerStore<Laptop>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Laptop");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Laptop>.NativeClassPtr);
 		NativeFieldInfoPtr_mainCollider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Laptop>.NativeClassPtr, "mainCollider");
 		NativeFieldInfoPtr_showcaseLight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Laptop>.NativeClassPtr, "showcaseLight");
 		NativeFieldInfoPtr_diskette = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Laptop>.NativeClassPtr, "diskette");

@@ -13,6 +13,7 @@ public class LedCodePanelsGroup : NetworkBehaviour
         // Class and member pointers are looked up once per type here; every member below depends
         // on them, so a failed lookup surfaces on first use of the class.
         Il2CppClassPointerStore<LedCodePanelsGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LedCodePanelsGroup");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LedCodePanelsGroup>.NativeClassPtr);
         LedCodePanelsGroup.NativeFieldInfoPtr_ledsCodesDevices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LedCodePanelsGroup>.NativeClassPtr, "ledsCodesDevices");
         LedCodePanelsGroup.NativeFieldInfoPtr_onPanelsCorrect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LedCodePanelsGroup>.NativeClassPtr, "onPanelsCorrect");
         // Methods are resolved by metadata token, so these numbers must match the loaded game

@@ -273,6 +273,7 @@ public class LetterLock : InteractableProp
 	static LetterLock()
 	{
 		Il2CppClassPointerStore<LetterLock>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LetterLock");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LetterLock>.NativeClassPtr);
 		LetterLock.NativeFieldInfoPtr_IsUnlocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LetterLock>.NativeClassPtr, "IsUnlocked");
 		LetterLock.NativeFieldInfoPtr_m_PadTreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LetterLock>.NativeClassPtr, "m_PadTreshold");
 		LetterLock.NativeFieldInfoPtr_m_RotateSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LetterLock>.NativeClassPtr, "m_RotateSpeed");

@@ -316,6 +316,7 @@ public class LeversGroupDevice : InteractableProp
 		// The class is looked up by assembly, namespace and name; the empty namespace means the
 		// global one.
 		Il2CppClassPointerStore<LeversGroupDevice>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LeversGroupDevice");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LeversGroupDevice>.NativeClassPtr);
 		LeversGroupDevice.NativeFieldInfoPtr_levers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LeversGroupDevice>.NativeClassPtr, "levers");
 		LeversGroupDevice.NativeFieldInfoPtr_pressLeverSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LeversGroupDevice>.NativeClassPtr, "pressLeverSfx");
 		LeversGroupDevice.NativeFieldInfoPtr_OnLeverSwitched = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LeversGroupDevice>.NativeClassPtr, "OnLeverSwitched");

@@ -111,6 +111,7 @@ public partial class LifeformAI : BaseAIEntity
 		// and method lookup after it has nothing to search, so any later access through these
 		// pointers fails.
 		Il2CppClassPointerStore<LifeformAI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LifeformAI");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LifeformAI>.NativeClassPtr);
 		// Fields are found by their exact native names, so renaming a field in the game's code
 		// silently breaks the matching lookup here, and reads or writes through that pointer fail
 		// at run time rather than at build time.

@@ -167,6 +167,7 @@ public partial class LobbyPlayer : NetworkBehaviour
 		// is matched by assembly and name alone. Storing it in Il2CppClassPointerStore also lets
 		// generic interop code find this class without going through LobbyPlayer.
 		Il2CppClassPointerStore<LobbyPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LobbyPlayer");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LobbyPlayer>.NativeClassPtr);
 		// Fields are resolved by their exact native name, so renaming a managed wrapper is
 		// harmless but the string literal must keep matching the native field. Each pointer is
 		// looked up once and cached, so later reads and writes only add the field offset instead

@@ -10,6 +10,7 @@ public class LockedStatue : InteractableProp
         // The class pointer must be stored first, because every field and method lookup below
         // reads it from the pointer store.
         Il2CppClassPointerStore<LockedStatue>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LockedStatue");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LockedStatue>.NativeClassPtr);
         NativeFieldInfoPtr_attachedItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LockedStatue>.NativeClassPtr, "attachedItems");
         NativeFieldInfoPtr_face = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LockedStatue>.NativeClassPtr, "face");
         NativeFieldInfoPtr_box = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LockedStatue>.NativeClassPtr, "box");

@@ -298,6 +298,7 @@ public class LostPersonsPuzzle : NetworkBehaviour
 	static LostPersonsPuzzle()
 	{
 		Il2CppClassPointerStore<LostPersonsPuzzle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LostPersonsPuzzle");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LostPersonsPuzzle>.NativeClassPtr);
 		LostPersonsPuzzle.NativeFieldInfoPtr_trays = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LostPersonsPuzzle>.NativeClassPtr, "trays");
 		LostPersonsPuzzle.NativeFieldInfoPtr_personItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LostPersonsPuzzle>.NativeClassPtr, "personItems");
 		LostPersonsPuzzle.NativeFieldInfoPtr_personNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LostPersonsPuzzle>.NativeClassPtr, "personNames");

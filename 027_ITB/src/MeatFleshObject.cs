@@ -273,6 +273,7 @@ public class MeatFleshObject : NetworkBehaviour
     static MeatFleshObject()
     {
         Il2CppClassPointerStore<MeatFleshObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MeatFleshObject");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MeatFleshObject>.NativeClassPtr);
         NativeFieldInfoPtr_attractDistance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatFleshObject>.NativeClassPtr, "attractDistance");
         NativeFieldInfoPtr_m_Integrity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatFleshObject>.NativeClassPtr, "m_Integrity");
         NativeFieldInfoPtr_maxRatsAttracted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatFleshObject>.NativeClassPtr, "maxRatsAttracted");

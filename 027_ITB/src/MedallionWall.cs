@@ -609,6 +609,7 @@ public class MedallionWall : InteractableProp
 		// made against it; if this class is not found in the loaded game assembly, all of those
 		// lookups receive no valid class and every member of this type fails on first use.
 		Il2CppClassPointerStore<MedallionWall>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MedallionWall");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MedallionWall>.NativeClassPtr);
 		MedallionWall.NativeFieldInfoPtr_statue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MedallionWall>.NativeClassPtr, "statue");
 		MedallionWall.NativeFieldInfoPtr_medallionCollider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MedallionWall>.NativeClassPtr, "medallionCollider");
 		MedallionWall.NativeFieldInfoPtr_placeSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MedallionWall>.NativeClassPtr, "placeSfx");

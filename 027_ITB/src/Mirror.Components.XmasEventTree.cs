@@ -18,6 +18,7 @@ public class XmasEventTree : NetworkBehaviour
         // assembly, the stored pointer stays zero and later calls through it fail at run time, not
         // here.
         Il2CppClassPointerStore<XmasEventTree>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "XmasEventTree");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<XmasEventTree>.NativeClassPtr);
         NativeFieldInfoPtr_letter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XmasEventTree>.NativeClassPtr, "letter");
         NativeFieldInfoPtr_giftsObjects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XmasEventTree>.NativeClassPtr, "giftsObjects");
         NativeFieldInfoPtr_addSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XmasEventTree>.NativeClassPtr, "addSfx");

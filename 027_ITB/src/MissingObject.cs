@@ -22,6 +22,7 @@ public class MissingObject : InteractableProp
 		// methods by metadata token, so a renamed field or a changed token leaves that handle
 		// unresolved and its member fails on use.
 		Il2CppClassPointerStore<MissingObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MissingObject");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MissingObject>.NativeClassPtr);
 		MissingObject.NativeFieldInfoPtr_m_AddedObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MissingObject>.NativeClassPtr, "m_AddedObject");
 		MissingObject.NativeFieldInfoPtr_addedObjects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MissingObject>.NativeClassPtr, "addedObjects");
 		MissingObject.NativeFieldInfoPtr_hideObjectsOnComplete = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MissingObject>.NativeClassPtr, "hideObjectsOnComplete");

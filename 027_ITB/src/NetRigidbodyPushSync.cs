@@ -131,6 +131,7 @@ public class NetRigidbodyPushSync : NetworkBehaviour
     static NetRigidbodyPushSync()
     {
         Il2CppClassPointerStore<NetRigidbodyPushSync>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NetRigidbodyPushSync");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetRigidbodyPushSync>.NativeClassPtr);
         NetRigidbodyPushSync.NativeFieldInfoPtr_rb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetRigidbodyPushSync>.NativeClassPtr, "rb");
         NetRigidbodyPushSync.NativeFieldInfoPtr_attachedFloater = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetRigidbodyPushSync>.NativeClassPtr, "attachedFloater");
         // Methods are looked up by metadata token rather than by name, so these tokens must match

@@ -61,6 +61,7 @@ public class NetworkDoor : NetworkBehaviour
 	{
 		// Every pointer below is resolved from this class pointer, so this line has to run first.
 		Il2CppClassPointerStore<NetworkDoor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NetworkDoor");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetworkDoor>.NativeClassPtr);
 		NetworkDoor.NativeFieldInfoPtr_doorOpen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkDoor>.NativeClassPtr, "doorOpen");
 		NetworkDoor.NativeFieldInfoPtr_doorLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkDoor>.NativeClassPtr, "doorLocked");
 		NetworkDoor.NativeFieldInfoPtr_lockGhostInteraction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkDoor>.NativeClassPtr, "lockGhostInteraction");

@@ -942,6 +942,7 @@ public class NetworkInventory : NetworkBehaviour
 		// depends on it. The empty namespace argument means the class sits at the root of
 		// Assembly-CSharp.dll.
 		Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NetworkInventory");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr);
 		// Fields are looked up by their native names. The backing field uses the
 		// "<CarryingDisable>k__BackingField" form the runtime gives auto-property storage.
 		NativeFieldInfoPtr_m_MaxInventoryWeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkInventory>.NativeClassPtr, "m_MaxInventoryWeight");

@@ -85,6 +85,7 @@ public class NumericLock : InteractableProp
         // The native class must be resolved before any field or method lookup below, since every
         // lookup takes this class pointer; if it fails, every later pointer is unusable.
         Il2CppClassPointerStore<NumericLock>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NumericLock");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NumericLock>.NativeClassPtr);
         IntPtr classPtr = Il2CppClassPointerStore<NumericLock>.NativeClassPtr;
         NativeFieldInfoPtr_m_LockAnimator = IL2CPP.GetIl2CppField(classPtr, "m_LockAnimator");
         NativeFieldInfoPtr_firstNumberPart = IL2CPP.GetIl2CppField(classPtr, "firstNumberPart");

@@ -82,6 +82,7 @@ public class NumericPad3 : InteractableProp
         // passes it in. Reordering these lines would make those lookups run against an unset
         // class.
         Il2CppClassPointerStore<NumericPad3>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NumericPad3");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NumericPad3>.NativeClassPtr);
         NativeFieldInfoPtr_mainCollider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NumericPad3>.NativeClassPtr, "mainCollider");
         NativeFieldInfoPtr_pads = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NumericPad3>.NativeClassPtr, "pads");
         NativeFieldInfoPtr_angleStep = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NumericPad3>.NativeClassPtr, "angleStep");

@@ -223,6 +223,7 @@ public class ParkingCabineComputer : InteractableProp
 		// The class pointer must be resolved first, because every field and method lookup below is
 		// made against it. If it is zero, all of those lookups fail.
 		Il2CppClassPointerStore<ParkingCabineComputer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ParkingCabineComputer");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParkingCabineComputer>.NativeClassPtr);
 		// Fields are found by their native name, so renaming a native field breaks the lookup for
 		// the matching property.
 		NativeFieldInfoPtr_puzzle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParkingCabineComputer>.NativeClassPtr, "puzzle");

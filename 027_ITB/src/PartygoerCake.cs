@@ -586,6 +586,7 @@ public class PartygoerCake : NetworkBehaviour
     static PartygoerCake()
     {
         Il2CppClassPointerStore<PartygoerCake>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PartygoerCake");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PartygoerCake>.NativeClassPtr);
         // Fields are looked up by name, so renaming a native field breaks its lookup.
         PartygoerCake.NativeFieldInfoPtr_attachedRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PartygoerCake>.NativeClassPtr, "attachedRoom");
         PartygoerCake.NativeFieldInfoPtr_m_HaveCandles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PartygoerCake>.NativeClassPtr, "m_HaveCandles");

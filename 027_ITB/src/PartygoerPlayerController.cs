@@ -167,6 +167,7 @@ public class PartygoerPlayerController : BaseMonsterController
         // The class pointer must be resolved first, because every field and method lookup below
         // depends on it. The class is looked up in Assembly-CSharp.dll with an empty namespace.
         Il2CppClassPointerStore<PartygoerPlayerController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PartygoerPlayerController");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PartygoerPlayerController>.NativeClassPtr);
         IntPtr classPtr = Il2CppClassPointerStore<PartygoerPlayerController>.NativeClassPtr;
         // Fields are found by their native names, so these strings must match the native field
         // names exactly. Each accessor above adds the resolved field's offset to the object

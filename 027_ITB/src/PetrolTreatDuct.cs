@@ -52,6 +52,7 @@ public class PetrolTreatDuct : InteractableProp
         // The class pointer must be stored first, because every field and method lookup below
         // resolves against it.
         Il2CppClassPointerStore<PetrolTreatDuct>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PetrolTreatDuct");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PetrolTreatDuct>.NativeClassPtr);
         PetrolTreatDuct.NativeFieldInfoPtr_m_HavePetrol = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PetrolTreatDuct>.NativeClassPtr, "m_HavePetrol");
         PetrolTreatDuct.NativeFieldInfoPtr_petrolsSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PetrolTreatDuct>.NativeClassPtr, "petrolsSfx");
         PetrolTreatDuct.NativeFieldInfoPtr_attachedClump = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PetrolTreatDuct>.NativeClassPtr, "attachedClump");

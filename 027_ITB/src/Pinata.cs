@@ -256,6 +256,7 @@ public class Pinata : InteractableProp
         // The class pointer must be set first, since every field and method lookup below takes it.
         // The string names must match the native class and field names exactly.
         Il2CppClassPointerStore<Pinata>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Pinata");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Pinata>.NativeClassPtr);
         NativeFieldInfoPtr_brokenPinata = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pinata>.NativeClassPtr, "brokenPinata");
         NativeFieldInfoPtr_itemDropped = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pinata>.NativeClassPtr, "itemDropped");
         NativeFieldInfoPtr_dropCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pinata>.NativeClassPtr, "dropCount");

@@ -354,6 +354,7 @@ public class PlayerHiderProp : Mirror.NetworkBehaviour
         // The class pointer must be stored before any field or method lookup below, because each
         // lookup takes it as its first argument.
         Il2CppClassPointerStore<PlayerHiderProp>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerHiderProp");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerHiderProp>.NativeClassPtr);
         // Field names must match the native field names exactly. The lookup is by name, so a
         // renamed native field would not be found.
         NativeFieldInfoPtr_vrCamPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerHiderProp>.NativeClassPtr, "vrCamPoint");

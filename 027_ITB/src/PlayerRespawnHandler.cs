@@ -18,6 +18,7 @@ public class PlayerRespawnHandler : NetworkBehaviour
         // The class pointer must be resolved first, because every field and method lookup below is
         // made against it; moving any lookup above this line would pass a null class pointer.
         Il2CppClassPointerStore<PlayerRespawnHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerRespawnHandler");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerRespawnHandler>.NativeClassPtr);
         PlayerRespawnHandler.NativeFieldInfoPtr_m_OverrideZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerRespawnHandler>.NativeClassPtr, "m_OverrideZone");
         // Methods are looked up by metadata token rather than by name, so each number must match
         // the loaded assembly; a mismatched token resolves a different method or none.

@@ -26,6 +26,7 @@ public class PlayerVoiceChat : NetworkBehaviour
 	static PlayerVoiceChat()
 	{
 		Il2CppClassPointerStore<PlayerVoiceChat>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerVoiceChat");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerVoiceChat>.NativeClassPtr);
 		PlayerVoiceChat.NativeFieldInfoPtr__VoiceVolumeMultiplier_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerVoiceChat>.NativeClassPtr, "<VoiceVolumeMultiplier>k__BackingField");
 		PlayerVoiceChat.NativeFieldInfoPtr_m_TalkingInRadio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerVoiceChat>.NativeClassPtr, "m_TalkingInRadio");
 		PlayerVoiceChat.NativeFieldInfoPtr_m_Initialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerVoiceChat>.NativeClassPtr, "m_Initialized");

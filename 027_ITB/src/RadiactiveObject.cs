@@ -18,6 +18,7 @@ public class RadiactiveObject : Mirror.NetworkBehaviour
 	static RadiactiveObject()
 	{
 		Il2CppClassPointerStore<RadiactiveObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RadiactiveObject");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RadiactiveObject>.NativeClassPtr);
 		RadiactiveObject.NativeFieldInfoPtr_attachedZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RadiactiveObject>.NativeClassPtr, "attachedZone");
 		RadiactiveObject.NativeFieldInfoPtr_m_ResetSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RadiactiveObject>.NativeClassPtr, "m_ResetSpeed");
 		RadiactiveObject.NativeFieldInfoPtr_m_Radiation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RadiactiveObject>.NativeClassPtr, "m_Radiation");

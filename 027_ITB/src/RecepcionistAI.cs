@@ -146,6 +146,7 @@ public partial class RecepcionistAI : BaseAIEntity
 		// empty string is the namespace argument, and the class name must match the native name
 		// exactly.
 		Il2CppClassPointerStore<RecepcionistAI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RecepcionistAI");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RecepcionistAI>.NativeClassPtr);
 		// Fields are resolved by their native name, so a field renamed on the native side needs
 		// the string here changed too. The managed handle name follows the pattern
 		// NativeFieldInfoPtr_ plus the field name, and accessors are expected to use these

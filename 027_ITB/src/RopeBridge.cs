@@ -415,6 +415,7 @@ public class RopeBridge : NetworkBehaviour
         // takes it as the owner. If the assembly or type name no longer matches, all the later
         // lookups fail with it.
         Il2CppClassPointerStore<RopeBridge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RopeBridge");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RopeBridge>.NativeClassPtr);
         // Fields are looked up by their native name. Renaming a field in the native class breaks
         // only that accessor, and the failure shows up when the accessor is used, not here.
         NativeFieldInfoPtr_planks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RopeBridge>.NativeClassPtr, "planks");

@@ -964,6 +964,7 @@ public class SafeBox : InteractableProp
         // The class is looked up by assembly, empty namespace and name; all field and method
         // lookups below depend on this pointer.
         Il2CppClassPointerStore<SafeBox>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SafeBox");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SafeBox>.NativeClassPtr);
         // Fields are found by their native names, so each string must match the native field
         // exactly.
         NativeFieldInfoPtr_randomizeCodeOnStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SafeBox>.NativeClassPtr, "randomizeCodeOnStart");

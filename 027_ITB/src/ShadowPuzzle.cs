@@ -286,6 +286,7 @@ public class ShadowPuzzle : InteractableProp
 		// The class pointer must be resolved first, because every field and method lookup below is
 		// made against it.
 		Il2CppClassPointerStore<ShadowPuzzle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ShadowPuzzle");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShadowPuzzle>.NativeClassPtr);
 		// Fields are looked up by their native names. A renamed native field leaves the pointer
 		// unresolved, and accessors then read at a wrong offset.
 		NativeFieldInfoPtr_woodenPiece = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShadowPuzzle>.NativeClassPtr, "woodenPiece");

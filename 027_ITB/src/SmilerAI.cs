@@ -488,6 +488,7 @@ public class SmilerAI : BaseAIEntity
         // The empty namespace argument means the native class is looked up in the global namespace
         // of the game assembly.
         Il2CppClassPointerStore<SmilerAI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SmilerAI");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SmilerAI>.NativeClassPtr);
         SmilerAI.NativeFieldInfoPtr_obscureWaypoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SmilerAI>.NativeClassPtr, "obscureWaypoints");
         SmilerAI.NativeFieldInfoPtr_obscureChecker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SmilerAI>.NativeClassPtr, "obscureChecker");
         SmilerAI.NativeFieldInfoPtr_smilerMesh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SmilerAI>.NativeClassPtr, "smilerMesh");

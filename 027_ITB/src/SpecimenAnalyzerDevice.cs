@@ -684,6 +684,7 @@ public partial class SpecimenAnalyzerDevice : InteractableProp
 		// handles, so the class pointer must be resolved first: fields are looked up by their
 		// native names and methods by metadata token.
 		Il2CppClassPointerStore<SpecimenAnalyzerDevice>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SpecimenAnalyzerDevice");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpecimenAnalyzerDevice>.NativeClassPtr);
 		NativeFieldInfoPtr_analizeTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecimenAnalyzerDevice>.NativeClassPtr, "analizeTime");
 		NativeFieldInfoPtr_analizerPanelUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecimenAnalyzerDevice>.NativeClassPtr, "analizerPanelUI");
 		NativeFieldInfoPtr_requiredSpecimensCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecimenAnalyzerDevice>.NativeClassPtr, "requiredSpecimensCount");

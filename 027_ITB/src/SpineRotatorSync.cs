@@ -57,6 +57,7 @@ public class SpineRotatorSync : NetworkBehaviour
         // An empty namespace argument means the class is looked up at global scope in that
         // assembly.
         Il2CppClassPointerStore<SpineRotatorSync>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SpineRotatorSync");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpineRotatorSync>.NativeClassPtr);
         NativeFieldInfoPtr_smoothFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpineRotatorSync>.NativeClassPtr, "smoothFactor");
         NativeFieldInfoPtr_minRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpineRotatorSync>.NativeClassPtr, "minRotation");
         NativeFieldInfoPtr_maxRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpineRotatorSync>.NativeClassPtr, "maxRotation");

@@ -35,6 +35,7 @@ public class SuitcaseLoot : NetworkBehaviour
 		// Class and member handles are resolved once per type; every wrapper below depends on
 		// these pointers, so a rename in the native assembly leaves them unresolved.
 		Il2CppClassPointerStore<SuitcaseLoot>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuitcaseLoot");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SuitcaseLoot>.NativeClassPtr);
 		nint classPtr = Il2CppClassPointerStore<SuitcaseLoot>.NativeClassPtr;
 		NativeFieldInfoPtr_onLootUpdated = IL2CPP.GetIl2CppField(classPtr, "onLootUpdated");
 		NativeFieldInfoPtr_m_OwnerName = IL2CPP.GetIl2CppField(classPtr, "m_OwnerName");

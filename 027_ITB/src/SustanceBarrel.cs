@@ -12,6 +12,7 @@ public class SustanceBarrel : InteractableProp
     static SustanceBarrel()
     {
         Il2CppClassPointerStore<SustanceBarrel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SustanceBarrel");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SustanceBarrel>.NativeClassPtr);
         SustanceBarrel.NativeFieldInfoPtr_filledSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SustanceBarrel>.NativeClassPtr, "filledSfx");
         SustanceBarrel.NativeFieldInfoPtr_emptySfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SustanceBarrel>.NativeClassPtr, "emptySfx");
         SustanceBarrel.NativeFieldInfoPtr_fillActionSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SustanceBarrel>.NativeClassPtr, "fillActionSfx");

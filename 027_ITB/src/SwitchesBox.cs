@@ -142,6 +142,7 @@ public class SwitchesBox : InteractableProp
 		// Every lookup below reads this class pointer, so it has to be stored first. If the native
 		// class is not found, each field and method pointer after it is invalid.
 		Il2CppClassPointerStore<SwitchesBox>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SwitchesBox");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SwitchesBox>.NativeClassPtr);
 		// Fields are resolved by their native name. A rename on the native side makes the matching
 		// property read from a bad offset.
 		NativeFieldInfoPtr_activeButtonsCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SwitchesBox>.NativeClassPtr, "activeButtonsCount");

@@ -571,6 +571,7 @@ public class TrainstationGenerator : InteractableProp
 	static TrainstationGenerator()
 	{
 		Il2CppClassPointerStore<TrainstationGenerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TrainstationGenerator");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TrainstationGenerator>.NativeClassPtr);
 		NativeFieldInfoPtr_ownerZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationGenerator>.NativeClassPtr, "ownerZone");
 		NativeFieldInfoPtr_damagedSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationGenerator>.NativeClassPtr, "damagedSfx");
 		NativeFieldInfoPtr_m_DamagedAmount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationGenerator>.NativeClassPtr, "m_DamagedAmount");

@@ -24,6 +24,7 @@ public class TrainstationPhotoCabine : InteractableProp
 		// The class pointer must be resolved first. Every field and method lookup below is made
 		// relative to it.
 		Il2CppClassPointerStore<TrainstationPhotoCabine>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TrainstationPhotoCabine");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TrainstationPhotoCabine>.NativeClassPtr);
 		TrainstationPhotoCabine.NativeFieldInfoPtr_photoStripPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationPhotoCabine>.NativeClassPtr, "photoStripPrefab");
 		TrainstationPhotoCabine.NativeFieldInfoPtr_photobothAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationPhotoCabine>.NativeClassPtr, "photobothAnim");
 		TrainstationPhotoCabine.NativeFieldInfoPtr_photostripHidePoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrainstationPhotoCabine>.NativeClassPtr, "photostripHidePoint");

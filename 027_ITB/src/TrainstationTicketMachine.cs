@@ -65,6 +65,7 @@ public class TrainstationTicketMachine : InteractableProp
 		// type resolves itself against this pointer, so it must also be set before those types are
 		// first touched.
 		Il2CppClassPointerStore<TrainstationTicketMachine>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TrainstationTicketMachine");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TrainstationTicketMachine>.NativeClassPtr);
 		IntPtr classPtr = Il2CppClassPointerStore<TrainstationTicketMachine>.NativeClassPtr;
 		NativeFieldInfoPtr_machineButtons = IL2CPP.GetIl2CppField(classPtr, "machineButtons");
 		NativeFieldInfoPtr_mainCollider = IL2CPP.GetIl2CppField(classPtr, "mainCollider");

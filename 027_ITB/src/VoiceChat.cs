@@ -108,6 +108,7 @@ public class VoiceChat : NetworkBehaviour
 		// Every later lookup depends on this class pointer, so it must be resolved first; the
 		// field and method handles below are all looked up against it.
 		Il2CppClassPointerStore<VoiceChat>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VoiceChat");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VoiceChat>.NativeClassPtr);
 		VoiceChat.NativeFieldInfoPtr_voiceSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VoiceChat>.NativeClassPtr, "voiceSource");
 		VoiceChat.NativeFieldInfoPtr_voiceVolumeMultiplier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VoiceChat>.NativeClassPtr, "voiceVolumeMultiplier");
 		VoiceChat.NativeFieldInfoPtr_m_MicRecordStarted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VoiceChat>.NativeClassPtr, "m_MicRecordStarted");

@@ -15,6 +15,7 @@ public class XRGhostPlayer : BasePlayerController
 		// resolved first. If the class cannot be found, every field and method pointer that
 		// follows is unusable.
 		Il2CppClassPointerStore<XRGhostPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "XRGhostPlayer");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<XRGhostPlayer>.NativeClassPtr);
 		XRGhostPlayer.NativeFieldInfoPtr_m_PlayerName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XRGhostPlayer>.NativeClassPtr, "m_PlayerName");
 		XRGhostPlayer.NativeFieldInfoPtr_m_MovingSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XRGhostPlayer>.NativeClassPtr, "m_MovingSpeed");
 		XRGhostPlayer.NativeFieldInfoPtr_interactDistance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XRGhostPlayer>.NativeClassPtr, "interactDistance");

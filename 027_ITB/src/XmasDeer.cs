@@ -846,6 +846,7 @@ public class XmasDeer : NetworkBehaviour
 		// be set first. Until this static constructor has run, no member of this wrapper can be
 		// used.
 		Il2CppClassPointerStore<XmasDeer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "XmasDeer");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<XmasDeer>.NativeClassPtr);
 		IntPtr classPtr = Il2CppClassPointerStore<XmasDeer>.NativeClassPtr;
 		XmasDeer.NativeFieldInfoPtr_Health = IL2CPP.GetIl2CppField(classPtr, "Health");
 		XmasDeer.NativeFieldInfoPtr_searchRadius = IL2CPP.GetIl2CppField(classPtr, "searchRadius");

@@ -70,6 +70,7 @@ public class XmasEvent23 : NetworkBehaviour
 		// The class pointer must be set first, because every field and method lookup below is
 		// resolved against it.
 		Il2CppClassPointerStore<XmasEvent23>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "XmasEvent23");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<XmasEvent23>.NativeClassPtr);
 		// Fields are found by name, so a rename on the native side breaks the matching accessor
 		// here.
 		XmasEvent23.NativeFieldInfoPtr_m_RescuedDeers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XmasEvent23>.NativeClassPtr, "m_RescuedDeers");

@@ -15,6 +15,7 @@ public class XmasTrapGift : NetworkBehaviour
         // The field and method lookups below all resolve against this class pointer, so it must be
         // set first.
         Il2CppClassPointerStore<XmasTrapGift>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "XmasTrapGift");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<XmasTrapGift>.NativeClassPtr);
         NativeFieldInfoPtr_explosionParticles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XmasTrapGift>.NativeClassPtr, "explosionParticles");
         NativeFieldInfoPtr_m_Triggered = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XmasTrapGift>.NativeClassPtr, "m_Triggered");
         NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XmasTrapGift>.NativeClassPtr, 100667511);

@@ -25,6 +25,7 @@ public class __JobReflectionRegistrationOutput__1221673671587648887 : Il2CppSyst
 	static __JobReflectionRegistrationOutput__1221673671587648887()
 	{
 		Il2CppClassPointerStore<__JobReflectionRegistrationOutput__1221673671587648887>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "__JobReflectionRegistrationOutput__1221673671587648887");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__JobReflectionRegistrationOutput__1221673671587648887>.NativeClassPtr);
 		__JobReflectionRegistrationOutput__1221673671587648887.NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__JobReflectionRegistrationOutput__1221673671587648887>.NativeClassPtr, 100695119);
 		__JobReflectionRegistrationOutput__1221673671587648887.NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__JobReflectionRegistrationOutput__1221673671587648887>.NativeClassPtr, 100695120);
 	}

@@ -871,6 +871,7 @@ public class CablesConnectors : InteractableProp
         // If this lookup fails, the class pointer is zero, and every later field or method lookup
         // in this constructor has nothing valid to resolve against.
         Il2CppClassPointerStore<CablesConnectors>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CablesConnectors");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CablesConnectors>.NativeClassPtr);
         IntPtr classPtr = Il2CppClassPointerStore<CablesConnectors>.NativeClassPtr;
         // Field names must match the native field names exactly, including the m_ prefixes and
         // casing. A misspelled name gives a zero handle, and the failure only shows later, when an

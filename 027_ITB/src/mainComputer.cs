@@ -84,6 +84,7 @@ public class MainComputer : InteractableProp
         // pointer it stores. The type is found by assembly file, an empty namespace and its simple
         // name.
         Il2CppClassPointerStore<MainComputer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MainComputer");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MainComputer>.NativeClassPtr);
         IntPtr classPtr = Il2CppClassPointerStore<MainComputer>.NativeClassPtr;
         // Field handles are found by the native field name. Each property below gets its byte
         // offset from the handle on every access rather than caching a fixed offset.

@@ -605,6 +605,7 @@ namespace MultiSkinSystem
             // The lookup is by assembly, namespace and class name. If any of these does not match
             // the loaded game, the pointer is zero and every later lookup fails.
             Il2CppClassPointerStore<SkinSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "MultiSkinSystem", "SkinSystem");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SkinSystem>.NativeClassPtr);
             // Field lookups are by native field name. These names must match the native fields
             // exactly, including the compiler-style backing-field names.
             SkinSystem.NativeFieldInfoPtr_skins = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkinSystem>.NativeClassPtr, "skins");

@@ -30,6 +30,7 @@ namespace BELSAVEL.Scenario
 		static IWaterSubmersible()
 		{
 			Il2CppClassPointerStore<IWaterSubmersible>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BELSAVEL.Scenario", "IWaterSubmersible");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IWaterSubmersible>.NativeClassPtr);
 			IWaterSubmersible.NativeMethodInfoPtr_GetInWater_Public_Abstract_Virtual_New_Void_BELSAVELWaterZone_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IWaterSubmersible>.NativeClassPtr, 100684310);
 			IWaterSubmersible.NativeMethodInfoPtr_GetOutWater_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IWaterSubmersible>.NativeClassPtr, 100684311);
 		}

@@ -28,6 +28,7 @@ public class OStamperSet : ScriptableObject
         static StamperSetOverrider()
         {
             Il2CppClassPointerStore<StamperSetOverrider>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<OStamperSet>.NativeClassPtr, "StamperSetOverrider");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StamperSetOverrider>.NativeClassPtr);
         }
 
         public StamperSetOverrider(IntPtr pointer) : base(pointer) { }

@@ -432,6 +432,7 @@ public class PoolroomsFloaterPushSync : NetworkBehaviour
         // This must run before any field or method pointer below, because every lookup is made
         // against this class pointer.
         Il2CppClassPointerStore<PoolroomsFloaterPushSync>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BELSAVEL.SYSTEMS.POOLROOMS", "PoolroomsFloaterPushSync");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PoolroomsFloaterPushSync>.NativeClassPtr);
         // Fields are resolved by name, so renaming one of these native fields breaks its accessor
         // while the others keep working.
         PoolroomsFloaterPushSync.NativeFieldInfoPtr_minPlayerSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PoolroomsFloaterPushSync>.NativeClassPtr, "minPlayerSpeed");

@@ -208,6 +208,7 @@ public class PoolroomsSlidesPuzzle : NetworkBehaviour
 		// must match the native metadata exactly, including the compiler-generated name of the
 		// Singleton backing field.
 		Il2CppClassPointerStore<PoolroomsSlidesPuzzle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BELSAVEL.SYSTEMS.POOLROOMS", "PoolroomsSlidesPuzzle");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PoolroomsSlidesPuzzle>.NativeClassPtr);
 		NativeFieldInfoPtr_slides = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PoolroomsSlidesPuzzle>.NativeClassPtr, "slides");
 		NativeFieldInfoPtr_correctExit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PoolroomsSlidesPuzzle>.NativeClassPtr, "correctExit");
 		NativeFieldInfoPtr_randomExits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PoolroomsSlidesPuzzle>.NativeClassPtr, "randomExits");

@@ -28,6 +28,7 @@ public class CheckerField3D : Il2CppSystem.Object
         static PathFindParams()
         {
             Il2CppClassPointerStore<PathFindParams>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CheckerField3D>.NativeClassPtr, "PathFindParams");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PathFindParams>.NativeClassPtr);
         }
 
         public PathFindParams(IntPtr pointer) : base(pointer) { }

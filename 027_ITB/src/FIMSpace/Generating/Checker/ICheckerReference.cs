@@ -29,6 +29,7 @@ public class ICheckerReference : Il2CppObjectBase
 	static ICheckerReference()
 	{
 		Il2CppClassPointerStore<ICheckerReference>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FIMSpace.Generating.Checker", "ICheckerReference");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ICheckerReference>.NativeClassPtr);
 		// Relies on the class pointer assigned just above, so keep this order.
 		NativeMethodInfoPtr_get_CheckerReference_Public_Abstract_Virtual_New_get_CheckerField3D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ICheckerReference>.NativeClassPtr, 100690199);
 	}

@@ -34,6 +34,7 @@ public class ISpawnProcedureType : Il2CppObjectBase
 	static ISpawnProcedureType()
 	{
 		Il2CppClassPointerStore<ISpawnProcedureType>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FIMSpace.Generating.Rules", "ISpawnProcedureType");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ISpawnProcedureType>.NativeClassPtr);
 		// Needs the class pointer set just above; the method is found by token within that class.
 		NativeMethodInfoPtr_get_Type_Public_Abstract_Virtual_New_get_EProcedureType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISpawnProcedureType>.NativeClassPtr, 100689179);
 	}

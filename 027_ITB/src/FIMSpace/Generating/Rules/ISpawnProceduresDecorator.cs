@@ -17,6 +17,7 @@ public class ISpawnProceduresDecorator : Il2CppObjectBase
 		// Only the class pointer is resolved; no methods are bound, so the wrapper offers nothing
 		// to call beyond its base.
 		Il2CppClassPointerStore<ISpawnProceduresDecorator>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FIMSpace.Generating.Rules", "ISpawnProceduresDecorator");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ISpawnProceduresDecorator>.NativeClassPtr);
 	}
 
 	public ISpawnProceduresDecorator(IntPtr pointer)

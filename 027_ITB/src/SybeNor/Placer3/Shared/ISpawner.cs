@@ -18,6 +18,7 @@ public class ISpawner : Il2CppObjectBase
     static ISpawner()
     {
         Il2CppClassPointerStore<ISpawner>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SybeNor.Placer3.Shared", "ISpawner");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ISpawner>.NativeClassPtr);
         ISpawner.NativeMethodInfoPtr_spawn_Public_Abstract_Virtual_New_Task_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISpawner>.NativeClassPtr, 100694793);
     }
 
