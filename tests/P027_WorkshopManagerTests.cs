@@ -130,7 +130,6 @@ namespace Tests
             StreamingModData mod = MakeMod("Render Mod", core: true);
             File.Delete(Path.Combine(root, "Render Mod", "preview.png"));
             var image = new GameObject("_RenderViewImage").AddComponent<UnityEngine.UI.Image>();
-            image.sprite = Sprite.Create(new Texture2D(64, 32), new Rect(0, 0, 64, 32), Vector2.zero);
             manager.UploadWorkshopItem(mod, "", "Levels", "A level");
             Object.Destroy(image.gameObject);
             Frames();

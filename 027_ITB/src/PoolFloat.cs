@@ -259,7 +259,7 @@ public partial class PoolFloat : MonoBehaviour
 
         // This scales spin by exp(-tiltRecovery * fixedDeltaTime). The factor always stays in
         // 0..1, so angular velocity decays each step and never reverses.
-        rb.angularVelocity *= Mathf.Exp(-tiltRecovery * Time.fixedDeltaTime);
+        rb.angularVelocity *= System.MathF.Exp(-tiltRecovery * Time.fixedDeltaTime);
     }
 
     private void ApplyBobbing()
