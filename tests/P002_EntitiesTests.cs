@@ -96,7 +96,7 @@ namespace Tests
             Assert.Equal(3, set->Header.SortKey);
             Assert.Equal(42, ((Health*)(set + 1))->Value);
             DynamicBuffer<Loot> loot = writer.AddBuffer<Loot>(3, e);
-            Assert.Equal((int)EntityCommandBufferCommand.Type.AppendToBuffer, chains[1].m_LastCommand->Header.CommandType);
+            Assert.Equal((int)EntityCommandBufferCommand.Type.AddBuffer, chains[1].m_LastCommand->Header.CommandType);
             Assert.True(loot.IsCreated);
             Assert.Equal(0, loot.Length);
             writer.SetSharedComponent(9, e, new Zone { Id = 1 });

@@ -132,7 +132,7 @@ namespace Unity.Entities
                 Add(data, sortKey, e, type);
                 // header is only usable after this call assigns it through the out parameter. The
                 // handle below is built from it.
-                AppendToBufferCommand.Execute(data, e, length, alignment, type, out header);
+                AddBufferCommand.Execute(data, e, length, alignment, type, out header);
 
                 // The returned buffer wraps header->Internal, which lives in memory written by the
                 // command just recorded, so elements written through it are part of what gets

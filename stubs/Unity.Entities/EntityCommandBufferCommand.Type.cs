@@ -20,6 +20,7 @@ namespace Unity.Entities
             SetSharedComponent,
             AddSharedComponentManaged,
             SetSharedComponentManaged,
+            AddBuffer,
         }
     }
 }
