@@ -61,6 +61,17 @@ namespace Tests
         }
 
         [Fact]
+        public void QueryBuilderRangesPointAtTheirOwnTypes()
+        {
+            var builder = new EntityQueryBuilder(Unity.Collections.Allocator.Persistent)
+                .AddAll(Type(3)).AddAny(Type(4)).AddAdditionalQuery().AddAll(Type(5)).AddAdditionalQuery();
+            var data = (EntityQueryBuilder.BuilderData*)builder._builderDataPtr;
+            Assert.Equal(4, data->_typeData[data->_indexData[0].Any.Index].TypeIndex.Value);
+            Assert.Equal(5, data->_typeData[data->_indexData[1].All.Index].TypeIndex.Value);
+            builder.Dispose();
+        }
+
+        [Fact]
         public void ArchetypeSanityCheckCountsChunksThroughItsJobs()
         {
             var chunks = stackalloc ChunkIndex[2] { new ChunkIndex { Value = 1 }, new ChunkIndex { Value = 2 } };

@@ -662,10 +662,10 @@ namespace Unity.Entities
 
         private void TransferArray(ref UnsafeList<ComponentType> toTransfer, ref ComponentIndexArray array)
         {
-            // Index is always set to 0 here, not to the range's offset in _typeData. A length
+            // Index is the range's offset in _typeData, where its types are appended. A length
             // above 65535 is truncated by the cast.
             array.Count = (ushort) toTransfer.Length;
-            array.Index = 0;
+            array.Index = (ushort) Data->_typeData.Length;
             Data->_typeData.AddRange(toTransfer.Ptr, toTransfer.Length);
             // Clearing sets the length to zero and keeps the list's memory for reuse by the next
             // description.
