@@ -61,6 +61,17 @@ namespace Tests
         }
 
         [Fact]
+        public void QueryBuilderRangesPointAtTheirOwnTypes()
+        {
+            var builder = new EntityQueryBuilder(Unity.Collections.Allocator.Persistent)
+                .AddAll(Type(3)).AddAny(Type(4)).AddAdditionalQuery().AddAll(Type(5)).AddAdditionalQuery();
+            var data = (EntityQueryBuilder.BuilderData*)builder._builderDataPtr;
+            Assert.Equal(4, data->_typeData[data->_indexData[0].Any.Index].TypeIndex.Value);
+            Assert.Equal(5, data->_typeData[data->_indexData[1].All.Index].TypeIndex.Value);
+            builder.Dispose();
+        }
+
+        [Fact]
         public void ArchetypeSanityCheckCountsChunksThroughItsJobs()
         {
             var chunks = stackalloc ChunkIndex[2] { new ChunkIndex { Value = 1 }, new ChunkIndex { Value = 2 } };
@@ -96,7 +107,7 @@ namespace Tests
             Assert.Equal(3, set->Header.SortKey);
             Assert.Equal(42, ((Health*)(set + 1))->Value);
             DynamicBuffer<Loot> loot = writer.AddBuffer<Loot>(3, e);
-            Assert.Equal((int)EntityCommandBufferCommand.Type.AppendToBuffer, chains[1].m_LastCommand->Header.CommandType);
+            Assert.Equal((int)EntityCommandBufferCommand.Type.AddBuffer, chains[1].m_LastCommand->Header.CommandType);
             Assert.True(loot.IsCreated);
             Assert.Equal(0, loot.Length);
             writer.SetSharedComponent(9, e, new Zone { Id = 1 });
