@@ -57,5 +57,25 @@ namespace Tests
             lobby.Leave();
             Assert.Empty(lobby.Members);
         }
+
+        [Fact]
+        public void LobbyTypeReadyAndKickListAreStoredUnderTheirKeys()
+        {
+            Assert.True(SteamManager.Initialized);
+            Lobby lobby = default;
+            using var created = CallResult<LobbyCreated_t>.Create((c, io) => lobby = c.m_ulSteamIDLobby);
+            created.Set(SteamMatchmaking.CreateLobby(ELobbyType.k_ELobbyTypeFriendsOnly, 4));
+            SteamAPI.RunCallbacks();
+
+            Assert.True(lobby.SetType(ELobbyType.k_ELobbyTypePublic));
+            lobby.IsReady = true;
+            Assert.True(lobby.KickMember(new CSteamID(76561190000000042)));
+
+            Assert.True(lobby.IsTypeSet);
+            Assert.Equal(ELobbyType.k_ELobbyTypePublic, lobby.Type);
+            Assert.True(lobby.IsReady);
+            Assert.True(lobby.KickListContains(new CSteamID(76561190000000042)));
+            lobby.Leave();
+        }
     }
 }

@@ -19,30 +19,30 @@ namespace AlrimexEngineering.SteamworksIntegration
         /// <summary>
         /// The name of the lobby data variable that contains the name of the lobby
         /// </summary>
-        public static string DataName;
+        public static string DataName = "name";
         /// <summary>
         /// The name of the lobby data variable that contains the version of the lobby contract currently being used
         /// </summary>
-        public static string DataVersion;
+        public static string DataVersion = "version";
         /// <summary>
         /// The name of the lobby data variable that is used as a state change trigger for ready state
         /// roll calls for the lobby, this is used to request users update their ready state.
         /// </summary>
-        public static string DataReady;
+        public static string DataReady = "ready";
         /// <summary>
         /// The name of the lobby data variable that is used as a state change trigger to tell the client
         /// to evaluate the kick list for changes
         /// </summary>
-        public static string DataKick;
+        public static string DataKick = "kick";
         /// <summary>
         /// The name of the lobby data variable that identifies the type of network mode currently active in the lobby
         /// </summary>
-        public static string DataMode;
+        public static string DataMode = "mode";
         /// <summary>
         /// Holds the lobby data key where SetType stores the ELobbyType name, so members can read
         /// the type back through Type and IsTypeSet.
         /// </summary>
-        public static string DataType;
+        public static string DataType = "type";
 
         [FieldOffset(0)]
         public CSteamID id;
