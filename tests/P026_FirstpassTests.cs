@@ -32,6 +32,7 @@ namespace Tests
             Assert.Equal(new[] { "nitwit", "dolt" }, bwf.GetAll("dolt and nitwit"));
             Assert.Equal("You ******!", bwf.ReplaceAll("You nitwit!"));
             Assert.Equal("Hi dolt", bwf.ReplaceAll("Hi dolt", ManagerMask.Insults, "dolt"));
+            Assert.Equal("dolt, nitwit", bwf.ReplaceAll("dolt, nitwit", ManagerMask.Insults, "dolt", "nitwit"));
         }
     }
 }

@@ -511,7 +511,8 @@ namespace Crosstales.BWF
             int exceptionsLength = exceptions.Length;
             for (int ii = 0; ii < exceptionsLength; ii++)
             {
-                text = text.Replace(exceptions[ii], DataStore.DEFAULT_EXCEPTION);
+                // Each exception gets its own stand-in (the characters from DEFAULT_EXCEPTION on), so each is put back as itself.
+                text = text.Replace(exceptions[ii], ((char)(DataStore.DEFAULT_EXCEPTION[0] + ii)).ToString());
             }
 
             if ((mask & ManagerMask.BadWords) != 0)
@@ -551,7 +552,7 @@ namespace Crosstales.BWF
 
             for (int ii = 0; ii < exceptionsLength; ii++)
             {
-                text = text.Replace(DataStore.DEFAULT_EXCEPTION, exceptions[ii]);
+                text = text.Replace(((char)(DataStore.DEFAULT_EXCEPTION[0] + ii)).ToString(), exceptions[ii]);
             }
 
             result = text;
