@@ -245,7 +245,7 @@ public partial class ControlPanel : InteractableProp
     {
       coll.enabled = false;
     }
-    ServerSwitchTab(ControlPanelScreen.DOOR_EXE);
+    CmdSwitchTab(ControlPanelScreen.DOOR_EXE);
     MoveEntityNearPanel();
   }
   
@@ -262,7 +262,7 @@ public partial class ControlPanel : InteractableProp
     }
     else
     {
-      ServerSwitchTab(ControlPanelScreen.PRINTED_MESSAGE);
+      CmdSwitchTab(ControlPanelScreen.PRINTED_MESSAGE);
     }
   }
   
@@ -272,7 +272,7 @@ public partial class ControlPanel : InteractableProp
     {
       coll.enabled = false;
     }
-    ServerSwitchTab(ControlPanelScreen.CORRUPTED_MESSAGE);
+    CmdSwitchTab(ControlPanelScreen.CORRUPTED_MESSAGE);
     MoveEntityNearPanel();
   }
 
@@ -282,7 +282,7 @@ public partial class ControlPanel : InteractableProp
     {
       coll.enabled = false;
     }
-    ServerSwitchTab(ControlPanelScreen.IMAGE_FILE);
+    CmdSwitchTab(ControlPanelScreen.IMAGE_FILE);
     MoveEntityNearPanel();
   }
   
@@ -293,7 +293,7 @@ public partial class ControlPanel : InteractableProp
       coll.enabled = false;
     }
     StopInteracting();
-    ServerSwitchTab(ControlPanelScreen.MAIN_MENU);
+    CmdSwitchTab(ControlPanelScreen.MAIN_MENU);
   }
 
   void OnComplete(bool oldState, bool newState)
