@@ -153,6 +153,28 @@ namespace Tests
         }
 
         [Fact]
+        public void AConditionalGhostWaitsWhileItsChecksFailAndComesAtTheForcedTime()
+        {
+            var ghost = new GameObject("ghost");
+            var a = new GameObject("A").transform;
+            var go = new GameObject("trigger");
+            go.SetActive(false);
+            var trigger = go.AddComponent<GhostTrigger>();
+            trigger.ghostObject = ghost; trigger.pointA = a; trigger.pointB = a;
+            trigger.triggerMode = GhostTrigger.TriggerMode.RandomTrigger;
+            trigger.ghostMode = GhostTrigger.GhostMode.Conditional;
+            trigger.forcedActivationTime = 1f;                  // the distance check fails: there is no player
+            go.SetActive(true);
+            Engine.RunFrame();
+            float start = Time.time;
+            trigger.Checkup();
+            for (int i = 0; i < 600 && !(bool)Get(trigger, "_hasTriggered"); i++) Engine.RunFrame();
+            Assert.True(ghost.activeSelf);
+            Assert.True(Time.time - start >= 1f);
+            foreach (var o in new Object[] { ghost, a.gameObject, go }) Object.Destroy(o);
+        }
+
+        [Fact]
         public void FigurePanelGivesEachFigureAHintOfItsOwnAndOpensOnlyOnTheCodesLetters()
         {
             var camera = new GameObject("computer camera").AddComponent<ComputerCamera>();

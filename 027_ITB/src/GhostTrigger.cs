@@ -423,16 +423,14 @@ public class GhostTrigger : MonoBehaviour
                 }
             }
 
-            // CASE 2: EVERYTHING ELSE — same as conditional above, but with early break if any check fails
+            // CASE 2: EVERYTHING ELSE — same as conditional above, but every enabled check must pass
             else if (anyOtherEnabled)
             {
-                // FAILED — abort early
+                // FAILED — keep waiting; the forced timer below may still end the wait
                 if (!otherOk || (useFlashlightCheck && !flashOk))
                 {
                     if (debugMode)
-                        Debug.Log("[GhostTrigger] CONDITIONAL: checks failed, ending early.");
-                    _hasTriggered = false;  // reset so RandomTriggerLoop can continue
-                    yield break;            // break WaitForConditionalActivation, go back to RandomTriggerLoop
+                        Debug.Log("[GhostTrigger] CONDITIONAL: checks failed, waiting.");
                 }
 
                 // NORMAL SUCCESS
