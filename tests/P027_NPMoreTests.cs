@@ -55,6 +55,22 @@ namespace Tests
             Engine.RunFrame();
         }
 
+        [Fact]
+        public void NumbersProjectorPuzzleReadsTheNoteTextureFromItsRenderTextureNotTheScreen()
+        {
+            var room = new GameObject("room");
+            var go = new GameObject("puzzle");
+            go.transform.SetParent(room.transform);
+            var puzzle = go.AddComponent<NumbersProjectorPuzzle>();
+            RenderTexture.active = null;
+            Engine.RunFrame();                                   // Start makes the note's texture
+            Assert.Equal(puzzle.NoteRT.width, puzzle.paperDocumentTexture.width);
+            Assert.Same(puzzle.NoteRT, RenderTexture.active);    // ReadPixels reads the active target
+            RenderTexture.active = null;
+            Object.Destroy(room);
+            Engine.RunFrame();
+        }
+
         static ConnectedPlayerData Player(string name, TeamList team, int connection)
         {
             var go = new GameObject(name, typeof(NetworkIdentity));

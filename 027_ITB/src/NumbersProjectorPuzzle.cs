@@ -121,8 +121,8 @@ public partial class NumbersProjectorPuzzle : NetworkBehaviour
         }
 
         m_UpdatingTexture = true;
-    #if UNITY_ANDROID
 		RenderTexture.active = NoteRT;
+    #if UNITY_ANDROID
 		yield return null;
     #endif
 
