@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Mirror;
 using UnityEngine;
-using Random = System.Random;
+using Random = UnityEngine.Random;
 
 public partial class PikesTrap : NetworkBehaviour
 {
@@ -81,14 +81,11 @@ public partial class PikesTrap : NetworkBehaviour
                 foreach (Transform pike in pikes)
                 {
                     Vector3 position = base.transform.position;
-                    // A new Random per pike is seeded from the clock, so pikes placed in the same
-                    // tick can share offsets.
-                    Random random = new Random();
-                    // Each axis is offset by (NextDouble() - 0.5) * zone, so a pike lands within
+                    // Each axis is offset by (Random.value - 0.5) * zone, so a pike lands within
                     // half the zone size either side of the trap's own position; a zone x of 4
                     // gives -2 to +2. The gizmo draws zone * 2 around position + pikeDamageCenter,
                     // which this ignores.
-                    Vector3 randomPosition = new Vector3((float)((double)position.x + ((random.NextDouble() - 0.5) * (double)pikeDamageZone.x)), (float)((double)position.y + ((random.NextDouble() - 0.5) * (double)pikeDamageZone.y)), (float)((double)position.z + ((random.NextDouble() - 0.5) * (double)pikeDamageZone.z)));
+                    Vector3 randomPosition = new Vector3((float)((double)position.x + ((Random.value - 0.5) * (double)pikeDamageZone.x)), (float)((double)position.y + ((Random.value - 0.5) * (double)pikeDamageZone.y)), (float)((double)position.z + ((Random.value - 0.5) * (double)pikeDamageZone.z)));
                     pike.position = randomPosition;
                 }
             }
