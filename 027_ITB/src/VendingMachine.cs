@@ -4,7 +4,7 @@ using TMPro;
 using Mirror;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Random = System.Random;
+using Random = UnityEngine.Random;
 
 public class VendingMachine : InteractableProp
 {
@@ -69,10 +69,10 @@ public class VendingMachine : InteractableProp
         {
             // Codes are strings, so leading zeros count: "012" and "12" are different codes.
             m_SyncCodes.Add(item.randomizeCode ? GenerateRandomCode(item.randomCodeLength) : item.code);
-            // The upper bound of Next is exclusive, hence the +1: min 2 and max 5 yield 2 to 5
+            // The upper bound of Range is exclusive, hence the +1: min 2 and max 5 yield 2 to 5
             // inclusive.
             m_SyncQuantities.Add(item.randomizeQuantity
-                ? new Random().Next(item.minRandomQuantity, item.maxRandomQuantity + 1)
+                ? Random.Range(item.minRandomQuantity, item.maxRandomQuantity + 1)
                 : item.availableQuantity);
         }
     }
@@ -84,11 +84,10 @@ public class VendingMachine : InteractableProp
     {
         string chars = "0123456789";
         char[] code = new char[length];
-        Random rand = new Random();
 
         for (int i = 0; i < length; i++)
         {
-            code[i] = chars[rand.Next(chars.Length)];
+            code[i] = chars[Random.Range(0, chars.Length)];
         }
 
         return new string(code);
