@@ -1,7 +1,10 @@
+using System.Collections.Generic;
 using System.Linq;
 using ITB.Modding.Runtime;
+using Mirror;
 using TMPro;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
@@ -55,6 +58,41 @@ namespace Tests
             Object.Destroy(go); Object.Destroy(ui.gameObject);
             Object.Destroy(spectator.gameObject); Object.Destroy(spectator.spectatorCamera.gameObject);
             Engine.RunFrame();
+        }
+
+        [Fact]
+        public void TheExitKeyLeavesSpectatingOnItsPressAndNeitherItsReleaseNorAPressInPlayCountsOffAgain()
+        {
+            InputActionAsset before = InputSystem.actions;
+            InputSystem.actions = ScriptableObject.CreateInstance<InputActionAsset>();
+            InputSystem.actions.AddActionMap("Spectator").AddAction("ExitSpectator", "<Keyboard>/escape");
+            var other = new GameObject("other", typeof(NetworkIdentity), typeof(PlayerSpectator)).AddComponent<PlayerController>();
+            (other.PlayerAnimator, other.centerBodyPoint) = (new GameObject("model").AddComponent<Animator>(), other.transform);
+            other.PlayerAnimator.transform.SetParent(other.transform);
+            var spectator = new GameObject("spectator").AddComponent<SpectatorManager>();
+            (spectator.players, spectator.spectatorCamera) = (new List<PlayerController>(), new GameObject("cam").AddComponent<Camera>());
+            void Key(bool down) { InputDevices.Set("<Keyboard>/escape", down); Engine.RunFrame(); }
+            try
+            {
+                // Another client already watches the player this one starts watching.
+                other.PlayerSpectator.IncreaseFpsSpectatorCount();
+                SpectatorManager.ActiveSpectatorMode();
+                Assert.Same(other, spectator.ActivePlayer);
+                Assert.Equal(2, other.PlayerSpectator.SpectatorCount());
+                Key(true);
+                Assert.False(SpectatorManager.IsSpectating);
+                // The release, and then a press and release in normal play, take no second count off.
+                Key(false);
+                Key(true);
+                Key(false);
+                Assert.Equal(1, other.PlayerSpectator.SpectatorCount());
+            }
+            finally
+            {
+                Object.Destroy(spectator.gameObject); Object.Destroy(spectator.spectatorCamera.gameObject); Object.Destroy(other.gameObject);
+                InputSystem.actions = before;
+                Engine.RunFrame();
+            }
         }
 
         static LightsPitfallGridPuzzle Grid(out SimpleIndicator indicator, int rows, int perRow)

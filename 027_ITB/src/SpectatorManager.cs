@@ -657,6 +657,11 @@ public class SpectatorManager : MonoBehaviour
 
     public void OnExitSpectatorInput(InputAction.CallbackContext ctx)
     {
-        BeginExitSpectator();
+        // Press and release both reach this handler; the key exits only while spectating, so the
+        // release after an exit, or the key in normal play, does not run the teardown again.
+        if (IsSpectating)
+        {
+            BeginExitSpectator();
+        }
     }
 }
