@@ -55,6 +55,18 @@ namespace Tests
         }
 
         [Fact]
+        public void AStalkerAtRestIsHiddenButActiveSoItsTriggerCanStartTheAppearance()
+        {
+            var go = new GameObject("stalker", typeof(Animator), typeof(BoxCollider), typeof(MonsterObject));
+            var body = new GameObject("body").AddComponent<MeshRenderer>();
+            body.transform.SetParent(go.transform);
+            go.AddComponent<TrainstationStalkerAI>();
+            Assert.True(go.activeInHierarchy);
+            Assert.False(body.enabled);
+            Object.DestroyImmediate(go);
+        }
+
+        [Fact]
         public void TheLocalPlayerEnteringMakesTheStalkerFlashUpInViewThenGoToItsFirstPoint()
         {
             var manager = new GameObject("NetworkManager").AddComponent<NetworkManager>();
@@ -82,7 +94,8 @@ namespace Tests
             {
                 // Another client's player is ignored; the local one makes the hidden stalker appear.
                 enter.Invoke(stalker, new object[] { other.gameObject.AddComponent<BoxCollider>() });
-                Assert.False(go.activeSelf);
+                for (int i = 0; i < 40; i++) Engine.RunFrame();
+                Assert.Equal(new Vector3(10, 0, 0), go.transform.position);
                 enter.Invoke(stalker, new object[] { player.gameObject.AddComponent<BoxCollider>() });
                 Assert.True(go.activeSelf);
                 for (int i = 0; i < 40; i++) Engine.RunFrame();

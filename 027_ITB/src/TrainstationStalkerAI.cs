@@ -76,7 +76,6 @@ public partial class TrainstationStalkerAI : MonoBehaviour
     
     public void ResetEntity()
     {
-        gameObject.SetActive(false);
         StopAllCoroutines();
         // If a waypoint was still in progress, its finish callback fires first, so listeners are
         // not left waiting on a move that was cut off by the reset.
@@ -91,7 +90,8 @@ public partial class TrainstationStalkerAI : MonoBehaviour
         m_Animator.Rebind();
         m_MonsterObject.SetFood(false, false);
         m_MonsterObject.ResetSkin(eMonsterRef.Normal, false, Color.white);
-        // Reset runs from Awake, so the object starts inactive; only Appearance turns it back on.
+        // Reset runs from Awake, so the stalker starts hidden (ResetSkin) but active, which keeps
+        // its trigger able to start the appearance.
         transform.SetPositionAndRotation(startPosition, startRotation);
     }
     #endregion
