@@ -19,11 +19,11 @@ namespace AlrimexEngineering.SteamworksIntegration
         /// <summary>
         /// The name of the lobby data variable that contains the name of the lobby
         /// </summary>
-        public static string DataName = "name";
+        public static string DataName;
         /// <summary>
         /// The name of the lobby data variable that contains the version of the lobby contract currently being used
         /// </summary>
-        public static string DataVersion = "version";
+        public static string DataVersion;
         /// <summary>
         /// The name of the lobby data variable that is used as a state change trigger for ready state
         /// roll calls for the lobby, this is used to request users update their ready state.
@@ -37,7 +37,7 @@ namespace AlrimexEngineering.SteamworksIntegration
         /// <summary>
         /// The name of the lobby data variable that identifies the type of network mode currently active in the lobby
         /// </summary>
-        public static string DataMode = "mode";
+        public static string DataMode;
         /// <summary>
         /// Holds the lobby data key where SetType stores the ELobbyType name, so members can read
         /// the type back through Type and IsTypeSet.

@@ -13,14 +13,13 @@ namespace Unity.Entities
             AddComponentLinkedEntityGroup,
             SetComponentLinkedEntityGroup,
             ReplaceComponentLinkedEntityGroup,
-            AppendToBuffer,
+            AddBuffer,
             SetBuffer,
             SetComponent,
             AddSharedComponent,
             SetSharedComponent,
             AddSharedComponentManaged,
             SetSharedComponentManaged,
-            AddBuffer,
         }
     }
 }

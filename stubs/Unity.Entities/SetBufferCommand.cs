@@ -6,6 +6,6 @@ namespace Unity.Entities
     public static unsafe class SetBufferCommand
     {
         public static void Execute(EntityCommandBufferData* data, Entity e, int length, int alignment, ComponentTypeHandler type, out BufferHeader* header)
-            => header = AppendToBufferCommand.BufferCommand(data, EntityCommandBufferCommand.Type.SetBuffer, length);
+            => header = AddBufferCommand.BufferCommand(data, EntityCommandBufferCommand.Type.SetBuffer, length);
     }
 }
