@@ -511,7 +511,7 @@ namespace Crosstales.BWF
             int exceptionsLength = exceptions.Length;
             for (int ii = 0; ii < exceptionsLength; ii++)
             {
-                // Each exception gets its own stand-in (the characters from DEFAULT_EXCEPTION on), so each is put back as itself.
+                // Each exception gets its own placeholder (the characters from DEFAULT_EXCEPTION on), so each is put back as itself.
                 text = text.Replace(exceptions[ii], ((char)(DataStore.DEFAULT_EXCEPTION[0] + ii)).ToString());
             }
 
