@@ -189,8 +189,10 @@ namespace ITB.Modding
             var bundles = AssetBundleManager.LoadedAssetBundles.Values;
             var output = new Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>();
             // Slices are read on a worker task, and the coroutine waits for that task before it
-            // refreshes the loaded bundles below.
+            // loads each slice as a bundle and refreshes the loaded bundles below.
             yield return ReadBundleSlicesAsync(mod, output).AsCoroutine();
+            foreach (var slice in output)
+                AssetBundle.LoadFromMemory(slice);
 
             // This refreshes every bundle registered with AssetBundleManager, not only bundles
             // from this mod. Each entry is turned into an array whose first element is used as the
