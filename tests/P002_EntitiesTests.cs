@@ -72,6 +72,19 @@ namespace Tests
         }
 
         [Fact]
+        public void FinalizedQueryKeepsEveryDescriptionsTypesForTheBuild()
+        {
+            var builder = new EntityQueryBuilder(Unity.Collections.Allocator.Persistent)
+                .AddAll(Type(3)).AddAny(Type(4)).AddAdditionalQuery().AddAll(Type(5)).AddNone(Type(6)).FinalizeQuery();
+            var data = (EntityQueryBuilder.BuilderData*)builder._builderDataPtr;
+            Assert.Equal(2, data->_indexData.Length);
+            Assert.Equal(4, data->_typeData[data->_indexData[0].Any.Index].TypeIndex.Value);
+            Assert.Equal(5, data->_typeData[data->_indexData[1].All.Index].TypeIndex.Value);
+            Assert.Equal(6, data->_typeData[data->_indexData[1].None.Index].TypeIndex.Value);
+            builder.Dispose();
+        }
+
+        [Fact]
         public void ArchetypeSanityCheckCountsChunksThroughItsJobs()
         {
             var chunks = stackalloc ChunkIndex[2] { new ChunkIndex { Value = 1 }, new ChunkIndex { Value = 2 } };

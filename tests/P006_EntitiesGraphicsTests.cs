@@ -34,5 +34,14 @@ namespace Tests
             var lodParams = new Unity.Rendering.LODGroupExtensions.LODParams { distanceScale = 2, cameraPos = new Unity.Mathematics.float3(0, 0, 5) };
             Assert.Equal(2, Unity.Rendering.LODGroupExtensions.CalculateCurrentLODIndex(new Unity.Mathematics.float4(4, 8, 16, 0), 1, default, ref lodParams));
         }
+
+        [Fact]
+        public void MotionPassFlagFollowsTheMotionSupportPassedIn()
+        {
+            var append = typeof(Unity.Rendering.RenderMeshUtility).GetMethod("AppendMotionAndProbeFlags", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var args = new object[] { Unity.Rendering.RenderMeshUtility.EntitiesGraphicsComponentFlags.None, new Unity.Rendering.RenderMeshDescription(), true };
+            append.Invoke(null, args);
+            Assert.Equal(Unity.Rendering.RenderMeshUtility.EntitiesGraphicsComponentFlags.InMotionPass, args[0]);
+        }
     }
 }

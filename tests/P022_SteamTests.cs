@@ -77,5 +77,23 @@ namespace Tests
             Assert.True(lobby.KickListContains(new CSteamID(76561190000000042)));
             lobby.Leave();
         }
+
+        [Fact]
+        public void ApprovedAuthSessionIsEndedWithSteamOnEnd()
+        {
+            Assert.True(SteamManager.Initialized);
+            CSteamID user = SteamUser.GetSteamID();
+            bool started = false;
+            var session = new AuthenticationSession(user, s => started = true, true);
+            typeof(AuthenticationSession).GetMethod("Authenticate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(session, new object[] { new ValidateAuthTicketResponse_t { m_SteamID = user, m_eAuthSessionResponse = EAuthSessionResponse.k_EAuthSessionResponseOK, m_OwnerSteamID = user } });
+            Assert.True(started);
+            session.End();
+
+            // Steam refuses a second session for a user whose session is still open.
+            var again = new AuthenticationSession(user, null, true);
+            Assert.NotNull(again.Data);
+            again.End();
+        }
     }
 }

@@ -552,10 +552,7 @@ namespace Unity.Entities
             // processed.
             AddAdditionalQuery();
             FinalizeQueryInternal();
-            // Both lists are disposed here, and _isFinalized is set so that Dispose does not free
-            // them a second time.
-            Data->_typeData.Dispose();
-            Data->_indexData.Dispose();
+            // Both lists hold the finished query, which the Build methods read, so Dispose frees them.
             // Once this flag is set, every appending method fails its assertion, and Reset refuses
             // to run.
             Data->_isFinalized =  1;
@@ -573,43 +570,43 @@ namespace Unity.Entities
                 primaryTypeCount = math.min(primaryTypeCount, Data->_indexData.ElementAt(t).All.Count);
             }
             // With a clamped value of 0, rem equals each range's Count, zero types are appended,
-            // and every Index becomes 0.
+            // and every Index stays at its range's own types.
             if (primaryTypeCount < 0) primaryTypeCount = 0;
 
             for (var i = 1; i < Data->_indexData.Length; i++)
             {
                 // The type count passed to AddRange is Count minus rem, which is the shared prefix
                 // length. With Count 5 and a prefix of 2, 2 types are appended and the range keeps
-                // Count 3 at Index 2.
+                // Count 3, starting 2 past its old Index.
                 var rem = Data->_indexData[i].All.Count - primaryTypeCount;
                 Data->_typeData.AddRange(Data->_all.Ptr, Data->_indexData[i].All.Count - rem);
                 Data->_indexData.ElementAt(i).All.Count = (ushort)rem;
-                Data->_indexData.ElementAt(i).All.Index = (ushort)primaryTypeCount;
+                Data->_indexData.ElementAt(i).All.Index += (ushort)primaryTypeCount;
 
                 rem = Data->_indexData[i].Present.Count - primaryTypeCount;
                 Data->_typeData.AddRange(Data->_present.Ptr, Data->_indexData[i].Present.Count - rem);
                 Data->_indexData.ElementAt(i).Present.Count = (ushort)rem;
-                Data->_indexData.ElementAt(i).Present.Index = (ushort)primaryTypeCount;
+                Data->_indexData.ElementAt(i).Present.Index += (ushort)primaryTypeCount;
 
                 rem = Data->_indexData[i].Any.Count - primaryTypeCount;
                 Data->_typeData.AddRange(Data->_any.Ptr, Data->_indexData[i].Any.Count - rem);
                 Data->_indexData.ElementAt(i).Any.Count = (ushort)rem;
-                Data->_indexData.ElementAt(i).Any.Index = (ushort)primaryTypeCount;
+                Data->_indexData.ElementAt(i).Any.Index += (ushort)primaryTypeCount;
 
                 rem = Data->_indexData[i].None.Count - primaryTypeCount;
                 Data->_typeData.AddRange(Data->_none.Ptr, Data->_indexData[i].None.Count - rem);
                 Data->_indexData.ElementAt(i).None.Count = (ushort)rem;
-                Data->_indexData.ElementAt(i).None.Index = (ushort)primaryTypeCount;
+                Data->_indexData.ElementAt(i).None.Index += (ushort)primaryTypeCount;
 
                 rem = Data->_indexData[i].Disabled.Count - primaryTypeCount;
                 Data->_typeData.AddRange(Data->_disabled.Ptr, Data->_indexData[i].Disabled.Count - rem);
                 Data->_indexData.ElementAt(i).Disabled.Count = (ushort)rem;
-                Data->_indexData.ElementAt(i).Disabled.Index = (ushort)primaryTypeCount;
+                Data->_indexData.ElementAt(i).Disabled.Index += (ushort)primaryTypeCount;
 
                 rem = Data->_indexData[i].Absent.Count - primaryTypeCount;
                 Data->_typeData.AddRange(Data->_absent.Ptr, Data->_indexData[i].Absent.Count - rem);
                 Data->_indexData.ElementAt(i).Absent.Count = (ushort)rem;
-                Data->_indexData.ElementAt(i).Absent.Index = (ushort)primaryTypeCount;
+                Data->_indexData.ElementAt(i).Absent.Index += (ushort)primaryTypeCount;
             }
 
             // A range shorter than the shared prefix is cleared to Index 0 and Count 0. With a
@@ -644,10 +641,8 @@ namespace Unity.Entities
             // struct still hold the old pointer.
             if (_builderDataPtr == null)
                 return;
-            // After finalizing, these two lists have already been disposed, so they are skipped
-            // here.
-            if(Data->_isFinalized == 0) Data->_typeData.Dispose();
-            if(Data->_isFinalized == 0) Data->_indexData.Dispose();
+            Data->_typeData.Dispose();
+            Data->_indexData.Dispose();
             Data->_all.Dispose();
             Data->_any.Dispose();
             Data->_none.Dispose();

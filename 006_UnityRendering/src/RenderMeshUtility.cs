@@ -123,12 +123,12 @@ namespace Unity.Rendering
 
         internal static void AppendMotionAndProbeFlags(ref EntitiesGraphicsComponentFlags flags, in RenderMeshDescription desc, bool supportsMotionInPass)
         {
-            // Per-object motion pass is set independently from what supportsMotion receives as argument.
+            // Per-object motion pass follows the motion support the caller passes in.
             if (k_UseHybridMotionPass)
             {
                 flags |= EntitiesGraphicsComponentFlags.InMotionPass; // This renderer contains a MotionVector pass
             }
-            else if (desc.FilterSettings.IsInMotionPass)
+            else if (supportsMotionInPass)
             {
                 flags |= EntitiesGraphicsComponentFlags.InMotionPass; // This renderer contains a MotionVector pass
             }
@@ -195,7 +195,7 @@ namespace Unity.Rendering
             MaterialMeshInfo materialMeshInfo)
         {
             EntitiesGraphicsComponentFlags flags = EntitiesGraphicsComponentFlags.UseRenderMeshArray;
-            AppendMotionAndProbeFlags(ref flags, in desc, desc.FilterSettings.IsInMotionPass);
+            AppendMotionAndProbeFlags(ref flags, in desc, renderMeshArray.GetRenderFilterSettings(materialMeshInfo).IsInMotionPass);
             AppendPerVertexMotionPassFlag(ref flags, renderMeshArray.GetMaterialMeshArray(materialMeshInfo.MaterialID));
             AppendDepthSortedFlag(ref flags, renderMeshArray.GetMaterialMeshArray(materialMeshInfo.MaterialID));
 

@@ -104,8 +104,8 @@ namespace AlrimexEngineering.SteamworksIntegration
             if (!pResponse.m_SteamID.Equals(User))
                 return;
 
-            // Data is null only after End or after an earlier OK response, so a late or repeated
-            // ValidateAuthTicketResponse_t is dropped without changing Response or GameOwner.
+            // Data is null only after End, so a late ValidateAuthTicketResponse_t is dropped
+            // without changing Response or GameOwner.
             if(Data == null)
             {
                 Debug.LogWarning("Attempt to authenticate for client " + User.ToString() + " when they had already ended the session. "
@@ -130,7 +130,7 @@ namespace AlrimexEngineering.SteamworksIntegration
                 GameOwner = User;
 
             // If Steam is not initialized, even a failed response takes the else branch below.
-            // Data is cleared and the start callback still runs, and End is never called.
+            // The start callback still runs, and End is never called.
             if (Response != EAuthSessionResponse.k_EAuthSessionResponseOK && SteamManager.Initialized)
             {
                 // Any failure code without a case here is not logged, but the session still ends.
@@ -166,11 +166,7 @@ namespace AlrimexEngineering.SteamworksIntegration
             }
             else
             {
-                // Clearing Data marks the session as finished. A later duplicate response for this
-                // user then stops at the null check above, and End skips the Steam EndAuthSession
-                // call for an approved session.
-                Data = null;
-
+                // Data stays set while the approved session is open, so End still ends it with Steam.
                 if (OnStartCallback != null)
                 {
                     // The callback is cleared before it runs, so a second OK response for this
