@@ -175,6 +175,59 @@ namespace Tests
         }
 
         [Fact]
+        public void AGhostWithOnlyTheSimpleFallbackRunsItsWholePass()
+        {
+            var a = new GameObject("A").transform;
+            var b = new GameObject("B").transform;
+            b.position = new Vector3(4f, 0f, 0f);
+            var go = new GameObject("trigger");
+            go.SetActive(false);
+            go.AddComponent<SimpleGhostObject>();
+            var trigger = go.AddComponent<GhostTrigger>();
+            trigger.pointA = a; trigger.pointB = b;
+            trigger.ghostSpeed = 8f; trigger.delayAtPointA = 0f; trigger.lingerAtPointB = 0f;
+            go.SetActive(true);
+            Engine.RunFrame();
+            trigger.TriggerGhost();
+            for (int i = 0; i < 60 && (bool)Get(trigger, "_hasTriggered"); i++) Engine.RunFrame();
+            Assert.False((bool)Get(trigger, "_isRunning"));
+            Assert.False((bool)Get(trigger, "_hasTriggered"));
+            foreach (var o in new Object[] { a.gameObject, b.gameObject, go }) Object.Destroy(o);
+        }
+
+        [Fact]
+        public void AGhostPassStoppedPartWayByAResetOrADisableHidesTheGhostAndStopsItsMovingLoop()
+        {
+            var ghost = new GameObject("ghost");
+            var a = new GameObject("A").transform;
+            var b = new GameObject("B").transform;
+            b.position = new Vector3(40f, 0f, 0f);
+            var go = new GameObject("trigger");
+            go.SetActive(false);
+            var trigger = go.AddComponent<GhostTrigger>();
+            trigger.ghostObject = ghost; trigger.pointA = a; trigger.pointB = b;
+            trigger.ghostSpeed = 1f; trigger.delayAtPointA = 0f;
+            trigger.audioPlayer = new GameObject("audio").AddComponent<AudioSource>();
+            go.SetActive(true);
+            Engine.RunFrame();
+
+            trigger.TriggerGhost();
+            for (int i = 0; i < 5; i++) Engine.RunFrame();
+            Assert.True(trigger.audioPlayer.isPlaying);           // mid-glide, the moving loop plays
+            trigger.ResetTrigger();
+            Assert.False(ghost.activeSelf);
+            Assert.False(trigger.audioPlayer.isPlaying);
+
+            trigger.TriggerGhost();
+            for (int i = 0; i < 5; i++) Engine.RunFrame();
+            Assert.True(ghost.activeSelf && trigger.audioPlayer.isPlaying);
+            trigger.enabled = false;
+            Assert.False(ghost.activeSelf);
+            Assert.False(trigger.audioPlayer.isPlaying);
+            foreach (var o in new Object[] { ghost, a.gameObject, b.gameObject, go, trigger.audioPlayer.gameObject }) Object.Destroy(o);
+        }
+
+        [Fact]
         public void FigurePanelGivesEachFigureAHintOfItsOwnAndOpensOnlyOnTheCodesLetters()
         {
             var camera = new GameObject("computer camera").AddComponent<ComputerCamera>();

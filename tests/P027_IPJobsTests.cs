@@ -185,6 +185,32 @@ namespace Tests
         }
 
         [Fact]
+        public void LightGridsFlickerPlaysItsLoopingSoundOnlyWhileTheLightsFlicker()
+        {
+            if (LightGrids.Instance != null) Object.DestroyImmediate(LightGrids.Instance.gameObject);
+            var go = new GameObject("grids");
+            go.SetActive(false);
+            var grids = go.AddComponent<LightGrids>();
+            grids.gridSize = 10;
+            grids.initialTargets = new Transform[0];
+            grids.flickeringSfx = new AudioClip(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioClip>.NativeClassPtr));
+            var audio = go.AddComponent<AudioSource>();
+            go.SetActive(true);
+            var lamp = new GameObject("lamp").AddComponent<Light>();
+            var cell = new LightGrids.LightGridInfo { lights = new List<Light> { lamp }, lightBaseColors = new List<Color> { lamp.color } };
+            cell.FlickerLights();
+            int i = 0;
+            for (; i < 60 * 20 && !cell.m_Flickering; i++) Engine.RunFrame();
+            Assert.True(cell.m_Flickering && audio.isPlaying);
+            for (; i < 60 * 30 && cell.m_Flickering; i++) Engine.RunFrame();
+            Assert.False(cell.m_Flickering);
+            Assert.True(lamp.gameObject.activeSelf);
+            Assert.False(audio.isPlaying);
+            foreach (var o in new[] { go, lamp.gameObject }) Object.Destroy(o);
+            Engine.RunFrame();
+        }
+
+        [Fact]
         public void PlayerStatsReadTheirValuesFromTheNativeObject()
         {
             var stats = new GameObject("stats").AddComponent<PlayerStats>();

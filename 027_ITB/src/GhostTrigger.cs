@@ -86,6 +86,8 @@ public class GhostTrigger : MonoBehaviour
     private bool _playerInAnyZone = false;
     private bool _pendingRoll = false;
     private Renderer[] _ghostRenderers;
+    private CameraBobing _bobbing;
+    private bool _bobbingWasEnabled;
 
     // Simple fallback if no ghostObject assigned
     private SimpleGhostObject _simpleGhost;
@@ -103,11 +105,14 @@ public class GhostTrigger : MonoBehaviour
 
     void OnDisable()
     {
-        // Coroutines are stopped and the flags cleared only while a sequence is running. A
-        // disabled component does not keep coroutines alive, so this leaves the trigger ready to
-        // fire again on re-enable.
+        // Coroutines are stopped and the flags cleared only while a sequence is running, and the
+        // ghost, its moving loop and the player's bobbing are put back. A disabled component does
+        // not keep coroutines alive, so this leaves the trigger ready to fire again on re-enable.
         if (_isRunning)
         {
+            HideGhost();
+            StopLoopSound();
+            if (_bobbing != null) _bobbing.enabled = _bobbingWasEnabled;
             StopAllCoroutines();
             _isRunning = false;
             _hasTriggered = false;
@@ -188,6 +193,11 @@ public class GhostTrigger : MonoBehaviour
         if (Vector3.Angle(from.forward, player.transform.position - from.position) > viewAngle)
             return false;
 
+        // The player's own view must point at the ghost too, within the same angle.
+        Transform view = Player.Camera != null ? Player.Camera.transform : player.transform;
+        if (Vector3.Angle(view.forward, from.position - view.position) > viewAngle)
+            return false;
+
         // Line of sight
         if (requireLineOfSight && Physics.Linecast(from.position, player.transform.position, obstacleLayers))
         {
@@ -217,6 +227,9 @@ public class GhostTrigger : MonoBehaviour
 
     public void ResetTrigger()
     {
+        // A sequence stopped part way gives back the player's bobbing and stops its moving loop.
+        if (_isRunning && _bobbing != null) _bobbing.enabled = _bobbingWasEnabled;
+        if (_isRunning) StopLoopSound();
         _hasTriggered = false;
         _isRunning = false;
         _pendingRoll = false;
@@ -238,6 +251,8 @@ public class GhostTrigger : MonoBehaviour
             bobbingWasEnabled = bobbing.enabled;
             bobbing.enabled = false;
         }
+        _bobbing = bobbing;
+        _bobbingWasEnabled = bobbingWasEnabled;
 
         if (ghostObject != null) ghostObject.SetActive(true);
 
@@ -257,7 +272,7 @@ public class GhostTrigger : MonoBehaviour
             yield return StartCoroutine(FadeGhost(0f, 1f, fadeInDuration));
         }
 
-        if (pointA != null)
+        if (pointA != null && ghostObject != null)
             ghostObject.transform.position = pointA.position;
 
         yield return new WaitForSeconds(delayAtPointA);
@@ -285,14 +300,14 @@ public class GhostTrigger : MonoBehaviour
                 ? movementCurve.Evaluate(Mathf.Clamp01(elapsed / duration))
                 : elapsed / duration;
 
-            ghostObject.transform.position = Vector3.Lerp(pointA.position, pointB.position, t);
+            if (ghostObject != null) ghostObject.transform.position = Vector3.Lerp(pointA.position, pointB.position, t);
 
             // The look check runs every frame of the glide, but not during the wait at pointA or
             // the linger at pointB.
             if (IsPlayerLookingAtGhost()) // --- PLAYER LOOKED, ABORT ---
             {
                 StopLoopSound();
-                ghostObject.SetActive(false); // hide immediately, skip fade
+                if (ghostObject != null) ghostObject.SetActive(false); // hide immediately, skip fade
 
                 HideGhost();
 
@@ -311,7 +326,7 @@ public class GhostTrigger : MonoBehaviour
 
         // The last frame can stop short of or past duration, so the ghost is snapped exactly onto
         // pointB.
-        ghostObject.transform.position = pointB.position;
+        if (ghostObject != null) ghostObject.transform.position = pointB.position;
         SetAnimatorMoving(false);
 
         // --- STOP LOOP SOUND ---
@@ -329,7 +344,7 @@ public class GhostTrigger : MonoBehaviour
             yield return StartCoroutine(FadeGhost(1f, 0f, fadeOutDuration));
         }
 
-        ghostObject.SetActive(false);
+        if (ghostObject != null) ghostObject.SetActive(false);
 
         if (bobbing != null) bobbing.enabled = bobbingWasEnabled;
 

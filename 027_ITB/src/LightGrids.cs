@@ -274,6 +274,8 @@ public class LightGrids : MonoBehaviour
 				light3.gameObject.SetActive(true);
 			}
 			this.m_Flickering = false;
+			// The looping sound is shared by every cell, so it stops once no cell flickers any more.
+			if (hasAudioSource && !LightGrids.Instance.m_Grids.Values.Any(grid => grid.m_Flickering)) audioSource.Stop();
 			yield break;
 		}
 
