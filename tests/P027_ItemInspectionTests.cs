@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using Mirror;
 using TMPro;
@@ -135,6 +136,59 @@ namespace Tests
             finally
             {
                 HostedLevel.Leave(boot, player, ui, model, note, ui.readTitle, ui.readBody);
+            }
+        }
+
+        [Fact]
+        public void APlainItemIsCopiedShownInFrontOfTheCameraFacingItAndTurnsAndZooms()
+        {
+            var (manager, player) = Host();
+            GameManager.currentConfig.mouseSensitivityX = 1f;
+            var map = player.playerInput.actions.FindActionMap("Inspection");
+            foreach (var (action, control) in new[] { ("Click", "<Mouse>/leftButton"), ("Mouse Rotation", "<Mouse>/delta"), ("Mouse Scroll Wheel", "<Mouse>/scroll") })
+            {
+                map.FindAction(action).AddBinding(control);
+                map.FindAction(action).Enable();
+            }
+            var cup = new GameObject("cup");
+            cup.AddComponent<MeshFilter>().sharedMesh = new Mesh { bounds = new Bounds(Vector3.zero, new Vector3(0.2f, 0.2f, 0.2f)) };
+            cup.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+            var ui = Viewer();
+            (ui.rotationSpeed, ui.zoomSpeed, ui.minZoomMultiplier, ui.maxZoomMultiplier, ui.maxMoveDistance) = (10f, 1f, 0.5f, 3f, 10f);
+            object Call(string method, params object[] args)
+                => typeof(ItemInspectionUI).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ui, args);
+            var entry = new ItemInspectionUI.InspectableEntry();
+            try
+            {
+                ui.Start();
+                entry = (ItemInspectionUI.InspectableEntry)Call("GetOrCreateInspectable", "Cup", cup);
+                Call("ShowInspectable", entry);
+                Transform camera = ui.inspectionCamera.transform, pivot = entry.root.transform.Find("Anchor/Pivot");
+                Assert.Same(pivot, ui.inspectionPivot);
+                // The model faces the camera, at its distance in front of it.
+                Assert.True(Vector3.Dot(pivot.forward, camera.forward) < -0.99f);
+                float Distance() => Vector3.Dot(pivot.position - camera.position, camera.forward);
+                Assert.Equal(entry.autoDistance, Distance(), 3);
+
+                InputDevices.Set("<Mouse>/scroll", new Vector2(0f, 1f));
+                Engine.RunFrame();
+                InputDevices.Set("<Mouse>/scroll", Vector2.zero);
+                Assert.True(Distance() > entry.autoDistance);
+
+                Quaternion before = pivot.rotation;
+                InputDevices.Set("<Mouse>/leftButton", true);
+                InputDevices.Set("<Mouse>/delta", new Vector2(3f, 0f));
+                Engine.RunFrame();
+                InputDevices.Set("<Mouse>/delta", Vector2.zero);
+                InputDevices.Set("<Mouse>/leftButton", false);
+                Assert.True(Quaternion.Angle(before, pivot.rotation) > 0.1f);
+            }
+            finally
+            {
+                PlayerController.main = null;
+                manager.StopHost();
+                foreach (var go in new[] { manager.gameObject, player.gameObject, ui.gameObject, cup, entry.root }.Where(go => go != null))
+                    Object.DestroyImmediate(go);
             }
         }
 

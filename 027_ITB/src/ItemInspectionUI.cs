@@ -285,9 +285,10 @@ public partial class ItemInspectionUI : UIMenu
         // Restore cached auto-distance if available
         m_CurrentAutoDistance = entry.autoDistance;
 
-        // Retrieve camera / pivot references
+        // Retrieve camera / anchor / pivot references
         inspectionCamera = m_CurrentInspectable.GetComponent<Camera>();
-        inspectionPivot = m_CurrentInspectable.transform.parent;   // anchor parent
+        inspectionAnchor = m_CurrentInspectable.transform.Find("Anchor");
+        inspectionPivot = inspectionAnchor.Find("Pivot");
         
 
         // Apply last known camera direction when re-opened
@@ -299,7 +300,7 @@ public partial class ItemInspectionUI : UIMenu
         }
 
         // Order matters: the direction is read first, then the pivot is turned to face the camera,
-        // then the camera is placed at the cached distance times the current zoom.
+        // then the model is placed that cached distance times the current zoom in front of the camera.
         InitializeCameraDirection();
         FacePivotTowardsCamera();
         UpdateCameraDistance();
@@ -390,7 +391,8 @@ public partial class ItemInspectionUI : UIMenu
 
         // Clone the model safely (renderers only)
         GameObject clone = CloneRenderersOnly(sourcePrefab, itemName);
-        clone.GetComponent<Rigidbody>().isKinematic = false;
+        if (clone.TryGetComponent(out Rigidbody cloneBody))
+            cloneBody.isKinematic = false;
         
         // Create anchor and pivot
         var anchor = new GameObject("Anchor");
@@ -866,9 +868,10 @@ public partial class ItemInspectionUI : UIMenu
     {
         if (inspectionCamera != null)
         {
-            // The camera sits on the negative local Z axis. For example, autoDistance 0.5 with
-            // multiplier 1.5 gives z = −0.75.
-            inspectionCamera.transform.localPosition = new Vector3(0, 0, - m_CurrentAutoDistance * m_CurrentZoomMultiplier);
+            // The camera sits on the root that parents the model, so the anchor is moved instead: it
+            // sits on the camera's positive local Z axis, keeping its panning. For example,
+            // autoDistance 0.5 with multiplier 1.5 gives z = 0.75.
+            inspectionAnchor.localPosition = new Vector3(inspectionAnchor.localPosition.x, inspectionAnchor.localPosition.y, m_CurrentAutoDistance * m_CurrentZoomMultiplier);
         }
     }
     
