@@ -44,6 +44,14 @@ namespace Tests
             // Four units behind the watched player, looking along +z at it, and counted as its spectator.
             Assert.Equal(new Vector3(10, 0, -4), spectator.spectatorCamera.transform.position);
             Assert.Contains("1 spectator", status.messages.Keys);
+            // A wall two units behind the target pulls the camera in to just before it (the cast's radius 0.2).
+            var wall = new GameObject("wall") { layer = 9 };
+            wall.transform.position = new Vector3(10, 0, -2);
+            wall.AddComponent<BoxCollider>().size = new Vector3(4, 4, 0.2f);
+            spectator.collisionMask = 1 << 9;
+            Engine.RunFrame();
+            Assert.True(Vector3.Distance(new Vector3(10, 0, -1.7f), spectator.spectatorCamera.transform.position) < 1e-4f);
+            Object.Destroy(wall);
             // Next wraps past the end and skips the local and the hidden player.
             SpectatorManager.SpectateNext();
             Assert.Same(other, spectator.ActivePlayer);
@@ -56,6 +64,12 @@ namespace Tests
             foreach (Component c in new Component[] { self, hidden, other, status, spectator, spectator.spectatorCamera })
                 Object.Destroy(c.gameObject);
             Engine.RunFrame();
+            // Destroyed, it no longer listens to the camera lock sources.
+            foreach (string name in new[] { "OnCameraLockCloserBy", "OnCameraLockFurtherBy" })
+            {
+                var listeners = (System.Delegate)typeof(LockCameraInput).GetField(name, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+                Assert.DoesNotContain(listeners?.GetInvocationList() ?? new System.Delegate[0], d => ReferenceEquals(d.Target, spectator));
+            }
         }
 
         [Fact]

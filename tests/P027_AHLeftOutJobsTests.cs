@@ -23,7 +23,31 @@ namespace Tests
         {
             var f = new GameObject(name).AddComponent<ArtFrame>();
             f.roomIndex = room; f.frameName = name;
+            f.pictureRenderer = f.gameObject.AddComponent<MeshRenderer>();
+            f.pictureRenderer.material = new Material((Shader)null);
+            f.pictureRenderer.enabled = false;
             return f;
+        }
+
+        [Fact]
+        public void ArtRoomFramesOnAClientShowTheirPicturesOnceEveryRoomHasOne()
+        {
+            Assert.False(NetworkServer.active);
+            var go = new GameObject("art");
+            go.SetActive(false);
+            var puzzle = go.AddComponent<ArtRoomPuzzle>();
+            var frames = new List<ArtFrame>();
+            for (int r = 0; r < 3; r++) frames.Add(Frame(r, "pic" + r));
+            puzzle.artRoomFrames = frames.ToArray();
+            puzzle.arts = frames.ConvertAll(f => new ArtRoomPuzzle.ArtFrameInfo { name = f.frameName, picture = new Texture2D(2, 2) }).ToArray();
+            go.SetActive(true);
+            puzzle.OnStartClient();
+            // The server's pictures arrive one room at a time.
+            for (int r = 0; r < 3; r++) puzzle.m_PicturesIndexes.Add(r, "pic" + r);
+            Assert.All(frames, f => Assert.True(f.pictureRenderer.enabled));
+            Object.Destroy(go);
+            foreach (ArtFrame f in frames) Object.Destroy(f.gameObject);
+            Engine.RunFrame();
         }
 
         [Fact]
@@ -37,7 +61,7 @@ namespace Tests
             for (int r = 0; r < 9; r++) frames.Add(Frame(r, "pic" + r));
             frames.Add(Frame(0, "other"));   // room 0 holds two frames: only one of them can match
             puzzle.artRoomFrames = frames.ToArray();
-            puzzle.arts = frames.ConvertAll(f => new ArtRoomPuzzle.ArtFrameInfo { name = f.frameName }).ToArray();
+            puzzle.arts = frames.ConvertAll(f => new ArtRoomPuzzle.ArtFrameInfo { name = f.frameName, picture = new Texture2D(2, 2) }).ToArray();
             var pad = new GameObject("pad").AddComponent<NumericPad3>();
             pad.onCodeChange = new ITB.Modding.Runtime.ITBDefaultEvent();
             puzzle.attachedPads = new[] { pad };
@@ -50,6 +74,8 @@ namespace Tests
                 Assert.Equal(9, puzzle.m_PicturesIndexes.Count);
                 Assert.Contains(puzzle.m_PicturesIndexes[0], new[] { "pic0", "other" });
                 Assert.Equal("pic5", puzzle.m_PicturesIndexes[5]);
+                // The host's frames each show their room's picture.
+                Assert.All(frames, f => Assert.True(f.pictureRenderer.enabled));
                 // The order holds 1 .. arts - 1 (10 pictures: 1..9), shuffled.
                 var order = new List<int>(puzzle.m_ArtRoomPictureOrder); order.Sort();
                 Assert.Equal(System.Linq.Enumerable.Range(1, 9), order);

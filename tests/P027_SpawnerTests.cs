@@ -67,6 +67,9 @@ namespace Tests
             noise.v.objectOverlap = true;                          // every cell free
             await noise.spawn();
             Assert.Equal(12, go.transform.childCount);             // one per cell of the 3 x 4 grid
+            noise.v.weight = 0.3f;                                 // 1 * 12 / 0.3 = 40, more than twice 12: still a cell of the grid
+            await noise.spawn();
+            Assert.Equal(24, go.transform.childCount);
             foreach (GameObject s in noise.v.possibleSpawners) Object.DestroyImmediate(s);
             Object.DestroyImmediate(go);
             Assert.Equal(7, Noise(2, 60).Length);                  // the noise cells of all three columns of 20

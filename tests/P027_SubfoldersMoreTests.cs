@@ -133,6 +133,11 @@ namespace Tests
                 enter.Invoke(zone, new object[] { body });                      // another client's player
                 Engine.RunFrame();
                 Assert.True(zone != null);
+                var crate = new GameObject("crate").AddComponent<BoxCollider>();
+                enter.Invoke(zone, new object[] { crate });                     // no player at all
+                Object.DestroyImmediate(crate.gameObject);
+                Engine.RunFrame();
+                Assert.True(zone != null);
 
                 zone.RemoveOperation(ObjectivesList.ObjectiveID.INSERT_VHS);
                 zone.AddOperation(ObjectivesList.ObjectiveID.OPEN_REDDOOR, ObjectiveCompleteTrigger.ObjectiveOperation.ADD);

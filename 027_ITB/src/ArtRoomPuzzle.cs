@@ -54,25 +54,28 @@ public partial class ArtRoomPuzzle : NetworkBehaviour
     public override void OnStartClient()
     {
         base.OnStartClient();
-        // Both hooks are registered only after the rooms are grouped.
+        // Both hooks are registered only after the rooms are grouped; what arrived before them
+        // (all of it on a host, whose server has set the puzzle up already) is drawn now.
         m_PicturesIndexes.Callback += M_PicturesIndexes_Callback;
         m_ArtRoomPictureOrder.Callback += M_ArtRoomPictureOrder_Callback;
+        UpdateArtFrames();
     }
 
     private void UpdateArtFrames()
     {
         if (NetworkServer.active)
         {
-            // On the server, frames are updated only when both synced collections hold exactly 20
-            // entries.
-            if (m_PicturesIndexes.Count != 20 || m_ArtRoomPictureOrder.Count != 20)
+            // On the server, frames are updated only when both synced collections are filled as
+            // SetupPuzzle fills them: one picture per room and artInfos.Count - 1 order values.
+            if (m_PicturesIndexes.Count != m_RoomInfos.Count || m_ArtRoomPictureOrder.Count != artInfos.Count - 1)
             {
                 return;
             }
         }
         else
         {
-            if (m_PicturesIndexes.Count != 1)
+            // A client waits for every room's picture.
+            if (m_PicturesIndexes.Count != m_RoomInfos.Count)
             {
                 return;
             }

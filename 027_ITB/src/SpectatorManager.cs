@@ -58,6 +58,9 @@ public class SpectatorManager : MonoBehaviour
     
     bool m_RoomCameraWasActive;
 
+    Action<GameObject, float> m_OnCameraLockCloserBy;
+    Action<GameObject, float> m_OnCameraLockFurtherBy;
+
     string lookActionName = "Look";
     string zoomActionName = "Zoom";
     string nextPlayerActionName = "NextPlayer";
@@ -103,12 +106,12 @@ public class SpectatorManager : MonoBehaviour
 
         // Lock changes coming from this object are ignored, so only other sources can lock or
         // unlock the spectator camera.
-        LockCameraInput.OnCameraLockCloserBy += (source, value) =>
+        LockCameraInput.OnCameraLockCloserBy += m_OnCameraLockCloserBy = (source, value) =>
         {
             if (source != gameObject) LockCamera = true;
         };
 
-        LockCameraInput.OnCameraLockFurtherBy += (source, value) =>
+        LockCameraInput.OnCameraLockFurtherBy += m_OnCameraLockFurtherBy = (source, value) =>
         {
             if (source != gameObject) LockCamera = false;
         };
@@ -138,6 +141,9 @@ public class SpectatorManager : MonoBehaviour
 
     void OnDestroy()
     {
+        LockCameraInput.OnCameraLockCloserBy -= m_OnCameraLockCloserBy;
+        LockCameraInput.OnCameraLockFurtherBy -= m_OnCameraLockFurtherBy;
+
         if (lookAction != null)
         {
             lookAction.performed -= OnLookInput;
@@ -237,17 +243,19 @@ public class SpectatorManager : MonoBehaviour
         {
             Vector3 localCheckPos = spectatorOffsetCenter + localPos;
             
-            Vector3 dirToPlayer = m_ActivePlayer.centerBodyPoint.position - localCheckPos;
+            // The target sits at the local origin.
+            Vector3 dirToPlayer = -localCheckPos;
             
             float distance = dirToPlayer.magnitude;
             Vector3 unitDirection = dirToPlayer.normalized;
 
-            // The cast length is the shorter of the real distance and spectateDistance, so zooming
-            // in also shortens the collision check.
+            // The cast runs from the target out toward the camera, turned into world space as
+            // targetPosition is below. Its length is the shorter of the real distance and
+            // spectateDistance, so zooming in also shortens the collision check.
             if (Physics.SphereCast(
-                    localCheckPos, 
+                    rotateAround, 
                     collisionRadius, 
-                    unitDirection, 
+                    Quaternion.Euler(angleY, angleX, 0) * -unitDirection, 
                     out RaycastHit hitInfo, 
                     Mathf.Min(distance, spectateDistance),
                     collisionMask))

@@ -44,8 +44,8 @@ namespace ObjectiveSystem
         private void OnTriggerEnter(Collider other)
         {
             // Only the local player's own collision fires the operations, so other clients
-            // entering the zone change nothing here; a collider without PlayerController is not guarded.
-            if (!other.GetComponent<PlayerController>().isLocalPlayer)
+            // entering the zone change nothing here, nor does a collider without PlayerController.
+            if (!other.TryGetComponent(out PlayerController player) || !player.isLocalPlayer)
                 return;
 
             // Operations run in list order, so an ADD placed before a COMPLETE for another

@@ -128,8 +128,8 @@ namespace SybeNor.Placer3.Systems.Main
 
         /// <summary>
         /// Maps a noise value to a grid cell. For value 0.6, weight 0.5 and 10 spawners: 0.6*10/0.5
-        /// = 12, which is above 10, so it becomes 2. That gives x = Ceil(2/imageSize) and y = 2 %
-        /// imageSize.
+        /// = 12, which is above 10, so it becomes 2 (curSpawners is taken off until it is at most 10).
+        /// That gives x = Ceil(2/imageSize) and y = 2 % imageSize.
         /// </summary>
         Vector2Int calculateDistance(float value, int curSpawners)
         {
@@ -139,7 +139,7 @@ namespace SybeNor.Placer3.Systems.Main
             decimal b = (decimal)v.weight;
             decimal c = (decimal)curSpawners;
             scaledValue = Decimal.Divide(a*c, b);
-            if(scaledValue > curSpawners)
+            while(scaledValue > curSpawners)
             {
                 scaledValue -= curSpawners;
             }
