@@ -100,6 +100,21 @@ namespace Tests
         }
 
         [Fact]
+        public void ControlPanelUnlocksTheDisketteOnlyForThePlayerWhoInsertsIt()
+        {
+            var panel = Panel(out _);
+            var inserter = LocalPlayer("Bob");
+            inserter.GetComponent<PlayerInventory>().items.Add(new PlayerInventory.ItemClass { itemName = "floppy", count = 1 });
+            var other = LocalPlayer("Ann");
+            other.PlayerSelectItem("floppy");
+            Call(panel, "CmdAddDiskette", inserter.netIdentity);
+            Assert.True(Get<bool>(panel, "m_DisketteInserted"));
+            Assert.Empty(other.m_GameStateReference.unlockedPanelExecutables);
+            Assert.Equal("floppy", other.SelectedItem);
+            Object.Destroy(panel.gameObject); Object.Destroy(inserter.gameObject); Object.Destroy(other.gameObject);
+        }
+
+        [Fact]
         public void ControlPanelLoadsAnInsertedDisketteToItsMenuAndOnlyItsDoorProgramOpensTheGate()
         {
             var boot = HostedLevel.Host();

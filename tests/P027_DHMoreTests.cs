@@ -1,6 +1,7 @@
 using System.Reflection;
 using BELSAVEL.Scenario;
 using ITB.Modding.Runtime;
+using Mirror;
 using UnityEngine;
 using Xunit;
 using Object = UnityEngine.Object;
@@ -104,6 +105,43 @@ namespace Tests
             Assert.Equal(FossilCase.CaseObject.AmmoniteFossil, FossilCase.GetObjectByName("AMMONITE fossil"));
             Assert.Equal(FossilCase.CaseObject.EMPTY, FossilCase.GetObjectByName("rock"));
             foreach (var o in new Object[] { go, fish.gameObject, empty.gameObject, fossilCase.plateCollider.gameObject }) Object.Destroy(o);
+        }
+
+        [Fact]
+        public void AnEmptyCaseTakesTheObjectThePlayerHoldsOnAClickAndNothingWhenTheHandIsEmpty()
+        {
+            var manager = new GameObject("NetworkManager").AddComponent<NetworkManager>();
+            manager.StartHost();
+            var go = new GameObject("case", typeof(NetworkIdentity));
+            var fossilCase = go.AddComponent<FossilCase>();
+            var ammonite = new GameObject("ammonite").transform;
+            var trilobite = new GameObject("trilobite").transform;
+            fossilCase.defaultObject = FossilCase.CaseObject.EMPTY;
+            fossilCase.caseObjects = new[]
+            {
+                new FossilCase.CaseObjectDisplay { objectID = FossilCase.CaseObject.AmmoniteFossil, objectModel = ammonite },
+                new FossilCase.CaseObjectDisplay { objectID = FossilCase.CaseObject.TrilobiteFossil, objectModel = trilobite },
+            };
+            fossilCase.grabsSelf = true;
+            NetworkServer.Spawn(go, NetworkServer.localConnection);
+            var player = PlayerController.main = new GameObject("player").AddComponent<PlayerController>();
+            Engine.RunFrame();
+            Assert.True(fossilCase.IsEmpty && fossilCase.hasAuthority);
+
+            player.PlayerSelectItem("Ammonite");
+            fossilCase.HandleClickInteract(null);
+            Assert.False(fossilCase.IsEmpty);
+            Assert.True(ammonite.gameObject.activeSelf);
+            Assert.False(trilobite.gameObject.activeSelf);
+            fossilCase.HandleClickInteract(null);                              // taken out again
+            Assert.True(fossilCase.IsEmpty);
+            player.ItemUse(-1);
+            fossilCase.HandleClickInteract(null);                              // an empty hand puts nothing in
+            Assert.True(fossilCase.IsEmpty);
+            Assert.False(trilobite.gameObject.activeSelf);
+            manager.StopHost();
+            PlayerController.main = null;
+            foreach (var o in new Object[] { go, ammonite.gameObject, trilobite.gameObject, player.gameObject, manager.gameObject }) Object.Destroy(o);
         }
     }
 }

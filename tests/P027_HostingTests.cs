@@ -108,6 +108,23 @@ namespace Tests
         }
 
         [Fact]
+        public void AJoinSteamRefusesReportsTheFailureAndShowsNoLoadingScreen()
+        {
+            CSteamID lobby = BootAndListLobby(out List<GameObject> boot);
+            GameNetworkManager manager = GameNetworkManager.instance;
+            EChatRoomEnterResponse refused = default;
+            manager.onJoinFailed = (response, reason) => refused = response;
+            StateSwitcher.SwitchState(StateSwitcher.mainMenu);
+            manager.JoinToGameRoom(new CSteamID(lobby.m_SteamID + 1000));   // a lobby that is gone
+            Frames(1);
+            Assert.Equal(EChatRoomEnterResponse.k_EChatRoomEnterResponseDoesntExist, refused);
+            Assert.Equal(StateSwitcher.mainMenu, StateSwitcher.Current);
+            Assert.Equal(0UL, manager.m_CurrentLobby.m_SteamID);
+            Assert.False(NetworkClient.active);
+            Leave(boot);
+        }
+
+        [Fact]
         public void EscapeWhileAJoinIsPendingReturnsToTheMainMenuAndDropsTheJoin()
         {
             CSteamID lobby = BootAndListLobby(out List<GameObject> boot);

@@ -439,7 +439,7 @@ public partial class ControlPanel : InteractableProp
       {
         item.count--;
         m_DisketteInserted = true;
-        RpcAddDiskette();
+        RpcAddDiskette(player);
         ServerSwitchTab(ControlPanelScreen.LOADING);
         m_NextProgressAddTime = Time.time + UnityEngine.Random.Range(2f, 5f);
         break;
@@ -467,8 +467,10 @@ public partial class ControlPanel : InteractableProp
   }
 
   [ClientRpc]
-  private void RpcAddDiskette()
+  private void RpcAddDiskette(NetworkIdentity player)
   {
+    if (PlayerController.main == null || PlayerController.main.netIdentity != player)
+      return;
     PlayerController.main.PlayerSelectItem("floppy");
     PlayerController.main.m_GameStateReference.unlockedPanelExecutables.AddRange(
       new string[3]

@@ -126,7 +126,7 @@ public partial class FossilCase : InteractableProp
                 else
                 {
                     if (hasAuthority)
-                        CmdAddObject(NetworkClient.connection.identity, CaseObject.TrilobiteFossil.ToString());
+                        CmdAddObject(NetworkClient.connection.identity, PlayerController.main.SelectedItem ?? CaseObject.EMPTY.ToString());
                 }
             }
             else

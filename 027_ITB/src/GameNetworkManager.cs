@@ -200,6 +200,13 @@ public partial class GameNetworkManager : NetworkManager
 
     public void OnLobbyJoined(LobbyEnter_t callback)
     {
+        if (callback.m_EChatRoomEnterResponse != (uint)EChatRoomEnterResponse.k_EChatRoomEnterResponseSuccess)
+        {
+            m_CurrentLobby = default;
+            OnLobbyJoinedCallBack.Dispose();
+            if (onJoinFailed != null) onJoinFailed.Invoke((EChatRoomEnterResponse)callback.m_EChatRoomEnterResponse, Translations.t("Failed to join the lobby"));
+            return;
+        }
         StateSwitcher.SwitchState(StateSwitcher.OnlineLoadingScreen);
         KeyManager.SetShortcuts(new List<KeyManager.Shortcut>
     {
