@@ -469,7 +469,7 @@ public partial class ControlPanel : InteractableProp
   [ClientRpc]
   private void RpcAddDiskette(NetworkIdentity player)
   {
-    if (PlayerController.main == null || PlayerController.main.netIdentity != player)
+    if (PlayerController.main.netIdentity != player)
       return;
     PlayerController.main.PlayerSelectItem("floppy");
     PlayerController.main.m_GameStateReference.unlockedPanelExecutables.AddRange(
