@@ -96,6 +96,11 @@ namespace Tests
             Assert.Equal(10f, stick.localEulerAngles.x, 2);
             Call(panel, "MoveStick", new Vector2(0f, 30f));
             Assert.Equal(0f, stick.localEulerAngles.x, 2);
+            // A forward drag is kept as the stick's forward direction.
+            stick.localEulerAngles = Vector3.zero;
+            Set(panel, "m_StickTriggered", true);
+            Call(panel, "OnItemDragged", new Vector2(0f, 1f), "stick");
+            Assert.Equal(new Vector2(0f, 1f), Get<Vector2>(panel, "m_StickDirection"));
             Object.Destroy(panel.gameObject); Object.Destroy(player.gameObject);
         }
 

@@ -162,7 +162,7 @@ namespace Tests
             {
                 Random.InitState(7);
                 for (int i = 0; i < 600; i++) Engine.RunFrame();
-                Assert.InRange(lamp.color.g, 120f, 127.5f);                // toward the cell's grey, 0.5 * 255
+                Assert.InRange(lamp.color.g, 0.47f, 0.5f);                 // toward the cell's grey, 0.5
                 Assert.Equal(Color.blue, far.color);
                 // Each cell restarts its fade every half second; the one it stops ends, so they don't pile up.
                 var running = (System.Collections.IList)typeof(Engine).GetField("Coroutines", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
@@ -173,7 +173,7 @@ namespace Tests
                 Assert.Equal(26, Fades());
                 player.position = new Vector3(105f, 5f, 5f);
                 for (int i = 0; i < 600; i++) Engine.RunFrame();
-                Assert.InRange(lamp.color.g, 0f, 5f);                      // back toward its own red
+                Assert.InRange(lamp.color.g, 0f, 0.04f);                   // back toward its own red
             }
             finally
             {

@@ -153,6 +153,9 @@ namespace Tests
             var cup = new GameObject("cup");
             cup.AddComponent<MeshFilter>().sharedMesh = new Mesh { bounds = new Bounds(Vector3.zero, new Vector3(0.2f, 0.2f, 0.2f)) };
             cup.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+            var strap = new GameObject("strap").AddComponent<SkinnedMeshRenderer>();
+            strap.transform.SetParent(cup.transform, false);
+            (strap.sharedMesh, strap.sharedMaterial) = (new Mesh { bounds = new Bounds(Vector3.zero, new Vector3(0.1f, 0.1f, 0.1f)) }, new Material((Shader)null));
             var ui = Viewer();
             (ui.rotationSpeed, ui.zoomSpeed, ui.minZoomMultiplier, ui.maxZoomMultiplier, ui.maxMoveDistance) = (10f, 1f, 0.5f, 3f, 10f);
             object Call(string method, params object[] args)
@@ -162,6 +165,8 @@ namespace Tests
             {
                 ui.Start();
                 entry = (ItemInspectionUI.InspectableEntry)Call("GetOrCreateInspectable", "Cup", cup);
+                // A skinned part's copy renders the part's own mesh.
+                Assert.Same(strap.sharedMesh, entry.root.GetComponentsInChildren<SkinnedMeshRenderer>(true).Single().sharedMesh);
                 Call("ShowInspectable", entry);
                 Transform camera = ui.inspectionCamera.transform, pivot = entry.root.transform.Find("Anchor/Pivot");
                 Assert.Same(pivot, ui.inspectionPivot);

@@ -148,7 +148,8 @@ public partial class ControlPanel : InteractableProp
     if (m_StickTriggered)
     {
       m_TouchingStick = true;
-      m_StickDirection = navigationStick.InverseTransformDirection(new Vector3(direction.x, 0, direction.y));
+      Vector3 localDirection = navigationStick.InverseTransformDirection(new Vector3(direction.x, 0, direction.y));
+      m_StickDirection = new Vector2(localDirection.x, localDirection.z);
     }
   }
   public override void OnUseItem(string itemName)

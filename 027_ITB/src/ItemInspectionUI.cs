@@ -695,6 +695,7 @@ public partial class ItemInspectionUI : UIMenu
             destSMF.sharedMesh = srcSkinned.sharedMesh;
 
             var destSMR = newRendererObject.AddComponent<SkinnedMeshRenderer>();
+            destSMR.sharedMesh = srcSkinned.sharedMesh;
             destSMR.sharedMaterial = new Material(srcSkinned.sharedMaterial);
             destSMR.sharedMaterial.renderQueue = 17800;
             destSMR.probeAnchor = srcSkinned.probeAnchor;

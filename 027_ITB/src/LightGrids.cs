@@ -292,9 +292,8 @@ public class LightGrids : MonoBehaviour
 				for (int i = 0; i < this.lights.Count; i++)
 				{
 					UnityEngine.Light light = this.lights[i];
-					// The target grey for index i is 0.5+0.1i per channel, times 255. For example,
-					// i=2 gives 0.7*255 = 178.5.
-					Color fadedColor = resetColors ? (UnityEngine.Color.Lerp(light.color, this.lightBaseColors[i], Mathf.InverseLerp(0f, 0.5f, t))) : (UnityEngine.Color.Lerp(light.color, new Color(0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f) * 255f, Mathf.InverseLerp(0f, 0.5f, t)));
+					// The target grey for index i is 0.5+0.1i per channel. For example, i=2 gives 0.7.
+					Color fadedColor = resetColors ? (UnityEngine.Color.Lerp(light.color, this.lightBaseColors[i], Mathf.InverseLerp(0f, 0.5f, t))) : (UnityEngine.Color.Lerp(light.color, new Color(0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f), Mathf.InverseLerp(0f, 0.5f, t)));
 					colors[i] = fadedColor;
 					light.color = fadedColor;
 				}
@@ -305,7 +304,7 @@ public class LightGrids : MonoBehaviour
 			while (j < this.lights.Count)
 			{
 				UnityEngine.Light light = this.lights[j];
-				Color targetColor = resetColors ? this.lightBaseColors[j] : (new Color(0.5f + (float)j * 0.1f, 0.5f + (float)j * 0.1f, 0.5f + (float)j * 0.1f) * 255f);
+				Color targetColor = resetColors ? this.lightBaseColors[j] : (new Color(0.5f + (float)j * 0.1f, 0.5f + (float)j * 0.1f, 0.5f + (float)j * 0.1f));
 				colors[j] = targetColor;
 				light.color = targetColor;
 				j++;
@@ -320,7 +319,7 @@ public class LightGrids : MonoBehaviour
 					for (int i = 0; i < this.lights.Count; i++)
 					{
 						UnityEngine.Light light2 = this.lights[i];
-						Color fadedColor = resetColors ? (UnityEngine.Color.Lerp(light2.color, this.lightBaseColors[i], t / 25f)) : (UnityEngine.Color.Lerp(colors[i], new Color(0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f) * 255f, t / 25f));
+						Color fadedColor = resetColors ? (UnityEngine.Color.Lerp(light2.color, this.lightBaseColors[i], t / 25f)) : (UnityEngine.Color.Lerp(colors[i], new Color(0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f, 0.5f + (float)i * 0.1f), t / 25f));
 						colors[i] = fadedColor;
 						light2.color = fadedColor;
 					}
@@ -333,7 +332,7 @@ public class LightGrids : MonoBehaviour
 					for (int k = 0; k < this.lights.Count; k++)
 					{
 						UnityEngine.Light light3 = this.lights[k];
-						Color fadedColor = resetColors ? (UnityEngine.Color.Lerp(light3.color, this.lightBaseColors[k], t / 25f)) : (UnityEngine.Color.Lerp(colors[k], new Color(0.5f + (float)k * 0.1f, 0.5f + (float)k * 0.1f, 0.5f + (float)k * 0.1f) * 255f, t / 25f));
+						Color fadedColor = resetColors ? (UnityEngine.Color.Lerp(light3.color, this.lightBaseColors[k], t / 25f)) : (UnityEngine.Color.Lerp(colors[k], new Color(0.5f + (float)k * 0.1f, 0.5f + (float)k * 0.1f, 0.5f + (float)k * 0.1f), t / 25f));
 						colors[k] = fadedColor;
 						light3.color = fadedColor;
 					}

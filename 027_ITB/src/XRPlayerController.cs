@@ -233,7 +233,7 @@ public partial class XRPlayerController : BasePlayerController
         foreach (var bone in boneList)
         {
             if (bone == null) continue;
-            bone.rotation = new UnityEngine.Quaternion(0, 0, 0, 0);
+            bone.rotation = UnityEngine.Quaternion.identity;
         }
 
         foreach (var child in Animator.transform.GetComponentsInChildren<RigBuilder_Keep>())
