@@ -11,7 +11,7 @@ using Object = UnityEngine.Object;
 
 namespace Tests
 {
-    /// <summary>ControlPanel, ChristmasEvent25, CreateGameUI and CommsRadiosPuzzle, left out of HEAD's build: rename to .cs once they join.</summary>
+    /// <summary>ControlPanel, ChristmasEvent25, CreateGameUI and CommsRadiosPuzzle.</summary>
     public class P027_ACTests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;

@@ -9,8 +9,7 @@ using Object = UnityEngine.Object;
 namespace Tests
 {
     /// <summary>
-    /// More D-H jobs of 027 whose classes are still left out of HEAD's build (Flowerpot's Setup from a mod's
-    /// flowerpot, FossilCase). Rename to .cs once they join.
+    /// More D-H jobs of 027 (Flowerpot's Setup from a mod's flowerpot, FossilCase).
     /// </summary>
     public class P027_DHMoreTests
     {
